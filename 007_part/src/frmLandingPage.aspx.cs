@@ -1,0 +1,8 @@
+using System.Web;
+using System.Web.UI.WebControls;
+
+using LORVETRO;
+
+public partial class IPO_frmLandingPage : BasePage
+{
+}

@@ -1,0 +1,3 @@
+public partial class OpenBackOfficeIntermediate : System.Web.UI.Page
+{
+}

@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="EDISTestResponse.aspx.cs" Inherits="EDISTestResponse" %>
+
+<!DOCTYPE html>
+
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head runat="server">    
+    <title></title>  
+    
+</head>
+<body>
+     
+  <form id="form1" runat="server"> 
+  <div>
+    
+    </div>
+    
+       </form>
+   
+</body>
+</html>

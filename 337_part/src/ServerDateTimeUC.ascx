@@ -1,0 +1,8 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ServerDateTimeUC.ascx.cs" Inherits="UserControls_ServerDateTimeUC" %>
+<script language="javascript" type="text/javascript" src="<%= FT.BaseUC.JSFolder %>ServerDateTime.js"></script>
+
+<span id="lblDate"></span>&nbsp;<span id="lblTime"></span> IST
+<script type="text/javascript">
+    <% if (IsLocalTime) { %>StartClock(true);<% } else { %>StartClock(false);<% } %>
+    
+</script>
