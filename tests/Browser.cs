@@ -1,0 +1,79 @@
+using System.Net;
+using System.Text.RegularExpressions;
+
+namespace Site.Tests;
+
+/// <summary>
+/// A browser as a WebForms page sees it: keeps cookies, follows no redirect by itself, and posts a page back
+/// with its hidden fields (__VIEWSTATE, __EVENTVALIDATION, …), the fields the user typed and the button pressed.
+/// </summary>
+public sealed class Browser
+{
+    readonly HttpClient http;
+    public string BaseUrl { get; }
+    public HttpResponseMessage Last { get; private set; }
+    public string Html { get; private set; } = "";
+    public string Url { get; private set; } = "";
+
+    public Browser(string baseUrl)
+    {
+        BaseUrl = baseUrl;
+        http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
+    }
+
+    public int Status => (int)Last.StatusCode;
+    public string Location => Last.Headers.Location?.ToString();
+
+    public Browser Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, Absolute(path)));
+
+    public Browser Post(string path, IEnumerable<KeyValuePair<string, string>> fields) =>
+        Send(new HttpRequestMessage(HttpMethod.Post, Absolute(path)) { Content = new FormUrlEncodedContent(fields) });
+
+    /// <summary>Posts the page now shown back to itself with its hidden fields, the given fields and the button.</summary>
+    public Browser PostBack(string button, params (string name, string value)[] fields)
+    {
+        var form = HiddenFields();
+        foreach (var (name, value) in fields) form[name] = value;
+        if (button != null) form[button] = Value(button) ?? button;
+        var action = Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value;
+        var target = new Uri(new Uri(Url), WebUtility.HtmlDecode(action)).ToString();
+        return Post(target, form);
+    }
+
+    /// <summary>Follows the redirect that the last answer gave.</summary>
+    public Browser Follow() => Get(new Uri(new Uri(Url), Location).ToString());
+
+    public Dictionary<string, string> HiddenFields()
+    {
+        var d = new Dictionary<string, string>();
+        foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*>", RegexOptions.IgnoreCase))
+        {
+            var name = Attr(m.Value, "name");
+            if (name != null) d[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
+        }
+        return d;
+    }
+
+    /// <summary>The value attribute of the input with this name, as the page printed it.</summary>
+    public string Value(string name)
+    {
+        var m = Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(name) + "\"[^>]*>");
+        return m.Success ? WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "") : null;
+    }
+
+    static string Attr(string tag, string attr)
+    {
+        var m = Regex.Match(tag, "\\b" + attr + "=\"([^\"]*)\"");
+        return m.Success ? m.Groups[1].Value : null;
+    }
+
+    string Absolute(string path) => path.StartsWith("http") ? path : BaseUrl + path;
+
+    Browser Send(HttpRequestMessage request)
+    {
+        Url = request.RequestUri!.ToString();
+        Last = http.Send(request);
+        Html = Last.Content.ReadAsStringAsync().Result;
+        return this;
+    }
+}
