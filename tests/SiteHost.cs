@@ -19,14 +19,14 @@ public sealed class SiteHost : IDisposable
 
     public SiteHost()
     {
-        Root = FindRoot();
+        Root = Environment.GetEnvironmentVariable("SITE_ROOT") ?? FindRoot();
         dir = Directory.CreateTempSubdirectory("site-test-").FullName;
         File.SetUnixFileMode(dir, (UnixFileMode)0b111_101_101);
         int port = FreePort(), fcgi = FreePort();
         PgPort = FreePort();
         BaseUrl = $"http://127.0.0.1:{port}";
         string site = Path.Combine(dir, "site");
-        Copy(Path.Combine(Root, "site"), site);
+        Copy(Environment.GetEnvironmentVariable("SITE_BUILD") ?? Path.Combine(Root, "site"), site);
         string config = Path.Combine(site, "web.config");
         File.WriteAllText(config, File.ReadAllText(config)
             .Replace("Port=5433", $"Port={PgPort}")
