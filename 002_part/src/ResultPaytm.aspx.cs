@@ -1,6 +1,6 @@
 using System;
 using System.Web;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using System.Web.UI;
 using System.Web.SessionState;
 

@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 using iNetNetAUTH;
 using LORVETRO;
 using LORVETRO.iNetNet;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using GenericDBManipulation;
 
 public partial class AuthenticateDiet : LORVETRO.BasePageUI

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmLandingPage.aspx.cs" Inherits="IPO_frmLandingPage" %>
 <%@ Import namespace="FT"%>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -8,13 +8,13 @@
 <head runat="server">
     <title></title>
      <link type="text/css" rel="Stylesheet" href=<%= LORVETRO.BasePage.CSSFolder %>styles.css />
-     <script type="text/javascript" src="<%= FT.BasePage.JSFolder %>Global.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery-1.5.1.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Global.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Function.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>IPOConstants.js"></script>
+     <script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery-1.5.1.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Function.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>IPOConstants.js"></script>
 </head>
 <body>
 <script type="text/javascript">

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="BestFiveUC.ascx.cs" Inherits="UserControls_BestFiveUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <div id="ocDiv" runat="server"></div>
 <asp:Label ID="lblErrorTxt" runat="server"></asp:Label>

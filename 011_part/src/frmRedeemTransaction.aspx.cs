@@ -10,7 +10,7 @@ using System.Web.Security;
 
 using FT.MutualFundBL;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class MF_frmRedeemTransaction : BasePage
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.MutualFundBL;
 using System.Web.UI.HtmlControls;
 using System.Collections.Specialized;

@@ -1,5 +1,5 @@
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using System;
 using System.Web;
 using System.Web.UI.HtmlControls;

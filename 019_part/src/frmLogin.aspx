@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/EndUser/LoginMaster.master" AutoEventWireup="true" CodeFile="frmLogin.aspx.cs" Inherits="UserLogin" Title="Login - [ NetNetLite - Powered by RalbeRia ] " Theme="Blue" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="cL" runat="server">
     <script type="text/javascript">
         var oClientID = eID('<%= txtClientID.ClientID %>');

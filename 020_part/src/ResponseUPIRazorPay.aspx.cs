@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class PaymentGateway_ResponseUPIRazorPay : System.Web.UI.Page
 {

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmRejectionReport.aspx.cs" Inherits="IPO_frmRejectionReport" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="uc2" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">

@@ -13,7 +13,7 @@ using DataAccessLayer;
 using CommonLibrary;
 using IPOBL;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class IPO_frmRejectionReport : BasePage
 {

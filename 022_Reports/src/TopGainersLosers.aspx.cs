@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FTWebControl;
 using FT.CacheManager;
 using Velberex.FTV.BL.WebReports;

@@ -5,8 +5,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using FT.TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 
 
 public partial class BestFive : LORVETRO.BasePage

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/EndUser/UserMaster.master" AutoEventWireup="true" CodeFile="frmForgotPWD.aspx.cs" Inherits="ForgotPWD" Title="Forgot Password - [ NetNetLite - Powered by FT Engines ] " Theme="Blue" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="eU" runat="server">
     <script type="text/javascript">
         function Submit()

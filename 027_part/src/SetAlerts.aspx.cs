@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 
 public partial class Trading_SetAlerts : LORVETRO.BasePage
 {

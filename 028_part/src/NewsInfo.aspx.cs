@@ -9,8 +9,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Collections.Specialized;
 
 using LORVETRO;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public partial class Trading_NewsInfo : BasePageUI

@@ -1,18 +1,18 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmUnitHoldings.aspx.cs" Inherits="MF_frmUnitHoldings" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FT" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server"><title></title>
-    <link href=<%=FT.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery-1.5.1.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>MFConstants.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>MFTransaction.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js"></script>
+    <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery-1.5.1.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>MFConstants.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>MFTransaction.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js"></script>
 </head>
 <body>
     <form id="frmMFUnitHoldings" runat="server">

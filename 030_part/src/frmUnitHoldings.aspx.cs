@@ -11,7 +11,7 @@ using System.Web.UI.HtmlControls;
 using FTWebControl;
 using LORVETRO;
 using FT.MFBL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using System.Runtime.CompilerServices;
 
 public partial class MF_frmUnitHoldings : BasePage

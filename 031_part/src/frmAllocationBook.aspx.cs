@@ -11,9 +11,9 @@ using System.Data.SqlClient;
 using System.Text;
 
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.IPOBL;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 
 public partial class IPO_frmAllocationBook : LORVETRO.BasePage
 {

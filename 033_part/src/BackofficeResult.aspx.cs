@@ -1,6 +1,6 @@
 using System;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using GenericDBManipulation;
 using System.Collections.Specialized;
 using FT.PG.SendRequest;

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="TemplateList.aspx.cs" Inherits="TemplateList" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <html>
 <head>

@@ -153,7 +153,7 @@ public partial class TemplateList : LORVETRO.BasePage
     public void BindTemplatesToGrid()
     {
         //Get Trading Templates and Bind
-        DataSet dsQuoteSource = TradingBL.ProductInfo.GetTradingTemplates();
+        DataSet dsQuoteSource = LORVETRO.TradingBL.ProductInfo.GetTradingTemplates();
 
         // A null result or an empty first table leaves the grid unbound.
         if (dsQuoteSource != null)
@@ -184,7 +184,7 @@ public partial class TemplateList : LORVETRO.BasePage
     public void DeleteTradingTemplate(int ntemplateId)
     {
         ResponseInfo objResponseInfo = new ResponseInfo();
-        objResponseInfo = TradingBL.ProductInfo.DeleteTradingTemplateInfo(ntemplateId);
+        objResponseInfo = LORVETRO.TradingBL.ProductInfo.DeleteTradingTemplateInfo(ntemplateId);
 
         // On a null response an error message is shown and the list is not refreshed.
         if (objResponseInfo == null)

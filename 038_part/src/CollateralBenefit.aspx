@@ -7,11 +7,11 @@
 <head id="Head1" runat="server">
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" src="<%=FT.BasePage.JSFolder %>Constants.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder %>Global.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder %>jquery.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js" type="text/javascript"></script>
 </head>
-<body onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Collateral Benefit Report") %>');">
+<body onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Collateral Benefit Report") %>');">
     <form id="frmCollateralBenefit" runat="server">
         <div>
             <div class="mL2 mR2">

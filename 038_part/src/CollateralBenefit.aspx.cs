@@ -1,6 +1,6 @@
 using System;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 
 public partial class Reports_CollateralBenefit : LORVETRO.BasePage
 {

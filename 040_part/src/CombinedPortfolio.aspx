@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="CombinedPortfolio.aspx.cs" Inherits="Reports_CombinedPortfolio" %>
 <%@ Register Src="~/UserControls/PortfolioNavigator.ascx" TagName="PortfolioNavigator" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -9,14 +9,14 @@
     <title></title>
   
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="Stylesheet" type="text/css" />
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>NetPosition.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>registrationJS.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Portfolio.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>NetPosition.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>registrationJS.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Portfolio.js"></script>
 </head>
 <body>
    <div id="ocDiv" runat="server" style="display:none" class="subscriber ocResponse"></div>

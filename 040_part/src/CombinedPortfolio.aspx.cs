@@ -7,9 +7,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FTWebControl;
-using BoMyPortfolio = FT.TradingBL.MyPortfolio;
+using BoMyPortfolio = LORVETRO.TradingBL.MyPortfolio;
 
 
 public partial class Reports_CombinedPortfolio :FTBasePage

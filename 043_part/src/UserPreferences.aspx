@@ -1,19 +1,19 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="UserPreferences.aspx.cs" Inherits="UserPreferences" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ftc" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftc" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server">
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-<script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-<script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-<script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>UserPreferences.js"></script>
-<script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+<script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+<script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+<script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>UserPreferences.js"></script>
+<script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
 </head>
-<body onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("My Preferences")%>');">
+<body onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("My Preferences")%>');">
     <form id="frmUserPreferences" runat="server">
         <div>
             <div id="divPopupHdr" style="display:none">

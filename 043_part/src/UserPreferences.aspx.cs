@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FTWebControl;
-using FT.GenericBL.BusinessLogic;
+using LORVETRO.GenericBL.BusinessLogic;
 using System.Collections.Generic;
 
 public partial class UserPreferences : BasePage

@@ -7,15 +7,15 @@
     <title>Smart Order Routing</title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
     
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.tablesorter.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>SORColumnSort.js">"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>SmartOrderRouting.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>registrationJS.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.tablesorter.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>SORColumnSort.js">"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>SmartOrderRouting.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>registrationJS.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
 </head>
 <body>
     <form id="frmSmartOrderRouting" runat="server">

@@ -18,7 +18,7 @@ using CommonFunctions;
 
 
 
-using TradingBL;
+using LORVETRO.TradingBL;
 using System.Net.NetworkInformation;
 using System.Reflection.Emit;
 

@@ -4,27 +4,27 @@
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="UserControls/VKUC.ascx" TagName="VKUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/ChangePwdUC.ascx" TagName="ChangePwdUC" TagPrefix="uc3" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ftw" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftw" %>
 
 <!doctype html>
 <html id="html" runat="server">
 <head id="Head1" runat="server">
     <meta id="RegeneratePeriod" runat="server" http-equiv="Refresh" content="url"/>
     <title></title>
-    <link href="<% =FT.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
+    <link href="<% =LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
     
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>System.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>System.js" type="text/javascript"></script>
     
-    <script language="javascript" src="<% =FT.BasePage.CSSFolder %>Customize.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>Login.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>VirtualKeyboard.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>Function.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>ChangePwd.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>Constants.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>Global.js" type="text/javascript"></script>
-    <script language="javascript" src="<% =FT.BasePage.JSFolder %>OnlineMessage.js" type="text/javascript"></script>
-    <script type="text/javascript" src="<% =FT.BasePage.JSFolder %>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<% =FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.CSSFolder %>Customize.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>Login.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>VirtualKeyboard.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>Function.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>ChangePwd.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>Constants.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>Global.js" type="text/javascript"></script>
+    <script language="javascript" src="<% =LORVETRO.BasePage.JSFolder %>OnlineMessage.js" type="text/javascript"></script>
+    <script type="text/javascript" src="<% =LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<% =LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
     <script language="javascript" type="text/javascript">
 		Desktop="yes";
 	var bXPlazaEnabled = '<% =bXPlazaEnabled %>';

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FTWebControl;
 using System.Resources;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class OrderBookHistory : LORVETRO.BasePage
 {

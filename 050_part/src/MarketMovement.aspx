@@ -10,13 +10,13 @@
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
     
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>TradingFunctions.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>TradingFunctions.js"></script>
 </head>
-<body onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Market Movement")%>'+' - '+'<%=strScripDesc%>');" onunload="javascript:CloseMarketMov();">
+<body onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Market Movement")%>'+' - '+'<%=strScripDesc%>');" onunload="javascript:CloseMarketMov();">
     <form id="frmMarketMovement" runat="server"> 
         <input id="hidSelToken" runat="server" type="hidden" />
         <input id="hidSelSegId" runat="server" type="hidden" />

@@ -5,11 +5,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.IO;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using BOOLookup;
 using BODMTables;
 using BOTrading;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 public partial class MarketMovement : LORVETRO.BasePage
 {

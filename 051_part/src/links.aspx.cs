@@ -9,7 +9,7 @@ using System.IO;
 
 using LORVETRO;
 using FT.Constants;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class Links : LORVETRO.BasePage
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Web;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 using System.Web.UI.HtmlControls;
 

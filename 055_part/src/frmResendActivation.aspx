@@ -9,7 +9,7 @@
     <script language="javascript" type="text/javascript" src="../Scripts/jquery-1.5.1.js"></script>
     <script language="javascript" type="text/javascript" src="../Scripts/Global.js"></script>
 </head>
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames(TITLE_RESENDACTIVATION)%>');">
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames(TITLE_RESENDACTIVATION)%>');">
     <form id="frmResendActivation" runat="server">
     <asp:ScriptManager ID="ScriptManager1" runat="server">
     </asp:ScriptManager>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeBehind="BestFiveMUC.ascx.cs" Inherits="UserControls_BestFiveUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <div id="ocDiv" runat="server" class="subscriber ocResponse">
 </div>
 <div id="best5">

@@ -4,7 +4,7 @@ using System.Web.Mail;
 using FT.MailService;
 using System.Messaging;
 using System.Runtime.Remoting;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.WCFServices.Bank;
 using System.Web.Security;
 using NLog;

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using LORVETRO.PaymentGateway;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using LORVETRO;
 using System.Data;
 

@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
-using GenericBL;
+using LORVETRO.GenericBL;
 using FTIComponents.Common;
 using FTIComponents.Utility;
 using FTWebControl;

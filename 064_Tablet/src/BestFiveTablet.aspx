@@ -8,20 +8,20 @@
 
 <!--DOCTYPE html PUBLIC "-//WAPFORUM//DTD XHTML Mobile 1.0//EN" "http://www.wapforum.org/DTD/xhtml-mobile10.dtd" -->
 <%=strCSS%>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>BestFive.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Lookup.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>BestFive.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Lookup.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>"></script>
     <script language="javascript" type="text/javascript">
          sScrips = '<%=strScripDtls%>';
          sLoginAllowed = '<%=strLoginAllowed%>';
     </script>
 
 </head>
-<body onload="javascript:document.title = '<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("BestFive")%>'+' - '+'<%=strScripDesc%>';B5PageInitiation('<%=base.LoginMode%>', <%=base.BestFiveTimerInterval%>, '<%=FT.BasePage.AutoRefreshOnOff%>');CombinedDepthSettings('<%=strIsCombinedDepth%>', eID('hdnToken').value, eID('hdnMktId').value);">
+<body onload="javascript:document.title = '<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("BestFive")%>'+' - '+'<%=strScripDesc%>';B5PageInitiation('<%=base.LoginMode%>', <%=base.BestFiveTimerInterval%>, '<%=LORVETRO.BasePage.AutoRefreshOnOff%>');CombinedDepthSettings('<%=strIsCombinedDepth%>', eID('hdnToken').value, eID('hdnMktId').value);">
     <form id="frmMBest5" runat="server">
         <div id="wrapper">
             <input type="hidden" id="hdnToken" runat="server" />

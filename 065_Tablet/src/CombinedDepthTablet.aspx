@@ -10,7 +10,7 @@
     <script language="javascript" type="text/javascript" src="<%=JSFolder%>Function.js"></script>
     <script language="javascript" type="text/javascript" src="<%=JSFolder%>registrationJS.js"></script>
 </head>
-<body onload="javascript:document.title = '<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("CombinedDepth")%>'+' - '+'<%=strActualScripDesc%>';">
+<body onload="javascript:document.title = '<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("CombinedDepth")%>'+' - '+'<%=strActualScripDesc%>';">
     <form id="frmCombinedDepth" runat="server">
     <div class="wrapper">
         <div class="pL4 container clear clearfix bc11">

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.MutualFundBL;
 
 public partial class MF_frmSIPTransaction : LORVETRO.BasePage

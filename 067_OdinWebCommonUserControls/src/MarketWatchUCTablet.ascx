@@ -55,7 +55,7 @@ else
         <table width="100%" border="0" cellspacing="0" cellpadding="2">
             <tr>
                 <td width="5%" class="pR4 pL4">
-                    <img src="<%=FT.BaseUC.IMAGESFolder%>/icons/ico-report-error.png" width="16" height="16" />
+                    <img src="<%=LORVETRO.BaseUC.IMAGESFolder%>/icons/ico-report-error.png" width="16" height="16" />
                 </td>
                 <td>
                     <div class="FTVDisabledMenuDiv">

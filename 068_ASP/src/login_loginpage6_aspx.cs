@@ -7,7 +7,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Diagnostics;
-    using GenericBL;
+    using LORVETRO.GenericBL;
     using FTWebControl;
     
     

@@ -7,8 +7,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using LORVETRO;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using FTWebControl;
 
 public partial class TopGainersLosers : LORVETRO.BasePage

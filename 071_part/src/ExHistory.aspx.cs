@@ -8,7 +8,7 @@ using System.Data;
 using LORVETRO;
 using LORVETRO.UI;
 using LORVETRO.GenericBL;
-using GenericBL;
+using LORVETRO.GenericBL;
 using LORVETRO.TradingBL;
 
 public partial class ExHistory : LORVETRO.BasePage

@@ -2,7 +2,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using FTWebControl;
-using GenericBL;
+using LORVETRO.GenericBL;
 using FT.DP.DPRequest;
 using Constants;
 using FT.DP.DPHoldings;

@@ -3,11 +3,11 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.UI.WebControls;
-using GenericBL;
+using LORVETRO.GenericBL;
 using Constants;
 using GenericDBManipulation;
 using FTCAuth;
-using TradingBL;
+using LORVETRO.TradingBL;
 using System.Data;
 using FT.DP.DPHoldings;
 

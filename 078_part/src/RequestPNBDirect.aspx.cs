@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using com.infosys.feba.tools.shoppingmallencryption;
 using com.infosys.feba.tools;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using LORVETRO;
 using java.net;

@@ -1,16 +1,16 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="BackOfficeClient.aspx.cs" Inherits="BackOfficeClient" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
 <html xmlns="http://www.w3.org/1999/xhtml" >
 <head id="Head1" runat="server"><title>Back Office Redirect</title>
     <link href=<%= LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery.js"></script>
-     <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+     <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
 </head>
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("BackOffice Report") %>');">
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("BackOffice Report") %>');">
     <form id="frmBckOfficeRedirect" runat="server">
         <input type="hidden" id="hidBackOffice" name="hidBackOffice" runat="server" />
         <input type="hidden" id="hidUserId" name="hidUserId" runat="server" />

@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 
 using FTWebControl;
 using Trading;
-using TradingBL;
+using LORVETRO.TradingBL;
 using FT.UI.UIUtilities;
 using FT.BusinessRules;
 using FT.DAL;

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="ClientIdSearchUC.ascx.cs" Inherits="UserControls_ClientIdUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <script language="javascript" type="text/javascript">
 var CONST_AJAX_FOLDER_PATH = '<%= AJAXFolder %>';

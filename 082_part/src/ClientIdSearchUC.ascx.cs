@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Web.UI.WebControls;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.IPOBL;
 
 public partial class UserControls_ClientIdUC : BaseUC

@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 
 public class LoginPage_ : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 using System.Data;
 using System.Data.Common;
 using FTWebCommon;
-using GenericBL;
+using LORVETRO.GenericBL;
 using System.Web.UI;
 using FTWebControl;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using FTWebControl;
 using FTWebControl.FTDropdownList;
-using GenericBL;
+using LORVETRO.GenericBL;
 using System;
 using System.Web;
 using System.Web.Caching;
@@ -9,7 +9,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using TradingBL;
+using LORVETRO.TradingBL;
 using System.Text.RegularExpressions;
 using Constants;
 

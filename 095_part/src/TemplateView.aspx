@@ -7,8 +7,8 @@
 <head runat="server">
     <title>Template Preview</title>
     <base target="_self" />
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
     <link type="text/css" href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="Stylesheet" />
 </head>
     <body style="height:100%">

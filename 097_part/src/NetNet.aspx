@@ -1,12 +1,12 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPages/NetNetMaster.master" AutoEventWireup="true"
     Inherits="NetNet" CodeFile="NetNet.aspx.cs" Title="Untitled Page" ValidateRequest="false" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="CP1" runat="Server">
-    <script language="javascript" type="text/javascript" src="<% = FT.BasePage.JSFolder %>NetNetBase.js"></script>
-    <script language="javascript" type="text/javascript" src="<% = FT.BasePage.JSFolder %>MarketWatch.js"></script>
-    <script language="javascript" type="text/javascript" src="<% = FT.BasePage.JSFolder %>Constants.js"></script>
-    <script type="text/javascript" src="<% = FT.BasePage.JSFolder %>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<% = LORVETRO.BasePage.JSFolder %>NetNetBase.js"></script>
+    <script language="javascript" type="text/javascript" src="<% = LORVETRO.BasePage.JSFolder %>MarketWatch.js"></script>
+    <script language="javascript" type="text/javascript" src="<% = LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script type="text/javascript" src="<% = LORVETRO.BasePage.JSFolder %>jquery.js"></script>
     
     <script language="javascript" type="text/javascript">
 
@@ -22,7 +22,7 @@
         C_S_AMO_INTRADAY_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_INTRADAY_TEXT  %>";
         C_S_AMO_CARRYFORWARD_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_CARRYFORWARD_TEXT  %>";
 
-        var LAYOUT_OPTION = "<%= FT.GenericBL.ConfigManager.LAYOUT_OPTION %>";
+        var LAYOUT_OPTION = "<%= LORVETRO.GenericBL.ConfigManager.LAYOUT_OPTION %>";
         $(function() {
             $("#dialog").dialog({ autoOpen: false,
                 width: 740,
@@ -53,9 +53,9 @@
     </div>
     <div align="left">
         <h1 class="sectionHeader">
-            <img src="<% = FT.BasePage.IMAGESFolder %>lookup16.gif" width="16" height="16" alt="Lookup" class="pR4 pL4" onclick="OpenSymbolLookupSecInfo();" />
-                    <img id="imgPrintSecInfo"src="<% = FT.BasePage.IMAGESFolder %>printer16.gif" class="pR4" style="visibility:hidden" onclick="ReportPrintSecInfo()" title="Print" alt="Print" width="16" height="16" />
-                    <img id="imgHelp" src="help16.gif" alt="help" title="Help" width="16" height="16" onclick="OpenHelp('<% = FT.GenericBL.ConfigManager.ADVANCE_CHART %>');" >
+            <img src="<% = LORVETRO.BasePage.IMAGESFolder %>lookup16.gif" width="16" height="16" alt="Lookup" class="pR4 pL4" onclick="OpenSymbolLookupSecInfo();" />
+                    <img id="imgPrintSecInfo"src="<% = LORVETRO.BasePage.IMAGESFolder %>printer16.gif" class="pR4" style="visibility:hidden" onclick="ReportPrintSecInfo()" title="Print" alt="Print" width="16" height="16" />
+                    <img id="imgHelp" src="help16.gif" alt="help" title="Help" width="16" height="16" onclick="OpenHelp('<% = LORVETRO.GenericBL.ConfigManager.ADVANCE_CHART %>');" >
                         <span class="lnkTxt8"><cc1:FTWebLiteral ID="msg" runat="server" Text="Cannot see chart!!! Click FAQ."></cc1:FTWebLiteral>
                         </span>
                         <img id="imgMax" src="max16.gif" class="pR4 pL4"
@@ -78,9 +78,9 @@
                 <label id="lblscripdesc" class="pL15 txtLf W500">
                 </label>
                 <div>
-                    <input id="Image1" type="image" class="oeButtons flRt" src="<% = FT.BasePage.IMAGESFolder %>btn_max.gif"
+                    <input id="Image1" type="image" class="oeButtons flRt" src="<% = LORVETRO.BasePage.IMAGESFolder %>btn_max.gif"
                         title="Maximize" onclick="javascript:return MaxMinOE(false);" />
-                    <input id="Image2" type="image" class="oeButtons flRt" src="<% = FT.BasePage.IMAGESFolder %>close_16x16.gif"  
+                    <input id="Image2" type="image" class="oeButtons flRt" src="<% = LORVETRO.BasePage.IMAGESFolder %>close_16x16.gif"  
                         title="Close" onclick="javascript:CloseOrderEntryWindow();" />
                 </div>
             </div>
@@ -104,7 +104,7 @@
         </div>
         <div>
                         <img id="imgSecondLineNetNetAdmin" src="admin_icon_9x10.jpg"
-                            style="cursor: pointer;width:16;height:16;<% = FT.GenericBL.ConfigManager.MENU_TYPE %>" alt="Netnet Admin"
+                            style="cursor: pointer;width:16;height:16;<% = LORVETRO.GenericBL.ConfigManager.MENU_TYPE %>" alt="Netnet Admin"
                             title="Netnet Admin" />
                       <%= LORVETRO.GenericBL.GenericConfigManager.IsAdminUser %>
         </div>

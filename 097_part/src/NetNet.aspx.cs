@@ -4,10 +4,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FTWebControl;
 using Constants = FT.Constant.Constants;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 
 public partial class NetNet : System.Web.UI.Page
 {

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="PortfolioNavigator.ascx.cs" Inherits="UserControls_PortfolioNavigator" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <table id="tblMenu" runat="server" width="20%" cellpadding="0" cellspacing="2">
     <tr>
         <td id="PFHoling" runat="server">

@@ -4,7 +4,7 @@ using FT.PG.SendRequest;
 using System.Text;
 using System.Collections.Specialized;
 
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 
 public class PaymentGateway_S2SRequestResponse : LORVETRO.BasePageUI, System.Web.SessionState.IRequiresSessionState
 {

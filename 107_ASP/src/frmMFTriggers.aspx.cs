@@ -10,8 +10,8 @@ using System.Web.UI.HtmlControls;
 using FTWebControl;
 using System.Data.SqlClient;
 using FT.MutualFundBL;
-using FT.TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 
 public partial class MF_frmMFTriggers : System.Web.UI.Page
 {

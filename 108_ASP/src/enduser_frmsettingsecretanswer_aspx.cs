@@ -1,5 +1,5 @@
 namespace ASP {
-    using BrareRoControl;
+    using FTWebControl;
     using System;
     using System.Reflection;
     using System.Runtime.CompilerServices;
@@ -55,14 +55,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral @__BuildControlBrareRoLiteral2() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral @__BuildControlBrareRoLiteral2() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(@__activator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(@__activator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.BrareRoLiteral2 = @__ctrl;
             @__ctrl.ID = "BrareRoLiteral2";
@@ -127,7 +127,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "PageHeader");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 30%; background-image: url(images/title-right.jpg);");
-            BrareRoControl.BrareRoLiteral tBrareRoLiteral2 = this.__BuildControlBrareRoLiteral2();
+            FTWebControl.FTWebLiteral tBrareRoLiteral2 = this.__BuildControlBrareRoLiteral2();
             System.Web.UI.IParserAccessor tmp_IParserAccessor = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The literal is added as a child of the table cell, not of the content container. It
             // renders inside the header cell and takes no index in the content's Controls list.
@@ -144,14 +144,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral @__BuildControlBrareRoLiteral1() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral @__BuildControlBrareRoLiteral1() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(@__activator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(@__activator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.BrareRoLiteral1 = @__ctrl;
             @__ctrl.TemplateControl = this;
@@ -210,14 +210,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral @__BuildControlBrareRoLiteral3() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral @__BuildControlBrareRoLiteral3() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(@__activator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(@__activator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.BrareRoLiteral3 = @__ctrl;
             @__ctrl.TemplateControl = this;
@@ -264,14 +264,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral @__BuildControlBrareRoLiteral4() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral @__BuildControlBrareRoLiteral4() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(@__activator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(@__activator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.BrareRoLiteral4 = @__ctrl;
             @__ctrl.TemplateControl = this;
@@ -318,14 +318,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral @__BuildControlBrareRoLiteral5() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral @__BuildControlBrareRoLiteral5() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(@__activator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(@__activator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.BrareRoLiteral5 = @__ctrl;
             @__ctrl.TemplateControl = this;
@@ -377,14 +377,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoButton @__BuildControlbtnSubmit() {
-            BrareRoControl.BrareRoButton @__ctrl;
+        private FTWebControl.FTWebButton @__BuildControlbtnSubmit() {
+            FTWebControl.FTWebButton @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoButton)(@__activator.GetService(typeof(BrareRoControl.BrareRoButton))));
+                @__ctrl = ((FTWebControl.FTWebButton)(@__activator.GetService(typeof(FTWebControl.FTWebButton))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoButton();
+                @__ctrl = new FTWebControl.FTWebButton();
             }
             this.btnSubmit = @__ctrl;
             @__ctrl.TemplateControl = this;
@@ -410,14 +410,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoButton @__BuildControlbtnClear() {
-            BrareRoControl.BrareRoButton @__ctrl;
+        private FTWebControl.FTWebButton @__BuildControlbtnClear() {
+            FTWebControl.FTWebButton @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoButton)(@__activator.GetService(typeof(BrareRoControl.BrareRoButton))));
+                @__ctrl = ((FTWebControl.FTWebButton)(@__activator.GetService(typeof(FTWebControl.FTWebButton))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoButton();
+                @__ctrl = new FTWebControl.FTWebButton();
             }
             this.btnClear = @__ctrl;
             @__ctrl.TemplateControl = this;
@@ -469,25 +469,25 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell tHtmlTableCell = this.@__BuildControl__control2();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(tHtmlTableCell);
-            BrareRoControl.BrareRoLiteral tBrareRoLiteral1 = this.@__BuildControlBrareRoLiteral1();
+            FTWebControl.FTWebLiteral tBrareRoLiteral1 = this.@__BuildControlBrareRoLiteral1();
             @__parser.AddParsedSubObject(tBrareRoLiteral1);
             System.Web.UI.WebControls.TextBox tTextBox = this.@__BuildControltxtUserID();
             @__parser.AddParsedSubObject(tTextBox);
-            BrareRoControl.BrareRoLiteral tBrareRoLiteral3 = this.@__BuildControlBrareRoLiteral3();
+            FTWebControl.FTWebLiteral tBrareRoLiteral3 = this.@__BuildControlBrareRoLiteral3();
             @__parser.AddParsedSubObject(tBrareRoLiteral3);
             System.Web.UI.WebControls.TextBox tTextBox1 = this.@__BuildControltxtEmailID();
             @__parser.AddParsedSubObject(tTextBox1);
-            BrareRoControl.BrareRoLiteral tBrareRoLiteral4 = this.@__BuildControlBrareRoLiteral4();
+            FTWebControl.FTWebLiteral tBrareRoLiteral4 = this.@__BuildControlBrareRoLiteral4();
             @__parser.AddParsedSubObject(tBrareRoLiteral4);
             System.Web.UI.WebControls.DropDownList tDropDownList = this.@__BuildControlddlSecretQuest();
             @__parser.AddParsedSubObject(tDropDownList);
-            BrareRoControl.BrareRoLiteral tBrareRoLiteral5 = this.@__BuildControlBrareRoLiteral5();
+            FTWebControl.FTWebLiteral tBrareRoLiteral5 = this.@__BuildControlBrareRoLiteral5();
             @__parser.AddParsedSubObject(tBrareRoLiteral5);
             System.Web.UI.WebControls.TextBox tTextBox2 = this.@__BuildControltxtSecretAns();
             @__parser.AddParsedSubObject(tTextBox2);
-            BrareRoControl.BrareRoButton tBrareRoButton = this.@__BuildControlbtnSubmit();
+            FTWebControl.FTWebButton tBrareRoButton = this.@__BuildControlbtnSubmit();
             @__parser.AddParsedSubObject(tBrareRoButton);
-            BrareRoControl.BrareRoButton tBrareRoButton1 = this.@__BuildControlbtnClear();
+            FTWebControl.FTWebButton tBrareRoButton1 = this.@__BuildControlbtnClear();
             @__parser.AddParsedSubObject(tBrareRoButton1);
             System.Web.UI.HtmlControls.HtmlTableCell tHtmlTableCell1 = this.@__BuildControltdMesg();
             @__parser.AddParsedSubObject(tHtmlTableCell1);
@@ -850,7 +850,7 @@ namespace __ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.DynamicData;
-    using BrareRoControl;
+    using FTWebControl;
     
     
     internal class FastObjectFactory_app_web_frmsettingsecretanswer_aspx_707f325c {

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="DPNavigator.ascx.cs" Inherits="UserControls_DPNavigator" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <table id="tblMenu" runat="server" cellpadding="0" cellspacing="1" class="submenu">
     <tr style="height: 20px;" align="left" valign="middle" class="submenuText">
         <td id="WebLink" runat="server" style="width:90px;">

@@ -5,8 +5,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using FT.TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 using LORVETRO.iNetNet;
 
 public partial class HeckylNews: LORVETRO.BasePageUI

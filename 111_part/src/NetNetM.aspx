@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="NetNetM.aspx.cs" Inherits="NetNetM" ContentType="text/html" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/IndexM.ascx" TagName="IndexM" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/MenuUC.ascx" TagName="MenuUC" TagPrefix="uc3" %>

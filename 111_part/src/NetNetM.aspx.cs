@@ -1,6 +1,6 @@
 using System;
 using FTWebControl;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class NetNetM : LORVETRO.BasePage
 {

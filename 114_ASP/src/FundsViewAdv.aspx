@@ -6,13 +6,13 @@
 <head runat="server">
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>dimmer.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.min.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>dimmer.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.min.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
 
     <script language="javascript" type="text/javascript">
         function GoBack() {
@@ -65,7 +65,7 @@
                                 
                                 <tr class="grdRow" runat="server">
                                     <td id="tdDeposit" runat="server"></td>
-                                    <td id="tdDeposit_10004" runat="server"><a href="#" rel="toggle[deposit]" data-openimage="<%=FT.BasePage.IMAGESFolder %>btnCollapse.gif" data-closedimage="<%=FT.BasePage.IMAGESFolder %>btnExpand.gif"><img src="collapse.jpg" style="border-width:0" class="pR4" /></a><asp:Label ID="lbltdDeposit" runat="server"></asp:Label></td>
+                                    <td id="tdDeposit_10004" runat="server"><a href="#" rel="toggle[deposit]" data-openimage="<%=LORVETRO.BasePage.IMAGESFolder %>btnCollapse.gif" data-closedimage="<%=LORVETRO.BasePage.IMAGESFolder %>btnExpand.gif"><img src="collapse.jpg" style="border-width:0" class="pR4" /></a><asp:Label ID="lbltdDeposit" runat="server"></asp:Label></td>
 
                                     <td id="tdDepositTrading" runat="server" class="txtRt"></td>
                                     <td id="tdDepositIPO" runat="server" class="txtRt"></td>

@@ -9,7 +9,7 @@ namespace ASP {
     using LORVETRO;
     using FT.Utility;
     using System.Collections.Generic;
-    using FT.GenericBL;
+    using LORVETRO.GenericBL;
     using System.Data.SqlClient;
     using FTWebControl;
     

@@ -4,7 +4,7 @@
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc3" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc4" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc5" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -28,7 +28,7 @@
         });
     </script>
 </head>
-<body class="center pR05 pL05 pT05 pB05" onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Index Details")%>');return SendIndexDetailRequest();">
+<body class="center pR05 pL05 pT05 pB05" onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Index Details")%>');return SendIndexDetailRequest();">
     <form id="frmIndexDetails" runat="server">
     <uc1:HeaderMUC ID="HUC" runat="server" Visible="false" />
     <div class="wrapper">      

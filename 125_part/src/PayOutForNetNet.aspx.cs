@@ -12,8 +12,8 @@ using System.Security.Cryptography;
 
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using LORVETRO.iNetNet;
 using System.Web.Profile;
 

@@ -7,8 +7,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FT.UserBL;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using LORVETRO.iNetNet;
 
 public partial class UserInfo_frmUserConnectionLog : LORVETRO.BasePage 

@@ -2,7 +2,7 @@
    EnableEventValidation="false" EnableSessionState="True" %>
 
 <%@ Register Src="~/ascx/prtlApproval/vkuc.ascx" TagName="vkuc" TagPrefix="mykeyBoard" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.1//EN" "http://www.w3.org/TR/xhtml11/DTD/xhtml11.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -28,7 +28,7 @@
         <div style="display: none;">
             <applet code="MacAddressApplet" name="macaddressapplet" id="macaddressapplet" height="0px"
                 width="0px" mayscript="true" viewastext>
-                <param name="cache_archive" value="<%=FT.BasePage.SWFPath%>macaddressapplet.jar" />
+                <param name="cache_archive" value="<%=LORVETRO.BasePage.SWFPath%>macaddressapplet.jar" />
             </applet>
             <input type="hidden" id="hidMACAdress" runat="server" />
         </div>

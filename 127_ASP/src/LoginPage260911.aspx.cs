@@ -8,7 +8,7 @@ using System.Text;
 
 using FT.CommonBL;
 using System.Web.SessionState;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 

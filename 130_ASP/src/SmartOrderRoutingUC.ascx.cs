@@ -4,12 +4,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using Trading;
-using GenericBL.DataAccess;
-using GenericBL.Exchange;
+using LORVETRO.GenericBL.DataAccess;
+using LORVETRO.GenericBL.Exchange;
 using System.IO;
 using System.Globalization;
 using System.Web.SessionState;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 
 public partial class UserControls_SmartOrderRoutingUC : BaseUserControl

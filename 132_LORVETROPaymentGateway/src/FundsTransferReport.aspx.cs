@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using Microsoft.Reporting.WebForms;
 using System.Net.Security;
 using FTWebControl;

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FT.BackOfficeBL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FTSecurity;
 
 public partial class UserControls_PopupHeader : System.Web.UI.UserControl

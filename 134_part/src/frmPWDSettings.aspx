@@ -18,12 +18,12 @@
 
 <script language="javascript" src="../Scripts/jquery.js" type="text/javascript"></script>
 <script language="javascript" src="../Scripts/jquery.simplemodal.js" type="text/javascript"></script>
-<script language="javascript" src="<%= FT.BasePage.JSFolder %>Function.js" type="text/javascript"></script>
-<script language="javascript" src="<%= FT.BasePage.JSFolder %>Global.js" type="text/javascript"></script>
+<script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Function.js" type="text/javascript"></script>
+<script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js" type="text/javascript"></script>
 <script language="javascript" src="../scripts/WebAdminFunctions.js" type="text/javascript"></script>
-<script type="text/javascript" src="<%= FT.BasePage.JSFolder %>Session.js"></script>
-<script type="text/javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
-<script type="text/javascript" src="<%= FT.BasePage.JSFolder %>Login.js"></script>
+<script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Session.js"></script>
+<script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+<script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Login.js"></script>
 <script language="javascript" type="text/javascript">
                 
     function Submit()
@@ -64,7 +64,7 @@
     var strThruLoginPage = "<%= strThruLoginPage %>";
 
 </script>
-<body onload="javascript:document.frmPWDSettings.txtPassword.focus();$('#divContainer').css('height',$(document).height());$(document).attr('title','<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("User Details - Password Settings")%>');">
+<body onload="javascript:document.frmPWDSettings.txtPassword.focus();$('#divContainer').css('height',$(document).height());$(document).attr('title','<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("User Details - Password Settings")%>');">
 <form id="frmPWDSettings" runat="server">
    <div id="wrapperPopup">
             <%

@@ -8,7 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FTSecurity;
 
 public partial class EndUser_frmPWDSettings : LORVETRO.BasePage

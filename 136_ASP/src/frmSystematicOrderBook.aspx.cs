@@ -7,12 +7,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Constants;
-using GenericBL.DataManager;
+using LORVETRO.GenericBL.DataManager;
 using MutualFundBL.SystematicManager;
 using FTWebControl;
 using MutualFundVO;
-using FT.BaseTrxPage;
-using FT.BaseTrxPage.MutualFund;
+using LORVETRO.BaseTrxPage;
+using LORVETRO.BaseTrxPage.MutualFund;
 
 public partial class MF_frmSystematicOrderBook : LORVETRO.BaseTrxPage.MutualFund.MFBaseTrxPage
 {

@@ -16,7 +16,7 @@ using MutualFundBL.Repository.MFSIP;
 
 using System.Collections.Generic;
 using MutualFundBL;
-using GenericBL;
+using LORVETRO.GenericBL;
 using Constants;
 using static Constants.CommonConstants;
 using TradingTools;

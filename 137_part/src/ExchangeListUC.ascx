@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="ExchangeListUC.ascx.cs" Inherits="UserControls_ExchangeListUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
 
 <script type="text/javascript">
     var TREEVIEW_ID = "tvMain";

@@ -3,8 +3,8 @@ using System.Data;
 using System.Collections.Generic;
 using System.Web.UI;
 using LORVETRO;
-using FT.TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 using System.Web.UI.WebControls;
 
 public partial class UserControls_ExchangeListUC : LORVETRO.BaseUC

@@ -3,7 +3,7 @@
 <%@ Register Src="~/UserControls/ProfileMUC.ascx" TagName="ProfileMUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc3" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc4" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ftw" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftw" %>
 <%@ Register Assembly="CustomControls" Namespace="LORVETRO.CustomControls" TagPrefix="cc1" %>
 
 <?xml version="1.0" encoding="UTF-8" ?>

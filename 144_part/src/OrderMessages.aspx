@@ -8,10 +8,10 @@
 <head runat="server">
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
     <script type="text/javascript">
     function SetUCHeight()
     {
@@ -23,7 +23,7 @@
     }
     </script>
 </head>
-<body onload="javascript:if('<%=strMsgFlag%>' != '0'){HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Order Messages")%>')};" >
+<body onload="javascript:if('<%=strMsgFlag%>' != '0'){HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Order Messages")%>')};" >
     <form id="frmOrderMessages" runat="server">
         <div class="wrapperPopup">
             <div class="mL2 mR2">
@@ -35,7 +35,7 @@
  		                <div class="row mT2">
                            <asp:LinkButton ID="lnkRefresh" OnClientClick="javascript:document.getElementById('divRefresh').style.display = '';" runat="server" Text="Refresh" OnClick="lnkRefresh_Click" />
                            <div id="divRefresh" runat="server" style="display: none">
-                                <p><img src="<%=FT.BasePage.IMAGESFolder%>Loader.gif" /></p>
+                                <p><img src="<%=LORVETRO.BasePage.IMAGESFolder%>Loader.gif" /></p>
                             </div>
                         </div>
                         <div class="row" id="dvMsg" style="overflow:auto">

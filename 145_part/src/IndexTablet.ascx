@@ -1,6 +1,6 @@
 <%@ Control Language="C#" CodeFile="IndexTablet.ascx.cs" Inherits="UserControls_Index" %>
 
-<script type="text/javascript" src="<%=FT.BaseUC.JSFolder%>IndexSubscriptionTablet.js"></script>
+<script type="text/javascript" src="<%=LORVETRO.BaseUC.JSFolder%>IndexSubscriptionTablet.js"></script>
 
 <script type="text/javascript">
     try {

@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class Error : BasePage
 {

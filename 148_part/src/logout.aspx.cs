@@ -1,6 +1,6 @@
 using System;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class logout : BasePage
 {

@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 
-using GenericBL;
+using LORVETRO.GenericBL;
 using FTWebControl;
 
 using System.Data.SqlClient;

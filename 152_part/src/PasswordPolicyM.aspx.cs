@@ -10,8 +10,8 @@ using System.Data.SqlClient;
 using System.Configuration.Provider;
 using FTWebControl;
 using FT.BL.GatewayService;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 
 public partial class LBS_PasswordPolicyM : LORVETRO.BasePage
 {

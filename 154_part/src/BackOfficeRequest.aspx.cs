@@ -1,6 +1,6 @@
 using System;
 using System.Security;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using GenericDBManipulation;
 using LORVETRO;
 

@@ -4,8 +4,8 @@ using System.Data;
 using System.Linq;
 using FT.IO;
 using FT.BasePage;
-using TradingBL;
-using GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 using System.Text;
 using System.Web;
 #endregion

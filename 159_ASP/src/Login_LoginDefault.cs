@@ -12,10 +12,10 @@ using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Common;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FTWebControl;
 
-using TradingBL.Login;
+using LORVETRO.TradingBL.Login;
 
 public partial class Login_LoginDefault : LoginBasePage
 {

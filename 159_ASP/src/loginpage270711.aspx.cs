@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using System.Web.UI.WebControls;
 
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 
 using FTWebControl;

@@ -13,7 +13,7 @@ using FT.Encryption;
 using FT.iNet;
 using LORVETRO.iNetNet;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using java.net;
 using com.infosys.feba.tools.shoppingmallencryption;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Web.UI.WebControls;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using System.Text;
 using LORVETRO.PaymentGateway;
 

@@ -3,7 +3,7 @@
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc2" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWeb" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWeb" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -11,13 +11,13 @@
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
 
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js"></script>
 <% if (strFlag != "0")
        { %>
     <script type="text/javascript">

@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using System.Data;
 
 

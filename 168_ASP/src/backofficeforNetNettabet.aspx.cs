@@ -10,9 +10,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using FT.Entity;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using LORVETRO.iNetNet;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using FT.iBean;
 
 

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="BulkOrderEntry.aspx.cs" Inherits="Trading_BulkOrderEntry" EnableEventValidation="false" %>
 
-<%@ Register TagPrefix="FTWControl" Namespace="FTWebControl" Assembly="FTWebControl" %>
+<%@ Register TagPrefix="FTWControl" Namespace="FTWebControl" Assembly="Site" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="popupheader" TagPrefix="FTUserControls" %>
 <%@ Register Src="~/UserControls/OrderEntryUC.ascx" TagName="OrderEntryUC" TagPrefix="FTOEUC" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="ReportGridUC" TagPrefix="FTUserControls" %>
@@ -11,18 +11,18 @@
 <head runat="server">
     <title>Bulk Order Entry</title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>animatedcollapse.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>OrderEntry.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>BulkOrderEntry.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>registrationJS.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>animatedcollapse.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>OrderEntry.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>BulkOrderEntry.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>registrationJS.js"></script>
     
 </head>
 
-<body onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Bulk Order Entry")%>');">
+<body onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Bulk Order Entry")%>');">
 <script type="text/javascript">
     $(document).ready(function () {
         var loginMode = '<%= intGetLoginMode %>';

@@ -2,8 +2,8 @@
 using System;
 using System.Data;
 using System.Drawing;
-using TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 using System.Text;
 using System.IO;
 using System.Web;

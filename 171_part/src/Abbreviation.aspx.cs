@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web;
 using System.Data.OleDb;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 using System.IO;
 #endregion

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Security.Cryptography;
 using FTWebCommon;
 using FTWebUserData;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 
 public partial class FooterMUC : System.Web.UI.UserControl

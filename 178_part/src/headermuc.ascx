@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="headermuc.ascx.cs" Inherits="UserControls_HeaderMUC" %>
 <div id="tphdr">
     <div class="logo pA2">
-        <img src="<%=FT.BaseUC.IMAGESFolder %>logoM.gif" alt="logo" />
+        <img src="<%=LORVETRO.BaseUC.IMAGESFolder %>logoM.gif" alt="logo" />
     </div>
     <div id="topNav" runat="server" visible="false" class="stTxt pA2">
             Welcome <%: strUserName %>

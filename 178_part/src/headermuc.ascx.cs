@@ -4,8 +4,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using LORVETRO;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 
 public partial class UserControls_HeaderMUC : LORVETRO.BaseUC
 {

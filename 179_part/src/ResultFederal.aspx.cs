@@ -3,7 +3,7 @@ using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using LORVETRO.iNetNet;
 
 public partial class PaymentGateway_ResultFederal : BasePageUI

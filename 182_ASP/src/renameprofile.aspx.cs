@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using LORVETRO;
 
 public partial class RenameProfile : BasePage

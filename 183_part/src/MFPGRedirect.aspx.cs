@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.MutualFundBL;
 
 #endregion

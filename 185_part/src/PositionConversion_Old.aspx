@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="PositionConversion_Old.aspx.cs" Inherits="PositionConversion_Old" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -7,13 +7,13 @@
 <head runat="server">
     <title>Position Conversion</title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>PositionConversion_old.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>registrationJS.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>PositionConversion_old.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>registrationJS.js"></script>
 </head>
 <body>
     <script type="text/javascript">

@@ -18,7 +18,7 @@ using PowerOptions;
 using System.Net.Sockets;
 using System.Net.Mail;
 using System.Net.Mime;
-using GenericBL;
+using LORVETRO.GenericBL;
 using System.Web.Services;
 using LORVETRO;
 

@@ -6,11 +6,11 @@
     <title></title>
     <meta name="viewport" content="width=device-width, initial-scale=1.0, maximum-scale=1.0">
 <%=strCSS %>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js"></script>
 <script language="javascript" type="text/javascript">
 
     <% =GetResourceValue("clientSideJavaScriptCode",true) %>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="LookupUC.ascx.cs" Inherits="UserControls_LookupUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FT" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc" %>
 
 <div id="symbolLookup">

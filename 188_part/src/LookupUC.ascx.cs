@@ -4,6 +4,6 @@ using System.Web.UI.WebControls;
 /// <summary>
 /// Symbol Lookup user control
 /// </summary>
-public partial class UserControls_LookupUC : FT.BaseUC
+public partial class UserControls_LookupUC : LORVETRO.BaseUC
 {
 }

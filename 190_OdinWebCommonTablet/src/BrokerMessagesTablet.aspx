@@ -3,7 +3,7 @@
 <%@ Register Src="~/UserControls/FTReportGridUCTab.ascx" TagName="FTReportGridUCTab1" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc4" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc9" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <?xml version="1.0" encoding="UTF-8" ?>
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML Basic 1.1//EN" "http://www.w3.org/TR/xhtml-basic/xhtml-basic11.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml" xml:lang="en">
@@ -26,7 +26,7 @@
                 
                 <cc1:FTWebButton ID="btnBack" Text="Back" runat="server"  onclick="btnBack_Click" Visible="false" />
                 <div id="divRefresh" runat="server" style="display: none">
-                    <p><img src="<%=FT.BasePage.IMAGESFolder %>Loader.gif" alt="Loading"/></p>
+                    <p><img src="<%=LORVETRO.BasePage.IMAGESFolder %>Loader.gif" alt="Loading"/></p>
                     </div>
             </div>
             <div id="mwGrid" class="clear mB05 mT2px">

@@ -10,10 +10,10 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Text;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using LORVETRO;
 using LORVETRO.iNetNet;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 
 public partial class RecoHistoryDiet : LORVETRO.BasePageUI

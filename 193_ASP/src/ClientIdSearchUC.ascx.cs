@@ -7,14 +7,14 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FT.CommonBL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.CommonDAL;
 using System.Data.Common;
 
 using NorvaZoTrading.Exceptions;
 using ETBusinessLayer;
 using FT.QueryFilterBL;
-using GenericBL;
+using LORVETRO.GenericBL;
 
 using NorvaZoLogger;
 

@@ -10,7 +10,7 @@ using ETBusinessLayer;
 using LORVETRO;
 using FT.CommonBL;
 using FT.CommonDAL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.QueryFilterBL;
 
 using FT.FilterUI;

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using FT.CommonBL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.CommonDAL;
 
 using FT.FilterUI;

@@ -11,14 +11,14 @@
     <title></title>
     <link href=<%= LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
 
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery-1.5.1.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>MFConstants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Date.js"></script>
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
-	<script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>MFTransaction.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery-1.5.1.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>MFConstants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Date.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+	<script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>MFTransaction.js"></script>
     <script type="text/javascript">
         
         

@@ -13,9 +13,9 @@ using ETWebUsersLayer;
 using LORVETRO;
 using FT.CommonBL;
 using FT.CommonDAL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.QueryFilterBL;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 using FTWebControl;
 using System.Web.UI.WebControls.WebParts;

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="SmartOrderLog.aspx.cs" Inherits="Reports_SmartOrderLog" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="popupheader" TagPrefix="ftct" %>
 <%@ Register Src="../UserControls/FTReportGridUC.ascx" TagName="ftreportgriduc" TagPrefix="ftct" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -9,11 +9,11 @@
 <head runat="server">
     <title><%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Smart Order Log")%></title>
         <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-        <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-        <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-        <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-        <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>SmartOrderLog.js"></script>
-        <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
+        <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+        <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+        <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+        <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>SmartOrderLog.js"></script>
+        <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
 </head>
 <body>
     <form id="frmSORLog" runat="server">

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/PMS/PMSMaster.master" AutoEventWireup="true" CodeFile="frmAddTransaction.aspx.cs" Inherits="LORVETRO.PMS.frmAddTransaction" Title="PMS - Add Transaction -[ NetNetLite -" Theme="Blue" %>
 <%@ Register Src="~/UserControls/DateTimePicker.ascx" TagName="DateTimePicker" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="PM" runat="server">
     <input type="hidden" id="hdnMarketSegmentId" runat="server" value="1" />
     <input type="hidden" id="hdnTokenNo" runat="server" value="9991" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="TodaysPortfolio.aspx.cs" Inherits="Reports_TodaysPortfolio" %>
 
 <%@ Register Src="~/UserControls/PortfolioNavigator.ascx" TagName="PFMenu" TagPrefix="uc2" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -10,15 +10,15 @@
     <title></title>
    <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="Stylesheet" type="text/css" />
    <link href=<%=LORVETRO.BasePage.CSSFolder %> rel="Stylesheet" type="text/css" />
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>NetPosition.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>registrationJS.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder %>jquery.simplemodal.js" type="text/javascript"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>FTColumnSort.js" ></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder %>"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>NetPosition.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>registrationJS.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js" type="text/javascript"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>FTColumnSort.js" ></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>"></script>
     <script type="text/javascript">
     function FilterGrid() {
 

@@ -7,8 +7,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using System.IO;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 
 public partial class UserControls_LoadHtmlFileUC : LORVETRO.BaseUC
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 using System.Web.UI;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 public partial class EDISTestResponse : LORVETRO.BasePageUI
 {
     protected void Page_Load(object sender, EventArgs e)

@@ -2,7 +2,7 @@
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PGNavigator.ascx" TagName="PGNavigator" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="uc3" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ftwc" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftwc" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -13,7 +13,7 @@ using GenericDBManipulation;
 using System.Text;
 using FT.Trading;
 using FT.eBuzzBL.Payments;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using LORVETRO.PaymentGateway;
 
 public partial class PaymentGateway_frmFundWithdrawalCancellation : BasePage

@@ -9,7 +9,7 @@ using FTWebControl;
 using FTWebUtility;
 using System.Data.SqlClient;
 using FTBusinessObject;
-using GenericBL;
+using LORVETRO.GenericBL;
 using LORVETRO;
 using Exceptions;
 

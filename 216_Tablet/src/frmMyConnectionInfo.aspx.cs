@@ -7,8 +7,8 @@ using System.Web.Profile;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 
 public partial class MyConnectionInfo : LORVETRO.BasePage, IRequiresSessionState
 {

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="AuctionStatusView.aspx.cs" Inherits="Trading_AuctionStatusView" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -8,10 +8,10 @@
 <head runat="server">
     <title>Auction Status</title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css type="text/css" rel="stylesheet" />
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>AuctionStatusView.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>registrationJS.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>AuctionStatusView.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>registrationJS.js"></script>
 </head>
 <body>
 <script language="javascript" type="text/javascript">

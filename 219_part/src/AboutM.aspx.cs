@@ -9,7 +9,7 @@ using System.Web.SessionState;
 
 using LORVETRO;
 using ASP;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 /// <summary>
 /// IRequiresSessionState gives the page read/write session access.

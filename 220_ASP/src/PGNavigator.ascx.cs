@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using FTWebControl;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 public partial class UserControls_PGNavigator : System.Web.UI.UserControl
 {

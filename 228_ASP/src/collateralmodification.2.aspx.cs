@@ -12,12 +12,12 @@ using FTWebCommon;
 using CashManagementBL;
 using BoBL;
 using System.Drawing;
-using TradingBL;
+using LORVETRO.TradingBL;
 using CommonBL;
 using RemisierBL;
 using TurnoverBL;
 using NCMinusTwoReportBL;
-using GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class CollateralModification : System.Web.UI.Page
 {

@@ -9,7 +9,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Web.Script.Serialization;
-    using GenericBL;
+    using LORVETRO.GenericBL;
     using FTWebControl;
     
     

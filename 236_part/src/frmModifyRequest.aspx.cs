@@ -8,7 +8,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Configuration;
 using iNetNetAUTHCS_DLL.iNetNetAUTH;
-using GenericBL;
+using LORVETRO.GenericBL;
 using GenericDBManipulation;
 
 public partial class ADMIN_frmModifyUser : System.Web.UI.Page

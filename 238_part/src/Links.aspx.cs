@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 using System.IO;
 using System.Security;
 using System.Security.AccessControl;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class Links : LORVETRO.BasePage
 {

@@ -4,19 +4,19 @@
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/ProfileUC.ascx" TagName="ProfileUC" TagPrefix="uc3" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc4" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server">
     <title></title>
-    <script type="text/javascript" language="javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
-    <script type="text/javascript" src="<%= FT.BasePage.JSFolder %>Function.js"></script>
-    <script type="text/javascript" language="javascript" src="<%= FT.BasePage.JSFolder %>Global.js"></script>
-    <script type="text/javascript" src="<%= FT.BasePage.JSFolder %>jquery.js"></script>
+    <script type="text/javascript" language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Function.js"></script>
+    <script type="text/javascript" language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.js"></script>
 </head>
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Profile List") %>');">
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Profile List") %>');">
     <div id="profilePage">
         <form id="frmProfileMain" runat="server">
         <div>

@@ -5,9 +5,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.CoreLib;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 
 
 public partial class ProfileMain : TradingPage

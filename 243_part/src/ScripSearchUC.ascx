@@ -1,14 +1,14 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="ScripSearchUC.ascx.cs" Inherits="UserControls_ScripSearchUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FT" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 
 <script language="javascript" type="text/javascript">
-var CONST_AJAX_FOLDER_PATH1 = '<%= FT.BaseUC.AJAXFolder %>';
+var CONST_AJAX_FOLDER_PATH1 = '<%= LORVETRO.BaseUC.AJAXFolder %>';
 </script>
 
-<script language="javascript" type="text/javascript" src="<%= FT.BaseUC.JSFolder %>jquery.js"></script>
-<script language="javascript" type="text/javascript" src="<%= FT.BaseUC.JSFolder %>jquery.simplemodal.js"></script>
-<script language="javascript" type="text/javascript" src="<%= FT.BaseUC.JSFolder %>Common.js"></script>
-<script language="javascript" type="text/javascript" src="<%= FT.BaseUC.JSFolder %>ScripSearch.js"></script>
+<script language="javascript" type="text/javascript" src="<%= LORVETRO.BaseUC.JSFolder %>jquery.js"></script>
+<script language="javascript" type="text/javascript" src="<%= LORVETRO.BaseUC.JSFolder %>jquery.simplemodal.js"></script>
+<script language="javascript" type="text/javascript" src="<%= LORVETRO.BaseUC.JSFolder %>Common.js"></script>
+<script language="javascript" type="text/javascript" src="<%= LORVETRO.BaseUC.JSFolder %>ScripSearch.js"></script>
 
 <div id="divAutoDP" runat="server">
     <table cellpadding="0px" cellspacing="0px" border="0" width="100%">

@@ -11,7 +11,7 @@ using System.Web.Profile;
 
 
 
-public partial class UserControls_ScripSearchUC : FT.BaseUC
+public partial class UserControls_ScripSearchUC : LORVETRO.BaseUC
 {
     new protected DefaultProfile Profile
     {

@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="ChangePTNUC" %>
 <%@ Register Src="~/UserControls/VKUC.ascx" TagName="VKUC" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <script type="text/javascript" language="javascript">
         var bXPlaza = false;

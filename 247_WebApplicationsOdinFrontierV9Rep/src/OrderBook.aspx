@@ -1,6 +1,6 @@
 <%@ Page Language="C#" CodeFile="OrderBook.aspx.cs" Inherits="OrderBook" EnableEventValidation="false" %>
 
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/OrderBookUC.ascx" TagName="OrderBookUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc3" %>

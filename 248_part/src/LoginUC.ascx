@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="LoginUC.ascx.cs" Inherits="LoginUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FT" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 <div id="divJSEnabled" runat="server" style="display: none">
     <div class="row">
         <FT:FTWebLabel ID="lblLogonMsg" runat="server" CssClass="txtbd tcR"></FT:FTWebLabel>

@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class Trading_NewsFeeder : BasePage
 {

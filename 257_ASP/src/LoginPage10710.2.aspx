@@ -2,7 +2,7 @@
     Inherits="Login_LoginDefault" CodeBehind="LoginPage10710.aspx.cs" %>
 
 <%@ Register Src="~/UserControls/VKUC.ascx" TagName="VKUC" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="cphOdinBody" runat="Server">
     <script type="text/javascript">
         function BlockingProgress(sender) {

@@ -7,20 +7,20 @@
     <title>
         <FT:FTWebLiteral ID="loginpage" Text="" runat="server" />
     </title>
-    <link href=<%=FT.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>System.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Function.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.CSSFolder%>Customize.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>VirtualKeyboard.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>DataManager.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Session.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>ServerDateTime.js" type="text/javascript"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>EmbedSWF.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>pwd_meter.js"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Login.js" type="text/javascript"></script>
+    <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>System.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.CSSFolder%>Customize.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>VirtualKeyboard.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>DataManager.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Session.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>ServerDateTime.js" type="text/javascript"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>EmbedSWF.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>pwd_meter.js"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Login.js" type="text/javascript"></script>
 </head>
 <body>
     <form id="LoginForm" runat="server" method="POST">

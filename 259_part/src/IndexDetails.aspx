@@ -4,7 +4,7 @@
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTW" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTW" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -30,7 +30,7 @@
         });
     </script>
 </head>
-<body class="box" onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Index Details")%>');return SendIndexDetailRequest();">
+<body class="box" onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Index Details")%>');return SendIndexDetailRequest();">
     <form id="frmIndexDetails" runat="server">
       <uc:headermuc runat="server" ID="HUC" Visible="False" />
         <div>

@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using FTWebControl;
 using FT.Support;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using Tradition.TradingBL;
 
 

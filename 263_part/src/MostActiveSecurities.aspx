@@ -9,12 +9,12 @@
 <head runat="server">
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js" ></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js" ></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>MostActiveSecurities.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder %>jquery.simplemodal.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js" ></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js" ></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>MostActiveSecurities.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js"></script>
     <script language="javascript" type="text/javascript">
 
         var C_V_MSGCODES_MOSTACTIVESECURITIESRESPONSE = '<%= ((int)MessageCodes.MSGCODE_MOSTACTIVESECURITIESRESPONSE) %>';
@@ -29,7 +29,7 @@
         });
     </script>
 </head>
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Most Active Securities")%>');">
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Most Active Securities")%>');">
    <form id="frmMostActiveSecurities" runat="server">
         <div class="wrapper">
             <div class="mL2 mR2">

@@ -8,8 +8,8 @@ using System.Web.UI.WebControls.WebParts;
 using FTWebControl;
 using Trading;
 using LORVETRO;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using System.Data.SqlClient;
 
 public partial class MostActiveSecurities : System.Web.UI.Page

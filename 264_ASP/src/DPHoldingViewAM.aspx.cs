@@ -8,7 +8,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Configuration;
 using GenericDBManipulation;
-using TradingBL;
+using LORVETRO.TradingBL;
 using FTWebControl;
 using App_Code;
 using Newtonsoft.Json;

@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using System.Data.SqlClient;
-using GenericBL;
+using LORVETRO.GenericBL;
 using SCALE.DataAccessLayer.GenericDBManipulation;
 
 public partial class UserControls_ContactDetails : System.Web.UI.UserControl

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmOrderEntry.aspx.cs" Inherits="MF_frmOrderEntry" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -8,19 +8,19 @@
     <title>Market Watch</title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
 
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
 
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>MFConstants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>MFConstants.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>MFTransaction.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>MFTransaction.js"></script>
 
     
 </head>
@@ -215,7 +215,7 @@
             </asp:UpdatePanel>
             <div id="updateProgressDiv" class="updateProgress" style="display: none">
                 <div align="center" style="margin-top: 13px;">
-                    <img src="<%=FT.BasePage.IMAGESFolder%>Loader.gif" />
+                    <img src="<%=LORVETRO.BasePage.IMAGESFolder%>Loader.gif" />
                     <span class="updateProgressMessage">Loading ...</span>
                 </div>
             </div>

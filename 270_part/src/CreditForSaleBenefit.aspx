@@ -12,7 +12,7 @@
     <script language="javascript" src="<%=JSFolder%>Global.js" type="text/javascript"></script>
     <script type="text/javascript" src="<%=JSFolder%>jquery.js"></script>
 </head>
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Credit for Sale Benefit Report") %>');">
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Credit for Sale Benefit Report") %>');">
     <form id="frmCreditForSaleBenefit" runat="server">
         <div>
             <div class="mL2 mR2">

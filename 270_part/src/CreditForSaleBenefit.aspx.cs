@@ -6,8 +6,8 @@ using System.Data.SqlClient;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using LORVETRO;
-using FT.TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 
 
 public partial class Reports_CreditForSaleBenefit : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using BoConnection;
-using TradingBL;
+using LORVETRO.TradingBL;
 using MutualFundBL;
 
 public partial class MF_frmHistoryTriggerBook : System.Web.UI.Page

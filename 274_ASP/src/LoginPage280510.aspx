@@ -1,5 +1,5 @@
 <%@ Page Language="C#" EnableEventValidation="false" CodeFile="LoginPage280510.aspx.cs" Inherits="Login_LoginDefault" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWeb" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWeb" %>
 <%@ Register TagPrefix="FTWebUC" TagName="Captcha" Src="../usercontrol/CaptchaUserUI.ascx" %>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">

@@ -11,7 +11,7 @@ using System.Text;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public class FrontEnd_IndexPortfolio : System.Web.UI.Page
 {

@@ -8,11 +8,11 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FTWebControl;
 
-using FT.GenericBL;
-using FT.GenericBL.TranslateBL;
-using FT.TradingBL.ProductmasterBL;
-using FT.TradingBL.TradeBL;
-using FT.TradingBL.Reports;
+using LORVETRO.GenericBL;
+using LORVETRO.GenericBL.TranslateBL;
+using LORVETRO.TradingBL.ProductmasterBL;
+using LORVETRO.TradingBL.TradeBL;
+using LORVETRO.TradingBL.Reports;
 
 
 public partial class ConsolidatedNetPosition : Presentation.CXCRPage

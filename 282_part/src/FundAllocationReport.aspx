@@ -3,19 +3,19 @@
 <%@ Register TagPrefix="uc1" TagName="PopupHeader" Src="~/UserControls/PopupHeader.ascx" %>
 <%@ Register TagPrefix="uc1" TagName="DateTimePickerUC" Src="~/UserControls/DateTimePickerUC.ascx" %>
 <%@ Register TagPrefix="uc1" TagName="FTReportGridUC" Src="~/UserControls/FTReportGridUC.ascx" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc3" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc3" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server">
     <title></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Global.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Date.js" type="text/javascript"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>Function.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Date.js" type="text/javascript"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js" type="text/javascript"></script>
     <script language="javascript" type="text/javascript">
 	        function ViewReport() {
 	            var Fromdate = eID("txtFromDate_txtDate").value;

@@ -17,8 +17,8 @@ using WebComponents;
 using DataAccessLayer;
 using Trading;
 using GenericDBManipulation;
-using TradingBL;
-using GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 using LORVETRO;
 
 public partial class PaymentGateway_FundAllocationReport : BasePage

@@ -1,6 +1,6 @@
 using LORVETRO;
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using System;
 using System.Data;
 using System.Web;

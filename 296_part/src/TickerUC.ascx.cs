@@ -7,9 +7,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 	/// <summary>
 	/// This user control class is for Ticker

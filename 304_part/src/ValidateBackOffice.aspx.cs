@@ -9,9 +9,9 @@ using System.Web.UI.HtmlControls;
 using iNetNetAUTH;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using LORVETRO.iNetNet;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.Constant;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 
 public partial class ValidateBackOffice : LORVETRO.BasePageUI
 {

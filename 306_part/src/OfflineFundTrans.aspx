@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="OfflineFundTrans.aspx.cs" Inherits="OfflineFundTrans" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -10,22 +10,22 @@
     </title>
     <link href=<%= LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
 
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%= FT.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder %>Global.js"></script>
    
-    <script language="javascript" src="<%= FT.BasePage.CSSFolder %>Customize.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>Function.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>ChangePwd.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>Login.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>VirtualKeyboard.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>jquery.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>jquery.simplemodal.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>pwd_meter.js" type="text/javascript"></script>
-    <script language="javascript" src="<%= FT.BasePage.JSFolder %>Constants.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.CSSFolder %>Customize.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Function.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>ChangePwd.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Login.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>VirtualKeyboard.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>pwd_meter.js" type="text/javascript"></script>
+    <script language="javascript" src="<%= LORVETRO.BasePage.JSFolder %>Constants.js" type="text/javascript"></script>
 </head>
 
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Fund Transfer") %>');" >
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Fund Transfer") %>');" >
     <form id="frmForgotPwd" runat="server" autocomplete="off">
         <input type="hidden" id="hidparam1" runat="server" />
         <input type="hidden" id="hidparam2" runat="server" />

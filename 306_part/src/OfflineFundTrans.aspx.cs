@@ -10,7 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 
 using FT.UserBL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class OfflineFundTrans : System.Web.UI.Page
 {

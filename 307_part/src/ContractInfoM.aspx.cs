@@ -9,8 +9,8 @@ using System.Web.Services;
 
 using System.Data.SqlClient;
 
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 
 
 /// <summary>

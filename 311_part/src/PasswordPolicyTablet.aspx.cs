@@ -1,13 +1,13 @@
 using LORVETRO;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Security.Cryptography.X509Certificates;
-using FT.GenericBL;
-using FT.GenericBL.Security;
+using LORVETRO.GenericBL;
+using LORVETRO.GenericBL.Security;
 
 
 public partial class LBS_PasswordPolicyM : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState

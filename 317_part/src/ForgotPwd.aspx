@@ -2,7 +2,7 @@
 
 <%@ Register Src="~/UserControls/VKUC.ascx" TagName="VKUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -43,7 +43,7 @@
     <% } %>
 </head>
 
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Forgot Password") %>');" >
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Forgot Password") %>');" >
     <form id="frmForgotPwd" runat="server" autocomplete="off">
        <% if (LORVETRO.GenericBL.ConfigManager.MAC_CAPTURE) { %>
                 <div>

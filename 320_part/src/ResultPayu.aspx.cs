@@ -1,5 +1,5 @@
-using FT.GenericBL;
-using FT.PG;
+using LORVETRO.GenericBL;
+using LORVETRO.PG;
 using System;
 using System.Web;
 using System.Web.UI;

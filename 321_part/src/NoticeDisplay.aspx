@@ -10,27 +10,27 @@
     <meta name="viewport" content="width=device-width, initial-scale=1.0">
     <title>Notice Display</title>
 
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>DataManager.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>registrationJS.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>mwManager.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>animatedcollapse.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Session.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>NetNetBase.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>NoticeDisplay.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>DataManager.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>registrationJS.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>mwManager.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>animatedcollapse.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Session.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>NetNetBase.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>NoticeDisplay.js"></script>
 
     <link href="../css/styles.css" rel="stylesheet" type="text/css" />
     <link runat="server" id="cssPerProduct" rel="stylesheet" type="text/css"/>
     <link runat="server" id="stylePerProduct" rel="stylesheet" type="text/css"/>
     <!--//BT-77849_BT-109405 : Sam Lee : 07/06/2023 : Addendum and Notices feature to be introduced in Wave<End>-->
 </head>
-<body onload="HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Addendum and Notices")%>');">
+<body onload="HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Addendum and Notices")%>');">
 
     <form id="frmNoticeDisplay" runat="server">
 

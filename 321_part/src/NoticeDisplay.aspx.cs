@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.Security;
 using System.Web.UI;
 using FT.Constants;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.TraderBL;
 using System.Data.SqlClient;
 using System.Web.UI.WebControls;

@@ -8,9 +8,9 @@ using FoundationObjects;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using FT.UserService.Interface;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 public partial class Reports_FundsViewAdv : System.Web.UI.Page
 {
     protected string strTradingFundWithdrawalURL;

@@ -9,8 +9,8 @@ using System.Web.UI.HtmlControls;
 using LORVETRO;
 using System.Collections.ObjectModel;
 
-using FT.GenericBL;
-using FT.TradingBL;
+using LORVETRO.GenericBL;
+using LORVETRO.TradingBL;
 using ChartService;
 
 public partial class ChartM : BasePage

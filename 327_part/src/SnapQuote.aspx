@@ -7,15 +7,15 @@
 <html xmlns="http://www.w3.org/1999/xhtml" >
 <head runat="server">
     <title>Quotes</title>
-    <link href="<%=FT.BasePage.CSSFolder%>styles.css" rel="stylesheet" type="text/css" />
+    <link href="<%=LORVETRO.BasePage.CSSFolder%>styles.css" rel="stylesheet" type="text/css" />
     
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>registrationJS.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>SnapQuote.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>registrationJS.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>SnapQuote.js"></script>
 </head>
-<body onload="javascript:HidePopUpHeader('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Quotes")%>');" onunload="javascript:return SendBest5Request(strSelToken, strSelMktSegId, 2);">
+<body onload="javascript:HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Quotes")%>');" onunload="javascript:return SendBest5Request(strSelToken, strSelMktSegId, 2);">
     <form id="frmQuote" runat="server">
     <div id="wrapperPopup">
         <div id="divPopupHdr" style="display:none">

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.BusinessEntities;
 using FT.BaseProcessing;
 using FT.BaseProcessing.Portfolio;

@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using FT.CRUFKL.BL;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class IPO_frmAllocationBook : LORVETRO.UI.BasePageIPO
 {

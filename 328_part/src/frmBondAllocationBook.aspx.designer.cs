@@ -3,7 +3,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 public partial class IPO_frmAllocationBook
 {

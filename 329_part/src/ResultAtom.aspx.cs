@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 
 using LORVETRO;
 using LORVETRO.iNetNet;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -10,7 +10,7 @@ using System.Collections.Specialized;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Threading;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 public partial class ResultBOB : LORVETRO.BasePageUI
 {
     protected HtmlGenericControl divTransactionStatus;

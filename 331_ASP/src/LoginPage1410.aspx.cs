@@ -1,6 +1,6 @@
 using FTWebCommon;
 using FTWebUtility;
-using GenericBL;
+using LORVETRO.GenericBL;
 using System;
 using System.Data;
 using System.Threading;
@@ -19,7 +19,7 @@ using SettingServices;
 using PersistenceDB.Database;
 using FTDBCommon.Configuration;
 using SecurityDB;
-using GenericBL.PersistenceService;
+using LORVETRO.GenericBL.PersistenceService;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Security.Cryptography;
 using ServiceContracts;
@@ -321,7 +321,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
 
                     // The current URL is encrypted, then URL-encoded so the encrypted text
                     // survives as a query value.
-                    var TempURL = GenericBL.DBService.EncryptString(HttpContext.Current.Request.Url.AbsoluteUri);
+                    var TempURL = LORVETRO.GenericBL.DBService.EncryptString(HttpContext.Current.Request.Url.AbsoluteUri);
                     var enctempURL = HttpUtility.UrlEncode(TempURL);
                     // For an expired password the entered password is stored again, AES-encrypted,
                     // before the redirect.
@@ -776,7 +776,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
                 localeDto.Culture = lookup.GetCulture();
 
                 Session["LocaleDTO"] = localeDto;
-                var TempURL = GenericBL.DBService.EncryptString(HttpContext.Current.Request.Url.AbsoluteUri);
+                var TempURL = LORVETRO.GenericBL.DBService.EncryptString(HttpContext.Current.Request.Url.AbsoluteUri);
                 var enctempURL = HttpUtility.UrlEncode(TempURL);
 
                 if (CurrFirstLogin == LoginService.FirstLogin.UserPassExpired)
@@ -1076,7 +1076,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
                         localeDto.Culture = lookup.GetCulture();
 
                         Session["LocaleDTO"] = localeDto;
-                        var TempURL = GenericBL.DBService.EncryptString(HttpContext.Current.Request.Url.AbsoluteUri);
+                        var TempURL = LORVETRO.GenericBL.DBService.EncryptString(HttpContext.Current.Request.Url.AbsoluteUri);
                         var enctempURL = HttpUtility.UrlEncode(TempURL);
                         AESEncryptDecryptBO aes = new AESEncryptDecryptBO();
                         string passwordNew = aes.Encrypt(txtPassword.Value.Trim());

@@ -2,7 +2,7 @@
 
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="uc2" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ft" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
 
 
@@ -47,7 +47,7 @@
                 <span id="spnMessage"></span>
             </div>
             <div class="divoverlay">
-                <img src="<%=FT.BasePage.IMAGESFolder%>spinkit.gif" id="imgLoader" />
+                <img src="<%=LORVETRO.BasePage.IMAGESFolder%>spinkit.gif" id="imgLoader" />
             </div>
             <asp:Button ID="btnGeneratePdf" runat="server" Text="Button" CssClass="btn stealthy" OnClick="btnGeneratePdf_Click" />
 

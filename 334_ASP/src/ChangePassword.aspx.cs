@@ -35,7 +35,7 @@ using Ralnebex.PushMessages;
 using Cayan;
 using GBBLNetCLayan;
 using Microsoft.Ajax.Utilities;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 
     public partial class ChangePwd : Page

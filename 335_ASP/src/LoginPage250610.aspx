@@ -2,7 +2,7 @@
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <%@ Register Src="../../Inc/CaptchaImage.ascx" TagPrefix="uc" TagName="CaptchaImage" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ftc" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftc" %>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server" >
     <meta http-equiv="Content-Type" content="text/html; charset=utf-8" />
@@ -10,15 +10,15 @@
     <meta http-equiv="X-UA-Compatible" content="IE=edge,chrome=1" />
     <meta http-equiv="Content-Script-Type" content="Text/JavaScript" />
     <meta http-equiv="Content-Style-Type" content="text/css" />
-    <link rel="stylesheet" href="<%=FT.BasePage.CSSPath%>/style.css?v=2024080101" type="text/css"/>
-    <link rel="stylesheet" href="<%=FT.BasePage.CSSPath%>/login.css?v=2023041801" type="text/css" />
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/jquery/js/jquery-1.7.1.min.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/math.min.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/md5.js?v=2024080104"> </script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/LoginPage.js?v=202406"> </script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/common.js?v=2023111702"> </script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/DHX/HT_PopUp.js?v=2023000"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSPath%>/crypto.js?v=2023073001"></script>
+    <link rel="stylesheet" href="<%=LORVETRO.BasePage.CSSPath%>/style.css?v=2024080101" type="text/css"/>
+    <link rel="stylesheet" href="<%=LORVETRO.BasePage.CSSPath%>/login.css?v=2023041801" type="text/css" />
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/jquery/js/jquery-1.7.1.min.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/math.min.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/md5.js?v=2024080104"> </script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/LoginPage.js?v=202406"> </script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/common.js?v=2023111702"> </script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/DHX/HT_PopUp.js?v=2023000"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSPath%>/crypto.js?v=2023073001"></script>
     <script type="text/javascript" language="javascript">
         var _oInitial = <%=strTransData%>;
         window.name='Parent_Wd';
@@ -132,7 +132,7 @@
                     <applet id="mymacaddr" code="MyMacAddress.class" name="mymacaddress" width="0" height="0" style="zIndex: 8000" >
                         <param name="scriptable" value="true" />
                         <param name="mayscript" value="true" />
-                        <param name="codebase" value="<%=FT.BasePage.SWFPath%>macaddressapplet.jar" />
+                        <param name="codebase" value="<%=LORVETRO.BasePage.SWFPath%>macaddressapplet.jar" />
                     </applet>
                     <input type="hidden" id="hidMACAdress" runat="server" />
                 </div>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ServerDateTimeUC.ascx.cs" Inherits="UserControls_ServerDateTimeUC" %>
-<script language="javascript" type="text/javascript" src="<%= FT.BaseUC.JSFolder %>ServerDateTime.js"></script>
+<script language="javascript" type="text/javascript" src="<%= LORVETRO.BaseUC.JSFolder %>ServerDateTime.js"></script>
 
 <span id="lblDate"></span>&nbsp;<span id="lblTime"></span> IST
 <script type="text/javascript">

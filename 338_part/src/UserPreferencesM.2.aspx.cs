@@ -13,7 +13,7 @@ using DisplayControls.LBS;
 using FT_LBSMWebServices;
 using FT_BrokingServicesWS;
 using FT.LBSM.Web;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.Trading.BL;
 
 public partial class UserPreferencesM : System.Web.UI.Page

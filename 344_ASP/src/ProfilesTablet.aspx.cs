@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Web.UI.WebControls;
 using LORVETRO;
-using FT.TradingBL;
-using FT.GenericBL;
+using LORVETRO.TradingBL;
+using LORVETRO.GenericBL;
 
 public partial class Tablet_ProfilesTablet : LORVETRO.BasePage
 {

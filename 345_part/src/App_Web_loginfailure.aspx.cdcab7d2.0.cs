@@ -60,7 +60,7 @@ public class LoginFailure : LORVETRO.BasePage, System.Web.SessionState.IRequires
         catch (Exception ex)
         {
             // Errors are logged, not rethrown, so the failure page still renders.
-            GenericBL.ErrorLog.WriteLog("LoginFailure.aspx", "Page_Load", GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            LORVETRO.GenericBL.ErrorLog.WriteLog("LoginFailure.aspx", "Page_Load", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 

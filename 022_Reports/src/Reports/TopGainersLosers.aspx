@@ -9,12 +9,12 @@
 <head id="Head1" runat="server">
     <title>Top Gainers Losers</title>
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>Function.js" ></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>TopGainersLosers.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.js" ></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder %>jquery.simplemodal.js" ></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>Function.js" ></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>TopGainersLosers.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.js" ></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder %>jquery.simplemodal.js" ></script>
    <script language="javascript" type="text/javascript">
 
        OdinClientResponse.subscribe('<%=ocDiv.ClientID %>').bind(C_V_MSGCODES_TOPGAINERSLOSERSRESPONSE.toString(), function (e, strResponse) {
@@ -23,7 +23,7 @@
         });
     </script>
 </head>
-<body class="box" onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Top Gainers Losers")%>');">
+<body class="box" onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Top Gainers Losers")%>');">
     <form id="frmMostActiveSecurities" runat="server">
         
         <div class="wrapper">

@@ -12,8 +12,8 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using GenericBL;
-    using TradingBL;
+    using LORVETRO.GenericBL;
+    using LORVETRO.TradingBL;
     using FTWebControl;
     
     

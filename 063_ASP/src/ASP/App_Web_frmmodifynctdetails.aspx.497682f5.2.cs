@@ -14,7 +14,7 @@ namespace ASP {
     using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using TradingBL;
+    using LORVETRO.TradingBL;
     using UserBL;
     
     

@@ -3,7 +3,7 @@
 using System.Web;
 using System.Web.UI;
 using LORVETRO;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 #endregion
 

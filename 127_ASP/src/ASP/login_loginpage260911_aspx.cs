@@ -10,8 +10,8 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using System.Web.Profile;
-    using TradingBL.FT.DOM;
-    using TradingBL.FT.BL;
+    using LORVETRO.TradingBL.FT.DOM;
+    using LORVETRO.TradingBL.FT.BL;
     using GenericFTException;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using System.Data.Common;

@@ -9,8 +9,8 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Xml.XPath;
     using System.Xml.Xsl;
-    using FT.GenericBL;
-    using FT.TradingBL;
+    using LORVETRO.GenericBL;
+    using LORVETRO.TradingBL;
     using FT.Utilities;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Microsoft.Practices.EnterpriseLibrary.Data.Sql;

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" Inherits="Login_LoginDefault" EnableEventValidation="false" ValidateRequest="false" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
     <link href="../css/bootstrap.min.3.0.2.css" rel="stylesheet">
     <script type="text/javascript">
    

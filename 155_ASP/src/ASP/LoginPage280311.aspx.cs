@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using TradingBL;
+using LORVETRO.TradingBL;
 using FTWebControl;
 
 using System.Security.Principal;

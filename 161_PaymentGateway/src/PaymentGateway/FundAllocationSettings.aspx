@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="FundAllocationSettings.aspx.cs" Inherits="PaymentGateway_FundAllocationSettings" Theme="Blue" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PGNavigator.ascx" TagName="PGMenus" TagPrefix="uc2" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="ftwc" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftwc" %>
 
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
@@ -10,7 +10,7 @@
 <head id="Head1" runat="server"><title></title>
     <link href=<%=LORVETRO.PaymentGateway.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
 </head>
-<body onload="document.title=('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames(PageHeaderTitle)%>');">
+<body onload="document.title=('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames(PageHeaderTitle)%>');">
 <form id="FundAllocationSettings" runat="server">
     <div id="wrapperPopup">
         <div id="divPopupHdr" style="display:block">

@@ -10,7 +10,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Microsoft.CSharp;
-    using FT.GenericBL;
+    using LORVETRO.GenericBL;
     
     
     public partial class trading_marketwatch_aspx : global::MarketWatch, System.Web.IHttpHandler {

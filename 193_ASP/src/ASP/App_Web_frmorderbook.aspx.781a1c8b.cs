@@ -44,7 +44,7 @@ namespace ASP
     using System.Net.Mail;
 
 #line 4 ".\\FrmOrderBook.aspx"
-    using TradingBL;
+    using LORVETRO.TradingBL;
 
 
 #line default

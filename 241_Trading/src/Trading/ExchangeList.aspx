@@ -6,10 +6,10 @@
 <html xmlns="http://www.w3.org/1999/xhtml" >
 <head runat="server"><title><%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Select Exchange")%></title>
     <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css type="text/css" rel="stylesheet" />
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>ExchangeList.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>ExchangeList.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
 </head>
 <body>
     <form id="frmExchangeList" runat="server">

@@ -6,10 +6,10 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using System.Security.Cryptography;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 namespace ASP
 {
@@ -127,10 +127,10 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using FT.TradingBL;
+using LORVETRO.TradingBL;
 using System.Security.Cryptography;
 
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 
 internal class FastObjectFactory_app_web_frmbondbidtransactionnew_aspx_994104c6
 {

@@ -1,6 +1,6 @@
 using LORVETRO;
 using FTWebControl;
-using GenericBL;
+using LORVETRO.GenericBL;
 using System;
 using System.ComponentModel;
 using System.Web;

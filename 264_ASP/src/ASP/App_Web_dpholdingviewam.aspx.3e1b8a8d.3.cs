@@ -7,7 +7,7 @@ namespace ASP {
     using System.Web.Caching;
     using System.Web.Profile;
     using Constants;
-    using TradingBL;
+    using LORVETRO.TradingBL;
     
     
     /// <summary>

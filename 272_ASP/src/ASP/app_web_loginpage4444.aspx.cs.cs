@@ -13,7 +13,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using LORVETRO;
-    using FT.GenericBL;
+    using LORVETRO.GenericBL;
     using FTWebControl;
 
     

@@ -135,13 +135,13 @@ namespace ASP {
         /// 自动生成的帮助器方法，用于分析生成的代码所对应的标记文件属性
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral __BuildControlloginpage() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral __BuildControlloginpage() {
+            FTWebControl.FTWebLiteral @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.loginpage = @__ctrl;
             @__ctrl.ID = "loginpage";
@@ -191,7 +191,7 @@ namespace ASP {
             // The title holds whitespace, the loginpage literal and more whitespace, in that
             // order. Its visible text comes only from loginpage.Text.
             @__parser.AddParsedSubObject(__ctrl1);
-            BrareRoControl.BrareRoLiteral __ctrl2;
+            FTWebControl.FTWebLiteral __ctrl2;
             __ctrl2 = this.__BuildControlloginpage();
             @__parser.AddParsedSubObject(__ctrl2);
             System.Web.UI.LiteralControl __ctrl3;
@@ -671,13 +671,13 @@ namespace ASP {
         /// 自动生成的帮助器方法，用于分析生成的代码所对应的标记文件属性
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral __BuildControlloginheader() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral __BuildControlloginheader() {
+            FTWebControl.FTWebLiteral @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.loginheader = @__ctrl;
             @__ctrl.ID = "loginheader";
@@ -715,13 +715,13 @@ namespace ASP {
         /// 自动生成的帮助器方法，用于分析生成的代码所对应的标记文件属性
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLiteral __BuildControlBrareRoLiteral2() {
-            BrareRoControl.BrareRoLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral __BuildControlBrareRoLiteral2() {
+            FTWebControl.FTWebLiteral @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(BrareRoControl.BrareRoLiteral))));
+                @__ctrl = ((FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLiteral();
+                @__ctrl = new FTWebControl.FTWebLiteral();
             }
             this.BrareRoLiteral2 = @__ctrl;
             @__ctrl.ID = "BrareRoLiteral2";
@@ -771,7 +771,7 @@ namespace ASP {
             // These three children must stay in order. The first literal opens the span with class
             // "tcR", BrareRoLiteral2 sits inside it, and the last literal closes the span.
             @__parser.AddParsedSubObject(__ctrl1);
-            BrareRoControl.BrareRoLiteral __ctrl2;
+            FTWebControl.FTWebLiteral __ctrl2;
             __ctrl2 = this.__BuildControlBrareRoLiteral2();
             @__parser.AddParsedSubObject(__ctrl2);
             System.Web.UI.LiteralControl __ctrl3;
@@ -790,13 +790,13 @@ namespace ASP {
         /// 自动生成的帮助器方法，用于分析生成的代码所对应的标记文件属性
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLabel __BuildControllblLogonMsg() {
-            BrareRoControl.BrareRoLabel @__ctrl;
+        private FTWebControl.FTWebLabel __BuildControllblLogonMsg() {
+            FTWebControl.FTWebLabel @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(BrareRoControl.BrareRoLabel))));
+                @__ctrl = ((FTWebControl.FTWebLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLabel();
+                @__ctrl = new FTWebControl.FTWebLabel();
             }
             this.lblLogonMsg = @__ctrl;
             // The skin is applied before the properties below, so the CssClass set here overrides
@@ -848,13 +848,13 @@ namespace ASP {
         /// 自动生成的帮助器方法，用于分析生成的代码所对应的标记文件属性
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private BrareRoControl.BrareRoLabel __BuildControllblLanguage() {
-            BrareRoControl.BrareRoLabel @__ctrl;
+        private FTWebControl.FTWebLabel __BuildControllblLanguage() {
+            FTWebControl.FTWebLabel @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((BrareRoControl.BrareRoLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(BrareRoControl.BrareRoLabel))));
+                @__ctrl = ((FTWebControl.FTWebLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
             else {
-                @__ctrl = new BrareRoControl.BrareRoLabel();
+                @__ctrl = new FTWebControl.FTWebLabel();
             }
             this.lblLanguage = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);

@@ -1,6 +1,6 @@
 namespace ASP
 {
-    using FT.GenericBL;
+    using LORVETRO.GenericBL;
     using FTWebControl;
     using System;
     using System.Diagnostics;

@@ -1,7 +1,7 @@
 <%@ Page AutoEventWireup="true" Inherits="LORVETRO.PaymentGateway.SendDataPG" CodeFile="SendDataPG.aspx.cs"
     Language="C#" %>
 
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWeb" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWeb" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="FTSelf" %>
 <%@ Register Src="~/UserControls/PGNavigator.ascx" TagName="PGNavigator" TagPrefix="FTSelf" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="FTSelf" %>

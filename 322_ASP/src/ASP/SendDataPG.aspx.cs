@@ -1,13 +1,13 @@
 using System.Web.UI;
-using GenericBL;
+using LORVETRO.GenericBL;
 using GenericDBManipulation;
 using FT.DataBlock;
-using TradingBL;
+using LORVETRO.TradingBL;
 
 using ASCrypt;
 using PGBL;
 using Newtonsoft.Json;
-using GenericBL.Json.PG;
+using LORVETRO.GenericBL.Json.PG;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Constants;

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using TradingBL;
+using LORVETRO.TradingBL;
 using FrameworkUM;
 using Microsoft.Win32;
 using FTServices;

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="SecurityInfo.aspx.cs" Inherits="SecurityInfo" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="../UserControls/PageMenuMUC.ascx" TagName="PageMenuUC" TagPrefix="uc3" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
@@ -10,10 +10,10 @@
     <link href='<%=LORVETRO.BasePage.CSSFolder%>styles.css' rel="stylesheet" type="text/css" />
 </head>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-<body onload="javascript: ApplySecurityInfoJScript();changetotablecssClassinIE();window.document.title=window.SingleQuoteAsString('<%=FT.GenericBL.ResourceManager.GetCultureSpecificNames("Security Information")%>');">
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+<body onload="javascript: ApplySecurityInfoJScript();changetotablecssClassinIE();window.document.title=window.SingleQuoteAsString('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Security Information")%>');">
 <form id="frmContractInfo" runat="server">
 <div id="divResize">
     <div id="wrapperFS">
@@ -28,7 +28,7 @@
                         </div>
                         <div id="divPrint" class="row flRt">
                             <div class="txtRt">
-                                <img src="<%=FT.BasePage.IMAGESFolder %>Printer2.png" name="btnprint" onclick="JavaScript:return doPrint();" title="Print" 
+                                <img src="<%=LORVETRO.BasePage.IMAGESFolder %>Printer2.png" name="btnprint" onclick="JavaScript:return doPrint();" title="Print" 
                                     class=" pR12 pT2 pB2 bx"
                                     alt="Print" style="float:left;" /> <a href="javascript::" onclick="JavaScript:return doPrint();"
                                         style="float: left;" title="Print">

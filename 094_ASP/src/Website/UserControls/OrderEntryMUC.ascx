@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="UserControls_OrderEntryUC" %>
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
 <%--ORDER ENTRY USER CONTROL --%>
 
 <%-- Message--%>

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="MF_frmViewScheme" CodeFile="frmViewScheme.aspx.cs" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
-<%@ Register TagPrefix="cc1" Namespace="FTWebControl" Assembly="FTWebControl" %>
+<%@ Register TagPrefix="cc1" Namespace="FTWebControl" Assembly="Site" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml" >
@@ -8,13 +8,13 @@
     <title></title>
    <link href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="stylesheet" type="text/css" />
 
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>jquery-1.5.1.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery-1.5.1.js"></script>
 
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>MFTransaction.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>MFTransaction.js"></script>
 
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
 
 </head>
 <body >

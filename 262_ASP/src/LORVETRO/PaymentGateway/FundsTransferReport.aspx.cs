@@ -13,7 +13,7 @@ using FTWebCrypto;
 using FTWebMast;
 using FTDataBase;
 using FenviNia.FormFactory;
-using FT.GenericBL;
+using LORVETRO.GenericBL;
 using FT.GenericDBManipulation;
 using System.Security.Principal;
 using System.Collections.Generic;

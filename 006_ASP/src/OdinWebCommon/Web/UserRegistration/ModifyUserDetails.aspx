@@ -1,4 +1,4 @@
-<%@ Register Assembly="FTWebControl" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <%@ Page Language="C#" AutoEventWireup="false" Inherits="ModifyUserDetails"
     Theme="Default" EnableEventValidation="false" ContentType="text/html" ValidateRequest="false" CodeFile="ModifyUserDetails.aspx.cs"
     meta:resourcekey="PageResource1" Title="Modify User Details" %>

@@ -9,14 +9,14 @@
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server">
     <title></title>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>NetPosition.js"></script>
-    <script type="text/javascript" src="<%=FT.BasePage.JSFolder%>registrationJS.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Constants.js"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Global.js"></script>
-    <script language="javascript" src="<%=FT.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
-    <script type="text/javascript" language="javascript" src="<%=FT.BasePage.JSFolder%>Function.js"></script>
-    <script language="javascript" type="text/javascript" src="<%=FT.BasePage.JSFolder%>FTColumnSort.js" ></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>NetPosition.js"></script>
+    <script type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>registrationJS.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Constants.js"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Global.js"></script>
+    <script language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>jquery.simplemodal.js" type="text/javascript"></script>
+    <script type="text/javascript" language="javascript" src="<%=LORVETRO.BasePage.JSFolder%>Function.js"></script>
+    <script language="javascript" type="text/javascript" src="<%=LORVETRO.BasePage.JSFolder%>FTColumnSort.js" ></script>
      
     <link type="text/css" href=<%=LORVETRO.BasePage.CSSFolder%>styles.css rel="Stylesheet" />
     
@@ -27,7 +27,7 @@
      });
      </script>
 </head>
-<body onload="HidePopUpHeader('<%= FT.GenericBL.ResourceManager.GetCultureSpecificNames("Consolidated Net Position")%>');">
+<body onload="HidePopUpHeader('<%= LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Consolidated Net Position")%>');">
     <form id="frmConsolidatedNetPosition" runat="server">
      <div id="wrapperFS">
         <div class="mL2 mR2">

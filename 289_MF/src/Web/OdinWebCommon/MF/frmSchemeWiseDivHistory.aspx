@@ -13,7 +13,7 @@
 
     <link href=<%=LORVETRO.BasePage.CSSFolder %>styles.css rel="stylesheet" type="text/css" />
 
-    <script type="text/javascript" src="<%= FT.BasePage.JSFolder  %>Constants.js"></script>
+    <script type="text/javascript" src="<%= LORVETRO.BasePage.JSFolder  %>Constants.js"></script>
 
 </head>
 <body>

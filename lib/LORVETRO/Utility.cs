@@ -1,0 +1,97 @@
+using System;
+using System.Web;
+using System.Web.UI;
+
+namespace LORVETRO
+{
+    /// <summary>
+    /// Helpers of the site itself: what kind of device asks, its style sheet, addresses, the way back to the login.
+    /// </summary>
+    public static class Utility
+    {
+        private static HttpRequest Request
+        {
+            get { return HttpContext.Current.Request; }
+        }
+
+        private static string UserAgent
+        {
+            get { return (Request.UserAgent ?? string.Empty).ToLowerInvariant(); }
+        }
+
+        /// <summary>
+        /// Is the request from a phone: the flag kept in the session at login when there is one, otherwise
+        /// what the browser says (DetectMobileDevice).
+        /// </summary>
+        public static bool IsMobileDevice()
+        {
+            object kept = SessionManager.GetIsMobileDeviceSession;
+            if (kept != null)
+            {
+                return Convert.ToBoolean(kept);
+            }
+            return DetectMobileDevice();
+        }
+
+        /// <summary>Does the browser say it runs on a phone (tablets are not phones).</summary>
+        public static bool DetectMobileDevice()
+        {
+            string agent = UserAgent;
+            if (IsTabletDevice())
+            {
+                return false;
+            }
+            return agent.Contains("mobile") || agent.Contains("iphone") || agent.Contains("ipod")
+                || agent.Contains("android") || agent.Contains("windows phone") || agent.Contains("blackberry")
+                || agent.Contains("opera mini");
+        }
+
+        /// <summary>Does the browser say it runs on a tablet.</summary>
+        public static bool IsTabletDevice()
+        {
+            string agent = UserAgent;
+            return agent.Contains("ipad") || agent.Contains("tablet") || agent.Contains("kindle") || agent.Contains("silk")
+                || agent.Contains("playbook") || (agent.Contains("android") && !agent.Contains("mobile"));
+        }
+
+        /// <summary>
+        /// The link to the style sheet of a screen area (e.g. "Login", "Grid") for the device that asks:
+        /// ~/CSS/Login.css, and for phones and tablets ~/CSS/LoginM.css and ~/CSS/LoginTablet.css, after the
+        /// site's naming of its phone (…M.aspx) and tablet (…Tablet.aspx) pages.
+        /// </summary>
+        public static string IncludeCSS(string area)
+        {
+            string suffix = IsMobileDevice() ? "M" : (IsTabletDevice() ? "Tablet" : string.Empty);
+            string href = VirtualPathUtility.ToAbsolute("~/CSS/" + area + suffix + ".css");
+            return "<link href=\"" + HttpUtility.HtmlAttributeEncode(href) + "\" rel=\"stylesheet\" type=\"text/css\" />";
+        }
+
+        public static int ScreenPixelsWidth()
+        {
+            return Request.Browser.ScreenPixelsWidth;
+        }
+
+        public static int ScreenPixelsHeight()
+        {
+            return Request.Browser.ScreenPixelsHeight;
+        }
+
+        public static string GetClientIpAddress(Page page)
+        {
+            return page.Request.UserHostAddress;
+        }
+
+        public static string GetWebServerIPAddress()
+        {
+            return Request.ServerVariables["LOCAL_ADDR"];
+        }
+
+        /// <summary>Sends the browser to the login (the phone login for phones).</summary>
+        public static void RedirectToLogin(bool isMobileDevice)
+        {
+            HttpContext context = HttpContext.Current;
+            context.Response.Redirect(VirtualPathUtility.ToAbsolute("~/Login.aspx") + (isMobileDevice ? "?Mobile=Y" : string.Empty), false);
+            context.ApplicationInstance.CompleteRequest();
+        }
+    }
+}
