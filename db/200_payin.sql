@@ -226,8 +226,9 @@ insert into tbl_PGBankMaster (sBankId, sBankName, sMasterBankId, sReplyFormat, s
     -- shopping-mall requests (004, 079, 254, 078): reply not in repo
     ('INDUSIND',    'IndusInd Bank',             'INDUSIND',   'FIELDS', 'PRN', 'BID', 'AMT', 'PAID', 'Y', null, null),
     ('TMB',         'Tamilnad Mercantile Bank',  'TMB',        'FIELDS', 'PRN', 'BID', 'AMT', 'PAID', 'Y', null, null),
-    ('UCOHOLDSYNC', 'UCO Bank',                  'UCO',        'FIELDS', 'PRN', 'BID', 'AMT', 'PAID', 'Y', null, null),
     ('PNBDIRECT',   'Punjab National Bank',      'PNB',        'FIELDS', 'PRN', 'BID', 'AMT', 'PAID', 'Y', null, null),
+    -- 278 ResultUCOHoldSync.aspx + 181 TEST.aspx (posts PAID, STATFLAG, BID, ITC, PRN, AMT, MESSAGE)
+    ('UCOHOLDSYNC', 'UCO Bank',                  'UCO',        'FIELDS', 'PRN', 'BID', 'AMT', 'PAID', 'Y', 'MESSAGE', null),
     -- 124 ResultIndian.aspx names merchant_ref_no (INDIANHOLD); reply otherwise not in repo
     ('INDIANHOLD',  'Indian Bank (Hold)',        'INDIAN',     'FIELDS', 'merchant_ref_no', 'BID', 'AMT', 'PAID', 'Y', null, null),
     ('INDIAN',      'Indian Bank',               'INDIAN',     'FIELDS', 'PRN', 'BID', 'AMT', 'PAID', 'Y', null, null),
@@ -255,6 +256,7 @@ insert into tbl_PGBankMaster (sBankId, sBankName, sMasterBankId, sReplyFormat, s
     ('PAYU',        'PayU',                      'PAYU',       'FIELDS', 'txnid', 'mihpayid', 'amount', 'status', 'success', null, null);
 
 -- Keys: Federal's HMAC key and PNB Direct's cipher key (read by 166/179 and 078/160), one for the bank itself.
+-- PNB Direct's is an AES key: 16 characters.
 insert into tbl_PGBankProductMapping (sBankId, sProductId, sATOMRequestHASHKey) values
     ('FED',       '', 'fed-hmac-key-0001'),
-    ('PNBDIRECT', '', 'pnbdirect-key-0001');
+    ('PNBDIRECT', '', 'pnbdirect-key-01');

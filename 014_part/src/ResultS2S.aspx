@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultS2S.aspx.cs" Inherits="ResultS2S" Theme="Blue" ValidateRequestMode="Disabled" Debug="true" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultS2S.aspx.cs" Inherits="ResultS2S" Theme="Blue" ValidateRequestMode="Disabled" Debug="true" %>
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <HTML>
 	<HEAD runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultTechno.aspx.cs" Inherits="ResultTechno" Theme="Blue" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultTechno.aspx.cs" Inherits="ResultTechno" Theme="Blue" ValidateRequestMode="Disabled" %>
 
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <HTML>

@@ -7,9 +7,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
-using FT.BaseSessionManager;
+using LORVETRO.BaseSessionManager;
 using LORVETRO.iNetNet;
-using FT.iNetNetAPIs;
+using LORVETRO.iNetNetAPIs;
 
 public partial class PaymentGateway_ResultBillDesk : LORVETRO.BasePageUI
 {
@@ -44,7 +44,7 @@ public partial class PaymentGateway_ResultBillDesk : LORVETRO.BasePageUI
                     // The reply up to its last pipe, which leaves out the trailing checksum field;
                     // for "a|b|X" this gives "a|b".
                     parameterValues.Add("CheckSumParam", msgReply.Substring(0, msgReply.LastIndexOf('|')));
-                    LORVETRO.iNetNet.CommonMethods.ProcessBankResponse("ResultBillDesk.aspx", "BILL", parameterValues, Convert.ToString(Request.UrlReferrer));
+                    divBILLTransactionStatus.InnerHtml = LORVETRO.iNetNet.CommonMethods.ProcessBankResponse("ResultBillDesk.aspx", "BILL", parameterValues, Convert.ToString(Request.UrlReferrer));
                 }
             }
             catch (Exception ex)

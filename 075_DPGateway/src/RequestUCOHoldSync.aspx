@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Theme="Blue" CodeFile="RequestUCOHoldSync.aspx.cs" Inherits="DPGateway_RequestUcoHoldSync" ValidateRequest="false" EnableEventValidation="false" %>
+<%@ Page Language="C#" Theme="Blue" CodeBehind="RequestUCOHoldSync.aspx.cs" Inherits="PaymentGateway_RequestUcoHoldSync" ValidateRequest="false" EnableEventValidation="false" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

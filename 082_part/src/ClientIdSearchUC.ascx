@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="ClientIdSearchUC.ascx.cs" Inherits="UserControls_ClientIdUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ClientIdSearchUC.ascx.cs" Inherits="UserControls_ClientIdUC" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <script language="javascript" type="text/javascript">

@@ -3,7 +3,7 @@ using System.Data;
 using System.Web.UI.WebControls;
 using LORVETRO;
 using LORVETRO.GenericBL;
-using FT.IPOBL;
+using LORVETRO.IPOBL;
 
 public partial class UserControls_ClientIdUC : BaseUC
 {

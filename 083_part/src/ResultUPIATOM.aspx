@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultUPIATOM.aspx.cs" Inherits="PaymentGateway_ResultUPIATOM" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultUPIATOM.aspx.cs" Inherits="PaymentGateway_ResultUPIATOM" Theme="Blue" %>
 
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="DPNavigator.ascx.cs" Inherits="UserControls_DPNavigator" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="DPNavigator.ascx.cs" Inherits="UserControls_DPNavigator" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <table id="tblMenu" runat="server" cellpadding="0" cellspacing="1" class="submenu">
     <tr style="height: 20px;" align="left" valign="middle" class="submenuText">

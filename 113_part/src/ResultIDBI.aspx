@@ -1,4 +1,4 @@
-<%@ Page Language="C#" CodeFile="ResultIDBI.aspx.cs" Inherits="PaymentGateway_ResultIDBI" Theme="Blue" %>
+<%@ Page Language="C#" CodeBehind="ResultIDBI.aspx.cs" Inherits="PaymentGateway_ResultIDBI" Theme="Blue" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultTechProcess.aspx.cs" Inherits="ResultTechProcess" Theme="Blue" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultTechProcess.aspx.cs" Inherits="ResultTechProcess" Theme="Blue" ValidateRequestMode="Disabled" %>
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <HTML>
 	<HEAD id="HEAD1" runat="server">

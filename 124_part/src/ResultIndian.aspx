@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultIndian.aspx.cs" Inherits="ResultIndian" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultIndian.aspx.cs" Inherits="ResultIndian" Theme="Blue" %>
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <HTML>
 	<HEAD runat="server">

@@ -1,4 +1,4 @@
-<%@ Page language="c#" Inherits="ResultICI" CodeFile="ResultICI.aspx.cs" Theme="Blue" %>
+<%@ Page language="c#" Inherits="ResultICI" CodeBehind="ResultICI.aspx.cs" Theme="Blue" %>
 
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <HTML>

@@ -1,4 +1,4 @@
-<%@ Page AutoEventWireup="true" CodeFile="BrokerInfo.aspx.cs"
+<%@ Page AutoEventWireup="true" CodeBehind="BrokerInfo.aspx.cs"
     Language="C#" Inherits="BrokerInfo" %>
 
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagPrefix="uc1" TagName="PopupHeader" %>

@@ -19,8 +19,8 @@ public partial class PaymentGateway_ResultUcoHoldSync : LORVETRO.BasePageUI
                 x.Add(coll);
 
                 LORVETRO.LogWriter.WriteLog("ResultUCOHoldSync.aspx", "Page_Load", x.ToString(), "PG");
-                // InnerText HTML-encodes the returned status, so it shows as plain text.
-                divTransactionStatus.InnerText = CommonMethods.ProcessBankResponse("ResultUCOHoldSync.aspx", "UCOHOLDSYNC", x, Convert.ToString(Request.UrlReferrer));
+                // The returned status is HTML: InnerText showed its tags as text.
+                divTransactionStatus.InnerHtml = CommonMethods.ProcessBankResponse("ResultUCOHoldSync.aspx", "UCOHOLDSYNC", x, Convert.ToString(Request.UrlReferrer));
 
 
             }

@@ -22,6 +22,9 @@ namespace LORVETRO.GenericBL
         public static string PG_LOGFLAG_STATUS { get { return Get(); } }
         public static string PG_PNBDIRECT_CATEGORYID { get { return Get(); } }
 
+        /// <summary>The UCO bank's address that RequestUCOHoldSync.aspx posts the browser to.</summary>
+        public static string PG_UCOHOLDSYNC_URL { get { return Get(); } }
+
         private static string Get([CallerMemberName] string key = null)
         {
             return ConfigurationManager.AppSettings[key];

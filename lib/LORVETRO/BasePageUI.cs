@@ -8,5 +8,10 @@ namespace LORVETRO
     /// </summary>
     public class BasePageUI : Page
     {
+        /// <summary>
+        /// The page directive's ValidateRequestMode (ResultS2S, ResultTechno, ResultKotak …): Mono's Control lacks the
+        /// property, so its page parser refuses the attribute. Held only; web.config turns request validation off.
+        /// </summary>
+        public new ValidateRequestMode ValidateRequestMode { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="ClientIdUC.ascx.cs" Inherits="UserControls_ClientIdUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ClientIdUC.ascx.cs" Inherits="UserControls_ClientIdUC" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <script language="javascript" type="text/javascript">
 var CONST_AJAX_FOLDER_PATH = '<%= LORVETRO.BaseUC.AJAXFolder %>';

@@ -1,0 +1,70 @@
+using System.Web.UI.WebControls;
+
+/// <summary>
+/// Members of UserControls_ClientIdUC that the pages embedding it set or call (markup attributes and code)
+/// and that its code-behind lacks.
+/// </summary>
+public partial class UserControls_ClientIdUC
+{
+    /// <summary>Width of the group list, a CSS width ("100px", or "120" for pixels).</summary>
+    public string GroupIdWidth
+    {
+        set { ddlGroupId.Width = Unit.Parse(value); }
+    }
+
+    /// <summary>Width of the group list; markup gives it after GroupIdWidth, so it wins for the list.</summary>
+    public string GroupddlWidth
+    {
+        set { ddlGroupId.Width = Unit.Parse(value); }
+    }
+
+    /// <summary>Width of the client id caption and box.</summary>
+    public string ClientIdWidth
+    {
+        set
+        {
+            tdClientId.Style["width"] = Unit.Parse(value).ToString();
+            txtAuto.Width = Unit.Parse(value);
+        }
+    }
+
+    /// <summary>Width of the client id box; markup gives it after ClientIdWidth, so it wins for the box.</summary>
+    public string ClientTxtWidth
+    {
+        set { txtAuto.Width = Unit.Parse(value); }
+    }
+
+    /// <summary>The client id typed (read in upper case, as ClientId).</summary>
+    public string ClientCode
+    {
+        get { return ClientId; }
+        set { ClientId = value; }
+    }
+
+    public void SetClientId(string strClientId)
+    {
+        ClientId = strClientId;
+    }
+
+    /// <summary>Lets the user pick a group and type a client id, or not.</summary>
+    public void enableControls(bool blnEnable)
+    {
+        Enabled = blnEnable;
+    }
+
+    public void EnableCients()
+    {
+        Enabled = true;
+    }
+
+    public void DisableCients()
+    {
+        Enabled = false;
+    }
+
+    /// <summary>Clears the client id typed.</summary>
+    public void ClientControlsReset()
+    {
+        ClientId = string.Empty;
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Web.UI.WebControls;
+
+/// <summary>
+/// Members of DateTimePickerUC that the pages embedding it set or call (their markup attributes, generated
+/// builders and code) and that its code-behind lacks. The calendar options (AlphaAllowed, XaxisVal, YaxisVal,
+/// DisplayText, the date limit) are kept as attributes of the date box, where the calendar script reads them.
+/// </summary>
+public partial class DateTimePickerUC
+{
+    /// <summary>The date in the box, as typed or picked.</summary>
+    public string Text
+    {
+        get { return txtDate.Text; }
+        set { txtDate.Text = value; }
+    }
+
+    /// <summary>The date in the box (the name one host page uses).</summary>
+    public string FromDate
+    {
+        get { return txtDate.Text; }
+        set { txtDate.Text = value; }
+    }
+
+    /// <summary>The date box (the names two host pages use for TxtDate).</summary>
+    public TextBox txtDateUC
+    {
+        get { return txtDate; }
+    }
+
+    public TextBox tbDatetimepicker
+    {
+        get { return txtDate; }
+    }
+
+    /// <summary>Tab order of the date box; an empty value changes nothing.</summary>
+    public string tabindex
+    {
+        set
+        {
+            if (value.Length > 0)
+            {
+                txtDate.TabIndex = Convert.ToInt16(value);
+            }
+        }
+    }
+
+    /// <summary>Y: letters may be typed into the box, N: only the date's digits and separators.</summary>
+    public string AlphaAllowed
+    {
+        set { SetCalendarOption("AlphaAllowed", value); }
+    }
+
+    /// <summary>Where the calendar opens, across and down.</summary>
+    public string XaxisVal
+    {
+        set { SetCalendarOption("XaxisVal", value); }
+    }
+
+    public string YaxisVal
+    {
+        set { SetCalendarOption("YaxisVal", value); }
+    }
+
+    /// <summary>Words shown with the date; none by default.</summary>
+    public string DisplayText
+    {
+        set { SetCalendarOption("DisplayText", value); }
+    }
+
+    /// <summary>
+    /// Y puts today's date in the box, in DateFormat (dd-MM-yyyy when none is set), so DateFormat is set first;
+    /// any other value clears the box; an empty value changes nothing.
+    /// </summary>
+    public string TodayDate
+    {
+        set
+        {
+            if (value.Length > 0)
+            {
+                txtDate.Text = value == "Y" ? DateTime.Now.ToString(ShownFormat) : string.Empty;
+            }
+        }
+    }
+
+    /// <summary>Puts the date in the box, in DateFormat.</summary>
+    public DateTime SetDate
+    {
+        set { txtDate.Text = value.ToString(ShownFormat); }
+    }
+
+    /// <summary>The last date the calendar offers, in DateFormat.</summary>
+    public DateTime SetDateLimit
+    {
+        set { txtDate.Attributes["DateLimit"] = value.ToString(ShownFormat); }
+    }
+
+    private string ShownFormat
+    {
+        get { return Hdformat.Value.Length > 0 ? Hdformat.Value : "dd-MM-yyyy"; }
+    }
+
+    private void SetCalendarOption(string name, string value)
+    {
+        if (value.Length > 0)
+        {
+            txtDate.Attributes[name] = value;
+        }
+    }
+}

@@ -1,0 +1,4 @@
+public partial class DPGateway_Error
+{
+    protected global::UserControls_PopupHeader PopupHeader1;
+}
