@@ -3,7 +3,7 @@
 // framework's for this assembly (CS0436).
 namespace System.Web.UI.HtmlControls
 {
-    internal class HtmlIframe : HtmlGenericControl
+    public class HtmlIframe : HtmlGenericControl
     {
         public HtmlIframe() : base("iframe")
         {

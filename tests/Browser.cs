@@ -24,6 +24,14 @@ public sealed class Browser
     public int Status => (int)Last.StatusCode;
     public string Location => Last.Headers.Location?.ToString();
 
+    /// <summary>Sends this User-Agent from now on (a phone's or a tablet's, for the pages that tell devices apart).</summary>
+    public Browser As(string userAgent)
+    {
+        http.DefaultRequestHeaders.Remove("User-Agent");
+        http.DefaultRequestHeaders.TryAddWithoutValidation("User-Agent", userAgent);
+        return this;
+    }
+
     public Browser Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, Absolute(path)));
 
     public Browser Post(string path, IEnumerable<KeyValuePair<string, string>> fields) =>

@@ -14,6 +14,8 @@ public sealed class SiteHost : IDisposable
     public string Root { get; }
     public string BaseUrl { get; }
     public int PgPort { get; }
+    /// <summary>The copy of site/ that this run serves.</summary>
+    public string SiteDir => Path.Combine(dir, "site");
     readonly string dir;
     readonly Dictionary<string, string> env;
 

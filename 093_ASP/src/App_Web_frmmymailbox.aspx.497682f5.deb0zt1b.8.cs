@@ -715,13 +715,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_datetimepickeruc_ascx @__BuildControltxtFromDate() {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+        private global::ASP.usercontrols_datetimepickeruc_ascx @__BuildControltxtFromDate() {
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
             }
             this.txtFromDate = @__ctrl;
             // Attaches the user control to this page before its properties are set, so it joins
@@ -800,13 +800,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_datetimepickeruc_ascx @__BuildControltxtToDate() {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+        private global::ASP.usercontrols_datetimepickeruc_ascx @__BuildControltxtToDate() {
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
             }
             // Uses the same settings as txtFromDate except for its ID, YaxisVal (115px against
             // 85px) and tabindex 5. A change to one picker usually needs the same change in the
@@ -959,7 +959,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control13();
             @__parser.AddParsedSubObject(@__ctrl3);
-            global::usercontrols_datetimepickeruc_ascx @__ctrl4;
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl4;
             @__ctrl4 = this.@__BuildControltxtFromDate();
             @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.LiteralControl @__ctrl5;
@@ -971,7 +971,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl7;
             @__ctrl7 = this.@__BuildControl__control15();
             @__parser.AddParsedSubObject(@__ctrl7);
-            global::usercontrols_datetimepickeruc_ascx @__ctrl8;
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl8;
             @__ctrl8 = this.@__BuildControltxtToDate();
             @__parser.AddParsedSubObject(@__ctrl8);
             global::System.Web.UI.LiteralControl @__ctrl9;

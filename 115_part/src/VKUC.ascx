@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="VKUC.ascx.cs" Inherits="VKUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="VKUC.ascx.cs" Inherits="VKUC" %>
 
 
 <script language="javascript" src="<%=JSFolder%>VirtualKeyboard.js" type="text/javascript"></script>

@@ -45,6 +45,18 @@ public partial class DateTimePickerUC
         }
     }
 
+    /// <summary>Tab order of the calendar opener; an empty value changes nothing.</summary>
+    public string TabIndexCalendar
+    {
+        set
+        {
+            if (value.Length > 0)
+            {
+                calpopup.Attributes["tabindex"] = value;
+            }
+        }
+    }
+
     /// <summary>Y: letters may be typed into the box, N: only the date's digits and separators.</summary>
     public string AlphaAllowed
     {

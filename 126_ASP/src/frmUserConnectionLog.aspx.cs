@@ -6,10 +6,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using FT.UserBL;
+using LORVETRO.UserBL;
 using LORVETRO.GenericBL;
 using LORVETRO.TradingBL;
-using LORVETRO.iNetNet;
+using LORVETRO;
 
 public partial class UserInfo_frmUserConnectionLog : LORVETRO.BasePage 
 {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PasswordPolicyM.aspx.cs" Inherits="LBS_PasswordPolicyM" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="PasswordPolicyM.aspx.cs" Inherits="LBS_PasswordPolicyM" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc" %>

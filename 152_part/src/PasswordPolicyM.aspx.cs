@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Configuration.Provider;
 using FTWebControl;
-using FT.BL.GatewayService;
+using LORVETRO.BL.GatewayService;
 using LORVETRO.GenericBL;
 using LORVETRO.TradingBL;
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="RequestFederal.aspx.cs" Inherits="PaymentGateway_RequestFederal" Theme="Blue" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="RequestFederal.aspx.cs" Inherits="PaymentGateway_RequestFederal" Theme="Blue" %>
 
 <!DOCTYPE html>
 

@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using LORVETRO;
-using FT.PG.SendRequest;
+using LORVETRO.PG.SendRequest;
 
 public partial class PaymentGateway_ProcessBillDesk : BasePageUI
 {

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="headermuc.ascx.cs" Inherits="UserControls_HeaderMUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="headermuc.ascx.cs" Inherits="UserControls_HeaderMUC" %>
 <div id="tphdr">
     <div class="logo pA2">
         <img src="<%=LORVETRO.BaseUC.IMAGESFolder %>logoM.gif" alt="logo" />

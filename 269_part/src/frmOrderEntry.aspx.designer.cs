@@ -33,7 +33,7 @@ public partial class MF_frmOrderEntry {
     /// <summary>
     /// ClientIdSearchUC control.
     /// </summary>
-    protected global::usercontrols_clientidsearchuc_ascx ClientIdSearchUC;
+    protected global::ASP.usercontrols_clientidsearchuc_ascx ClientIdSearchUC;
     
     /// <summary>
     /// btnGo control.

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeBehind="FooterMUC.ascx.cs" Inherits="UserControls_FooterMUC" %>
-<%@ Register Assembly="CustomControls" Namespace="LORVETRO.CustomControls" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="LORVETRO.CustomControls" TagPrefix="cc1" %>
 <cc1:HyperLinkEx ID="hlMS" runat="server" CssClass="pA2 lnkTxt"></cc1:HyperLinkEx>
 |
 <cc1:HyperLinkEx ID="hlTNC" runat="server" CssClass="lnkTxt"></cc1:HyperLinkEx>

@@ -9,10 +9,10 @@ using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 
 using MsgCode;
-using ResourceApp = FT.ResourceApp;
+using ResourceApp = LORVETRO.ResourceApp;
 using Resources;
 using LORVETRO;
-using FT.CustomControls;
+using LORVETRO.CustomControls;
 
 
 public class UserControls_FooterMUC : LORVETRO.BaseUC
@@ -50,6 +50,13 @@ public class UserControls_FooterMUC : LORVETRO.BaseUC
 
     #endregion
 
+    #region "Properties"
+
+    /// <summary>A message the page gives the user (e.g. a missing privilege), shown above the footer's links; nothing shows while it is empty.</summary>
+    public string ucErrorMsg { get; set; }
+
+    #endregion
+
     #region "Event Handlers"
 
     protected void Page_Load(object sender, EventArgs e)
@@ -83,6 +90,16 @@ public class UserControls_FooterMUC : LORVETRO.BaseUC
             LORVETRO.GenericBL.ErrorLog.WriteLog("FooterMUC.ascx", "Page_Load",
                     LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
+    }
+
+    /// <summary>Writes the page's message, when it has set one, then the footer's markup.</summary>
+    protected override void Render(HtmlTextWriter writer)
+    {
+        if (!string.IsNullOrEmpty(ucErrorMsg))
+        {
+            writer.Write("<div class=\"row tcR pA2\">" + HttpUtility.HtmlEncode(ucErrorMsg) + "</div>");
+        }
+        base.Render(writer);
     }
 
     #endregion

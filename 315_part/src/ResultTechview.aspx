@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultTechview.aspx.cs" Inherits="PaymentGateway_ResultTechview" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultTechview.aspx.cs" Inherits="PaymentGateway_ResultTechview" Theme="Blue" %>
 
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <HTML>

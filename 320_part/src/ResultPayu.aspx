@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultPayu.aspx.cs" Theme="Blue" Inherits="PaymentGateway_ResultPayu" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultPayu.aspx.cs" Theme="Blue" Inherits="PaymentGateway_ResultPayu" EnableEventValidation="false" %>
 
 <!DOCTYPE html>
 

@@ -656,13 +656,13 @@ this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 2649, 41, true});
         /// <summary>
         /// Control txtFromDate.
         /// </summary>
-        private global::usercontrols_datetimepickeruc_ascx __BuildControltxtFromDate() {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+        private global::ASP.usercontrols_datetimepickeruc_ascx __BuildControltxtFromDate() {
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
             }
 
 #line 85 "D:\torleto\Development\TorleToWeb\IPO\frmBondList.aspx"
@@ -805,13 +805,13 @@ this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 3070, 41, true});
         /// <summary>
         /// Control txtToDate.
         /// </summary>
-        private global::usercontrols_datetimepickeruc_ascx __BuildControltxtToDate() {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+        private global::ASP.usercontrols_datetimepickeruc_ascx __BuildControltxtToDate() {
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
             }
 
 #line 106 "D:\torleto\Development\TorleToWeb\IPO\frmBondList.aspx"
@@ -3249,7 +3249,7 @@ __parser.AddParsedSubObject(__ctrl1);
             
             #line default
             #line hidden
-            global::usercontrols_datetimepickeruc_ascx __ctrl14 = this.__BuildControltxtFromDate();
+            global::ASP.usercontrols_datetimepickeruc_ascx __ctrl14 = this.__BuildControltxtFromDate();
 
 #line default
 #line hidden
@@ -3289,7 +3289,7 @@ __parser.AddParsedSubObject(__ctrl1);
             
             #line default
             #line hidden
-            global::usercontrols_datetimepickeruc_ascx __ctrl18 = this.__BuildControltxtToDate();
+            global::ASP.usercontrols_datetimepickeruc_ascx __ctrl18 = this.__BuildControltxtToDate();
 
 #line default
 #line hidden

@@ -35,6 +35,7 @@ namespace LORVETRO.GenericBL
         public static string LAYOUT_OPTION { get { return Get(); } }
         public static string LBS_INNERPAGE_FOOTER_ACTIVATION { get { return Get(); } }
         public static string LITE_MODE_CAPTION { get { return Get(); } }
+        public static int LOGIN_ATTEMPTS_ALLOWED { get { return int.Parse(Get()); } }
         public static string LOGIN_BUTTON_CAPTION { get { return Get(); } }
         public static string LOGIN_HEADER_TEXT { get { return Get(); } }
         public static string LOGIN_HEADER_TEXT_AUTH { get { return Get(); } }

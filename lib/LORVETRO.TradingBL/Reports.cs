@@ -17,6 +17,27 @@ namespace LORVETRO.TradingBL
                 + "sRegistrationNo as \"SEBI/FMC Reg\" from tbl_BrokerInfo order by iDisplayOrder");
         }
 
+        /// <summary>
+        /// The user's option exercise requests kept by the order manager (strOMConString), newest first: request
+        /// time, exchange, symbol, expiry, strike, option type, quantity, status.
+        /// </summary>
+        public static DataTable GetExHistory(string strOMConString, string strUserId, string strGroupId)
+        {
+            DataTable table = new DataTable();
+            using (NpgsqlConnection connection = new NpgsqlConnection(strOMConString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select to_char(dtRequest, 'DD/MM/YYYY HH24:MI:SS') as \"Request Time\", "
+                + "sExchange as \"Exchange\", sSymbol as \"Symbol\", to_char(dtExpiry, 'DD/MM/YYYY') as \"Expiry Date\", "
+                + "nStrikePrice as \"Strike Price\", sOptionType as \"Option Type\", iQuantity as \"Quantity\", sStatus as \"Status\" "
+                + "from tbl_ExHistory where sUserId = @userId and sGroupId = @groupId order by dtRequest desc", connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
+            {
+                command.Parameters.AddWithValue("userId", strUserId ?? string.Empty);
+                command.Parameters.AddWithValue("groupId", strGroupId ?? string.Empty);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
         private static DataTable Read(string sql)
         {
             DataTable table = new DataTable();

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Web;
+using System.Web.SessionState;
 using Npgsql;
 
 namespace LORVETRO.TradingBL
@@ -99,6 +101,9 @@ namespace LORVETRO.TradingBL
 
         public bool InfoPagePrefered { get; set; }
 
+        /// <summary>Does the user's record ask for a one-time password after the password (set by Authentication).</summary>
+        public bool SecondLevelAuth { get; set; }
+
         public string SessionExpiryCode { get; set; } = string.Empty;
 
         public DataTable ProfileList { get; set; }
@@ -107,6 +112,26 @@ namespace LORVETRO.TradingBL
 
         /// <summary>Where the user's order manager and its databases are.</summary>
         public UserInfo UserInfo { get; set; } = new UserInfo(string.Empty);
+
+        /// <summary>
+        /// Logs the user out: the login this session holds is no longer recorded (a login that another session has
+        /// taken over stays), and the session ends, so pages that need a login send the visitor back to it.
+        /// </summary>
+        public void SendLogoutRequest()
+        {
+            HttpSessionState session = HttpContext.Current.Session;
+            ConnectionStringSettings site = ConfigurationManager.ConnectionStrings["SITE_DB"];
+            using (NpgsqlConnection connection = new NpgsqlConnection(site.ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand(
+                "update users set login_session = null where id = @id and login_session = @session", connection))
+            {
+                command.Parameters.AddWithValue("id", UserID);
+                command.Parameters.AddWithValue("session", session.SessionID);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+            session.Abandon();
+        }
 
         private void Load()
         {

@@ -86,6 +86,27 @@ namespace LORVETRO
             return Request.ServerVariables["LOCAL_ADDR"];
         }
 
+        /// <summary>
+        /// Checks a user's one-time password with the second-level authentication service (SecondLevelAuth.Service,
+        /// its address the setting of that name); the answer is "code|message", code 0 when the OTP is right. A
+        /// single-sign-on user is checked with the application and instance the user came from.
+        /// </summary>
+        public static string Authenticate(string userId, string groupId, string otp, bool isLoginLevel, bool ssoEnabled, string ssoAppId, string ssoInstanceId)
+        {
+            SecondLevelAuth.Service service = new SecondLevelAuth.Service();
+            if (ssoEnabled)
+            {
+                return service.AuthenticateWithSSOParams(userId, groupId, otp, isLoginLevel, true, ssoAppId, ssoInstanceId);
+            }
+            return service.Authenticate(userId, groupId, otp, isLoginLevel);
+        }
+
+        /// <summary>Brings a user's OTP token back in step with the service from two OTPs in a row; the answer is "code|message".</summary>
+        public static string Synchronize(string userId, string groupId, string otp1, string otp2)
+        {
+            return new SecondLevelAuth.Service().Synchronize(userId, groupId, otp1, otp2);
+        }
+
         /// <summary>Sends the browser to the login (the phone login for phones).</summary>
         public static void RedirectToLogin(bool isMobileDevice)
         {

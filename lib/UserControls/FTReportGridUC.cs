@@ -161,7 +161,7 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         set { ViewState["ColumnAlignment"] = value; }
     }
 
-    /// <summary>Width of each column, comma-separated: pixels ("120"), a percentage ("30%"), or 0 to hide the column.</summary>
+    /// <summary>Width of each column, comma-separated: pixels ("120") or a percentage ("30%"); 0 leaves the column its natural width.</summary>
     public string ColumnSize
     {
         get { return (string)ViewState["ColumnSize"] ?? string.Empty; }
@@ -209,14 +209,25 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
     {
         get
         {
-            List<string> headers = ViewState["ColumnHeaders"] as List<string>;
-            if (headers == null)
+            if (columnHeaders == null)
             {
-                headers = new List<string>();
-                ViewState["ColumnHeaders"] = headers;
+                string strHeaders = (string)ViewState["ColumnHeaders"];
+                columnHeaders = string.IsNullOrEmpty(strHeaders) ? new List<string>() : new List<string>(strHeaders.Split('\n'));
             }
-            return headers;
+            return columnHeaders;
         }
+    }
+
+    private List<string> columnHeaders;
+
+    /// <summary>The column profile's headers go with the view state (one line a header).</summary>
+    protected override object SaveViewState()
+    {
+        if (columnHeaders != null && columnHeaders.Count > 0)
+        {
+            ViewState["ColumnHeaders"] = string.Join("\n", columnHeaders.ToArray());
+        }
+        return base.SaveViewState();
     }
 
     /// <summary>The columns shown, as column indexes separated by '|' ("0|1|5"); empty shows all.</summary>
@@ -394,7 +405,7 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         if (view == null)
         {
             gvReport.DataSource = new DataTable();
-            ViewState["Columns"] = new List<string>();
+            ViewState["Columns"] = string.Empty;
         }
         else
         {
@@ -403,7 +414,7 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
             {
                 columns.Add(column.ColumnName);
             }
-            ViewState["Columns"] = columns;
+            ViewState["Columns"] = string.Join("\n", columns.ToArray());
             if (GridPaging && !CustomPaging)
             {
                 // A page past the end (fewer rows than before) shows the last page.
@@ -557,8 +568,8 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         }
         if (parts[0] == "Sort")
         {
-            List<string> columns = ViewState["Columns"] as List<string>;
-            if (columns == null || iIndex >= columns.Count)
+            string[] columns = ((string)ViewState["Columns"] ?? string.Empty).Split('\n');
+            if (iIndex >= columns.Length || columns[iIndex].Length == 0)
             {
                 return;
             }
@@ -796,18 +807,16 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
                 cell.Width = strSize.EndsWith("%", StringComparison.Ordinal) ? Unit.Parse(strSize, CultureInfo.InvariantCulture)
                     : Unit.Pixel(int.Parse(strSize, CultureInfo.InvariantCulture));
             }
-            cell.Visible = IsColumnShown(i);
+            if (!IsColumnShown(i))
+            {
+                cell.Visible = false;
+            }
         }
     }
 
-    /// <summary>Shown unless its size is 0 or the column profile leaves it out.</summary>
+    /// <summary>Shown unless the column profile leaves it out.</summary>
     private bool IsColumnShown(int iColumn)
     {
-        string[] sizes = ColumnSize.Split(',');
-        if (iColumn < sizes.Length && sizes[iColumn].Trim() == "0")
-        {
-            return false;
-        }
         if (ColSelected.Length == 0)
         {
             return true;

@@ -445,16 +445,16 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_clientidsearchuc_ascx @__BuildControlClientIdSearchUC() {
-            global::usercontrols_clientidsearchuc_ascx @__ctrl;
+        private global::ASP.usercontrols_clientidsearchuc_ascx @__BuildControlClientIdSearchUC() {
+            global::ASP.usercontrols_clientidsearchuc_ascx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
                 // The activator must return the compiled user control type itself. Whatever it
                 // returns still goes through InitializeAsUserControl against this page before any
                 // property is set.
-                @__ctrl = ((global::usercontrols_clientidsearchuc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_clientidsearchuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_clientidsearchuc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_clientidsearchuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_clientidsearchuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_clientidsearchuc_ascx();
             }
             this.ClientIdSearchUC = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -487,7 +487,7 @@ namespace ASP {
             // box and the admin script written in __RendertdClientId reach the browser only after
             // something sets this cell visible.
             @__ctrl.Visible = false;
-            global::usercontrols_clientidsearchuc_ascx @__ctrl3;
+            global::ASP.usercontrols_clientidsearchuc_ascx @__ctrl3;
             @__ctrl3 = this.@__BuildControlClientIdSearchUC();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -613,13 +613,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_datetimepickeruc_ascx @__BuildControltxtFromDate() {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+        private global::ASP.usercontrols_datetimepickeruc_ascx @__BuildControltxtFromDate() {
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
             }
             this.txtFromDate = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -694,13 +694,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_datetimepickeruc_ascx @__BuildControltxtToDate() {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+        private global::ASP.usercontrols_datetimepickeruc_ascx @__BuildControltxtToDate() {
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
             }
             this.txtToDate = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -939,7 +939,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl21;
             @__ctrl21 = this.@__BuildControl__control10();
             @__parser.AddParsedSubObject(@__ctrl21);
-            global::usercontrols_datetimepickeruc_ascx @__ctrl22;
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl22;
             @__ctrl22 = this.@__BuildControltxtFromDate();
             @__parser.AddParsedSubObject(@__ctrl22);
             System.Web.UI.LiteralControl @__ctrl23;
@@ -951,7 +951,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl25;
             @__ctrl25 = this.@__BuildControl__control12();
             @__parser.AddParsedSubObject(@__ctrl25);
-            global::usercontrols_datetimepickeruc_ascx @__ctrl26;
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl26;
             @__ctrl26 = this.@__BuildControltxtToDate();
             @__parser.AddParsedSubObject(@__ctrl26);
             System.Web.UI.LiteralControl @__ctrl27;

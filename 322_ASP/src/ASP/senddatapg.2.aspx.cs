@@ -508,18 +508,18 @@ namespace ASP
         /// Builds the expiry date picker user control, kept in DateTimePickerUC1 for the
         /// code-behind.
         /// </summary>
-        private global::usercontrols_datetimepickeruc_ascx __BuildControlDateTimePickerUC1()
+        private global::ASP.usercontrols_datetimepickeruc_ascx __BuildControlDateTimePickerUC1()
         {
-            global::usercontrols_datetimepickeruc_ascx @__ctrl;
+            global::ASP.usercontrols_datetimepickeruc_ascx @__ctrl;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null)
             {
 
-                @__ctrl = ((global::usercontrols_datetimepickeruc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_datetimepickeruc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_datetimepickeruc_ascx))));
             }
 
             else
             {
-                @__ctrl = new global::usercontrols_datetimepickeruc_ascx();
+                @__ctrl = new global::ASP.usercontrols_datetimepickeruc_ascx();
 
             }
 
@@ -534,7 +534,7 @@ namespace ASP
             ((global::DateTimePickerUC)(@__ctrl)).ReadOnly = "Y";
             ((global::DateTimePickerUC)(@__ctrl)).tabindex = "8";
             object[] __pageInspectorTraceData = new object[] {
-            @__ctrl,     // [0] = Type: global::usercontrols_datetimepickeruc_ascx, ID: DateTimePickerUC1
+            @__ctrl,     // [0] = Type: global::ASP.usercontrols_datetimepickeruc_ascx, ID: DateTimePickerUC1
             null,     // [1] = Type: System.Web.UI.HtmlControls.HtmlTableCell
             16954,     // [2] = Offset in file
             166,     // [3] = Length of tag
@@ -622,7 +622,7 @@ namespace ASP
             __ctrl1 = this.__BuildControl__control115();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-            global::usercontrols_datetimepickeruc_ascx __ctrl2;
+            global::ASP.usercontrols_datetimepickeruc_ascx __ctrl2;
             __ctrl2 = this.__BuildControlDateTimePickerUC1();
             __parser.AddParsedSubObject(__ctrl2);
             global::System.Web.UI.LiteralControl __ctrl3;

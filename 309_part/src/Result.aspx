@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeBehind="Result.aspx.cs" Inherits="Result" %>

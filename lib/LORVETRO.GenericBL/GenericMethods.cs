@@ -1,0 +1,66 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace LORVETRO.GenericBL
+{
+    /// <summary>
+    /// Helpers the pages share. Written so far: the Federal Bank pay-in cipher and hash (166 RequestFederal,
+    /// 179 ResultFederal). Other callers (003, 168, 230, 304, 333) use members not written here yet.
+    /// </summary>
+    public static class GenericMethods
+    {
+        /// <summary>
+        /// AES in CBC mode with PKCS#7 padding; key and IV are the UTF-8 bytes of the given strings (key 16, 24 or 32
+        /// bytes, IV 16). The cipher text travels as Base64.
+        /// </summary>
+        public static string EncryptAES(string strData, string strKey, string strIV)
+        {
+            using (Aes aes = CreateAes(strKey, strIV))
+            using (ICryptoTransform encryptor = aes.CreateEncryptor())
+            {
+                byte[] plain = Encoding.UTF8.GetBytes(strData);
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+            }
+        }
+
+        /// <summary>Reads back what EncryptAES (or the bank, with the same key and IV) wrote.</summary>
+        public static string DecryptAES(string strData, string strKey, string strIV)
+        {
+            using (Aes aes = CreateAes(strKey, strIV))
+            using (ICryptoTransform decryptor = aes.CreateDecryptor())
+            {
+                byte[] cipher = Convert.FromBase64String(strData);
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
+            }
+        }
+
+        /// <summary>
+        /// HMAC-SHA256 of the UTF-8 text under the UTF-8 key, as lower-case hex (it travels inside a query string,
+        /// where Base64's '+' would not survive).
+        /// </summary>
+        public static string CalcHMACSHA256Hash(string strData, string strKey)
+        {
+            using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(strKey)))
+            {
+                byte[] hash = hmac.ComputeHash(Encoding.UTF8.GetBytes(strData));
+                StringBuilder hex = new StringBuilder(hash.Length * 2);
+                foreach (byte b in hash)
+                {
+                    hex.Append(b.ToString("x2"));
+                }
+                return hex.ToString();
+            }
+        }
+
+        private static Aes CreateAes(string strKey, string strIV)
+        {
+            Aes aes = Aes.Create();
+            aes.Mode = CipherMode.CBC;
+            aes.Padding = PaddingMode.PKCS7;
+            aes.Key = Encoding.UTF8.GetBytes(strKey);
+            aes.IV = Encoding.UTF8.GetBytes(strIV);
+            return aes;
+        }
+    }
+}

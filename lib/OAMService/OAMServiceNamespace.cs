@@ -1,0 +1,8 @@
+// The namespace OAMService: the login failure page (345) names it in a using line and calls nothing from it. This
+// empty type only makes the namespace exist.
+namespace OAMService
+{
+    internal static class OAMServiceNamespace
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace SecondLevelAuth
+{
+    /// <summary>
+    /// The event handler of Service.ReturnGridSizeAsync (the part of the service proxy's generated code that 223_SecondLevelAuth
+    /// does not ship).
+    /// </summary>
+    public delegate void ReturnGridSizeCompletedEventHandler(object sender, ReturnGridSizeCompletedEventArgs e);
+}

@@ -1,0 +1,8 @@
+namespace SecondLevelAuth
+{
+    /// <summary>
+    /// The event handler of Service.UpdatePTNAsync (the part of the service proxy's generated code that 223_SecondLevelAuth
+    /// does not ship).
+    /// </summary>
+    public delegate void UpdatePTNCompletedEventHandler(object sender, UpdatePTNCompletedEventArgs e);
+}

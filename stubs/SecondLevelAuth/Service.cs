@@ -1,0 +1,69 @@
+// Stand-in for the outside second-level authentication (OTP) web service that 223_SecondLevelAuth's SOAP proxy
+// (SecondLevelAuth.Service) calls at the address in the setting "SecondLevelAuth.Service". Served by the site itself
+// at /SecondLevelAuth/Service.asmx (stubs/SecondLevelAuth/Service.asmx), with the proxy's SOAP namespace, and only
+// the operations the site calls. A user's token is a row of second_level_auth_otp (db/300_login.sql): the OTP it
+// shows now. Answers are "code|message", code 0 for success, as the login code reads them.
+using System;
+using System.Configuration;
+using System.Web.Services;
+using Npgsql;
+
+namespace SecondLevelAuthStandIn
+{
+    [WebService(Namespace = "http://www.otpauth.example")]
+    public class Service : WebService
+    {
+        [WebMethod]
+        public string Authenticate(string userId, string groupId, string otp, bool isLoginLevel)
+        {
+            return IsCurrentOtp(userId, groupId, otp) ? "0|Authenticated" : "1|Invalid OTP";
+        }
+
+        [WebMethod]
+        public string AuthenticateWithSSOParams(string userId, string groupId, string otp, bool isLoginLevel, bool isSSOEnabledUser, string APPId, string InstanceId)
+        {
+            return Authenticate(userId, groupId, otp, isLoginLevel);
+        }
+
+        /// <summary>The token is in step when the first of the two OTPs is the one it shows now.</summary>
+        [WebMethod]
+        public string Synchronize(string userId, string groupId, string otp1, string otp2)
+        {
+            return IsCurrentOtp(userId, groupId, otp1) ? "0|Token synchronized" : "1|Invalid OTP";
+        }
+
+        /// <summary>Gives the user's token a new OTP (the cipher sent to the user).</summary>
+        [WebMethod]
+        public string ReGenerateCipher(string userId, string groupId, string ProdScreenId)
+        {
+            string otp = new Random().Next(100000, 1000000).ToString();
+            int rows = Execute("update second_level_auth_otp set otp = @otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id)",
+                userId, groupId, otp);
+            return rows > 0 ? "0|A new cipher has been sent" : "1|No token is registered for the user";
+        }
+
+        private static bool IsCurrentOtp(string userId, string groupId, string otp)
+        {
+            return Execute("select 1 from second_level_auth_otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id) and otp = @otp",
+                userId, groupId, otp ?? string.Empty) > 0;
+        }
+
+        /// <summary>Rows changed, or for a query the rows found.</summary>
+        private static int Execute(string sql, string userId, string groupId, string otp)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+            {
+                command.Parameters.AddWithValue("user_id", userId ?? string.Empty);
+                command.Parameters.AddWithValue("group_id", groupId ?? string.Empty);
+                command.Parameters.AddWithValue("otp", otp);
+                connection.Open();
+                if (sql.StartsWith("select", StringComparison.Ordinal))
+                {
+                    return command.ExecuteScalar() == null ? 0 : 1;
+                }
+                return command.ExecuteNonQuery();
+            }
+        }
+    }
+}

@@ -1,0 +1,275 @@
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+
+namespace Site.Tests;
+
+/// <summary>
+/// The bank request pages (166 RequestFederal, 167 RequestUPIATOM, 172 ProcessBillDesk, 199 RequestYES, 201 RequestBILL,
+/// 202 RequestTechAdv, 225 RequestIOB): opened with what the pay-in screen hands them, each answers with the form that
+/// takes the browser to the bank.
+/// </summary>
+[Collection("site")]
+public class PayInRequestTests2(SiteHost site)
+{
+    static string Query(params (string name, string value)[] fields) =>
+        string.Join("&", fields.Select(f => f.name + "=" + Uri.EscapeDataString(f.value)));
+
+    /// <summary>The address the page's script sets as the form's action.</summary>
+    static string ScriptAction(Browser b) =>
+        Regex.Unescape(Regex.Match(b.Html, @"\.action = '([^']*)'").Groups[1].Value);
+
+    /// <summary>An appSettings value of the site, as the test host rewrites it (this machine's test port).</summary>
+    string Setting(string key) =>
+        XDocument.Load(Path.Combine(site.Root, "web.config")).Descendants("add")
+            .First(e => (string)e.Attribute("key") == key).Attribute("value")!.Value
+            .Replace("http://127.0.0.1:8080", site.BaseUrl);
+
+    /// <summary>The log lines the action adds.</summary>
+    string NewLogLines(Action action)
+    {
+        var before = site.Logs().Split('\n').ToHashSet();
+        action();
+        return string.Join("\n", site.Logs().Split('\n').Where(l => !before.Contains(l)));
+    }
+
+    /// <summary>
+    /// Nothing in the repo fills the session these pages read (the pay-in screen's code, 322 SendDataPG, is lost), so
+    /// the test puts a page into its own copy of the site that does what that screen would: it stores the query's
+    /// values in the session, and with BankURL a BankRequest under "bankrequest".
+    /// </summary>
+    Browser WithSession(params (string name, string value)[] values)
+    {
+        string served = site.SiteDir;
+        Directory.CreateDirectory(Path.Combine(served, "TestFixtures"));
+        File.WriteAllText(Path.Combine(served, "TestFixtures", "SetSession.aspx"), """
+            <%@ Page Language="C#" EnableSessionState="True" %>
+            <script runat="server">
+                void Page_Load(object sender, EventArgs e)
+                {
+                    foreach (string key in Request.QueryString.AllKeys)
+                    {
+                        Session[key] = Request.QueryString[key];
+                    }
+                    if (Request.QueryString["BankURL"] != null)
+                    {
+                        LORVETRO.PG.SendRequest.BankRequest request = new LORVETRO.PG.SendRequest.BankRequest();
+                        request.BankURL = Request.QueryString["BankURL"];
+                        request.TransactionRefNo = Request.QueryString["TransactionRefNo"];
+                        request.Amount = decimal.Parse(Request.QueryString["Amount"], System.Globalization.CultureInfo.InvariantCulture);
+                        request.ReturnURL = Request.QueryString["ReturnURL"];
+                        Session["bankrequest"] = request;
+                    }
+                    Response.Write("stored");
+                }
+            </script>
+            """);
+        var b = site.Browser().Get("/TestFixtures/SetSession.aspx?" + Query(values));
+        Assert.Contains("stored", b.Html);
+        return b;
+    }
+
+    static byte[] Utf8(string s) => Encoding.UTF8.GetBytes(s);
+
+    static readonly (string name, string value)[] Federal =
+    {
+        ("BankId", "FED"), ("MD", "P"), ("PID", "FEDMID01"), ("PRN", "R2001"), ("ITC", "CLIENT1"), ("AMT", "1500.00"),
+        ("CRN", "INR"), ("USER_LANG_ID", "001"), ("STATFLG", "H"), ("UserType", "1"), ("AppType", "corporate"), ("CG", "Y"),
+        ("RU", "http://127.0.0.1/PaymentGateway/ResultFederal.aspx"),
+    };
+
+    [Fact]
+    public void FederalPostsTheRequestHashedWithTheMerchantKeyAndEncryptedWithTheBankKey()
+    {
+        string bank = site.BaseUrl + "/bank/federal";
+        var b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + Query(
+            Federal.Append(("ProductId", "")).Append(("BankURL", bank)).ToArray()));
+        Assert.Equal(200, b.Status);
+
+        string v(string n) => Federal.First(f => f.name == n).value;
+        string hmacKey = site.Sql("select sATOMRequestHASHKey from tbl_PGBankProductMapping where sBankId = 'FED' and sProductId = ''");
+        string hash = Convert.ToHexString(HMACSHA256.HashData(Utf8(hmacKey),
+            Utf8(v("PID") + "|" + v("PRN") + "|" + v("ITC") + "|" + v("AMT")))).ToLowerInvariant();
+        string request = "Action.ShoppingMall.Login.Init=Y" + string.Concat(Federal.Select(f => "&" + f.name + "=" + f.value))
+            + "&HASH=" + hash;
+        using var aes = Aes.Create();
+        aes.Key = Utf8(Setting("PG_FED_ENCRYPTION_KEY"));
+        string expected = Convert.ToBase64String(aes.EncryptCbc(Utf8(request), Utf8(Setting("PG_FED_ENCRYPTION_IV")), PaddingMode.PKCS7));
+
+        Assert.Equal(expected, b.Value("enc"));
+        Assert.Equal(bank + "?", ScriptAction(b));
+    }
+
+    [Theory]
+    [InlineData("ftp://127.0.0.1/federal", "", "Invalid bank URL in request")]
+    [InlineData("", "", "Invalid bank URL in request")]
+    [InlineData("http://127.0.0.1/federal", "NOSUCHPRODUCT", "IndexOutOfRangeException")]
+    [InlineData("http://127.0.0.1/federal", "EMPTYKEY", "Kindly check Federal keys in configuration")]
+    public void FederalRefusesABadBankAddressOrAProductWithoutKey(string bankUrl, string productId, string message)
+    {
+        site.Sql("insert into tbl_PGBankProductMapping (sBankId, sProductId, sATOMRequestHASHKey) values ('FED', 'EMPTYKEY', '') on conflict do nothing");
+        Browser b = null;
+        string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + Query(
+            Federal.Append(("ProductId", productId)).Append(("BankURL", bankUrl)).ToArray())));
+        Assert.Equal(302, b.Status);
+        Assert.Equal("/PaymentGateway/Error.aspx", b.Location);
+        Assert.Contains("RequestFederal.aspx | Page_Load | ", log);
+        Assert.Contains(message, log);
+    }
+
+    [Fact]
+    public void UpiAtomPostsThePayInFieldsToTheAggregator()
+    {
+        var fields = new[]
+        {
+            ("login", "197"), ("pass", "Test@123"), ("ttype", "NBFundTransfer"), ("prodid", "NSE"), ("amt", "750.00"),
+            ("txncurr", "INR"), ("txnscamt", "0"), ("clientcode", "CLIENT1"), ("txnid", "R2002"),
+            ("date", "12/01/2026 10:15:00"), ("custacc", "100000036600"), ("mdd", "UP"), ("signature", "9f2c0a7d5e"),
+            ("ru", "http://127.0.0.1/PaymentGateway/ResultUPIATOM.aspx"),
+        };
+        string aggregator = site.BaseUrl + "/bank/atom";
+        var b = site.Browser().Get("/PaymentGateway/RequestUPIATOM.aspx?" + Query(fields.Append(("atomurl", aggregator)).ToArray()));
+        Assert.Equal(200, b.Status);
+        foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
+        Assert.Equal(aggregator, ScriptAction(b));
+    }
+
+    [Fact]
+    public void BillDeskProcessPostsTheRequestKeptInTheSession()
+    {
+        string bank = site.BaseUrl + "/bank/billdesk";
+        var b = WithSession(("BankURL", bank), ("TransactionRefNo", "R2003"), ("Amount", "500.00"),
+            ("ReturnURL", "http://127.0.0.1/PaymentGateway/ResultBillDesk.aspx"));
+        b.Get("/PaymentGateway/ProcessBillDesk.aspx");
+        Assert.Equal(200, b.Status);
+        Assert.Equal("R2003", b.Value("txtCustomerID"));
+        Assert.Equal("500.00", b.Value("txtTxnAmount"));
+        Assert.Equal("http://127.0.0.1/PaymentGateway/ResultBillDesk.aspx", b.Value("RU"));
+        Assert.Equal(bank, ScriptAction(b));
+    }
+
+    [Fact]
+    public void BillDeskProcessFailsWithoutARequestInTheSession()
+    {
+        var b = site.Browser().Get("/PaymentGateway/ProcessBillDesk.aspx");
+        Assert.Equal(500, b.Status);
+        Assert.Contains("NullReferenceException", b.Html);
+    }
+
+    static readonly (string name, string value)[] Yes =
+    {
+        ("fldClientCode", "CLIENT1"), ("fldMerchCode", "YESMER01"), ("fldClientAcctNo", "001234567890"), ("fldTxnCurr", "INR"),
+        ("fldTxnAmt", "900.00"), ("fldTxnScAmt", "0"), ("fldMerchRefNbr", "R2004"), ("fldDatTimeTxn", "12/01/2026 10:20:00"),
+        ("MD", "P"), ("RU", "http://127.0.0.1/PaymentGateway/ResultYES.aspx"),
+    };
+
+    [Fact]
+    public void YesPostsThePayInFieldsToTheBank()
+    {
+        string bank = site.BaseUrl + "/bank/yes";
+        var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + Query(Yes.Append(("YesBankUrl", bank)).ToArray()));
+        Assert.Equal(200, b.Status);
+        foreach (var (name, value) in Yes) Assert.Equal(value, b.Value(name));
+        Assert.Equal(bank, b.Value("YesBankUrl"));
+        Assert.Contains("action = document.getElementById(\"YesBankUrl\").value", b.Html);
+    }
+
+    [Theory]
+    [InlineData("javascript:alert(1)")]
+    [InlineData("ftp://127.0.0.1/yes")]
+    [InlineData("")]
+    public void YesPostsNowhereForABankAddressThatIsNotHttp(string url)
+    {
+        var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + Query(Yes.Append(("YesBankUrl", url)).ToArray()));
+        Assert.Equal(200, b.Status);
+        Assert.Equal("", b.Value("YesBankUrl"));
+        Assert.Equal("R2004", b.Value("fldMerchRefNbr"));
+    }
+
+    [Theory]
+    [InlineData(null)]
+    [InlineData("HOLD")]
+    public void BillDeskPostsTheMessageToTheBankWithTheOperation(string operation)
+    {
+        string msg = "NETNET|R2005|NA|500.00|NA|NA|NA|INR|NA|R|netnet|NA|NA|F|CLIENT1|NA|NA|NA|NA|NA|NA|" + site.BaseUrl
+            + "/PaymentGateway/ResultBillDesk.aspx|1234567890";
+        string bank = site.BaseUrl + "/bank/billdesk";
+        var fields = new List<(string, string)> { ("msg", msg), ("BillDeskUrl", bank) };
+        if (operation != null) fields.Add(("hidOperation", operation));
+        var b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + Query(fields.ToArray()));
+        Assert.Equal(200, b.Status);
+        Assert.Equal(msg, b.Value("msg"));
+        Assert.Equal(operation == null ? bank : bank + "&hidOperation=" + operation, ScriptAction(b));
+    }
+
+    [Theory]
+    [InlineData("javascript:alert(1)")]
+    [InlineData("file:///etc/passwd")]
+    [InlineData("")]
+    public void BillDeskPostsNowhereForABankAddressThatIsNotHttp(string url)
+    {
+        Browser b = null;
+        string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + Query(
+            ("msg", "A|B"), ("BillDeskUrl", url), ("hidOperation", "HOLD"))));
+        Assert.Equal(200, b.Status);
+        Assert.Equal("", ScriptAction(b));
+        Assert.Contains(log.Split('\n'), l => l.EndsWith("RequestBILL.aspx | Page_Load |  strBillDeskUrl "));
+    }
+
+    static readonly (string name, string value)[] TechAdvSession =
+    {
+        ("CRN", "INR"), ("OrderAmount", "1200.00"), ("PRN", "R2006"),
+        ("productcode1", "EQ"), ("productcode2", "FO"), ("productcode3", "CD"), ("productcode4", "MF"), ("productcode5", "IPO"),
+        ("productcode6", "MTF"), ("productcode7", "COM"), ("productcode8", "SLB"), ("productcode9", "BND"), ("productcode10", "ETF"),
+        ("cname", "Client One"), ("addr1", "1 Market Road"), ("addr2", "Fort"), ("city", "Mumbai"), ("pin", "400001"),
+        ("state", "Maharashtra"), ("country", "India"), ("mail", "client1@example.com"), ("phone", "02222000000"),
+        ("mobile", "9800000001"), ("txtudf1", "CLIENT1"), ("txtudf2", "HO"), ("txtudf3", "NSE"), ("checksum", "3c9f0e1a77"),
+    };
+
+    [Fact]
+    public void TechProcessAdvancedPostsTheSessionAndSettingsToTheConfiguredAddress()
+    {
+        var b = WithSession(TechAdvSession);
+        b.Get("/PaymentGateway/RequestTechAdv.aspx");
+        Assert.Equal(200, b.Status);
+        string s(string n) => TechAdvSession.First(f => f.name == n).value;
+        var expected = new Dictionary<string, string>
+        {
+            ["SRCSITEID"] = Setting("SRCSITEID"), ["CRN"] = s("CRN"), ["AMT"] = s("OrderAmount"), ["ITC"] = Setting("ITC"),
+            ["PRN"] = s("PRN"), ["CSTBANKID"] = Setting("CSTBANKID"), ["ACCN"] = Setting("ACCN"),
+            ["cname"] = s("cname"), ["address"] = s("addr1"), ["address2"] = s("addr2"), ["city"] = s("city"), ["pin"] = s("pin"),
+            ["state"] = s("state"), ["country"] = s("country"), ["email"] = s("mail"), ["phone"] = s("phone"),
+            ["mobile"] = s("mobile"), ["txtudf1"] = s("txtudf1"), ["txtudf2"] = s("txtudf2"), ["txtudf3"] = s("txtudf3"),
+            ["checksum"] = s("checksum"),
+        };
+        for (int i = 1; i <= 10; i++) expected["productcode" + i] = s("productcode" + i);
+        foreach (var (name, value) in expected) Assert.Equal(value, b.Value(name));
+        Assert.Equal(Setting("TECHPROCESS_ADVANCED_URL"), ScriptAction(b));
+    }
+
+    [Fact]
+    public void TechProcessAdvancedLeavesMissingProductCodesEmptyAndFailsWithoutTheRequestInTheSession()
+    {
+        var b = WithSession(TechAdvSession.Where(f => !f.name.StartsWith("productcode") || f.name == "productcode1").ToArray());
+        b.Get("/PaymentGateway/RequestTechAdv.aspx");
+        Assert.Equal(200, b.Status);
+        Assert.Equal("EQ", b.Value("productcode1"));
+        for (int i = 2; i <= 10; i++) Assert.Equal("", b.Value("productcode" + i));
+
+        var fresh = site.Browser().Get("/PaymentGateway/RequestTechAdv.aspx");
+        Assert.Equal(500, fresh.Status);
+        Assert.Contains("NullReferenceException", fresh.Html);
+    }
+
+    [Fact]
+    public void IobPostsTheRequestJsonToTheBank()
+    {
+        string json = "{\"merchantId\":\"IOB001\",\"txnRefNo\":\"R2007\",\"amount\":\"650.00\",\"clientCode\":\"CLIENT1\"}";
+        string bank = site.BaseUrl + "/bank/iob";
+        var b = site.Browser().Get("/PaymentGateway/RequestIOB.aspx?" + Query(("reqjson", json), ("ioburl", bank)));
+        Assert.Equal(200, b.Status);
+        Assert.Equal(json, b.Value("reqjson"));
+        Assert.Equal(bank, ScriptAction(b));
+    }
+}
