@@ -167,7 +167,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     protected FTWebLiteral tnc;
     protected HtmlGenericControl lbl2FADisc;
     protected HtmlContainerControl divGenPTN;
-    protected WebControl hpGenerateCipher;
+    protected System.Web.UI.WebControls.IButtonControl hpGenerateCipher;
     protected FTWebLiteral lblCoolingPeriodText;
     protected FTWebLabel lblAuth;
     protected HtmlInputHidden hidAction;
@@ -319,7 +319,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
 
             if (!string.IsNullOrEmpty(Request.QueryString["Message"]))
             {
-                lblLogonMsg.Text = MsgManager.GetMsgCodeValue(Request.QueryString["Message"]);
+                lblLogonMsg.Text = HttpUtility.HtmlEncode(MsgManager.GetMsgCodeValue(Request.QueryString["Message"]));
             }
         }
         catch (Exception ex)

@@ -269,14 +269,13 @@ public class LoginTests(SiteHost site)
     }
 
     [Fact]
-    public void LoginFailurePageLeadsBackToThePageItCameFrom()
+    public async Task LoginFailurePageLeadsBackToThePageItCameFrom()
     {
-        var b = OpenLoginPage(site);
-        var login = b.Url;
+        var login = OpenLoginPage(site).Url;
         var request = new HttpRequestMessage(HttpMethod.Get, site.BaseUrl + "/LoginFailure.aspx");
         request.Headers.Referrer = new Uri(login);
         using var http = new HttpClient();
-        var html = http.Send(request).Content.ReadAsStringAsync().Result;
+        var html = await (await http.SendAsync(request)).Content.ReadAsStringAsync();
         Assert.Contains($"<a id=\"hlkBackUp\" href=\"{login}\">Back</a>", html);
         Assert.Contains($"<a id=\"hlkBackDown\" href=\"{login}\">Back</a>", html);
     }
@@ -292,12 +291,12 @@ public class LoginTests(SiteHost site)
     }
 
     [Fact]
-    public void CaptchaPictureIsAJpegOfItsSize()
+    public async Task CaptchaPictureIsAJpegOfItsSize()
     {
         using var http = new HttpClient();
-        var response = http.GetAsync(site.BaseUrl + "/JpegImage.aspx").Result;
+        var response = await http.GetAsync(site.BaseUrl + "/JpegImage.aspx");
         Assert.Equal("image/jpeg", response.Content.Headers.ContentType?.MediaType);
-        var bytes = response.Content.ReadAsByteArrayAsync().Result;
+        var bytes = await response.Content.ReadAsByteArrayAsync();
         Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2).ToArray());
         // the JPEG frame header (SOF0) holds the height then the width
         int sof = Enumerable.Range(0, bytes.Length - 9).First(i => bytes[i] == 0xFF && bytes[i + 1] == 0xC0);

@@ -19,14 +19,13 @@ namespace ASP
         }
 
         /// <summary>The list items 00, 01 ... last of the markup, text and value alike.</summary>
-        private void @__BuildListItems(global::System.Web.UI.WebControls.DropDownList @__ctrl, int last)
+        private void @__BuildListItems(global::System.Web.UI.WebControls.ListItemCollection @__ctrl, int last)
         {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             for (int i = 0; i <= last; i++)
             {
                 global::System.Web.UI.WebControls.ListItem @__item = new global::System.Web.UI.WebControls.ListItem();
                 @__item.Text = i.ToString("00");
-                @__parser.AddParsedSubObject(@__item);
+                @__ctrl.Add(@__item);
             }
         }
 
@@ -37,7 +36,7 @@ namespace ASP
             this.ddlHrs = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlHrs";
-            this.@__BuildListItems(@__ctrl, 23);
+            this.@__BuildListItems(@__ctrl.Items, 23);
             return @__ctrl;
         }
 
@@ -48,7 +47,7 @@ namespace ASP
             this.ddlMins = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlMins";
-            this.@__BuildListItems(@__ctrl, 59);
+            this.@__BuildListItems(@__ctrl.Items, 59);
             return @__ctrl;
         }
 
@@ -59,7 +58,7 @@ namespace ASP
             this.ddlSecs = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlSecs";
-            this.@__BuildListItems(@__ctrl, 59);
+            this.@__BuildListItems(@__ctrl.Items, 59);
             return @__ctrl;
         }
 

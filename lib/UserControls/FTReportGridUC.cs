@@ -418,7 +418,7 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
             if (GridPaging && !CustomPaging)
             {
                 // A page past the end (fewer rows than before) shows the last page.
-                int iPages = Math.Max(1, (view.Count + GridPageSize - 1) / GridPageSize);
+                int iPages = Math.Max(1, (view.Count + gvReport.PageSize - 1) / gvReport.PageSize);
                 if (gvReport.PageIndex >= iPages)
                 {
                     gvReport.PageIndex = iPages - 1;
@@ -606,8 +606,16 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         }
         else
         {
-            DataTable dtData = KeptRows;
-            EmailReportGrid(RenderAllRows(dtData), dtData);
+            // As the pages that handle gvEmailEvent do: a mail that can't be sent (no address, no mail server) is logged.
+            try
+            {
+                DataTable dtData = KeptRows;
+                EmailReportGrid(RenderAllRows(dtData), dtData);
+            }
+            catch (Exception ex)
+            {
+                LORVETRO.BasePage.LogError("FTReportGridUC imgEmail_Click", ex);
+            }
         }
     }
 

@@ -37,32 +37,27 @@ namespace SecondLevelAuthStandIn
         public string ReGenerateCipher(string userId, string groupId, string ProdScreenId)
         {
             string otp = new Random().Next(100000, 1000000).ToString();
-            int rows = Execute("update second_level_auth_otp set otp = @otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id)",
-                userId, groupId, otp);
+            int rows = Run("update second_level_auth_otp set otp = @otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id)",
+                userId, groupId, otp, command => command.ExecuteNonQuery());
             return rows > 0 ? "0|A new cipher has been sent" : "1|No token is registered for the user";
         }
 
         private static bool IsCurrentOtp(string userId, string groupId, string otp)
         {
-            return Execute("select 1 from second_level_auth_otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id) and otp = @otp",
-                userId, groupId, otp ?? string.Empty) > 0;
+            return Run("select 1 from second_level_auth_otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id) and otp = @otp",
+                userId, groupId, otp, command => command.ExecuteScalar() != null);
         }
 
-        /// <summary>Rows changed, or for a query the rows found.</summary>
-        private static int Execute(string sql, string userId, string groupId, string otp)
+        private static T Run<T>(string sql, string userId, string groupId, string otp, Func<NpgsqlCommand, T> use)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
             using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
             {
                 command.Parameters.AddWithValue("user_id", userId ?? string.Empty);
                 command.Parameters.AddWithValue("group_id", groupId ?? string.Empty);
-                command.Parameters.AddWithValue("otp", otp);
+                command.Parameters.AddWithValue("otp", otp ?? string.Empty);
                 connection.Open();
-                if (sql.StartsWith("select", StringComparison.Ordinal))
-                {
-                    return command.ExecuteScalar() == null ? 0 : 1;
-                }
-                return command.ExecuteNonQuery();
+                return use(command);
             }
         }
     }
