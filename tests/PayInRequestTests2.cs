@@ -41,9 +41,7 @@ public class PayInRequestTests2(SiteHost site)
     /// </summary>
     Browser WithSession(params (string name, string value)[] values)
     {
-        string served = site.SiteDir;
-        Directory.CreateDirectory(Path.Combine(served, "TestFixtures"));
-        File.WriteAllText(Path.Combine(served, "TestFixtures", "SetSession.aspx"), """
+        site.AddTestPage("TestFixtures/SetSession.aspx", """
             <%@ Page Language="C#" EnableSessionState="True" %>
             <script runat="server">
                 void Page_Load(object sender, EventArgs e)

@@ -57,6 +57,18 @@ public sealed class SiteHost : IDisposable
         return output.Trim();
     }
 
+    /// <summary>
+    /// Puts a test's own page into this run's copy of the site, once: rewriting a page the site has compiled makes
+    /// Mono restart the application, which ends every session.
+    /// </summary>
+    public void AddTestPage(string path, string markup)
+    {
+        string file = Path.Combine(SiteDir, path);
+        if (File.Exists(file)) return;
+        Directory.CreateDirectory(Path.GetDirectoryName(file)!);
+        File.WriteAllText(file, markup);
+    }
+
     /// <summary>The text the site's log files hold so far.</summary>
     public string Logs() => string.Join("\n", Directory.GetFiles(Path.Combine(dir, "site"), "*.log", SearchOption.AllDirectories).Select(File.ReadAllText));
 

@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using System.Collections.Specialized;
 using System.Web.Security;
 
-using FT.MutualFundBL;
+using LORVETRO.MutualFundBL;
 using LORVETRO;
 using LORVETRO.GenericBL;
 

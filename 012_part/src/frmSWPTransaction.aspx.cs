@@ -5,7 +5,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using LORVETRO.GenericBL;
-using FT.MutualFundBL;
+using LORVETRO.MutualFundBL;
 using System.Web.UI.HtmlControls;
 using System.Collections.Specialized;
 using LORVETRO;

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultTPSL.aspx.cs" Inherits="MF_ResultTPSL" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultTPSL.aspx.cs" Inherits="MF_ResultTPSL" %>
 
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 <html>

@@ -3,7 +3,7 @@ using System.Collections.Specialized;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
-using MutualFundBL.PG;
+using LORVETRO.MutualFundBL.PG;
 
 public partial class MF_ResultTPSL : LORVETRO.BasePageUI
 {

@@ -3,7 +3,7 @@ using System;
 using LORVETRO.GenericBL;
 using GenericDBManipulation;
 using System.Collections.Specialized;
-using FT.PG.SendRequest;
+using LORVETRO.PG.SendRequest;
 
 public partial class PaymentGateway_BackofficeResult:LORVETRO.BasePageUI
 {

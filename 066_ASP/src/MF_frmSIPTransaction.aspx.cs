@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 
 using LORVETRO;
 using LORVETRO.GenericBL;
-using FT.MutualFundBL;
+using LORVETRO.MutualFundBL;
 
 public partial class MF_frmSIPTransaction : LORVETRO.BasePage
 {

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FTWebControl;
 using System.Data.SqlClient;
-using FT.MutualFundBL;
+using LORVETRO.MutualFundBL;
 using LORVETRO.TradingBL;
 using LORVETRO.GenericBL;
 

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Constants;
 using LORVETRO.GenericBL.DataManager;
-using MutualFundBL.SystematicManager;
+using LORVETRO.MutualFundBL.SystematicManager;
 using FTWebControl;
 using MutualFundVO;
 using LORVETRO.BaseTrxPage;

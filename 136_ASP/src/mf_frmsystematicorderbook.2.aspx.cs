@@ -12,10 +12,10 @@ using System.Web.Script.Serialization;
 using System.Data.SqlClient;
 
 using RENBEMEX.Models.MFSIP;
-using MutualFundBL.Repository.MFSIP;
+using LORVETRO.MutualFundBL.Repository.MFSIP;
 
 using System.Collections.Generic;
-using MutualFundBL;
+using LORVETRO.MutualFundBL;
 using LORVETRO.GenericBL;
 using Constants;
 using static Constants.CommonConstants;

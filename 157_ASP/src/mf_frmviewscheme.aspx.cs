@@ -12,7 +12,7 @@ using System.Data.Sql;
 using FTWebReports;
 using FTWebControl;
 
-using MutualFundBL;
+using LORVETRO.MutualFundBL;
 using MFUtilityBL;
 using Utility;
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultPNBDirect.aspx.cs" Inherits="PaymentGateway_ResultPNBDirect" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultPNBDirect.aspx.cs" Inherits="PaymentGateway_ResultPNBDirect" Theme="Blue" %>
 
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">

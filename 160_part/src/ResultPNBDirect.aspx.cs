@@ -9,8 +9,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using FT.Encryption;
-using FT.iNet;
+using LORVETRO.Encryption;
+using LORVETRO.iNet;
 using LORVETRO.iNetNet;
 using LORVETRO;
 using LORVETRO.GenericBL;
@@ -40,7 +40,7 @@ public partial class PaymentGateway_ResultPNBDirect : System.Web.UI.Page
 
                 if (Request.QueryString.Keys.Count > 0)
                 {
-                    strEncResponse = Convert.ToString(Request.QueryString);
+                    strEncResponse = Convert.ToString(Request.ServerVariables["QUERY_STRING"]);
 
                     LogWriter.WriteLog("ResultPNBDirect.aspx", "Page_Load", "Encrypted response: " + strEncResponse, "PG"); 
 

@@ -10,7 +10,7 @@ using System.Web.UI.HtmlControls;
 
 using LORVETRO;
 using LORVETRO.GenericBL;
-using FT.MutualFundBL;
+using LORVETRO.MutualFundBL;
 
 #endregion
 

@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-using MutualFundBL;
+using LORVETRO.MutualFundBL;
 using ETBusinessLayer;
 using ETWebUsersLayer;
 

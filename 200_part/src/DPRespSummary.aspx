@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true"  CodeFile="DPRespSummary.aspx.cs" Inherits="DPGateway_DPRespSummary" EnableEventValidation="false" Theme="Blue" ValidateRequest="false" %>
+<%@ Page Language="C#" AutoEventWireup="true"  CodeBehind="DPRespSummary.aspx.cs" Inherits="DPGateway_DPRespSummary" EnableEventValidation="false" Theme="Blue" ValidateRequest="false" %>
 
 <%@ Register src="../UserControls/PopupHeader.ascx" tagname="PopupHeader" tagprefix="ucPopUpHdr" %>
 <%@ Register src="../UserControls/DPNavigator.ascx" tagname="DPNavigator" tagprefix="uc1" %>

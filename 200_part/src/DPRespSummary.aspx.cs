@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using FTWebControl;
-using FT.DP.Gateway.GatewayBL;
+using LORVETRO.DP.Gateway.GatewayBL;
 
 using DataAccess;
 using Log;

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="LoginUC.ascx.cs" Inherits="LoginUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="LoginUC.ascx.cs" Inherits="LoginUC" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 <div id="divJSEnabled" runat="server" style="display: none">
     <div class="row">

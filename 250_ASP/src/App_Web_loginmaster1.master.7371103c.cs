@@ -3,6 +3,8 @@ public class LoginMaster : LORVETRO.BaseMaster
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea6;
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea1;
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea2;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea2a;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea2b;
     protected ASP.usercontrols_loginuc_ascx LoginUC1;
     protected FTWebControl.FTWebButton btnLogon;
     protected FTWebControl.FTWebButton btnClear;

@@ -7,7 +7,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using BoConnection;
 using LORVETRO.TradingBL;
-using MutualFundBL;
+using LORVETRO.MutualFundBL;
 
 public partial class MF_frmHistoryTriggerBook : System.Web.UI.Page
 {

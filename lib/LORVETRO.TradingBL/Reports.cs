@@ -38,6 +38,29 @@ namespace LORVETRO.TradingBL
             return table;
         }
 
+        /// <summary>
+        /// The user's logins as the order manager (strOMConString) recorded them (tbl_UserConnectionLog), newest
+        /// first: login date, login time with milliseconds (HH:mm:ss.fff; the tablet page cuts them off), IP address,
+        /// connection id, channel.
+        /// </summary>
+        public static DataTable GetMyConnectionInfo(string strOMConString, string strUserId, string strGroupId)
+        {
+            DataTable table = new DataTable();
+            using (NpgsqlConnection connection = new NpgsqlConnection(strOMConString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select to_char(dtLoginTime, 'DD/MM/YYYY') as \"Login Date\", "
+                + "to_char(dtLoginTime, 'HH24:MI:SS.MS') as \"Login Time\", sIPAddress as \"IP Address\", "
+                + "nLogId as \"Connection Id\", sChannel as \"Channel\" from tbl_UserConnectionLog "
+                + "where upper(sUserId) = upper(@userId) and upper(sGroupId) = upper(@groupId) "
+                + "order by dtLoginTime desc, nLogId desc", connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
+            {
+                command.Parameters.AddWithValue("userId", strUserId ?? string.Empty);
+                command.Parameters.AddWithValue("groupId", strGroupId ?? string.Empty);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
         private static DataTable Read(string sql)
         {
             DataTable table = new DataTable();

@@ -106,9 +106,22 @@ namespace LORVETRO.TradingBL
 
         public string SessionExpiryCode { get; set; } = string.Empty;
 
+        /// <summary>The user's market-watch profiles as read last (GetProfileList); pages read it again after a change.</summary>
         public DataTable ProfileList { get; set; }
 
-        public DataTable MWProfiles { get; set; }
+        /// <summary>The user's market-watch profiles: ProfileList, read from the profiles database the first time.</summary>
+        public DataTable MWProfiles
+        {
+            get
+            {
+                if (ProfileList == null)
+                {
+                    ProfileList = GetProfileList();
+                }
+                return ProfileList;
+            }
+            set { ProfileList = value; }
+        }
 
         /// <summary>Where the user's order manager and its databases are.</summary>
         public UserInfo UserInfo { get; set; } = new UserInfo(string.Empty);
@@ -131,6 +144,44 @@ namespace LORVETRO.TradingBL
                 command.ExecuteNonQuery();
             }
             session.Abandon();
+        }
+
+        /// <summary>
+        /// The user's market-watch profiles (tbl_MWProfile of UserInfo.OCProfileDBConString) in the order of their
+        /// ids: ProfileName, ProfileId, TemplateName ("-1": the default template).
+        /// </summary>
+        public DataTable GetProfileList()
+        {
+            DataTable table = new DataTable();
+            using (NpgsqlConnection connection = new NpgsqlConnection(UserInfo.OCProfileDBConString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select sProfileName as \"ProfileName\", "
+                + "nProfileId::varchar as \"ProfileId\", sTemplateName as \"TemplateName\" from tbl_MWProfile "
+                + "where upper(sUserCode) = upper(@userCode) order by nProfileId", connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
+            {
+                command.Parameters.AddWithValue("userCode", UserCode);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// The user's default market-watch profile as { id, name }: the one marked default, else the first; two empty
+        /// strings when the user has none.
+        /// </summary>
+        public string[] DefaultProfile()
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(UserInfo.OCProfileDBConString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select nProfileId::varchar, sProfileName from tbl_MWProfile "
+                + "where upper(sUserCode) = upper(@userCode) order by bDefault desc, nProfileId limit 1", connection))
+            {
+                command.Parameters.AddWithValue("userCode", UserCode);
+                connection.Open();
+                using (NpgsqlDataReader reader = command.ExecuteReader())
+                {
+                    return reader.Read() ? new[] { reader.GetString(0), reader.GetString(1) } : new[] { string.Empty, string.Empty };
+                }
+            }
         }
 
         private void Load()

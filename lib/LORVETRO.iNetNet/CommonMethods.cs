@@ -139,6 +139,25 @@ namespace LORVETRO.iNetNet
             return objBankResponse.Settle(strBankId, strTxnRefNo, bSuccess, strBankRefNo, strBankAmount, strResponseCode, strMessage, strPageName);
         }
 
+        /// <summary>
+        /// The key of the user's live login: the session id the login recorded for the user (users.login_session),
+        /// which the portal hands to the other products (back office, DIET) and which they give back to be checked.
+        /// Empty when the user is not logged in. iLoginType: 0, the web login, the only one callers ask for.
+        /// </summary>
+        public static string GetSessionId(string strUserId, string strGroupId, int iLoginType)
+        {
+            using (Npgsql.NpgsqlConnection connection = new Npgsql.NpgsqlConnection(
+                System.Configuration.ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
+            using (Npgsql.NpgsqlCommand command = new Npgsql.NpgsqlCommand("select login_session from users "
+                + "where upper(user_id) = upper(@userId) and upper(group_id) = upper(@groupId) order by id limit 1", connection))
+            {
+                command.Parameters.AddWithValue("userId", strUserId ?? string.Empty);
+                command.Parameters.AddWithValue("groupId", strGroupId ?? string.Empty);
+                connection.Open();
+                return Convert.ToString(command.ExecuteScalar());
+            }
+        }
+
         private static string Field(NameValueCollection nvcResponse, DataRow drBank, string strColumn)
         {
             string strName = Convert.ToString(drBank[strColumn]);

@@ -114,5 +114,49 @@ namespace LORVETRO
             context.Response.Redirect(VirtualPathUtility.ToAbsolute("~/Login.aspx") + (isMobileDevice ? "?Mobile=Y" : string.Empty), false);
             context.ApplicationInstance.CompleteRequest();
         }
+
+        /// <summary>Session key of the logged-in user whose authentication is not complete yet (SetAuthenticationStatus).</summary>
+        private const string AuthenticationPendingKey = "AuthenticationPending";
+
+        /// <summary>
+        /// Does the logged-in user give a one-time password at login: the user's record says so (second_level_auth).
+        /// The site serves one application for one broker, so the application id and the broker's registration
+        /// number do not narrow it.
+        /// </summary>
+        public static bool CheckSeconLevelAuthStatus(string appId, string sebiRegNo, bool isLoginLevel)
+        {
+            TradingBL.User user = SessionManager.GetLoggedinUser;
+            return isLoginLevel && user != null && user.SecondLevelAuth;
+        }
+
+        /// <summary>
+        /// The authentication of the session's user (the login masters put the user in the session with the password)
+        /// is complete (true: the login is recorded as this session's, taking over one from another session, and the
+        /// pages that need a login open) or still awaits the one-time password (false: they do not open yet).
+        /// </summary>
+        public static void SetAuthenticationStatus(bool authenticated)
+        {
+            TradingBL.User user = SessionManager.GetLoggedinUser;
+            if (!authenticated)
+            {
+                SessionManager.AddSession(AuthenticationPendingKey, user);
+                return;
+            }
+            SessionManager.RemoveSession(AuthenticationPendingKey);
+            if (user != null)
+            {
+                TradingBL.Authentication.LogIn(user, HttpContext.Current.Session.SessionID);
+            }
+        }
+
+        /// <summary>
+        /// Is the authentication of the logged-in user complete: not while the user kept as pending by
+        /// SetAuthenticationStatus(false) is still the session's (the same object: sessions are kept in process).
+        /// </summary>
+        public static bool GetAuthenticationStatus()
+        {
+            object pending = SessionManager.GetSessionObject(AuthenticationPendingKey);
+            return pending == null || !ReferenceEquals(pending, SessionManager.GetLoggedinUser);
+        }
     }
 }

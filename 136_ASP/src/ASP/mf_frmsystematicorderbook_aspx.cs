@@ -1,6 +1,6 @@
 namespace ASP {
     using FTWebControl;
-    using MutualFundBL;
+    using LORVETRO.MutualFundBL;
     using System;
     using System.Resources;
     using System.Web;

@@ -29,7 +29,7 @@ namespace ASP
     using System.Web.Caching;
 
 #line 2 ".\\FrmOrderBook.aspx"
-    using MutualFundBL;
+    using LORVETRO.MutualFundBL;
 
 
 #line default

@@ -1,9 +1,9 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/Reports/MyConnectionInfo.aspx.cs"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="~/Reports/MyConnectionInfo.aspx.cs"
     Inherits="MyConnectionInfo" %>
 
 <%@ Register TagPrefix="uc2" TagName="PopupHeader" Src="~/UserControls/PopupHeader.ascx" %>
 <%@ Register TagPrefix="uc2" TagName="FTReportGridUC" Src="~/UserControls/FTReportGridUCTab.ascx" %>
-<%@ Import Namespace="FT" %>
+<%@ Import Namespace="LORVETRO" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResponseUPIRazorPay.aspx.cs" Inherits="PaymentGateway_ResponseUPIRazorPay" %>
