@@ -2,7 +2,6 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Xml.Linq;
 
 namespace Site.Tests;
 
@@ -13,19 +12,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class PayInRequestTests1(SiteHost site)
 {
-    static string Query(params (string name, string value)[] fields) =>
-        string.Join("&", fields.Select(f => f.name + "=" + Uri.EscapeDataString(f.value)));
-
-    /// <summary>The address the page's script sets as the form's action.</summary>
-    static string ScriptAction(Browser b) =>
-        Regex.Unescape(Regex.Match(b.Html, @"\.action = '([^']*)'").Groups[1].Value);
-
-    /// <summary>An appSettings value of the site, as the test host rewrites it (this machine's test port).</summary>
-    string Setting(string key) =>
-        XDocument.Load(Path.Combine(site.Root, "web.config")).Descendants("add")
-            .First(e => (string)e.Attribute("key") == key).Attribute("value")!.Value
-            .Replace("http://127.0.0.1:8080", site.BaseUrl);
-
     static readonly (string name, string value)[] ShoppingMall =
     {
         ("BankId", "INDUSIND"), ("MD", "P"), ("PID", "000123"), ("ITC", "CLIENT1"), ("PRN", "R0001"),
@@ -37,11 +23,11 @@ public class PayInRequestTests1(SiteHost site)
     public void IndusIndPostsTheShoppingMallLoginWithThePayInFields()
     {
         string bank = site.BaseUrl + "/bank/indusind";
-        var b = site.Browser().Get("/PaymentGateway/RequestIndusInd.aspx?" + Query(ShoppingMall.Prepend(("IndusIndUrl", bank)).ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestIndusInd.aspx?" + PayIn.Query(ShoppingMall.Prepend(("IndusIndUrl", bank)).ToArray()));
         Assert.Equal(200, b.Status);
         string expected = bank + "?Action.ShoppingMall.Login.Init=Y"
             + string.Concat(ShoppingMall.Select(f => "&" + f.name + "=" + f.value));
-        Assert.Equal(expected, ScriptAction(b));
+        Assert.Equal(expected, PayIn.ScriptAction(b));
     }
 
     [Fact]
@@ -49,7 +35,7 @@ public class PayInRequestTests1(SiteHost site)
     {
         var fields = ShoppingMall.Where(f => f.name != "BankId").ToArray();
         string bank = site.BaseUrl + "/bank/tmb";
-        var b = site.Browser().Get("/PaymentGateway/RequestTMB.aspx?" + Query(fields.Prepend(("TMBUrl", bank)).ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestTMB.aspx?" + PayIn.Query(fields.Prepend(("TMBUrl", bank)).ToArray()));
         Assert.Equal(302, b.Status);
         string v(string n) => fields.First(f => f.name == n).value;
         string expected = bank + "?Action.ShoppingMallOnlineShareTrading.Login=Y&BankId=TMB"
@@ -63,13 +49,13 @@ public class PayInRequestTests1(SiteHost site)
     {
         string qs = "PRN=R0002&AMT=200.00&ITC=CLIENT1";
         string bank = site.BaseUrl + "/bank/axis";
-        var b = site.Browser().Get("/PaymentGateway/RequestAxis.aspx?" + Query(
+        var b = site.Browser().Get("/PaymentGateway/RequestAxis.aspx?" + PayIn.Query(
             ("qs", WebUtility.UrlEncode(qs)), ("RU", "http://127.0.0.1/PaymentGateway/ResultAxis.aspx"), ("AxisUrl", bank)));
         Assert.Equal(200, b.Status);
         Assert.Equal(qs, b.Value("qs"));
         Assert.Equal("http://127.0.0.1/PaymentGateway/ResultAxis.aspx", b.Value("RU"));
-        Assert.Equal(bank + "?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + Setting("PG_AXIS_CATEGORYID"),
-            ScriptAction(b));
+        Assert.Equal(bank + "?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + site.Setting("PG_AXIS_CATEGORYID"),
+            PayIn.ScriptAction(b));
     }
 
     [Theory]
@@ -78,9 +64,9 @@ public class PayInRequestTests1(SiteHost site)
     [InlineData("")]
     public void AxisDropsABankAddressThatIsNotHttp(string url)
     {
-        var b = site.Browser().Get("/PaymentGateway/RequestAxis.aspx?" + Query(("qs", "a"), ("RU", "r"), ("AxisUrl", url)));
-        Assert.Equal("?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + Setting("PG_AXIS_CATEGORYID"),
-            ScriptAction(b));
+        var b = site.Browser().Get("/PaymentGateway/RequestAxis.aspx?" + PayIn.Query(("qs", "a"), ("RU", "r"), ("AxisUrl", url)));
+        Assert.Equal("?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + site.Setting("PG_AXIS_CATEGORYID"),
+            PayIn.ScriptAction(b));
     }
 
     [Fact]
@@ -88,7 +74,7 @@ public class PayInRequestTests1(SiteHost site)
     {
         var fields = new[] { ("MerCD", "CORP01"), ("CustID", "CLIENT1"), ("OTC", "R0003"), ("AMT", "300.00"), ("MD", "P"), ("TT", "1") };
         string bank = site.BaseUrl + "/bank/corp";
-        var b = site.Browser().Get("/PaymentGateway/RequestCorporation.aspx?" + Query(fields.Prepend(("CORPURL", bank)).ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestCorporation.aspx?" + PayIn.Query(fields.Prepend(("CORPURL", bank)).ToArray()));
         Assert.Equal(200, b.Status);
         Assert.Equal(bank, b.Value("hidUrl"));
         foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
@@ -103,19 +89,19 @@ public class PayInRequestTests1(SiteHost site)
     {
         var b = site.Browser().Get(path);
         Assert.Equal(200, b.Status);
-        Assert.Equal("", path.Contains("Kotak") ? ScriptAction(b) : b.Value("hidUrl"));
+        Assert.Equal("", path.Contains("Kotak") ? PayIn.ScriptAction(b) : b.Value("hidUrl"));
     }
 
     [Fact]
     public void KotakPostsTheEncryptedDataAndMerchantToTheBank()
     {
         string bank = site.BaseUrl + "/bank/kotak";
-        var b = site.Browser().Get("/PaymentGateway/RequestKotak.aspx?" + Query(
+        var b = site.Browser().Get("/PaymentGateway/RequestKotak.aspx?" + PayIn.Query(
             ("EncData", "q+8/Zx=="), ("MerchantId", "KMB001"), ("KotakUrl", bank)));
         Assert.Equal(200, b.Status);
         Assert.Equal("q+8/Zx==", b.Value("EncData"));
         Assert.Equal("KMB001", b.Value("MerchantId"));
-        Assert.Equal(bank, ScriptAction(b));
+        Assert.Equal(bank, PayIn.ScriptAction(b));
     }
 
     [Theory]
@@ -130,10 +116,10 @@ public class PayInRequestTests1(SiteHost site)
             ("ACT", "123456789"), ("ClientCode", "CLIENT1"), ("CRN", "INR"),
             ("RU", "http://127.0.0.1/PaymentGateway/ResultUCOHoldSync.aspx"), ("REQTYPE", "H"),
         };
-        var b = site.Browser().Get(path + "?" + Query(fields));
+        var b = site.Browser().Get(path + "?" + PayIn.Query(fields));
         Assert.Equal(200, b.Status);
         foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
-        Assert.Equal(Setting("PG_UCOHOLDSYNC_URL"), ScriptAction(b));
+        Assert.Equal(site.Setting("PG_UCOHOLDSYNC_URL"), PayIn.ScriptAction(b));
     }
 
     /// <summary>AES (ECB, PKCS#7) of the text under the key's UTF-8 bytes, Base64, form-encoded.</summary>
@@ -153,14 +139,14 @@ public class PayInRequestTests1(SiteHost site)
         string qs = "PRN=R0010&AMT=1000.00&ITC=CLIENT1";
         string ru = site.BaseUrl + "/PaymentGateway/ResultPNBDirect.aspx";
         string bank = site.BaseUrl + "/bank/pnb";
-        var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?" + Query(
+        var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?" + PayIn.Query(
             ("BankUrl", bank), ("RU", ru), ("QS", qs), ("ProductId", productId)));
         Assert.Equal(200, b.Status);
         string expected = bank + "?FORMSGROUP_ID__=AuthenticationFG&__START_TRAN_FLAG__=Y&__FG_BUTTONS__=LOAD&ACTION.LOAD=Y"
             + "&AuthenticationFG.LOGIN_FLAG=1&BANK_ID=024&AuthenticationFG.USER_TYPE=1&AuthenticationFG.MENU_ID=CIMSHP"
-            + "&AuthenticationFG.CALL_MODE=2&RU=" + Cipher(ru, key) + "&CATEGORY_ID=" + Setting("PG_PNBDIRECT_CATEGORYID")
+            + "&AuthenticationFG.CALL_MODE=2&RU=" + Cipher(ru, key) + "&CATEGORY_ID=" + site.Setting("PG_PNBDIRECT_CATEGORYID")
             + "&QS=" + Cipher(qs, key);
-        Assert.Equal(expected, ScriptAction(b));
+        Assert.Equal(expected, PayIn.ScriptAction(b));
     }
 
     [Theory]
@@ -170,7 +156,7 @@ public class PayInRequestTests1(SiteHost site)
     public void PnbDirectRefusesABadBankAddressNoReturnAddressOrAProductWithoutKey(string bankUrl, string ru, string productId)
     {
         string marker = "R" + Guid.NewGuid().ToString("N");
-        var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?" + Query(
+        var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?" + PayIn.Query(
             ("BankUrl", bankUrl), ("RU", ru), ("QS", "PRN=" + marker), ("ProductId", productId)));
         Assert.Equal(302, b.Status);
         Assert.Equal("/PaymentGateway/Error.aspx", b.Location);

@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Xml.Linq;
 
 namespace Site.Tests;
 
@@ -13,19 +12,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class PayInRequestTests2(SiteHost site)
 {
-    static string Query(params (string name, string value)[] fields) =>
-        string.Join("&", fields.Select(f => f.name + "=" + Uri.EscapeDataString(f.value)));
-
-    /// <summary>The address the page's script sets as the form's action.</summary>
-    static string ScriptAction(Browser b) =>
-        Regex.Unescape(Regex.Match(b.Html, @"\.action = '([^']*)'").Groups[1].Value);
-
-    /// <summary>An appSettings value of the site, as the test host rewrites it (this machine's test port).</summary>
-    string Setting(string key) =>
-        XDocument.Load(Path.Combine(site.Root, "web.config")).Descendants("add")
-            .First(e => (string)e.Attribute("key") == key).Attribute("value")!.Value
-            .Replace("http://127.0.0.1:8080", site.BaseUrl);
-
     /// <summary>The log lines the action adds.</summary>
     string NewLogLines(Action action)
     {
@@ -63,7 +49,7 @@ public class PayInRequestTests2(SiteHost site)
                 }
             </script>
             """);
-        var b = site.Browser().Get("/TestFixtures/SetSession.aspx?" + Query(values));
+        var b = site.Browser().Get("/TestFixtures/SetSession.aspx?" + PayIn.Query(values));
         Assert.Contains("stored", b.Html);
         return b;
     }
@@ -81,7 +67,7 @@ public class PayInRequestTests2(SiteHost site)
     public void FederalPostsTheRequestHashedWithTheMerchantKeyAndEncryptedWithTheBankKey()
     {
         string bank = site.BaseUrl + "/bank/federal";
-        var b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + Query(
+        var b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + PayIn.Query(
             Federal.Append(("ProductId", "")).Append(("BankURL", bank)).ToArray()));
         Assert.Equal(200, b.Status);
 
@@ -92,11 +78,11 @@ public class PayInRequestTests2(SiteHost site)
         string request = "Action.ShoppingMall.Login.Init=Y" + string.Concat(Federal.Select(f => "&" + f.name + "=" + f.value))
             + "&HASH=" + hash;
         using var aes = Aes.Create();
-        aes.Key = Utf8(Setting("PG_FED_ENCRYPTION_KEY"));
-        string expected = Convert.ToBase64String(aes.EncryptCbc(Utf8(request), Utf8(Setting("PG_FED_ENCRYPTION_IV")), PaddingMode.PKCS7));
+        aes.Key = Utf8(site.Setting("PG_FED_ENCRYPTION_KEY"));
+        string expected = Convert.ToBase64String(aes.EncryptCbc(Utf8(request), Utf8(site.Setting("PG_FED_ENCRYPTION_IV")), PaddingMode.PKCS7));
 
         Assert.Equal(expected, b.Value("enc"));
-        Assert.Equal(bank + "?", ScriptAction(b));
+        Assert.Equal(bank + "?", PayIn.ScriptAction(b));
     }
 
     [Theory]
@@ -108,7 +94,7 @@ public class PayInRequestTests2(SiteHost site)
     {
         site.Sql("insert into tbl_PGBankProductMapping (sBankId, sProductId, sATOMRequestHASHKey) values ('FED', 'EMPTYKEY', '') on conflict do nothing");
         Browser b = null;
-        string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + Query(
+        string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + PayIn.Query(
             Federal.Append(("ProductId", productId)).Append(("BankURL", bankUrl)).ToArray())));
         Assert.Equal(302, b.Status);
         Assert.Equal("/PaymentGateway/Error.aspx", b.Location);
@@ -127,10 +113,10 @@ public class PayInRequestTests2(SiteHost site)
             ("ru", "http://127.0.0.1/PaymentGateway/ResultUPIATOM.aspx"),
         };
         string aggregator = site.BaseUrl + "/bank/atom";
-        var b = site.Browser().Get("/PaymentGateway/RequestUPIATOM.aspx?" + Query(fields.Append(("atomurl", aggregator)).ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestUPIATOM.aspx?" + PayIn.Query(fields.Append(("atomurl", aggregator)).ToArray()));
         Assert.Equal(200, b.Status);
         foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
-        Assert.Equal(aggregator, ScriptAction(b));
+        Assert.Equal(aggregator, PayIn.ScriptAction(b));
     }
 
     [Fact]
@@ -144,7 +130,7 @@ public class PayInRequestTests2(SiteHost site)
         Assert.Equal("R2003", b.Value("txtCustomerID"));
         Assert.Equal("500.00", b.Value("txtTxnAmount"));
         Assert.Equal("http://127.0.0.1/PaymentGateway/ResultBillDesk.aspx", b.Value("RU"));
-        Assert.Equal(bank, ScriptAction(b));
+        Assert.Equal(bank, PayIn.ScriptAction(b));
     }
 
     [Fact]
@@ -166,7 +152,7 @@ public class PayInRequestTests2(SiteHost site)
     public void YesPostsThePayInFieldsToTheBank()
     {
         string bank = site.BaseUrl + "/bank/yes";
-        var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + Query(Yes.Append(("YesBankUrl", bank)).ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + PayIn.Query(Yes.Append(("YesBankUrl", bank)).ToArray()));
         Assert.Equal(200, b.Status);
         foreach (var (name, value) in Yes) Assert.Equal(value, b.Value(name));
         Assert.Equal(bank, b.Value("YesBankUrl"));
@@ -179,7 +165,7 @@ public class PayInRequestTests2(SiteHost site)
     [InlineData("")]
     public void YesPostsNowhereForABankAddressThatIsNotHttp(string url)
     {
-        var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + Query(Yes.Append(("YesBankUrl", url)).ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + PayIn.Query(Yes.Append(("YesBankUrl", url)).ToArray()));
         Assert.Equal(200, b.Status);
         Assert.Equal("", b.Value("YesBankUrl"));
         Assert.Equal("R2004", b.Value("fldMerchRefNbr"));
@@ -195,10 +181,10 @@ public class PayInRequestTests2(SiteHost site)
         string bank = site.BaseUrl + "/bank/billdesk";
         var fields = new List<(string, string)> { ("msg", msg), ("BillDeskUrl", bank) };
         if (operation != null) fields.Add(("hidOperation", operation));
-        var b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + Query(fields.ToArray()));
+        var b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + PayIn.Query(fields.ToArray()));
         Assert.Equal(200, b.Status);
         Assert.Equal(msg, b.Value("msg"));
-        Assert.Equal(operation == null ? bank : bank + "&hidOperation=" + operation, ScriptAction(b));
+        Assert.Equal(operation == null ? bank : bank + "&hidOperation=" + operation, PayIn.ScriptAction(b));
     }
 
     [Theory]
@@ -208,10 +194,10 @@ public class PayInRequestTests2(SiteHost site)
     public void BillDeskPostsNowhereForABankAddressThatIsNotHttp(string url)
     {
         Browser b = null;
-        string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + Query(
+        string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + PayIn.Query(
             ("msg", "A|B"), ("BillDeskUrl", url), ("hidOperation", "HOLD"))));
         Assert.Equal(200, b.Status);
-        Assert.Equal("", ScriptAction(b));
+        Assert.Equal("", PayIn.ScriptAction(b));
         Assert.Contains(log.Split('\n'), l => l.EndsWith("RequestBILL.aspx | Page_Load |  strBillDeskUrl "));
     }
 
@@ -234,8 +220,8 @@ public class PayInRequestTests2(SiteHost site)
         string s(string n) => TechAdvSession.First(f => f.name == n).value;
         var expected = new Dictionary<string, string>
         {
-            ["SRCSITEID"] = Setting("SRCSITEID"), ["CRN"] = s("CRN"), ["AMT"] = s("OrderAmount"), ["ITC"] = Setting("ITC"),
-            ["PRN"] = s("PRN"), ["CSTBANKID"] = Setting("CSTBANKID"), ["ACCN"] = Setting("ACCN"),
+            ["SRCSITEID"] = site.Setting("SRCSITEID"), ["CRN"] = s("CRN"), ["AMT"] = s("OrderAmount"), ["ITC"] = site.Setting("ITC"),
+            ["PRN"] = s("PRN"), ["CSTBANKID"] = site.Setting("CSTBANKID"), ["ACCN"] = site.Setting("ACCN"),
             ["cname"] = s("cname"), ["address"] = s("addr1"), ["address2"] = s("addr2"), ["city"] = s("city"), ["pin"] = s("pin"),
             ["state"] = s("state"), ["country"] = s("country"), ["email"] = s("mail"), ["phone"] = s("phone"),
             ["mobile"] = s("mobile"), ["txtudf1"] = s("txtudf1"), ["txtudf2"] = s("txtudf2"), ["txtudf3"] = s("txtudf3"),
@@ -243,7 +229,7 @@ public class PayInRequestTests2(SiteHost site)
         };
         for (int i = 1; i <= 10; i++) expected["productcode" + i] = s("productcode" + i);
         foreach (var (name, value) in expected) Assert.Equal(value, b.Value(name));
-        Assert.Equal(Setting("TECHPROCESS_ADVANCED_URL"), ScriptAction(b));
+        Assert.Equal(site.Setting("TECHPROCESS_ADVANCED_URL"), PayIn.ScriptAction(b));
     }
 
     [Fact]
@@ -265,9 +251,9 @@ public class PayInRequestTests2(SiteHost site)
     {
         string json = "{\"merchantId\":\"IOB001\",\"txnRefNo\":\"R2007\",\"amount\":\"650.00\",\"clientCode\":\"CLIENT1\"}";
         string bank = site.BaseUrl + "/bank/iob";
-        var b = site.Browser().Get("/PaymentGateway/RequestIOB.aspx?" + Query(("reqjson", json), ("ioburl", bank)));
+        var b = site.Browser().Get("/PaymentGateway/RequestIOB.aspx?" + PayIn.Query(("reqjson", json), ("ioburl", bank)));
         Assert.Equal(200, b.Status);
         Assert.Equal(json, b.Value("reqjson"));
-        Assert.Equal(bank, ScriptAction(b));
+        Assert.Equal(bank, PayIn.ScriptAction(b));
     }
 }

@@ -1,98 +1,26 @@
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using System.Xml.Linq;
 
 namespace Site.Tests;
 
 /// <summary>
 /// Pay-in result pages of issue 7 (173, 179, 233, 255, 309, 315, 319, 320, 329, 330): the bank's reply for a pending
-/// request, sent as the bank sends it, is shown and settles the request through the page's own code.
+/// request, sent as the bank sends it, is shown and settles the request through the page's own code. The pages
+/// whose bank replies in the shopping-mall form are tried in PayInResultTests2; here what each page does of its own.
 /// </summary>
 [Collection("site")]
 public class PayInResultTests3(SiteHost site)
 {
-    // page, bank code of the request, the reply's reference field, whether the bank posts the reply
-    public static TheoryData<string, string, string, bool> Pages => new()
-    {
-        { "ResultIOB.aspx", "IOB", "PRN", true },
-        { "ResultCITI.aspx", "CITI", "PRN", true },
-        { "ResultCITI.aspx", "CITI", "PRN", false },
-        { "ResultCBI.aspx", "CBIHOLD", "PRN", true },
-        { "ResultTechview.aspx", "TechView1", "PRN", true },
-        { "ResultTMBL.aspx", "TMB", "PRN", false },
-        { "ResultAtom.aspx", "ATOM", "mer_txn", true },
-    };
-
-    [Theory]
-    [MemberData(nameof(Pages))]
-    public void SuccessReplyCreditsTheClientOnce(string page, string bank, string refField, bool post)
-    {
-        var (txn, client) = Pending(bank, "1500.00");
-        var b = Reply(page, post, (refField, txn), ("BID", "BK" + txn), ("AMT", "1500.00"), ("PAID", "Y"));
-        Assert.Equal(200, b.Status);
-        Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Contains("Bank Reference No : <b>BK" + txn + "</b>", b.Html);
-        // ResultTMBL names itself ResultTMB.aspx to the processor
-        Assert.Equal("S|BK" + txn + "|" + page.Replace("TMBL", "TMB"), Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
-        Assert.Equal("1500.00", Funds(client));
-
-        b = Reply(page, post, (refField, txn), ("BID", "BK" + txn), ("AMT", "1500.00"), ("PAID", "Y"));
-        Assert.Contains("This transaction has already been processed.", b.Html);
-        Assert.Equal("1500.00", Funds(client));
-    }
-
-    [Theory]
-    [InlineData("ResultIOB.aspx", "IOB", "PRN", true)]
-    [InlineData("ResultCITI.aspx", "CITI", "PRN", false)]
-    [InlineData("ResultCBI.aspx", "CBIHOLD", "PRN", true)]
-    [InlineData("ResultTechview.aspx", "TechView1", "PRN", true)]
-    [InlineData("ResultTMBL.aspx", "TMB", "PRN", false)]
-    [InlineData("ResultAtom.aspx", "ATOM", "mer_txn", true)]
-    public void FailureReplyShowsTheFailureAndCreditsNothing(string page, string bank, string refField, bool post)
-    {
-        var (txn, client) = Pending(bank, "250.50");
-        var b = Reply(page, post, (refField, txn), ("BID", "BK1"), ("AMT", "250.50"), ("PAID", "N"));
-        Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F|The bank did not confirm the payment.", Request(txn, "cStatus || '|' || sResponseMsg"));
-        Assert.Equal("", Funds(client));
-    }
-
-    [Theory]
-    [InlineData("ResultIOB.aspx", "IOB", "PRN", true)]
-    [InlineData("ResultCBI.aspx", "CBIHOLD", "PRN", true)]
-    [InlineData("ResultTMBL.aspx", "TMB", "PRN", false)]
-    [InlineData("ResultAtom.aspx", "ATOM", "mer_txn", true)]
-    public void ReplyWithAnotherAmountIsRefusedAndLeftPending(string page, string bank, string refField, bool post)
-    {
-        var (txn, client) = Pending(bank, "100.00");
-        var b = Reply(page, post, (refField, txn), ("BID", "BK1"), ("AMT", "1000.00"), ("PAID", "Y"));
-        Assert.Contains("<b>Transaction Not Verified</b>", b.Html);
-        Assert.Equal("P", Request(txn, "cStatus"));
-        Assert.Equal("", Funds(client));
-    }
-
-    [Theory]
-    [InlineData("ResultCITI.aspx", true)]
-    [InlineData("ResultCBI.aspx", true)]
-    [InlineData("ResultTechview.aspx", true)]
-    [InlineData("ResultTMBL.aspx", false)]
-    public void EmptyReplyShowsThatItNamesNoTransaction(string page, bool post)
-    {
-        var b = Reply(page, post);
-        Assert.Equal(200, b.Status);
-        Assert.Contains("The bank&#39;s reply names no transaction.", b.Html);
-    }
-
     [Fact]
     public void IobIgnoresAnEmptyPostAndAReplyInTheQuery()
     {
-        var (txn, _) = Pending("IOB", "100.00");
-        Assert.DoesNotContain("<b>Transaction", Reply("ResultIOB.aspx", true).Html);
-        var b = Reply("ResultIOB.aspx", false, ("PRN", txn), ("BID", "BK1"), ("AMT", "100.00"), ("PAID", "Y"));
+        var (txn, _) = site.Pending("IOB", "100.00");
+        Assert.DoesNotContain("<b>Transaction", site.Reply("ResultIOB.aspx", true).Html);
+        var b = site.Reply("ResultIOB.aspx", false, ("PRN", txn), ("BID", "BK1"), ("AMT", "100.00"), ("PAID", "Y"));
         Assert.Equal(200, b.Status);
         Assert.DoesNotContain("<b>Transaction", b.Html);
-        Assert.Equal("P", Request(txn, "cStatus"));
+        Assert.Equal("P", site.Request(txn, "cStatus"));
     }
 
     // ---- 329 ResultAtom: the bank comes from the request mer_txn names ----
@@ -100,7 +28,7 @@ public class PayInResultTests3(SiteHost site)
     [Fact]
     public void AtomReplyNamingNoRequestCannotBeProcessed()
     {
-        var b = Reply("ResultAtom.aspx", true, ("mer_txn", "TNOSUCHATOM"), ("BID", "BK1"), ("AMT", "100.00"), ("PAID", "Y"));
+        var b = site.Reply("ResultAtom.aspx", true, ("mer_txn", "TNOSUCHATOM"), ("BID", "BK1"), ("AMT", "100.00"), ("PAID", "Y"));
         Assert.Equal(200, b.Status);
         Assert.Contains("The bank&#39;s reply could not be processed.", b.Html);
     }
@@ -110,49 +38,49 @@ public class PayInResultTests3(SiteHost site)
     [Fact]
     public void HdfcEpiSuccessCreditsTheClientItNames()
     {
-        var (txn, client) = Pending("HDFCEPI", "700.00");
-        var b = Reply("Result.aspx", false, ("ClientCode", client), ("PRN", txn), ("BID", "HB1"), ("AMT", "700.00"), ("PAID", "Y"));
+        var (txn, client) = site.Pending("HDFCEPI", "700.00");
+        var b = site.Reply("Result.aspx", false, ("ClientCode", client), ("PRN", txn), ("BID", "HB1"), ("AMT", "700.00"), ("PAID", "Y"));
         Assert.Equal(200, b.Status);
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Equal("S|HB1|Result.aspx", Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
-        Assert.Equal("700.00", Funds(client));
+        Assert.Equal("S|HB1|Result.aspx", site.Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
+        Assert.Equal("700.00", site.Funds(client));
     }
 
     [Fact]
     public void AndhraSuccessCreditsTheClient()
     {
-        var (txn, client) = Pending("ANDHRA", "300.00");
-        var b = Reply("Result.aspx", false, ("STATFLG", "Y"), ("PRN", txn), ("BID", "AB1"), ("AMT", "300.00"));
+        var (txn, client) = site.Pending("ANDHRA", "300.00");
+        var b = site.Reply("Result.aspx", false, ("STATFLG", "Y"), ("PRN", txn), ("BID", "AB1"), ("AMT", "300.00"));
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Equal("S|AB1", Request(txn, "cStatus || '|' || sBankRefNo"));
-        Assert.Equal("300.00", Funds(client));
+        Assert.Equal("S|AB1", site.Request(txn, "cStatus || '|' || sBankRefNo"));
+        Assert.Equal("300.00", site.Funds(client));
     }
 
     [Fact]
     public void ResultPageErrorPaths()
     {
         // HDFC EPI naming another client: not verified, left pending
-        var (epi, epiClient) = Pending("HDFCEPI", "700.00");
-        var b = Reply("Result.aspx", false, ("ClientCode", "SOMEONEELSE"), ("PRN", epi), ("BID", "HB1"), ("AMT", "700.00"), ("PAID", "Y"));
+        var (epi, epiClient) = site.Pending("HDFCEPI", "700.00");
+        var b = site.Reply("Result.aspx", false, ("ClientCode", "SOMEONEELSE"), ("PRN", epi), ("BID", "HB1"), ("AMT", "700.00"), ("PAID", "Y"));
         Assert.Contains("<b>Transaction Not Verified</b>", b.Html);
-        Assert.Equal("P", Request(epi, "cStatus"));
-        Assert.Equal("", Funds(epiClient));
+        Assert.Equal("P", site.Request(epi, "cStatus"));
+        Assert.Equal("", site.Funds(epiClient));
 
         // Andhra's failure flag
-        var (andhra, andhraClient) = Pending("ANDHRA", "300.00");
-        b = Reply("Result.aspx", false, ("STATFLG", "N"), ("PRN", andhra), ("BID", "AB1"), ("AMT", "300.00"));
+        var (andhra, andhraClient) = site.Pending("ANDHRA", "300.00");
+        b = site.Reply("Result.aspx", false, ("STATFLG", "N"), ("PRN", andhra), ("BID", "AB1"), ("AMT", "300.00"));
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F", Request(andhra, "cStatus"));
-        Assert.Equal("", Funds(andhraClient));
+        Assert.Equal("F", site.Request(andhra, "cStatus"));
+        Assert.Equal("", site.Funds(andhraClient));
 
         // a reply with neither ClientCode nor STATFLG is read as Andhra's, whose request it does not find
-        var (idbi, _) = Pending("IDBI", "100.00");
-        b = Reply("Result.aspx", false, ("PRN", idbi), ("BID", "B1"), ("AMT", "100.00"), ("PAID", "Y"));
+        var (idbi, _) = site.Pending("IDBI", "100.00");
+        b = site.Reply("Result.aspx", false, ("PRN", idbi), ("BID", "B1"), ("AMT", "100.00"), ("PAID", "Y"));
         Assert.Contains("No pay-in request matches this reply.", b.Html);
-        Assert.Equal("P", Request(idbi, "cStatus"));
+        Assert.Equal("P", site.Request(idbi, "cStatus"));
 
         // no query string: nothing to show
-        b = Reply("Result.aspx", false);
+        b = site.Reply("Result.aspx", false);
         Assert.Equal(200, b.Status);
         Assert.Contains("id=\"divTransactionStatus\"", b.Html);
         Assert.DoesNotContain("<b>Transaction", b.Html);
@@ -165,31 +93,31 @@ public class PayInResultTests3(SiteHost site)
     [InlineData(false)]
     public void FederalSuccessCreditsTheClient(bool post)
     {
-        var (txn, client) = Pending("FED", "900.00");
+        var (txn, client) = site.Pending("FED", "900.00");
         var b = Federal(post, Encrypt(FederalReply(txn, "900.00", "Y", null)));
         Assert.Equal(200, b.Status);
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
         Assert.Contains("id=\"divIDBITransactionStatus\"", b.Html);
-        Assert.Equal("S|FB" + txn + "|ResultFederal.aspx", Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
-        Assert.Equal("900.00", Funds(client));
+        Assert.Equal("S|FB" + txn + "|ResultFederal.aspx", site.Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
+        Assert.Equal("900.00", site.Funds(client));
     }
 
     [Fact]
     public void FederalErrorPaths()
     {
         // the bank's failure
-        var (failed, failedClient) = Pending("FED", "900.00");
+        var (failed, failedClient) = site.Pending("FED", "900.00");
         var b = Federal(true, Encrypt(FederalReply(failed, "900.00", "N", null)));
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F", Request(failed, "cStatus"));
-        Assert.Equal("", Funds(failedClient));
+        Assert.Equal("F", site.Request(failed, "cStatus"));
+        Assert.Equal("", site.Funds(failedClient));
 
         // a hash that does not match: the page sets STATUS=FAIL, so the request is settled as failed
-        var (forged, forgedClient) = Pending("FED", "900.00");
+        var (forged, forgedClient) = site.Pending("FED", "900.00");
         b = Federal(true, Encrypt(FederalReply(forged, "900.00", "Y", new string('0', 64))));
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F", Request(forged, "cStatus"));
-        Assert.Equal("", Funds(forgedClient));
+        Assert.Equal("F", site.Request(forged, "cStatus"));
+        Assert.Equal("", site.Funds(forgedClient));
 
         // a reply that is not the bank's cipher text, no reply, and the older pipe-list reply: Error.aspx
         b = Federal(false, "bm90IGEgY2lwaGVy");
@@ -207,31 +135,31 @@ public class PayInResultTests3(SiteHost site)
     [Fact]
     public void PayuSuccessCreditsTheClient()
     {
-        var (txn, client) = Pending("PAYU", "650.00");
+        var (txn, client) = site.Pending("PAYU", "650.00");
         var b = Payu(("status", "success"), ("txnid", txn), ("amount", "650.00"), ("mihpayid", "MP" + txn));
         Assert.Equal(200, b.Status);
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Equal("S|MP" + txn + "|PG-FTR", Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
-        Assert.Equal("650.00", Funds(client));
+        Assert.Equal("S|MP" + txn + "|PG-FTR", site.Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
+        Assert.Equal("650.00", site.Funds(client));
     }
 
     [Fact]
     public void PayuErrorPaths()
     {
         // PayU's failure is shown; the page settles nothing
-        var (failed, failedClient) = Pending("PAYU", "650.00");
+        var (failed, failedClient) = site.Pending("PAYU", "650.00");
         var b = Payu(("status", "failure"), ("txnid", failed), ("amount", "650.00"), ("mihpayid", "MP1"));
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
         Assert.Contains("Transaction Reference No : <b>" + failed + "</b>", b.Html);
-        Assert.Equal("P", Request(failed, "cStatus"));
-        Assert.Equal("", Funds(failedClient));
+        Assert.Equal("P", site.Request(failed, "cStatus"));
+        Assert.Equal("", site.Funds(failedClient));
 
         // a success for another amount
-        var (other, otherClient) = Pending("PAYU", "650.00");
+        var (other, otherClient) = site.Pending("PAYU", "650.00");
         b = Payu(("status", "success"), ("txnid", other), ("amount", "6500.00"), ("mihpayid", "MP2"));
         Assert.Contains("<b>Transaction Not Verified</b>", b.Html);
-        Assert.Equal("P", Request(other, "cStatus"));
-        Assert.Equal("", Funds(otherClient));
+        Assert.Equal("P", site.Request(other, "cStatus"));
+        Assert.Equal("", site.Funds(otherClient));
 
         // nothing posted
         b = Payu();
@@ -247,8 +175,8 @@ public class PayInResultTests3(SiteHost site)
         var b = site.Browser().Get("/PaymentGateway/ResultBOB.aspx?TxnRefNo=" + txn + "&RequestType=Y");
         Assert.Equal(200, b.Status);
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Equal("S|" + txn + "|ResultBOB.aspx", Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
-        Assert.Equal("400.00", Funds(client));
+        Assert.Equal("S|" + txn + "|ResultBOB.aspx", site.Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
+        Assert.Equal("400.00", site.Funds(client));
     }
 
     [Fact]
@@ -263,7 +191,7 @@ public class PayInResultTests3(SiteHost site)
         var b = site.Browser().Get("/PaymentGateway/ResultBOB.aspx?TxnRefNo=" + txn + "&RequestType=N");
         await answer;
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Equal("400.00", Funds(client));
+        Assert.Equal("400.00", site.Funds(client));
     }
 
     [Fact]
@@ -273,15 +201,15 @@ public class PayInResultTests3(SiteHost site)
         var (failed, failedClient) = PendingBob("400.00", "true", "'91'");
         var b = site.Browser().Get("/PaymentGateway/ResultBOB.aspx?TxnRefNo=" + failed + "&RequestType=Y");
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F|91", Request(failed, "cStatus || '|' || sResponseCode"));
-        Assert.Equal("", Funds(failedClient));
+        Assert.Equal("F|91", site.Request(failed, "cStatus || '|' || sResponseCode"));
+        Assert.Equal("", site.Funds(failedClient));
 
         // no answer within the polls: the page passes on the empty code, which settles the request as failed
         var (silent, silentClient) = PendingBob("400.00", "false", "null");
         b = site.Browser().Get("/PaymentGateway/ResultBOB.aspx?TxnRefNo=" + silent + "&RequestType=Y");
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F", Request(silent, "cStatus"));
-        Assert.Equal("", Funds(silentClient));
+        Assert.Equal("F", site.Request(silent, "cStatus"));
+        Assert.Equal("", site.Funds(silentClient));
 
         // a reference that names no BOB request: nothing shown
         b = site.Browser().Get("/PaymentGateway/ResultBOB.aspx?TxnRefNo=TNOSUCHBOB&RequestType=Y");
@@ -289,34 +217,16 @@ public class PayInResultTests3(SiteHost site)
         Assert.DoesNotContain("<b>Transaction", b.Html);
     }
 
-    (string txn, string client) Pending(string bank, string amount)
-    {
-        string id = Guid.NewGuid().ToString("N")[..12].ToUpperInvariant();
-        site.Sql($"insert into tbl_PGBankRequest (sTxnRefNo, sBankId, sFromCustId, nAmount) values ('T{id}', '{bank}', 'C{id}', {amount});");
-        return ("T" + id, "C" + id);
-    }
 
     (string txn, string client) PendingBob(string amount, string received, string code)
     {
-        var (txn, client) = Pending("BOB", amount);
+        var (txn, client) = site.Pending("BOB", amount);
         site.Sql($"update tbl_PGBankRequest set sGroupId = 'HO', nRequestType = 2, bResponseRecd = {received}, sResponseCode = {code} where sTxnRefNo = '{txn}';");
         return (txn, client);
     }
 
-    string Request(string txn, string columns) => site.Sql($"select {columns} from tbl_PGBankRequest where sTxnRefNo = '{txn}';");
 
-    string Funds(string client) => site.Sql($"select nFunds from tbl_PGClientFunds where sClientId = '{client}';");
 
-    Browser Reply(string page, bool post, params (string name, string value)[] fields)
-    {
-        var b = site.Browser();
-        if (post)
-        {
-            return b.Post("/PaymentGateway/" + page, fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
-        }
-        string query = string.Join("&", fields.Select(f => f.name + "=" + WebUtility.UrlEncode(f.value)));
-        return b.Get("/PaymentGateway/" + page + (query.Length > 0 ? "?" + query : ""));
-    }
 
     Browser Payu(params (string name, string value)[] fields) =>
         site.Browser().Post("/PaymentGateway/ResultPayu.aspx", fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
@@ -342,10 +252,8 @@ public class PayInResultTests3(SiteHost site)
     // AES-CBC, PKCS#7, Base64 under web.config's PG_FED_ENCRYPTION_KEY and PG_FED_ENCRYPTION_IV, as the bank encrypts.
     string Encrypt(string text)
     {
-        var settings = XDocument.Load(Path.Combine(site.Root, "web.config")).Descendants("appSettings").Elements("add");
-        string Setting(string key) => (string)settings.Last(e => (string)e.Attribute("key") == key).Attribute("value");
         using var aes = Aes.Create();
-        aes.Key = Encoding.UTF8.GetBytes(Setting("PG_FED_ENCRYPTION_KEY"));
-        return Convert.ToBase64String(aes.EncryptCbc(Encoding.UTF8.GetBytes(text), Encoding.UTF8.GetBytes(Setting("PG_FED_ENCRYPTION_IV"))));
+        aes.Key = Encoding.UTF8.GetBytes(site.Setting("PG_FED_ENCRYPTION_KEY"));
+        return Convert.ToBase64String(aes.EncryptCbc(Encoding.UTF8.GetBytes(text), Encoding.UTF8.GetBytes(site.Setting("PG_FED_ENCRYPTION_IV"))));
     }
 }

@@ -16,49 +16,49 @@ public class PayInResultTests4(SiteHost site)
     [Fact]
     public void PnbDirectSuccessCreditsTheClientOnce()
     {
-        var (txn, client) = Pending("PNBDIRECT", "750.00");
+        var (txn, client) = site.Pending("PNBDIRECT", "750.00");
         string reply = PnbReply(txn, "750.00", "Y", "");
         var b = site.Browser().Get("/PaymentGateway/ResultPNBDirect.aspx?" + reply);
         Assert.Equal(200, b.Status);
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
         Assert.Contains("Bank Reference No : <b>PB" + txn + "</b>", b.Html);
-        Assert.Equal("S|PB" + txn + "|ResultPNBDirect.aspx", Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
-        Assert.Equal("750.00", Funds(client));
+        Assert.Equal("S|PB" + txn + "|ResultPNBDirect.aspx", site.Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
+        Assert.Equal("750.00", site.Funds(client));
 
         b = site.Browser().Get("/PaymentGateway/ResultPNBDirect.aspx?" + reply);
         Assert.Contains("This transaction has already been processed.", b.Html);
-        Assert.Equal("750.00", Funds(client));
+        Assert.Equal("750.00", site.Funds(client));
     }
 
     [Fact]
     public void PnbDirectReadsTheReplyWithTheKeyOfTheProductTheRequestNamed()
     {
-        var (txn, client) = Pending("PNBDIRECT", "320.00");
+        var (txn, client) = site.Pending("PNBDIRECT", "320.00");
         var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?BankUrl=" + WebUtility.UrlEncode(site.BaseUrl + "/bank/pnb")
             + "&RU=" + WebUtility.UrlEncode(site.BaseUrl + "/PaymentGateway/ResultPNBDirect.aspx") + "&QS=PRN%3D" + txn + "&ProductId=MTF");
         Assert.Equal(200, b.Status);
         b.Get("/PaymentGateway/ResultPNBDirect.aspx?" + PnbReply(txn, "320.00", "Y", "MTF"));
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
-        Assert.Equal("S", Request(txn, "cStatus"));
-        Assert.Equal("320.00", Funds(client));
+        Assert.Equal("S", site.Request(txn, "cStatus"));
+        Assert.Equal("320.00", site.Funds(client));
     }
 
     [Fact]
     public void PnbDirectErrorPaths()
     {
         // the bank's failure
-        var (failed, failedClient) = Pending("PNBDIRECT", "750.00");
+        var (failed, failedClient) = site.Pending("PNBDIRECT", "750.00");
         var b = site.Browser().Get("/PaymentGateway/ResultPNBDirect.aspx?" + PnbReply(failed, "750.00", "N", ""));
         Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F", Request(failed, "cStatus"));
-        Assert.Equal("", Funds(failedClient));
+        Assert.Equal("F", site.Request(failed, "cStatus"));
+        Assert.Equal("", site.Funds(failedClient));
 
         // another amount: not verified, left pending
-        var (other, otherClient) = Pending("PNBDIRECT", "750.00");
+        var (other, otherClient) = site.Pending("PNBDIRECT", "750.00");
         b = site.Browser().Get("/PaymentGateway/ResultPNBDirect.aspx?" + PnbReply(other, "7500.00", "Y", ""));
         Assert.Contains("<b>Transaction Not Verified</b>", b.Html);
-        Assert.Equal("P", Request(other, "cStatus"));
-        Assert.Equal("", Funds(otherClient));
+        Assert.Equal("P", site.Request(other, "cStatus"));
+        Assert.Equal("", site.Funds(otherClient));
 
         // not the bank's cipher text, and a reply under another product's key than the session's: Error.aspx
         b = site.Browser().Get("/PaymentGateway/ResultPNBDirect.aspx?bm90IGEgY2lwaGVy");
@@ -143,16 +143,8 @@ public class PayInResultTests4(SiteHost site)
         Assert.Contains("InsertBackOfficeResponse | Error in inserting Response", site.Logs());
     }
 
-    (string txn, string client) Pending(string bank, string amount)
-    {
-        string id = Guid.NewGuid().ToString("N")[..12].ToUpperInvariant();
-        site.Sql($"insert into tbl_PGBankRequest (sTxnRefNo, sBankId, sFromCustId, nAmount) values ('T{id}', '{bank}', 'C{id}', {amount});");
-        return ("T" + id, "C" + id);
-    }
 
-    string Request(string txn, string columns) => site.Sql($"select {columns} from tbl_PGBankRequest where sTxnRefNo = '{txn}';");
 
-    string Funds(string client) => site.Sql($"select nFunds from tbl_PGClientFunds where sClientId = '{client}';");
 
     // The bank's reply as it sends it back: the fields AES (ECB, PKCS#7) under the product's key in
     // tbl_PGBankProductMapping, Base64, form-encoded, as the whole query string.

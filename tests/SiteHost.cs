@@ -69,6 +69,11 @@ public sealed class SiteHost : IDisposable
         File.WriteAllText(file, markup);
     }
 
+    /// <summary>An appSettings value of the site this run serves (its addresses on this run's port).</summary>
+    public string Setting(string key) =>
+        System.Xml.Linq.XDocument.Load(Path.Combine(SiteDir, "web.config")).Descendants("add")
+            .Last(e => (string)e.Attribute("key") == key).Attribute("value")!.Value;
+
     /// <summary>The text the site's log files hold so far.</summary>
     public string Logs() => string.Join("\n", Directory.GetFiles(Path.Combine(dir, "site"), "*.log", SearchOption.AllDirectories).Select(File.ReadAllText));
 
