@@ -11,7 +11,7 @@ using LORVETRO.GenericBL;
 using LORVETRO;
 using System.Data;
 
-public partial class PaymentGateway_PGBankMaster : BasePage
+public partial class PaymentGateway_PGBankMaster : LORVETRO.PaymentGateway.BasePage
 {
     protected bool IsMobileRequest;
     protected bool IsTabletDevice;
