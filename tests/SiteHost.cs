@@ -6,7 +6,7 @@ namespace Site.Tests;
 
 /// <summary>
 /// Starts the built site once per run, as `make start` does but on free ports under a fresh folder in /tmp:
-/// a new PostgreSQL cluster loaded from db/ (host/db.sh), a copy of site/ whose web.config points at it,
+/// a new PostgreSQL cluster loaded from db/ (host/db.sh), a copy of site/ (start.sh points its web.config at it),
 /// fastcgi-mono-server4 and nginx (host/start.sh).
 /// </summary>
 public sealed class SiteHost : IDisposable
@@ -30,9 +30,8 @@ public sealed class SiteHost : IDisposable
         string site = Path.Combine(dir, "site");
         Copy(Environment.GetEnvironmentVariable("SITE_BUILD") ?? Path.Combine(Root, "site"), site);
         string config = Path.Combine(site, "web.config");
-        File.WriteAllText(config, File.ReadAllText(config)
-            .Replace("Port=5433", $"Port={PgPort}")
-            .Replace("127.0.0.1:8080", $"127.0.0.1:{port}"));
+        // host/start.sh points the database settings at PG_PORT itself.
+        File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1:8080", $"127.0.0.1:{port}"));
         env = new()
         {
             ["SITE_DIR"] = site, ["SITE_PORT"] = port.ToString(), ["FCGI_PORT"] = fcgi.ToString(),
