@@ -53,8 +53,13 @@ public partial class LoginUC
         set
         {
             bXPlazaEnabled = value == "ON";
-            // Built either way; off, its row and checks leave the form (not posted, not required).
-            divMemberId.Visible = bXPlazaEnabled;
+            // Built either way; off, its row and checks leave the form (not posted, not required). The phone and
+            // payment-gateway layouts (LoginMUC.ascx, PGLoginUC.ascx) have no divMemberId: their field leaves it.
+            if (divMemberId != null)
+            {
+                divMemberId.Visible = bXPlazaEnabled;
+            }
+            txtGroupID.Visible = bXPlazaEnabled;
             rfvGroupId.Enabled = bXPlazaEnabled;
             revGroupId.Enabled = bXPlazaEnabled;
         }

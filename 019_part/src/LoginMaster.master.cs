@@ -2,6 +2,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class LoginMaster : System.Web.UI.MasterPage
+public partial class EndUser_LoginMaster : System.Web.UI.MasterPage
 {
 }

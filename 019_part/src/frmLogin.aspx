@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/EndUser/LoginMaster.master" AutoEventWireup="true" CodeFile="frmLogin.aspx.cs" Inherits="UserLogin" Title="Login - [ NetNetLite - Powered by RalbeRia ] " Theme="Blue" %>
+<%@ Page Language="C#" MasterPageFile="~/EndUser/LoginMaster.master" AutoEventWireup="true" CodeBehind="frmLogin.aspx.cs" Inherits="UserLogin" Title="Login - [ NetNetLite - Powered by RalbeRia ] " Theme="Blue" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="cL" runat="server">
     <script type="text/javascript">

@@ -17,12 +17,12 @@ public partial class UserLogin : System.Web.UI.Page
 
     public string oTxt = "window.onload=function(){", oFocus = "";
     List<string> sList = new List<string>();
-    public static GenericDBManipulation oDB = new GenericDBManipulation();
+    public static GenericDBManipulation.GenericDBManipulation oDB = new GenericDBManipulation.GenericDBManipulation();
     Language oLang = new Language();
     Number2Word oN2W = new Number2Word();
     Validation oVal = new Validation();
     Exports exp = new Exports();
-    Login oLogin = new Login();
+    Login.Login oLogin = new Login.Login();
 
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -432,16 +432,16 @@ namespace ASP {
 
         #pragma warning disable 1998
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_serverdatetimeuc_ascx __BuildControlServerDateTimeUC1() {
-            global::usercontrols_serverdatetimeuc_ascx @__ctrl;
+        private global::ASP.usercontrols_serverdatetimeuc_ascx __BuildControlServerDateTimeUC1() {
+            global::ASP.usercontrols_serverdatetimeuc_ascx @__ctrl;
             // Uses the same activator-or-new pattern as the other controls.
             // InitializeAsUserControl runs before ID and properties are set, so the user control's
             // own tree is bound to this page first.
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_serverdatetimeuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_serverdatetimeuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_serverdatetimeuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_serverdatetimeuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_serverdatetimeuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_serverdatetimeuc_ascx();
             }
             this.ServerDateTimeUC1 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -530,11 +530,11 @@ namespace ASP {
         
         #pragma warning disable 1998
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_pgloginuc_ascx __BuildControlLoginUC1() {
-            global::usercontrols_pgloginuc_ascx @__ctrl;
+        private global::ASP.usercontrols_pgloginuc_ascx __BuildControlLoginUC1() {
+            global::ASP.usercontrols_pgloginuc_ascx @__ctrl;
             // Unlike the other controls here, this user control is always constructed directly,
             // even when an activator is registered.
-            @__ctrl = new global::usercontrols_pgloginuc_ascx();
+            @__ctrl = new global::ASP.usercontrols_pgloginuc_ascx();
             this.LoginUC1 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             @__ctrl.ID = "LoginUC1";
@@ -860,13 +860,13 @@ namespace ASP {
         
         #pragma warning disable 1998
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_vkuc_ascx __BuildControlVKUC2() {
-            global::usercontrols_vkuc_ascx @__ctrl;
+        private global::ASP.usercontrols_vkuc_ascx __BuildControlVKUC2() {
+            global::ASP.usercontrols_vkuc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_vkuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_vkuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_vkuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_vkuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_vkuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_vkuc_ascx();
             }
             this.VKUC2 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -956,14 +956,14 @@ namespace ASP {
             @__ctrl.ID = "divLogin";
             // Children are added in this order. __RenderdivLogin uses indices 0 to 6 in exactly
             // this sequence.
-            global::usercontrols_pgloginuc_ascx __ctrl1 = this.__BuildControlLoginUC1();
+            global::ASP.usercontrols_pgloginuc_ascx __ctrl1 = this.__BuildControlLoginUC1();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
             global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2 = this.__BuildControldivLoginButtons();
             __parser.AddParsedSubObject(__ctrl2);
             global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3 = this.__BuildControldivUserGuide();
             __parser.AddParsedSubObject(__ctrl3);
-            global::usercontrols_vkuc_ascx __ctrl4 = this.__BuildControlVKUC2();
+            global::ASP.usercontrols_vkuc_ascx __ctrl4 = this.__BuildControlVKUC2();
             __parser.AddParsedSubObject(__ctrl4);
             global::System.Web.UI.WebControls.ValidationSummary __ctrl5 = this.__BuildControlLoginValidationSummary();
             __parser.AddParsedSubObject(__ctrl5);
@@ -1376,7 +1376,7 @@ namespace ASP {
             @__ctrl.ID = "frmLogin";
             // Children are added in this order. __RenderfrmLogin uses indices 0 to 6 in exactly
             // this sequence.
-            global::usercontrols_serverdatetimeuc_ascx __ctrl1 = this.__BuildControlServerDateTimeUC1();
+            global::ASP.usercontrols_serverdatetimeuc_ascx __ctrl1 = this.__BuildControlServerDateTimeUC1();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
             global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2 = this.__BuildControlCustArea1();

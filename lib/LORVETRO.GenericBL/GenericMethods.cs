@@ -6,7 +6,8 @@ namespace LORVETRO.GenericBL
 {
     /// <summary>
     /// Helpers the pages share. Written so far: the Federal Bank pay-in cipher and hash (166 RequestFederal,
-    /// 179 ResultFederal). Other callers (003, 168, 230, 304, 333) use members not written here yet.
+    /// 179 ResultFederal) and the Triple DES of the answers to the other front-ends (003 AuthenticateDiet). Other
+    /// callers (168, 230, 304, 333) use members not written here yet.
     /// </summary>
     public static class GenericMethods
     {
@@ -51,6 +52,48 @@ namespace LORVETRO.GenericBL
                 }
                 return hex.ToString();
             }
+        }
+
+        /// <summary>
+        /// Triple DES in ECB mode with PKCS#7 padding; the key is the UTF-8 bytes of the given string (24 bytes, as
+        /// WAVE_API_KEY). The cipher text travels as Base64; empty text stays empty.
+        /// </summary>
+        public static string EncryptTDES(string strData, string strKey)
+        {
+            if (string.IsNullOrEmpty(strData))
+            {
+                return string.Empty;
+            }
+            using (TripleDES tdes = CreateTripleDES(strKey))
+            using (ICryptoTransform encryptor = tdes.CreateEncryptor())
+            {
+                byte[] plain = Encoding.UTF8.GetBytes(strData);
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+            }
+        }
+
+        /// <summary>Reads back what EncryptTDES (or a front-end, with the same key) wrote.</summary>
+        public static string DecryptTDES(string strData, string strKey)
+        {
+            if (string.IsNullOrEmpty(strData))
+            {
+                return string.Empty;
+            }
+            using (TripleDES tdes = CreateTripleDES(strKey))
+            using (ICryptoTransform decryptor = tdes.CreateDecryptor())
+            {
+                byte[] cipher = Convert.FromBase64String(strData);
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
+            }
+        }
+
+        private static TripleDES CreateTripleDES(string strKey)
+        {
+            TripleDES tdes = TripleDES.Create();
+            tdes.Mode = CipherMode.ECB;
+            tdes.Padding = PaddingMode.PKCS7;
+            tdes.Key = Encoding.UTF8.GetBytes(strKey);
+            return tdes;
         }
 
         private static Aes CreateAes(string strKey, string strIV)

@@ -158,6 +158,37 @@ namespace LORVETRO.iNetNet
             }
         }
 
+        /// <summary>Where the user's order manager and its databases are (the user's UserInfo).</summary>
+        public static TradingBL.UserInfo SetUserInfo(string strUserId)
+        {
+            return new TradingBL.User(strUserId, string.Empty).UserInfo;
+        }
+
+        /// <summary>
+        /// Marks the user's session active now (tbl_UserSession: IS_SESSION_ACTIVE and the time of the refresh), as a
+        /// login of the other front-ends does (003 AuthenticateDiet).
+        /// </summary>
+        public static void UpdateRefeshSession(string strUserId)
+        {
+            using (Npgsql.NpgsqlConnection connection = new Npgsql.NpgsqlConnection(SetUserInfo(strUserId).WEBADMINConString))
+            using (Npgsql.NpgsqlCommand command = new Npgsql.NpgsqlCommand("insert into tbl_UserSession (sUserId, sIsSessionActive, dtLastRefresh) "
+                + "values (@userId, 'Y', now()) on conflict (sUserId) do update set sIsSessionActive = 'Y', dtLastRefresh = now()", connection))
+            {
+                command.Parameters.AddWithValue("userId", (strUserId ?? string.Empty).Trim().ToUpper());
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// A database password as the order managers' settings keep it (tbl_OdinManagerSettings.sDBPassword): Triple DES
+        /// under the DB_PASSWORD_KEY setting, as Base64.
+        /// </summary>
+        public static string Decrypting(string strEncrypted)
+        {
+            return GenericBL.GenericMethods.DecryptTDES(strEncrypted, System.Configuration.ConfigurationManager.AppSettings["DB_PASSWORD_KEY"]);
+        }
+
         private static string Field(NameValueCollection nvcResponse, DataRow drBank, string strColumn)
         {
             string strName = Convert.ToString(drBank[strColumn]);

@@ -1,0 +1,5 @@
+public partial class AuthenticateDiet
+{
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden UserId;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden Password;
+}

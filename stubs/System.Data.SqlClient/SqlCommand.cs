@@ -1,0 +1,36 @@
+// Stands in for System.Data.SqlClient.SqlCommand: the given T-SQL text runs on PostgreSQL through SqlDialect, its
+// @parameters taken by Npgsql as they are named. Only the members the pages call (003 AuthenticateDiet).
+using Npgsql;
+
+namespace System.Data.SqlClient
+{
+    internal sealed class SqlCommand : IDisposable
+    {
+        private readonly NpgsqlCommand command;
+
+        public SqlCommand(string cmdText, SqlConnection connection)
+        {
+            command = new NpgsqlCommand(SqlDialect.ToPostgreSql(cmdText), connection.Connection);
+        }
+
+        public NpgsqlParameterCollection Parameters
+        {
+            get { return command.Parameters; }
+        }
+
+        public int ExecuteNonQuery()
+        {
+            return command.ExecuteNonQuery();
+        }
+
+        public object ExecuteScalar()
+        {
+            return command.ExecuteScalar();
+        }
+
+        public void Dispose()
+        {
+            command.Dispose();
+        }
+    }
+}
