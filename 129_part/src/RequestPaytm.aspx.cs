@@ -174,7 +174,7 @@ public partial class PaymentGateway_RequestPaytm : System.Web.UI.Page
             cnn = DatabaseHelper.OpenConnection();
             txn = cnn.BeginTransaction();
 
-            if (pgr.WorkFlowType == (int)PaymentGateWay.WorkFlowType.CorporateMembershipPaytmWorkFlow)
+            if (pgr.WorkFlowType == (int)ConstantUtility.WorkFlowType.CorporateMembershipPaytmWorkFlow)
             {
                 oDBCn = DatabaseHelper.OpenOdinDbConnection();
                 oDBTxn = oDBCn.BeginTransaction();
