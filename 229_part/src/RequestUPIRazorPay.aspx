@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="RequestUPIRazorPay.aspx.cs" Inherits="PaymentGateway_RequestUPIRazorPay" Theme="Blue" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="RequestUPIRazorPay.aspx.cs" Inherits="PaymentGateway_RequestUPIRazorPay" Theme="Blue" ValidateRequestMode="Disabled" %>
 
 <!DOCTYPE html>
 

@@ -43,7 +43,7 @@ public partial class PaymentGateway_RequestUPIRazorPay : System.Web.UI.Page
         , strRazorTransFrom = "" //BT-34765:BT-34721:25112020:Razorpay net banking integration
         , strRazorTransTo = "" //BT-34765:BT-34721:25112020:Razorpay net banking integration
         , strRazorUPIKey = ""
-        , strRPReturnURL = ""
+        , strRPReturnURL = System.Configuration.ConfigurationManager.AppSettings["strRPReturnURL"]
         , strRazorImageURL = ""
         , strEmail = ""
         , strContact = ""
@@ -190,6 +190,11 @@ public partial class PaymentGateway_RequestUPIRazorPay : System.Web.UI.Page
 
             // strAmount must be whole-number text; "10.50" makes Convert.ToInt32 throw.
             Int32 niAmount = Convert.ToInt32(strAmount);
+            // The checkout's key, amount, e-mail and contact, as the markup writes them.
+            iAmount = niAmount;
+            strRazorUPIKey = strKeyId;
+            strEmail = strCustomerEmail;
+            strContact = strCustMobile;
             string strAmountType = strSplitText[18].Trim();
 
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="OfflineFundTrans.aspx.cs" Inherits="OfflineFundTrans" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="OfflineFundTrans.aspx.cs" Inherits="OfflineFundTrans" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 
-using FT.UserBL;
+using LORVETRO.UserBL;
 using LORVETRO.GenericBL;
 
 public partial class OfflineFundTrans : System.Web.UI.Page
