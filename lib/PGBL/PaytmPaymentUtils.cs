@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq;
 using System.Net;
 using System.Text;
 using Newtonsoft.Json.Linq;
@@ -37,7 +38,7 @@ namespace PGBL
                 {
                     ["udf1"] = appVersion + "|" + appType + "|" + channelType.ToString(CultureInfo.InvariantCulture),
                     ["udf2"] = string.Join("|", new[] { giftCardAmt, totalCashAmount, totalGiftCashAmount, totalCollectAmt,
-                        utilizedWalletPGCharges, totalUtilizedWalletAmt, amountForAccounting }),
+                        utilizedWalletPGCharges, totalUtilizedWalletAmt, amountForAccounting }.Select(a => a.ToString(CultureInfo.InvariantCulture))),
                     ["udf3"] = isEvent ?? string.Empty,
                 },
             };
