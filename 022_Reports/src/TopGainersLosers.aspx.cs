@@ -10,7 +10,7 @@ using FTWebControl;
 using FT.CacheManager;
 using Velberex.FTV.BL.WebReports;
 
-public partial class TopGainersLosers : LORVETRO.BasePage
+public partial class Reports_TopGainersLosers : LORVETRO.BasePage
 {
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -22,6 +22,7 @@ public partial class TopGainersLosers : LORVETRO.BasePage
             // Errors from either loader are swallowed, and the lists stay as they are.
             try
             {
+                FillLists();
                 LoadExchanges();
                 LoadInstruments();
             }

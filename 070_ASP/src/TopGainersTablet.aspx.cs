@@ -28,6 +28,7 @@ public partial class TopGainersLosers : LORVETRO.BasePage
             // Subscribed on every request, because event handlers are not kept between postbacks.
             // It must come before BindReportGrid so that header and data rows are formatted.
             this.FTReportGridUC1.gvRowEvent += FTReportGridUC1_gvRowEvent;
+            this.cmbExchange.SelectedIndexChanged += cmbExchange_SelectedIndexChanged;
             this.objUser = SessionManager.GetLoggedinUser;
             IsMobileRequest = Utility.IsMobileDevice();
             IsTabletRequest = Utility.IsTabletDevice();

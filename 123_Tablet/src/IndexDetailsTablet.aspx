@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/Reports/IndexDetails.aspx.cs" Inherits="IndexDetails" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="~/Reports/IndexDetails.aspx.cs" Inherits="IndexDetails" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc3" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/Reports/IndexDetails.aspx.cs" Inherits="IndexDetails" ContentType="text/html" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="~/Reports/IndexDetails.aspx.cs" Inherits="IndexDetails" ContentType="text/html" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc" %>

@@ -73,6 +73,16 @@ public partial class IndexDetails {
     protected global::System.Web.UI.HtmlControls.HtmlForm frmMIndexDetails;
     
     /// <summary>
+    /// PopupHeader1, ocDiv and exch controls: the popup header, the div that receives the trading server's replies and
+    /// the exchange caption of the desktop and tablet layouts (Reports/IndexDetails.aspx, Tablet/IndexDetailsTablet.aspx).
+    /// </summary>
+    protected global::ASP.usercontrols_popupheader_ascx PopupHeader1;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl ocDiv;
+    
+    protected global::FTWebControl.FTWebLiteral exch;
+    
+    /// <summary>
     /// Profile property.
     /// </summary>
     /// <remarks>

@@ -1,4 +1,5 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="MostActiveSecurities.aspx.cs" Inherits="MostActiveSecurities" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="MostActiveSecurities.aspx.cs" Inherits="MostActiveSecurities" %>
+<%@ Import Namespace="Trading" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="usercontrols_popupheader_ascx"
     TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="usercontrols_ftreportgriduc_ascx"

@@ -61,6 +61,54 @@ namespace LORVETRO.TradingBL
             return table;
         }
 
+        /// <summary>
+        /// The columns of the index details grid before any request (the trading server's index reply fills its rows):
+        /// index name, segment, token, current, open, high, low, close, % change; no rows.
+        /// </summary>
+        public static DataTable GetIndexDetails()
+        {
+            return Columns("Index Name", "Segment", "Token", "Current", "Open", "High", "Low", "Close", "% Change");
+        }
+
+        /// <summary>
+        /// The columns of the top gainers and losers grid before any request (the trading server's reply fills its
+        /// rows): group, symbol, % gain or loss, net change, last price; no rows.
+        /// </summary>
+        public static DataTable GetTopGainersLosers()
+        {
+            return Columns("Group", "Symbol", "% Gain/Loss", "Net Change", "LTP");
+        }
+
+        /// <summary>
+        /// The scrips of a segment from today's quotes, the most traded first (by volume, then symbol): symbol, series,
+        /// last price, volume, value traded.
+        /// </summary>
+        public static DataTable GetMostActiveSecurities(int iSegmentId)
+        {
+            DataTable table = new DataTable();
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select s.symbol as \"Symbol\", s.series as \"Series\", "
+                + "q.last_price::numeric(14,2) as \"LTP\", q.volume as \"Volume\", q.turnover as \"Value\" from quotes q "
+                + "join scrip_master s using (segment_id, token) where q.segment_id = @segment "
+                + "order by q.volume desc, s.symbol", connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
+            {
+                command.Parameters.AddWithValue("segment", iSegmentId);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        private static DataTable Columns(params string[] names)
+        {
+            DataTable table = new DataTable();
+            foreach (string name in names)
+            {
+                table.Columns.Add(name, typeof(string));
+            }
+            return table;
+        }
+
         private static DataTable Read(string sql)
         {
             DataTable table = new DataTable();

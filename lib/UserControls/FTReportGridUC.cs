@@ -457,6 +457,9 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         gvReport.PageSize = GridPageSize > 0 ? GridPageSize : 10;
         gvReport.PagerSettings.Visible = GridPagerSettings;
         gvReport.EmptyDataText = EmptyDataText;
+        // Rows bound with columns and no rows still show the header (the market pages bind their columns before the
+        // trading server's rows arrive, and format the header in gvRowEvent).
+        gvReport.ShowHeaderWhenEmpty = true;
         gvReport.ShowFooter = ShowFooter;
         gvReport.GridLines = GridLines ? System.Web.UI.WebControls.GridLines.Both : System.Web.UI.WebControls.GridLines.None;
         gvReport.CellPadding = iCellPadding;

@@ -1,6 +1,6 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TopGainersLosers.aspx.cs" Inherits="TopGainersLosers" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TopGainersLosers.aspx.cs" Inherits="Reports_TopGainersLosers" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc4" %>
-<%@ Register TagPrefix="w" Namespace="FTWebControl" %>
+<%@ Register TagPrefix="w" Namespace="FTWebControl" Assembly="Site" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC"
     TagPrefix="uc1" %>
 
