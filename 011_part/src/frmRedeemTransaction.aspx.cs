@@ -343,7 +343,7 @@ public partial class MF_frmRedeemTransaction : BasePage
 
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Server.Transfer("frmSchemeLookup.aspx", false);
+        Server.Transfer("frmMFSchemeLookup.aspx", false);
     }
 
     protected void btnCancel_Click(object sender, EventArgs e)

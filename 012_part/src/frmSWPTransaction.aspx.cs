@@ -87,7 +87,7 @@ public partial class MF_frmSWPTransaction : LORVETRO.BasePage
                                 }
 
                                 strFolioNo = this.nvcCollection["FolioNo"];
-                                SetUserAMCTransactionDetails(strUserId, strGroupId, strExchCode, strSchemeCode, strAMCCode, strFolioNo, Convert.ToInt32(TransactionMode.New).ToString(), null);
+                                SetUserAMCTransactionDetails(strUserId, strGroupId, strExchCode, strSchemeCode, strAMCCode, strFolioNo, Convert.ToInt32(LORVETRO.TransactionMode.New).ToString(), null);
 
                                 if (GenericConfigManager.IsAdminUser)
                                 {
@@ -105,7 +105,7 @@ public partial class MF_frmSWPTransaction : LORVETRO.BasePage
                                 {
                                     strUserId = SessionManager.GetLoggedinUser.UserId;
                                     strGroupId = SessionManager.GetLoggedinUser.GroupId;
-                                    SetUserAMCTransactionDetails(strUserId, strGroupId, strExchCode, strSchemeCode, strAMCCode, ((MF_MasterPages_Transactions)this.Master).FolioNo, Convert.ToInt32(TransactionMode.New).ToString(), null);
+                                    SetUserAMCTransactionDetails(strUserId, strGroupId, strExchCode, strSchemeCode, strAMCCode, ((MF_MasterPages_Transactions)this.Master).FolioNo, Convert.ToInt32(LORVETRO.TransactionMode.New).ToString(), null);
                                 }
                             }
                         }
@@ -182,7 +182,7 @@ public partial class MF_frmSWPTransaction : LORVETRO.BasePage
 
     void Master_btnClickedEvent(object sender, EventArgs e)
     {
-        SetUserAMCTransactionDetails(((MF_MasterPages_Transactions)this.Master).ClientId, ((MF_MasterPages_Transactions)this.Master).GroupId, ((MF_MasterPages_Transactions)this.Master).ExchangeCode, this.hidSchemeCode.Value, this.hidAMCCode.Value, ((MF_MasterPages_Transactions)this.Master).FolioNo, Convert.ToInt32(TransactionMode.New).ToString(), null);
+        SetUserAMCTransactionDetails(((MF_MasterPages_Transactions)this.Master).ClientId, ((MF_MasterPages_Transactions)this.Master).GroupId, ((MF_MasterPages_Transactions)this.Master).ExchangeCode, this.hidSchemeCode.Value, this.hidAMCCode.Value, ((MF_MasterPages_Transactions)this.Master).FolioNo, Convert.ToInt32(LORVETRO.TransactionMode.New).ToString(), null);
     }
 
     private void SetSchemeDetails(string strSchemeCode, string strExchCode)
