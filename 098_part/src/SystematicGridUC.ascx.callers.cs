@@ -126,6 +126,22 @@ public partial class UserControls_SystematicGridUC
         }
     }
 
+    /// <summary>
+    /// Mono's RadioButton checks a post of its group even when the radio was not chosen (no value posted), which
+    /// event validation then refuses; the rows' radios are each in a group of their own, so all but one are unposted.
+    /// The empty post of each group is registered as valid, as the .NET Framework, which checks only a posted value, allows.
+    /// </summary>
+    protected override void Render(System.Web.UI.HtmlTextWriter writer)
+    {
+        foreach (GridViewRow row in gvSysDetails.Rows)
+        {
+            RadioButton rdoDefaultFreq = (RadioButton)row.FindControl("rdoDefaultFreq");
+            string strUniqueId = rdoDefaultFreq.UniqueID;
+            Page.ClientScript.RegisterForEventValidation(strUniqueId.Substring(0, strUniqueId.LastIndexOf(IdSeparator) + 1) + rdoDefaultFreq.GroupName, null);
+        }
+        base.Render(writer);
+    }
+
     private void ShowValues(GridViewRow row)
     {
         ((RadioButton)row.FindControl("rdoDefaultFreq")).Checked = true;
