@@ -174,6 +174,8 @@ insert into mf_schemes (sSchemeCode, nExchangeCode, sAMCCode, sSchemeName, sPlan
     ('GAMIDX', 1, 'AMC3', 'Gamma Index Fund - Growth', 'Direct', 'Growth', 'Index', 4, 3, 'High', 1000, 500, 1, 120.5500, current_date, 0, 0),
     ('GAMSML', 1, 'AMC3', 'Gamma Small Cap Fund - Growth', 'Regular', 'Growth', 'Equity', 5, 3, 'High', 5000, 1000, 1, 88.0100, current_date, 0, 0),
     ('GAMDBT', 1, 'AMC3', 'Gamma Short Term Debt Fund - Dividend', 'Regular', 'Dividend', 'Debt', 3, 1, 'Low', 5000, 1000, 1, 11.2500, current_date, 0, 0),
+    ('GAMFOC', 1, 'AMC3', 'Gamma Focused Fund - Growth', 'Regular', 'Growth', 'Equity', 3, 3, 'High', 5000, 1000, 1, 52.4000, current_date, 0, 0),
+    ('GAMMID', 1, 'AMC3', 'Gamma Mid Cap Fund - Growth', 'Direct', 'Growth', 'Equity', 4, 3, 'High', 5000, 1000, 1, 74.9000, current_date, 0, 0),
     ('GAMIDX', 2, 'AMC3', 'Gamma Index Fund - Growth', 'Direct', 'Growth', 'Index', 4, 3, 'High', 1000, 500, 1, 120.5500, current_date, 0, 0);
 
 insert into mf_scheme_systematic values

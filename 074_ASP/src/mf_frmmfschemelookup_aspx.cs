@@ -163,13 +163,13 @@ namespace ASP {
         /// its ID is set and it is added to the form.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
-            global::usercontrols_popupheader_ascx @__ctrl;
+        private global::ASP.usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
+            global::ASP.usercontrols_popupheader_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_popupheader_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_popupheader_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_popupheader_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_popupheader_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_popupheader_ascx();
+                @__ctrl = new global::ASP.usercontrols_popupheader_ascx();
             }
             this.PopupHeader1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -2769,7 +2769,7 @@ namespace ASP {
             // The type is found by name at run time. For an instance method, the data source
             // creates a new instance of this type for each call, so no state carries over between
             // the row query and the count query.
-            @__ctrl.TypeName = "FT.MutualFundBL.MFManager";
+            @__ctrl.TypeName = "LORVETRO.MutualFundBL.MFManager";
             // These two names must match parameter names on SearchSchemes exactly. They are not in
             // the SelectParameters list below; the data source adds them itself.
             @__ctrl.StartRowIndexParameterName = "intCurrentIndex";
@@ -2970,7 +2970,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.@__BuildControl__control3();
             __parser.AddParsedSubObject(__ctrl3);
-            global::usercontrols_popupheader_ascx __ctrl4;
+            global::ASP.usercontrols_popupheader_ascx __ctrl4;
             __ctrl4 = this.@__BuildControlPopupHeader1();
             __parser.AddParsedSubObject(__ctrl4);
             global::System.Web.UI.LiteralControl __ctrl5;

@@ -1639,7 +1639,7 @@ namespace ASP
 
             @__ctrl.EnablePaging = true;
 
-            @__ctrl.TypeName = "FT.MutualFundBL.MFManager";
+            @__ctrl.TypeName = "LORVETRO.MutualFundBL.MFManager";
 
             @__ctrl.StartRowIndexParameterName = "intCurrentIndex";
 
