@@ -179,6 +179,33 @@ namespace LORVETRO.MutualFundBL
             return ds;
         }
 
+        /// <summary>
+        /// The dividends declared on the client's holdings (all clients when strUserId is empty) with record dates from
+        /// dtFrom to dtTo, of intDividendType (1 payout, 2 reinvestment, 0 both), whose scheme name holds
+        /// strSchemeName and whose AMC is strAMCCode (empty: any): sGroupId, sUserID, sSchemeName, sAMCName,
+        /// sTransactionType (Div. Payout or Div. Reinvestment), dtReportDate, nConfPrice (NAV), nConfUnits, nConfAmount.
+        /// </summary>
+        public static DataTable GetDividendHistory(string strUserId, string strGroupId, DateTime dtFrom, DateTime dtTo, int intDividendType,
+            string strSchemeName, string strAMCCode, string strConString)
+        {
+            DataSet ds = new DataSet();
+            using (NpgsqlConnection con = Open(strConString))
+            {
+                Fill(ds, con, "select d.sGroupId as \"sGroupId\", d.sUserId as \"sUserID\", coalesce(s.sSchemeName, d.sSchemeCode) as \"sSchemeName\", " +
+                    "a.sAMCName as \"sAMCName\", case d.nDividendType when 1 then 'Div. Payout' else 'Div. Reinvestment' end as \"sTransactionType\", " +
+                    "d.dtRecordDate as \"dtReportDate\", d.nNAV as \"nConfPrice\", d.nUnits as \"nConfUnits\", d.nGrossAmount as \"nConfAmount\" " +
+                    "from mf_dividends d join mf_amc a on a.sAMCCode = d.sAMCCode " +
+                    "left join (select distinct sSchemeCode, sSchemeName from mf_schemes) s on s.sSchemeCode = d.sSchemeCode " +
+                    "where (@user = '' or (d.sUserId = @user and d.sGroupId = @group)) and d.dtRecordDate between @from and @to " +
+                    "and (@type = 0 or d.nDividendType = @type) and (@amc = '' or d.sAMCCode = @amc) " +
+                    "and (@scheme = '' or coalesce(s.sSchemeName, d.sSchemeCode) ilike '%' || @scheme || '%') " +
+                    "order by d.dtRecordDate desc, d.sGroupId, d.sUserId",
+                    "user", strUserId ?? string.Empty, "group", strGroupId ?? string.Empty, "from", dtFrom.Date, "to", dtTo.Date,
+                    "type", intDividendType, "amc", strAMCCode ?? string.Empty, "scheme", (strSchemeName ?? string.Empty).Trim());
+            }
+            return ds.Tables[0];
+        }
+
         private const string SearchWhere =
             "where (cast(@exch as int) is null or s.nExchangeCode = @exch) and (@amc = '' or s.sAMCCode = @amc) and (@plan = '' or s.sPlan = @plan) " +
             "and (@option = '' or s.sOption = @option) and (@suboption = '' or s.sSubOption = @suboption) " +
