@@ -37,7 +37,15 @@ namespace LORVETRO.GenericBL
         public static bool EXCEPTION_STACKTRACE_STATUS { get { return GetBool(); } }
         public static bool IS_SSO_ENABLED { get { return GetBool(); } }
         public static bool IsAdmin { get { return GetBool(); } }
-        public static bool IsAdminUser { get { return GetBool(); } }
+        /// <summary>An admin site (the setting), or an administrator logged in (users.is_admin).</summary>
+        public static bool IsAdminUser
+        {
+            get
+            {
+                LORVETRO.TradingBL.User user = LORVETRO.SessionManager.GetLoggedinUser;
+                return GetBool() || (user != null && user.IsAdmin);
+            }
+        }
         public static bool IsBroker { get { return GetBool(); } }
         public static bool IsClient { get { return GetBool(); } }
 

@@ -18,7 +18,7 @@ namespace LORVETRO.TradingBL
             "select id, user_id, group_id, user_code, group_code, user_name, login_through_odin, odin_user, " +
             "login_through_ralnebex, login_allowed, exchanges_allowed, mcxsx_fim_instruments, xplaza_group_id, " +
             "manager_ip, manager_version, user_report_product, mis_password, sso_enabled, sso_app_id, " +
-            "sso_instance_id, info_page_prefered " +
+            "sso_instance_id, info_page_prefered, is_admin " +
             "from users where upper(user_id) = upper(@user_id) and (@group_id = '' or upper(group_id) = upper(@group_id)) " +
             "order by id limit 1";
 
@@ -100,6 +100,9 @@ namespace LORVETRO.TradingBL
         public string SSOInstanceId { get; set; } = string.Empty;
 
         public bool InfoPagePrefered { get; set; }
+
+        /// <summary>An administrator (users.is_admin), who acts for the clients he picks.</summary>
+        public bool IsAdmin { get; set; }
 
         /// <summary>Does the user's record ask for a one-time password after the password (set by Authentication).</summary>
         public bool SecondLevelAuth { get; set; }
@@ -221,6 +224,7 @@ namespace LORVETRO.TradingBL
                     SSOAPPId = reader.GetString(18);
                     SSOInstanceId = reader.GetString(19);
                     InfoPagePrefered = reader.GetBoolean(20);
+                    IsAdmin = reader.GetBoolean(21);
                 }
             }
         }
