@@ -135,7 +135,6 @@ public partial class MF_MasterPages_Transactions : BaseMaster
     protected void Page_Load(object sender, EventArgs e)
     {
         divClientId.Visible = GenericConfigManager.IsAdminUser;
-        lblMessage.Text = string.Empty;
     }
 
     protected void btnGo_Click(object sender, EventArgs e)

@@ -99,6 +99,7 @@ namespace ASP
             this.lblMinAmount = this.@__BuildLabel("lblMinAmount");
             this.lblUnits = this.@__BuildLabel("lblUnits");
             this.lblMessage = this.@__BuildLabel("lblMessage");
+            this.lblMessage.EnableViewState = false;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n<div class=\"hdTxt\">"));
             @__parser.AddParsedSubObject(@__title);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</div>\n"));
