@@ -220,4 +220,17 @@ public class MutualFundTests(SiteHost site)
         var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get("/MF/frmLinks.aspx");
         Assert.Contains("<a href=\"frmMFSchemeLookup.aspx\">Scheme Lookup</a>", b.Html);
     }
+
+    [Theory]
+    [InlineData("CLIENT1", "client789")]
+    [InlineData("ADMIN1", "admin789")]
+    public void MainPageRendersTheOrderEntryBox(string user, string password)
+    {
+        var b = LoginTests.LogIn(site, user, password).Get("/MF/frmMFMain.aspx");
+        Assert.Equal(200, b.Status);
+        Assert.Contains("id=\"pnlOrderEntry\"", b.Html);
+        Assert.Contains("name=\"OrderEntryUC$ddlExchange\"", b.Html);
+        Assert.Contains("name=\"OrderEntryUC$ddlFolioNo\"", b.Html);
+        Assert.Contains("window['mpeOE'] = b;", b.Html);
+    }
 }

@@ -10,7 +10,7 @@ using LORVETRO;
 using System.Web.Profile;
 using FTWebControl;
 
-public class MF_frmMFMain : LORVETRO.BasePage, IRequiresSessionState
+public partial class MF_frmMFMain : LORVETRO.BasePage, IRequiresSessionState
 {
 
 	protected FTWebLiteral MW;

@@ -1,7 +1,7 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmMFMain.aspx.cs" Inherits="MF_frmMFMain" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="MF_frmMFMain" EnableEventValidation="false" %>
 
 <%@ Register Src="~/MF/UserControls/OrderEntryUC.ascx" TagName="OrderEntryUC" TagPrefix="uc1" %>
-<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
+<%@ Register Assembly="Site" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
@@ -42,7 +42,7 @@
         var sAdminMode = false; 
         if('<%=LORVETRO.GenericBL.GenericConfigManager.IsAdminUser %>' == 'True')
         sAdminMode = true;
-        var C_S_OE_PANEL = '<%=LORVETRO.GenericBL.MFConfigManager.MF_OEPANEL_CHOICE %><%=LORVETRO.GenericBL.GenericConfigManager.IsAdminUser%><%=LORVETRO.GenericBL.ConfigManager.MENU_TYPE%><%=LORVETRO.GenericBL.GenericConfigManager.IsAdminUser%></head>
+        var C_S_OE_PANEL = '<%=LORVETRO.GenericBL.MFConfigManager.MF_OEPANEL_CHOICE %><%=LORVETRO.GenericBL.GenericConfigManager.IsAdminUser%><%=LORVETRO.GenericBL.ConfigManager.MENU_TYPE%><%=LORVETRO.GenericBL.GenericConfigManager.IsAdminUser%></script></head>
 <body onhelp="javascript:return false;">
     <form id="frmMFMain" runat="server">
         <ajaxToolkit:ToolkitScriptManager ID="ScriptManager1" runat="server" EnablePartialRendering="true" />
