@@ -1,7 +1,8 @@
 using System;
 using LORVETRO;
-using FT.PG.SendRequest;
+using LORVETRO.PG.SendRequest;
 using System.Text;
+using System.Web;
 using System.Collections.Specialized;
 
 using LORVETRO.TradingBL;

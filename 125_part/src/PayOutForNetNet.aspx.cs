@@ -55,7 +55,7 @@ public partial class PayOutForNetNet : LORVETRO.BasePageUI
 
             NameValueCollection oQueryStringCollection = new NameValueCollection();
             oQueryStringCollection.Add("UserID", HttpUtility.UrlEncode(oUser.UserId, System.Text.Encoding.Default));
-            oQueryStringCollection.Add("SessionID", HttpUtility.UrlEncode(CommonMethods.GetSessionId(oUser.UserId, oUser.GroupId, 0), System.Text.Encoding.Default));
+            oQueryStringCollection.Add("SessionID", HttpUtility.UrlEncode(LORVETRO.iNetNet.CommonMethods.GetSessionId(oUser.UserId, oUser.GroupId, 0), System.Text.Encoding.Default));
 
             encryptionstring = "?" + CryptoQueryStringHandler.EncryptQueryStrings(oQueryStringCollection, QueryStringKey);
             string MenuId = Request.QueryString["MenuId"];
@@ -73,7 +73,7 @@ public partial class PayOutForNetNet : LORVETRO.BasePageUI
                 }
                 else
                 {
-                    hidQueryStr.Value = "?UserId=" + oUser.UserId + "&Product=NetNet&SessionID=" + CommonMethods.GetOCBackOfficeSessionId(oUser.UserId, oUser.GroupId, oUser.OCToken) + "&Report=1";
+                    hidQueryStr.Value = "?UserId=" + oUser.UserId + "&Product=NetNet&SessionID=" + LORVETRO.iNetNet.CommonMethods.GetOCBackOfficeSessionId(oUser.UserId, oUser.GroupId, oUser.OCToken) + "&Report=1";
                 }
             }
         }

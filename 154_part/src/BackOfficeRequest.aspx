@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="BackOfficeRequest.aspx.cs" Inherits="PaymentGateway_BackOfficeRequest" Theme="Blue" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="BackOfficeRequest.aspx.cs" Inherits="PaymentGateway_BackOfficeRequest" Theme="Blue" ValidateRequestMode="Disabled" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

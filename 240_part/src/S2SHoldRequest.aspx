@@ -1,4 +1,4 @@
-<%@ Page language="c#" CodeFile="S2SHoldRequest.aspx.cs" AutoEventWireup="true" Inherits="S2SHoldRequest" Theme="Blue" %>
+<%@ Page language="c#" CodeBehind="S2SHoldRequest.aspx.cs" AutoEventWireup="true" Inherits="S2SHoldRequest" Theme="Blue" %>
 <!DOCTYPE HTML PUBLIC "-//W3C//DTD HTML 4.0 Transitional//EN" >
 
 <HTML>

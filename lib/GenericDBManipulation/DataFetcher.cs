@@ -13,7 +13,8 @@ namespace GenericDBManipulation
     /// (033 BackofficeResult, 154 BackOfficeRequest, 316 RequestAtom, 003 AuthenticateDiet).
     /// The callers' text calls stored procedures the SQL Server way, "Exec name 'value','value'": that form runs
     /// the PostgreSQL function of that name, the quoted values passed as untyped parameters so that PostgreSQL
-    /// converts them to the types the function declares. Other text runs as it is.
+    /// converts them to the types the function declares. Other text runs through the dialect translation
+    /// (stubs/SqlDialect.cs: TOP n, (nolock)).
     /// Each call opens a pooled connection and closes it when it is done, so a caller that never calls
     /// CloseConnection holds none.
     /// </summary>
@@ -111,7 +112,7 @@ namespace GenericDBManipulation
             Match exec = ExecCall.Match(query ?? string.Empty);
             if (!exec.Success)
             {
-                return new NpgsqlCommand(query);
+                return new NpgsqlCommand(SqlDialect.ToPostgreSql(query));
             }
             NpgsqlCommand command = new NpgsqlCommand();
             List<string> arguments = new List<string>();

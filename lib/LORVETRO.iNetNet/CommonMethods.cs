@@ -158,6 +158,16 @@ namespace LORVETRO.iNetNet
             }
         }
 
+        /// <summary>
+        /// The session id the back office is given for the user's login (125 pay-out, 110 news, 168 and 230 back-office
+        /// hand-offs): the key of the user's live login, as GetSessionId gives it. strOCToken names the login on the
+        /// trading server, which is not rebuilt here: a user has the one login the portal recorded.
+        /// </summary>
+        public static string GetOCBackOfficeSessionId(string strUserId, string strGroupId, string strOCToken)
+        {
+            return GetSessionId(strUserId, strGroupId, 0);
+        }
+
         private static string Field(NameValueCollection nvcResponse, DataRow drBank, string strColumn)
         {
             string strName = Convert.ToString(drBank[strColumn]);

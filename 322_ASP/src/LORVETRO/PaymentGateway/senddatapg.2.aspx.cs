@@ -20,7 +20,7 @@ namespace LORVETRO.PaymentGateway
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            LoadScreen();
         }
         
         #region ATOM UPI implementation in Payment Gateway

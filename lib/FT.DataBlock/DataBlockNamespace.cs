@@ -1,0 +1,8 @@
+// The namespace FT.DataBlock: 322's generated page (322_ASP/src/ASP/SendDataPG.aspx.cs) names it in a using line and calls nothing from it.
+// This empty type only makes the namespace exist.
+namespace FT.DataBlock
+{
+    internal static class DataBlockNamespace
+    {
+    }
+}
