@@ -7,7 +7,7 @@ namespace Site.Tests;
 /// <summary>
 /// The bank request pages (166 RequestFederal, 167 RequestUPIATOM, 172 ProcessBillDesk, 199 RequestYES, 201 RequestBILL,
 /// 202 RequestTechAdv, 225 RequestIOB): opened with what the pay-in screen hands them, each answers with the form that
-/// takes the browser to the bank.
+/// takes the browser to the bank. The screen's own hand-over to 172 and 202 is tried in PayInScreenTests.
 /// </summary>
 [Collection("site")]
 public class PayInRequestTests2(SiteHost site)
@@ -18,40 +18,6 @@ public class PayInRequestTests2(SiteHost site)
         var before = site.Logs().Split('\n').ToHashSet();
         action();
         return string.Join("\n", site.Logs().Split('\n').Where(l => !before.Contains(l)));
-    }
-
-    /// <summary>
-    /// Nothing in the repo fills the session these pages read (the pay-in screen's code, 322 SendDataPG, is lost), so
-    /// the test puts a page into its own copy of the site that does what that screen would: it stores the query's
-    /// values in the session, and with BankURL a BankRequest under "bankrequest".
-    /// </summary>
-    Browser WithSession(params (string name, string value)[] values)
-    {
-        site.AddTestPage("TestFixtures/SetSession.aspx", """
-            <%@ Page Language="C#" EnableSessionState="True" %>
-            <script runat="server">
-                void Page_Load(object sender, EventArgs e)
-                {
-                    foreach (string key in Request.QueryString.AllKeys)
-                    {
-                        Session[key] = Request.QueryString[key];
-                    }
-                    if (Request.QueryString["BankURL"] != null)
-                    {
-                        LORVETRO.PG.SendRequest.BankRequest request = new LORVETRO.PG.SendRequest.BankRequest();
-                        request.BankURL = Request.QueryString["BankURL"];
-                        request.TransactionRefNo = Request.QueryString["TransactionRefNo"];
-                        request.Amount = decimal.Parse(Request.QueryString["Amount"], System.Globalization.CultureInfo.InvariantCulture);
-                        request.ReturnURL = Request.QueryString["ReturnURL"];
-                        Session["bankrequest"] = request;
-                    }
-                    Response.Write("stored");
-                }
-            </script>
-            """);
-        var b = site.Browser().Get("/TestFixtures/SetSession.aspx?" + PayIn.Query(values));
-        Assert.Contains("stored", b.Html);
-        return b;
     }
 
     static byte[] Utf8(string s) => Encoding.UTF8.GetBytes(s);
@@ -117,20 +83,6 @@ public class PayInRequestTests2(SiteHost site)
         Assert.Equal(200, b.Status);
         foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
         Assert.Equal(aggregator, PayIn.ScriptAction(b));
-    }
-
-    [Fact]
-    public void BillDeskProcessPostsTheRequestKeptInTheSession()
-    {
-        string bank = site.BaseUrl + "/bank/billdesk";
-        var b = WithSession(("BankURL", bank), ("TransactionRefNo", "R2003"), ("Amount", "500.00"),
-            ("ReturnURL", "http://127.0.0.1/PaymentGateway/ResultBillDesk.aspx"));
-        b.Get("/PaymentGateway/ProcessBillDesk.aspx");
-        Assert.Equal(200, b.Status);
-        Assert.Equal("R2003", b.Value("txtCustomerID"));
-        Assert.Equal("500.00", b.Value("txtTxnAmount"));
-        Assert.Equal("http://127.0.0.1/PaymentGateway/ResultBillDesk.aspx", b.Value("RU"));
-        Assert.Equal(bank, PayIn.ScriptAction(b));
     }
 
     [Fact]
@@ -201,49 +153,12 @@ public class PayInRequestTests2(SiteHost site)
         Assert.Contains(log.Split('\n'), l => l.EndsWith("RequestBILL.aspx | Page_Load |  strBillDeskUrl "));
     }
 
-    static readonly (string name, string value)[] TechAdvSession =
-    {
-        ("CRN", "INR"), ("OrderAmount", "1200.00"), ("PRN", "R2006"),
-        ("productcode1", "EQ"), ("productcode2", "FO"), ("productcode3", "CD"), ("productcode4", "MF"), ("productcode5", "IPO"),
-        ("productcode6", "MTF"), ("productcode7", "COM"), ("productcode8", "SLB"), ("productcode9", "BND"), ("productcode10", "ETF"),
-        ("cname", "Client One"), ("addr1", "1 Market Road"), ("addr2", "Fort"), ("city", "Mumbai"), ("pin", "400001"),
-        ("state", "Maharashtra"), ("country", "India"), ("mail", "client1@example.com"), ("phone", "02222000000"),
-        ("mobile", "9800000001"), ("txtudf1", "CLIENT1"), ("txtudf2", "HO"), ("txtudf3", "NSE"), ("checksum", "3c9f0e1a77"),
-    };
-
     [Fact]
-    public void TechProcessAdvancedPostsTheSessionAndSettingsToTheConfiguredAddress()
+    public void TechProcessAdvancedFailsWithoutTheRequestInTheSession()
     {
-        var b = WithSession(TechAdvSession);
-        b.Get("/PaymentGateway/RequestTechAdv.aspx");
-        Assert.Equal(200, b.Status);
-        string s(string n) => TechAdvSession.First(f => f.name == n).value;
-        var expected = new Dictionary<string, string>
-        {
-            ["SRCSITEID"] = site.Setting("SRCSITEID"), ["CRN"] = s("CRN"), ["AMT"] = s("OrderAmount"), ["ITC"] = site.Setting("ITC"),
-            ["PRN"] = s("PRN"), ["CSTBANKID"] = site.Setting("CSTBANKID"), ["ACCN"] = site.Setting("ACCN"),
-            ["cname"] = s("cname"), ["address"] = s("addr1"), ["address2"] = s("addr2"), ["city"] = s("city"), ["pin"] = s("pin"),
-            ["state"] = s("state"), ["country"] = s("country"), ["email"] = s("mail"), ["phone"] = s("phone"),
-            ["mobile"] = s("mobile"), ["txtudf1"] = s("txtudf1"), ["txtudf2"] = s("txtudf2"), ["txtudf3"] = s("txtudf3"),
-            ["checksum"] = s("checksum"),
-        };
-        for (int i = 1; i <= 10; i++) expected["productcode" + i] = s("productcode" + i);
-        foreach (var (name, value) in expected) Assert.Equal(value, b.Value(name));
-        Assert.Equal(site.Setting("TECHPROCESS_ADVANCED_URL"), PayIn.ScriptAction(b));
-    }
-
-    [Fact]
-    public void TechProcessAdvancedLeavesMissingProductCodesEmptyAndFailsWithoutTheRequestInTheSession()
-    {
-        var b = WithSession(TechAdvSession.Where(f => !f.name.StartsWith("productcode") || f.name == "productcode1").ToArray());
-        b.Get("/PaymentGateway/RequestTechAdv.aspx");
-        Assert.Equal(200, b.Status);
-        Assert.Equal("EQ", b.Value("productcode1"));
-        for (int i = 2; i <= 10; i++) Assert.Equal("", b.Value("productcode" + i));
-
-        var fresh = site.Browser().Get("/PaymentGateway/RequestTechAdv.aspx");
-        Assert.Equal(500, fresh.Status);
-        Assert.Contains("NullReferenceException", fresh.Html);
+        var b = site.Browser().Get("/PaymentGateway/RequestTechAdv.aspx");
+        Assert.Equal(500, b.Status);
+        Assert.Contains("NullReferenceException", b.Html);
     }
 
     [Fact]

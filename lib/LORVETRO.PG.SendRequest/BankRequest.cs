@@ -2,8 +2,7 @@ namespace LORVETRO.PG.SendRequest
 {
     /// <summary>
     /// A pay-in request to a bank as the pay-in screen keeps it in Session["bankrequest"] for the page that posts it
-    /// (172 ProcessBillDesk, 240 S2SHoldRequest). Members from those two callers; the screen that fills it (322
-    /// SendDataPG) has lost that code.
+    /// (172 ProcessBillDesk, 240 S2SHoldRequest). Members from those two callers; the screen (322 SendDataPG) fills it.
     /// </summary>
     public class BankRequest
     {
