@@ -1,25 +1,71 @@
-// Stands in for SQL Server's reading of the given T-SQL: the site's database is PostgreSQL, so the T-SQL that the
-// parts send (left as written) is translated here, for the constructs that SQL uses only, and a connection string
-// written for SQL Server names the same server for Npgsql. Used by the SqlClient stand-in (stubs/System.Data.SqlClient).
+// Stand-in for SQL Server's dialect, which these machines lack (DESIGN.md "Outside systems"): the given T-SQL stays
+// in the files as written, and what runs it (the SqlClient stand-in in stubs/System.Data.SqlClient, the program's
+// data helpers such as GenericDBManipulation.DataFetcher) hands it through ToPostgreSql before PostgreSQL runs it.
+// Only the constructs the given SQL uses are turned:
+// - "Exec name arg, arg, …" (003 AuthenticateDiet) runs the PostgreSQL function of that name;
+// - "select top n ..." (316 RequestAtom) becomes "select ... limit n";
+// - the table hint "(nolock)" / "with (nolock)" (316) goes: PostgreSQL readers never block.
+// Quoted values are left as they are. A connection string written for SQL Server names the same server for Npgsql.
 using System;
 using System.Data.Common;
+using System.Text;
 using System.Text.RegularExpressions;
 
-internal static class SqlDialect
+public static class SqlDialect
 {
-    /// <summary>"Exec name arg, arg, …": a stored procedure call (003 AuthenticateDiet).</summary>
+    /// <summary>"Exec name arg, arg, …": a stored procedure call.</summary>
     private static readonly Regex ExecCall = new Regex(
         @"^\s*exec(?:ute)?\s+(?<name>[A-Za-z_][A-Za-z0-9_.]*)\s*(?<args>.*?)\s*;?\s*$",
         RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
+    private static readonly Regex Quoted = new Regex("('(?:[^']|'')*')");
+
+    private static readonly Regex Top = new Regex(@"^(\s*select\s+)top\s*\(?\s*(?<n>[0-9]+)\s*\)?\s+",
+        RegexOptions.IgnoreCase);
+
+    private static readonly Regex NoLock = new Regex(@"\s*(?:\bwith\s*)?\(\s*nolock\s*\)", RegexOptions.IgnoreCase);
+
     /// <summary>
     /// The PostgreSQL form of the text: a stored procedure call runs the PostgreSQL function of that name with the
-    /// same arguments (@parameters and literals are written alike in both); other text runs as it is.
+    /// same arguments (@parameters and literals are written alike in both); other text loses its SQL Server forms.
     /// </summary>
     public static string ToPostgreSql(string sql)
     {
-        Match exec = ExecCall.Match(sql ?? string.Empty);
-        return exec.Success ? "SELECT * FROM " + exec.Groups["name"].Value + "(" + exec.Groups["args"].Value + ")" : sql;
+        if (string.IsNullOrEmpty(sql))
+        {
+            return sql;
+        }
+        Match exec = ExecCall.Match(sql);
+        if (exec.Success)
+        {
+            return "SELECT * FROM " + exec.Groups["name"].Value + "(" + exec.Groups["args"].Value + ")";
+        }
+        string limit = null;
+        StringBuilder result = new StringBuilder();
+        string[] parts = Quoted.Split(sql);
+        for (int i = 0; i < parts.Length; i++)
+        {
+            string part = parts[i];
+            if (i % 2 == 0)
+            {
+                if (i == 0)
+                {
+                    Match top = Top.Match(part);
+                    if (top.Success)
+                    {
+                        limit = top.Groups["n"].Value;
+                        part = top.Groups[1].Value + part.Substring(top.Length);
+                    }
+                }
+                part = NoLock.Replace(part, string.Empty);
+            }
+            result.Append(part);
+        }
+        if (limit == null)
+        {
+            return result.ToString();
+        }
+        return result.ToString().TrimEnd().TrimEnd(';') + " limit " + limit;
     }
 
     /// <summary>
