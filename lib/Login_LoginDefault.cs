@@ -30,7 +30,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     /// letters, digits and &lt;&gt;|',._:; and neither digits only nor letters only, as the login box's markup
     /// (248_part LoginUC.ascx) states it.
     /// </summary>
-    private const string PasswordPolicy = "(?!^[0-9]*$)(?!^[a-zA-Z]*$)^([a-zA-Z0-9<>|',._:;]{1,12})$";
+    internal const string PasswordPolicy = "(?!^[0-9]*$)(?!^[a-zA-Z]*$)^([a-zA-Z0-9<>|',._:;]{1,12})$";
 
     #region Controls of the login layouts
 

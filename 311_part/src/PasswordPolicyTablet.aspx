@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="PasswordPolicyTablet.aspx.cs" Inherits="LBS_PasswordPolicyM" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="PasswordPolicyTablet.aspx.cs" Inherits="Tablet_PasswordPolicyTablet" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc" %>

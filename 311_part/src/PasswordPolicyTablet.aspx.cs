@@ -10,7 +10,7 @@ using LORVETRO.GenericBL;
 using LORVETRO.GenericBL.Security;
 
 
-public partial class LBS_PasswordPolicyM : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState
+public partial class Tablet_PasswordPolicyTablet : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState
 {
     #region "Properties"
 

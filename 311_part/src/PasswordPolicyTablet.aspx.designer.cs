@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-public partial class LBS_PasswordPolicyM {
+public partial class Tablet_PasswordPolicyTablet {
 
     /// <summary>
     /// HUC control.

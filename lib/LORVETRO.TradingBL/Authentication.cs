@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Text.RegularExpressions;
 using System.Web.Security;
 using LORVETRO.GenericBL;
 using Npgsql;
@@ -29,6 +30,12 @@ namespace LORVETRO.TradingBL
         private const string ResetWrongPasswords = "update users set failed_attempts = 0 where id = @id";
 
         private const string RecordLogin = "update users set login_session = @session, last_login = now() where id = @id";
+
+        private const string SelectSecondLevelAuth = "select second_level_auth from users where id = @id";
+
+        private const string StorePassword =
+            "update users set password = @password, first_login = false, password_expires_on = null, failed_attempts = 0 " +
+            "where id = @id";
 
         /// <summary>
         /// Checks the password of a client id (and group id) for the session that asks. Gives the user for codes
@@ -111,6 +118,8 @@ namespace LORVETRO.TradingBL
                 user.SecondLevelAuth = secondLevelAuth;
                 msgCode = loginSession != null && loginSession != sessionId ? "10008" : "10000";
                 msgText = MsgManager.GetMsgCodeValue(msgCode);
+                user.AuthCode = msgCode;
+                user.AuthMsg = msgText;
                 return user;
             }
         }
@@ -125,6 +134,63 @@ namespace LORVETRO.TradingBL
             using (NpgsqlCommand command = new NpgsqlCommand(RecordLogin, connection))
             {
                 command.Parameters.AddWithValue("session", sessionId);
+                command.Parameters.AddWithValue("id", user.UserID);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Checks a change of password (the change-password pages: ChangePwd, ChangePwdUC): the old password as the
+        /// login checks it (Authenticate: a wrong one counts as a wrong attempt, a locked login stays locked), then the
+        /// new one against the login's password policy (Login_LoginDefault.PasswordPolicy), not the old one again and
+        /// the same as its confirmation. Gives the user (SecondLevelAuth as the record says) when the change may be
+        /// made; null with the code and text of Authenticate, or CP1 (outside the policy), CP2 (the old password
+        /// again) or CP3 (the confirmation differs), when not.
+        /// </summary>
+        public static User CheckPasswordChange(string groupId, string clientId, string oldPassword, string newPassword, string confirmPassword, string sessionId, out string msgCode, out string msgText)
+        {
+            User user = Authenticate(groupId, clientId, oldPassword, sessionId, out msgCode, out msgText);
+            if (msgCode != "10000" && msgCode != "10007" && msgCode != "10008")
+            {
+                return null;
+            }
+            newPassword = newPassword ?? string.Empty;
+            if (!Regex.IsMatch(newPassword, Login_LoginDefault.PasswordPolicy))
+            {
+                return Fail("CP1", out msgCode, out msgText);
+            }
+            if (newPassword == oldPassword)
+            {
+                return Fail("CP2", out msgCode, out msgText);
+            }
+            if (newPassword != confirmPassword)
+            {
+                return Fail("CP3", out msgCode, out msgText);
+            }
+            if (user == null)
+            {
+                // a password that must be changed (10007): the login gives no user then
+                user = new User((clientId ?? string.Empty).Trim(), (groupId ?? string.Empty).Trim());
+                using (NpgsqlConnection connection = Open())
+                using (NpgsqlCommand command = new NpgsqlCommand(SelectSecondLevelAuth, connection))
+                {
+                    command.Parameters.AddWithValue("id", user.UserID);
+                    user.SecondLevelAuth = (bool)command.ExecuteScalar();
+                }
+            }
+            return user;
+        }
+
+        /// <summary>
+        /// Stores the user's new password (checked by CheckPasswordChange) as the login checks it, and clears what
+        /// made the login ask for a change (first login, expiry) and the wrong passwords counted.
+        /// </summary>
+        public static void ChangePassword(User user, string newPassword)
+        {
+            using (NpgsqlConnection connection = Open())
+            using (NpgsqlCommand command = new NpgsqlCommand(StorePassword, connection))
+            {
+                command.Parameters.AddWithValue("password", FormsAuthentication.HashPasswordForStoringInConfigFile(newPassword, "md5"));
                 command.Parameters.AddWithValue("id", user.UserID);
                 command.ExecuteNonQuery();
             }
