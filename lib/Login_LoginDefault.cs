@@ -109,7 +109,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     protected FTWebLabel proxyuid;
     protected HtmlInputText txtProxyUid;
     protected FTWebLabel proxyPwd;
-    protected HtmlInputPassword txtProxyPwd;
+    protected HtmlInputText txtProxyPwd;
     protected HtmlInputCheckBox chkUseActiveX;
     protected FTWebLabel FTWebLabel2;
     protected HtmlInputCheckBox chkRememberProxy;
@@ -503,6 +503,18 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         }
     }
 
+    /// <summary>
+    /// "Click Here" of the synchronize row (divSynch, the phone layout's link): the second OTP is asked for next to
+    /// the first, and Authenticate then synchronizes the token (hidAction "1") instead of checking one OTP.
+    /// </summary>
+    protected void btnClickHere_Click(object sender, EventArgs e)
+    {
+        hidAction.Value = "1";
+        divSync.Visible = true;
+        SetDisplay(divSync, "block");
+        txtOtp2.Focus();
+    }
+
     /// <summary>"Generate Cipher": the service sends the user a new one; regenerating is then held off on the page (hidCPFlag).</summary>
     protected void hpGenerateCipher_Click(object sender, EventArgs e)
     {
@@ -547,6 +559,15 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         lblLogonMsg.Text = string.Empty;
     }
 
+    /// <summary>
+    /// The terms box of the layout that posts it back (the phone layout's chkTnC): Login is usable only while it is
+    /// ticked, as the other layouts' script (chkTnCToggle) keeps it.
+    /// </summary>
+    protected void chkTnC_Click(object sender, EventArgs e)
+    {
+        btnLogon.Enabled = ((CheckBox)chkTnC).Checked;
+    }
+
     /// <summary>Refresh ("R") or stream ("S") as the default application mode.</summary>
     private void SetApplicationMode(string mode)
     {
@@ -572,13 +593,22 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     {
         foreach (HtmlGenericControl div in new[] { divLogin, divForceLogin, divSecondLevelAuth })
         {
-            string style = Regex.Replace(div.Attributes["style"] ?? string.Empty, @"display\s*:[^;]*;?", string.Empty).Trim();
-            if (style.Length > 0 && !style.EndsWith(";", StringComparison.Ordinal))
+            if (div != null)
             {
-                style += ";";
+                SetDisplay(div, div == step ? "block" : "none");
             }
-            div.Attributes["style"] = (style + " display: " + (div == step ? "block" : "none") + ";").Trim();
         }
+    }
+
+    /// <summary>Sets the display of a part of the page in its style text, keeping the rest of the style.</summary>
+    private static void SetDisplay(HtmlControl control, string display)
+    {
+        string style = Regex.Replace(control.Attributes["style"] ?? string.Empty, @"display\s*:[^;]*;?", string.Empty).Trim();
+        if (style.Length > 0 && !style.EndsWith(";", StringComparison.Ordinal))
+        {
+            style += ";";
+        }
+        control.Attributes["style"] = (style + " display: " + display + ";").Trim();
     }
 
     private void Redirect(string url)

@@ -494,13 +494,13 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
         // Only a BSE token on an equity instrument goes to GetQuote. Every other case uses the
         // depth call. Both results are read with the same column names below, and a missing column
         // makes the DataRow indexer throw ArgumentException.
-        if (!WebCommon.IsBseSymbol(Convert.ToString(_Token)) || _IsEquity == false)
+        if (!Trading.WebCommon.IsBseSymbol(Convert.ToString(_Token)) || _IsEquity == false)
         {
-            quoteDT = WebCommon.GetDepthDetail(_exchSeg, _Token, InformationSource.BestFive, Convert.ToInt32(DeafultUserConfig.GetMFramework()), _isB5Link);
+            quoteDT = Trading.WebCommon.GetDepthDetail(_exchSeg, _Token, InformationSource.BestFive, Convert.ToInt32(DeafultUserConfig.GetMFramework()), _isB5Link);
         }
         else
         {
-            quoteDT = WebCommon.GetQuote(_exchSeg, _Token, InformationSource.Scrip);
+            quoteDT = Trading.WebCommon.GetQuote(_exchSeg, _Token, InformationSource.Scrip);
         }
 
         // Fields are reset first and then the main cells are blanked, so those cells end up empty
@@ -602,7 +602,7 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
 
             // Permissions are applied after TableVisibility, so a cell hidden by exchange settings
             // stays hidden even when TableVisibility has just made it visible.
-            PermissionDT = WebCommon.getExchangeTableColumnVisibility(Convert.ToInt32(_exch));
+            PermissionDT = Trading.WebCommon.getExchangeTableColumnVisibility(Convert.ToInt32(_exch));
             this.setColVisibilityProperty();
             WindowsLayout();
 
@@ -614,7 +614,7 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
 
             // _exch is updated from the returned row, so later calls and the next permission
             // lookup use the instrument's own exchange.
-            if (!WebCommon.IsBseSymbol(Convert.ToString(quoteDT.Rows[0]["Exch"]) + Session[IndicesCollection.ExchangeTable]))
+            if (!Trading.WebCommon.IsBseSymbol(Convert.ToString(quoteDT.Rows[0]["Exch"]) + Session[IndicesCollection.ExchangeTable]))
                 _exch = Convert.ToInt64(quoteDT.Rows[0]["Exch"]);
             else
                 _exch = Convert.ToInt64(Constants.Exchange.BSE);

@@ -19,7 +19,6 @@ namespace ASP {
     using FTWebControl;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class login_logintab_aspx : global::Login_LoginDefault, System.Web.IHttpHandler {
         
         /// <summary>

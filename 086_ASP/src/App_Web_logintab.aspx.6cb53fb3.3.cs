@@ -75,7 +75,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl14;
             @__ctrl14 = this.__BuildControl__control69();
             @__parser.AddParsedSubObject(@__ctrl14);
-            global::usercontrols_footermuc_ascx @__ctrl15;
+            global::ASP.usercontrols_footermuc_ascx @__ctrl15;
             @__ctrl15 = this.__BuildControlFUC();
             @__parser.AddParsedSubObject(@__ctrl15);
             global::System.Web.UI.LiteralControl @__ctrl16;

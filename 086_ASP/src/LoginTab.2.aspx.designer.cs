@@ -10,33 +10,6 @@ namespace ASP {
     public partial class login_logintab_aspx : global::Login_LoginDefault, System.Web.IHttpHandler {
         
         /// <summary>
-        /// proxyPwd control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::FTWebControl.FTWebLabel proxyPwd;
-        
-        /// <summary>
-        /// txtProxyPwd control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlInputText txtProxyPwd;
-        
-        /// <summary>
-        /// chkUseActiveX control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlInputCheckBox chkUseActiveX;
-        
-        /// <summary>
         /// active control.
         /// </summary>
         /// <remarks>
@@ -44,15 +17,6 @@ namespace ASP {
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         protected global::FTWebControl.FTWebLabel active;
-        
-        /// <summary>
-        /// chkRememberProxy control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlInputCheckBox chkRememberProxy;
         
         /// <summary>
         /// rememberme control.
@@ -63,87 +27,6 @@ namespace ASP {
         /// </remarks>
         protected global::FTWebControl.FTWebLabel rememberme;
         
-        /// <summary>
-        /// divProxy control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divProxy;
-        
-        /// <summary>
-        /// hidDefaultLoginMode control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidDefaultLoginMode;
-        
-        /// <summary>
-        /// FTWebLiteral4 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::FTWebControl.FTWebLiteral FTWebLiteral4;
-        
-        /// <summary>
-        /// rRefresh control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlInputRadioButton rRefresh;
-        
-        /// <summary>
-        /// FTWebLiteral5 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::FTWebControl.FTWebLiteral FTWebLiteral5;
-        
-        /// <summary>
-        /// rStream control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlInputRadioButton rStream;
-        
-        /// <summary>
-        /// FTWebLiteral6 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::FTWebControl.FTWebLiteral FTWebLiteral6;
-        
-        /// <summary>
-        /// divAppMode control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divAppMode;
-        
-        /// <summary>
-        /// FTWebLiteral7 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::FTWebControl.FTWebLiteral FTWebLiteral7;
-
         private FTWebLabel __BuildControlproxyPwd() {
             IServiceProvider activator = HttpRuntime.WebObjectActivator;
             FTWebLabel label = activator != null

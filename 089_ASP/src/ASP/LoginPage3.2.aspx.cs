@@ -28,8 +28,8 @@ namespace ASP {
             // theme supplies. Applying it after them would let the skin overwrite them.
             @__ctrl.ApplyStyleSheetSkin(this);
             this.Span1.ID = "Span1";
-            this.Span1.CssClass = "label mT6";
-            this.Span1.Text = "Use Proxy";
+            @__ctrl.CssClass = "label mT6";
+            @__ctrl.Text = "Use Proxy";
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12384, 97, false });
             return @__ctrl;
         }

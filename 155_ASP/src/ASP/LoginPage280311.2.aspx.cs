@@ -11,12 +11,12 @@ namespace ASP {
     using System.Xml.Xsl;
     using LORVETRO.GenericBL;
     using LORVETRO.TradingBL;
-    using FT.Utilities;
+    using LORVETRO.Utilities;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
     using Microsoft.Win32;
     using System.Web.Profile;
-    using FT.UI.UIUtilities;
+    using LORVETRO.UI.UIUtilities;
     
     
     public partial class login_loginpage280311_aspx : global::Login_LoginDefault, System.Web.IHttpHandler {
