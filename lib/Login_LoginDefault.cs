@@ -10,7 +10,9 @@ using LORVETRO.TradingBL;
 
 /// <summary>
 /// The login page (code-behind ~/Login/LoginDefault.aspx.cs, which the login layouts' generated classes derive from;
-/// the layout joined is ~/Login/LoginPage6.aspx, the page LOGIN_MASTERPAGE_NAME names): client id (and group id where
+/// the layouts joined are ~/Login/LoginPage6.aspx, the page LOGIN_MASTERPAGE_NAME names, LoginTab (tablets), LoginM
+/// (phones), LoginPage3, LoginPage260911, LoginPage270711, LoginPage280311 and LoginPage250612; a control that a layout
+/// does not build is left alone, and a step it lacks is not taken): client id (and group id where
 /// the exchange plaza is on) and password are checked by Authentication; a wrong password shows the message with the
 /// attempts left, an already logged-in user is asked whether to log in again here (Yes/No), a password that must be
 /// changed sends the user to the change-password page, a user whose record asks for it gives a one-time password
@@ -287,32 +289,40 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
             bVirtualKB = strVirtualKeyboard == "Y";
             btnLogon.Text = ConfigManager.LOGIN_BUTTON_CAPTION;
             btnClear.Text = ConfigManager.CLEAR_BUTTON_CAPTION;
-            btnAuthenticate.Text = ConfigManager.AUTHENTICATE_BUTTON_CAPTION;
-            // The group id is only asked (and posted) where the exchange plaza is on; elsewhere its row leaves the page
-            // (Mono takes a text box that is not posted for one cleared, which event validation refuses when it was
-            // not on the page).
-            divMemberId.Visible = bXPlazaEnabled;
+            btnAuthenticate?.Text = ConfigManager.AUTHENTICATE_BUTTON_CAPTION;
+            // The group id is only asked (and posted) where the exchange plaza is on; elsewhere its row (its label and
+            // box on the layouts that build no row) leaves the page (Mono takes a text box that is not posted for one
+            // cleared, which event validation refuses when it was not on the page).
+            if (divMemberId != null)
+            {
+                divMemberId.Visible = bXPlazaEnabled;
+            }
+            else
+            {
+                FTWebLabel1.Visible = bXPlazaEnabled;
+                txtGroupID.Visible = bXPlazaEnabled;
+            }
             rfvGroupId.Enabled = bXPlazaEnabled;
             revGroupId.Enabled = bXPlazaEnabled;
             revPassword.ValidationExpression = PasswordPolicy;
             // Yes and No answer the force-login question; the password is not posted again then.
-            btnYes.CausesValidation = false;
-            btnNo.CausesValidation = false;
+            btnYes?.CausesValidation = false;
+            btnNo?.CausesValidation = false;
 
             if (!IsPostBack)
             {
-                ForgotPassword.NavigateUrl = "~/" + ConfigManager.FORGOT_PWD_URL;
-                ChangePassword.NavigateUrl = "~/ChangePassword.aspx?Message=";
+                ForgotPassword?.NavigateUrl = "~/" + ConfigManager.FORGOT_PWD_URL;
+                ChangePassword?.NavigateUrl = "~/ChangePassword.aspx?Message=";
                 if (bMobileDevice)
                 {
-                    LoginFAQ.NavigateUrl = "~/LBS/LoginFailureM.aspx";
+                    LoginFAQ?.NavigateUrl = "~/LBS/LoginFailureM.aspx";
                 }
                 SetApplicationMode(ConfigManager.APPLICATION_MODE);
                 HttpCookie remembered = Request.Cookies[RememberIdCookie];
                 if (remembered != null && remembered.Value.Length > 0)
                 {
                     txtClientID.Value = remembered.Value;
-                    chkRememberMyId.Checked = true;
+                    chkRememberMyId?.Checked = true;
                 }
                 SessionManager.RemoveSession(PendingUserKey);
             }
@@ -362,7 +372,8 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
                     Redirect("~/ChangePassword.aspx?Message=" + HttpUtility.UrlEncode(msgText) + "&ForceChange=1");
                 }
             }
-            else if (msgCode == "10008")
+            // the layouts without the Yes/No question (LoginPage3, LoginPage260911) show the message instead
+            else if (msgCode == "10008" && divForceLogin != null)
             {
                 SessionManager.AddSession(PendingUserKey, user);
                 Show(divForceLogin);
@@ -386,10 +397,10 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         if (user.SecondLevelAuth && !bMobileDevice)
         {
             SessionManager.AddSession(PendingUserKey, user);
-            loginheader.Text = ConfigManager.LOGIN_HEADER_TEXT_AUTH;
-            hidAction.Value = "0";
+            loginheader?.Text = ConfigManager.LOGIN_HEADER_TEXT_AUTH;
+            hidAction?.Value = "0";
             Show(divSecondLevelAuth);
-            txtOtp1.Focus();
+            txtOtp1?.Focus();
         }
         else
         {
@@ -421,7 +432,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         {
             string proxyQS = "?ProxyIP=" + HttpUtility.UrlEncode(txtProxyIP.Value) + "&ProxyPort=" + HttpUtility.UrlEncode(txtProxyPort.Value)
                 + "&ProxyUid=" + HttpUtility.UrlEncode(txtProxyUid.Value) + "&ProxyPwd=" + HttpUtility.UrlEncode(txtProxyPwd.Value)
-                + "&ProxyEnabled=" + (chkUseProxy.Checked ? "true" : "false");
+                + "&ProxyEnabled=" + (chkUseProxy != null && chkUseProxy.Checked ? "true" : "false");
             Response.Write("<script>OpenWindow('" + ResolveUrl("~/Trading/NetNet.aspx") + proxyQS + "','hMain"
                 + HttpUtility.JavaScriptStringEncode(user.UserCode) + "');</script>");
         }
@@ -576,18 +587,24 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         rStream.Checked = mode == "S";
     }
 
-    /// <summary>Keeps the client id in a cookie for a year when "Remember My Id" is ticked, forgets it when not.</summary>
+    /// <summary>
+    /// Keeps the client id in a cookie for a year when "Remember My Id" is ticked, forgets it when not; the cookie is
+    /// left as it is by the layout that has no such box (LoginM).
+    /// </summary>
     private void RememberClientId()
     {
+        if (chkRememberMyId == null)
+        {
+            return;
+        }
         HttpCookie cookie = new HttpCookie(RememberIdCookie, chkRememberMyId.Checked ? txtClientID.Value.Trim() : string.Empty);
         cookie.Expires = chkRememberMyId.Checked ? DateTime.Now.AddYears(1) : DateTime.Now.AddDays(-1);
         Response.Cookies.Add(cookie);
     }
 
     /// <summary>
-    /// Shows one step of the page (the login form, the force-login question or the OTP) and hides the others. The
-    /// style text is rewritten whole: Mono's Style collection joins an added property to a style that lacks its
-    /// closing ";" ("width: 745px") without one.
+    /// Shows one step of the page (the login form, the force-login question or the OTP) and hides the others that
+    /// the layout builds.
     /// </summary>
     private void Show(HtmlGenericControl step)
     {
@@ -600,7 +617,11 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         }
     }
 
-    /// <summary>Sets the display of a part of the page in its style text, keeping the rest of the style.</summary>
+    /// <summary>
+    /// Sets the display of a part of the page in its style text, keeping the rest of the style. The style text is
+    /// rewritten whole: Mono's Style collection joins an added property to a style that lacks its closing ";"
+    /// ("width: 745px") without one.
+    /// </summary>
     private static void SetDisplay(HtmlControl control, string display)
     {
         string style = Regex.Replace(control.Attributes["style"] ?? string.Empty, @"display\s*:[^;]*;?", string.Empty).Trim();

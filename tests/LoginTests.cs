@@ -41,17 +41,19 @@ public class LoginTests(SiteHost site)
     }
 
     /// <summary>The step of the login page on show: divLogin, divForceLogin or divSecondLevelAuth.</summary>
-    static string Step(Browser b) =>
+    internal static string Step(Browser b) =>
         Regex.Matches(b.Html, "<div id=\"(divLogin|divForceLogin|divSecondLevelAuth)\"[^>]*style=\"([^\"]*)\"")
             .Where(m => !m.Groups[2].Value.Contains("display: none") && !m.Groups[2].Value.Contains("display:none"))
             .Select(m => m.Groups[1].Value).FirstOrDefault();
 
-    static string LogonMessage(Browser b) => WebUtility.HtmlDecode(Regex.Match(b.Html, "<span id=\"lblLogonMsg\"[^>]*>([^<]*)</span>").Groups[1].Value);
+    internal static string LogonMessage(Browser b) => WebUtility.HtmlDecode(Regex.Match(b.Html, "<span id=\"lblLogonMsg\"[^>]*>([^<]*)</span>").Groups[1].Value);
 
     static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
 
     /// <summary>A user of its own for a test that changes a user's login state: client id, group HO, the given password.</summary>
-    string NewUser(string clientId, string password, string extra = "")
+    string NewUser(string clientId, string password, string extra = "") => NewUser(site, clientId, password, extra);
+
+    internal static string NewUser(SiteHost site, string clientId, string password, string extra = "")
     {
         site.Sql($"delete from users where user_id = '{clientId}'; insert into users (user_id, group_id, user_code, group_code, user_name, password) " +
                  $"values ('{clientId}', 'HO', '{clientId}', 'HO', 'Test user', '{Md5Hex(password)}'); {extra}");
