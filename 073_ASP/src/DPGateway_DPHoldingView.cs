@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using FTWebControl;
 using LORVETRO.GenericBL;
 using FT.DP.DPRequest;
-using Constants;
 using FT.DP.DPHoldings;
 using FT.DP.DPClients;
 
@@ -13,7 +12,7 @@ using FT.DP.DPClients;
 /// <summary>
 /// Summary description for holdingview
 /// </summary>
-public partial class DPGateway_DPHoldingView : System.Web.UI.Page, System.Web.UI.ICallbackEventHandler
+public partial class DPGateway_DPHoldingView : FTBasePage, System.Web.UI.ICallbackEventHandler
 {
 
 

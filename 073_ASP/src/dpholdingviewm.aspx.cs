@@ -4,7 +4,6 @@ using System.Text;
 using System.Web;
 using System.Web.UI.WebControls;
 using LORVETRO.GenericBL;
-using Constants;
 using GenericDBManipulation;
 using FTCAuth;
 using LORVETRO.TradingBL;
@@ -25,7 +24,7 @@ using System.Xml.Serialization;
 /// <summary>
 /// Summary description for dpholding
 /// </summary>
-public partial class DPGateway_DPHoldingView : System.Web.UI.Page, System.Web.UI.ICallbackEventHandler
+public partial class DPGateway_DPHoldingView : FTWebControl.FTBasePage, System.Web.UI.ICallbackEventHandler
 {
 
     /// <summary>
@@ -136,8 +135,8 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page, System.Web.UI
             // ArgumentException at runtime.
             var desc = new CommonBL().GetGatewayDescription(0,
                        GenUtil.TrimLength(
-                           Convert.ToInt32((Constants.Transaction)Enum.Parse(typeof(Constants.Transaction), "DPHOLDINGVIEW"), 100),
-                           (int)Constants.CNTCommonGatewayDescriptions.DESCRIPTION), ref cErr);
+                           Convert.ToInt32((Constants.Transaction)Enum.Parse(typeof(Constants.Transaction), "DPHOLDINGVIEW")), 100),
+                           (int)Constants.CNTCommonGatewayDescriptions.DESCRIPTION, ref cErr);
 
             // The status is set only when the lookup succeeded and returned at least one entry.
             if (cErr == Constants.CONST_SUCCESS && desc != null && desc.Length != 0)
@@ -192,6 +191,8 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page, System.Web.UI
                     // lblDPId is built with Visible=false, so this text is set but not rendered.
                     lblDPId.Text = ViewState[Constants.CONST_PRIMARY_KEY].ToString();
                     lblClientBeneficiaryId.Text = ddlClientBeneficiaryId.SelectedItem.Text;
+                    gvHoldingView.DataSource = dsDPHolding.Tables[0];
+                    gvHoldingView.DataBind();
                     // Tables[3] is needed for CNT further down. The default is a green, read-only
                     // state: Submit is hidden and both radios are disabled.
                     if (dsDPHolding != null && dsDPHolding.Tables.Count > 3)
@@ -249,12 +250,11 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page, System.Web.UI
                                 }
                             }
                         }
-                        // In an inline style the later declaration wins, so this row ends up
-                        // hidden.
-                        divHoldReleaseM.Attributes.CssStyle.Value = "display:table-row;display:none;";
-                        // An !important declaration outranks a later normal one, so this block
-                        // ends up displayed as block.
-                        divHoldRelease.Attributes.CssStyle.Value = "display:block!important;display:none;";
+                        // The row stays hidden and the block is shown (the declarations a browser would keep of
+                        // "display:table-row;display:none;" and "display:block!important;display:none;", which
+                        // Mono's style collection refuses for their repeated property).
+                        divHoldReleaseM.Attributes.CssStyle.Value = "display:none;";
+                        divHoldRelease.Attributes.CssStyle.Value = "display:block!important;";
 
                     }
 

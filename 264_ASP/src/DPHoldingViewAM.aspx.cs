@@ -23,26 +23,26 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
     public struct HoldData
     {
-        public string sScripName;
-        public string sTotalFree;
-        public string sLTP;
-        public string sBuyAvgPrice;
-        public string sTotalValue;
-        public string sGainLoss;   
-        public string sPLPerc;
-        public string sMarketValue;
-        public string sDPAvail;
-        public string sDPBlock;
-        public string sDPFree;
-        public string sAvailPool;
-        public string sBlockedPOOL;
-        public string sFreePOOL;
-        public string sRecvAvail;
-        public string sRecvBlock;
-        public string sRecvFree;
-        public string sTodayAvail;
-        public string sTodayBlock;
-        public string sTodayFree;
+        public string sScripName { get; set; }
+        public string sTotalFree { get; set; }
+        public string sLTP { get; set; }
+        public string sBuyAvgPrice { get; set; }
+        public string sTotalValue { get; set; }
+        public string sGainLoss { get; set; }   
+        public string sPLPerc { get; set; }
+        public string sMarketValue { get; set; }
+        public string sDPAvail { get; set; }
+        public string sDPBlock { get; set; }
+        public string sDPFree { get; set; }
+        public string sAvailPool { get; set; }
+        public string sBlockedPOOL { get; set; }
+        public string sFreePOOL { get; set; }
+        public string sRecvAvail { get; set; }
+        public string sRecvBlock { get; set; }
+        public string sRecvFree { get; set; }
+        public string sTodayAvail { get; set; }
+        public string sTodayBlock { get; set; }
+        public string sTodayFree { get; set; }
 
 
     }
@@ -81,32 +81,52 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
     protected override void OnInit(EventArgs e)
     {
-        BuildHoldingGrid();
+        Load += Page_LoadHoldings;
 
-        btnHoldRequest = CreateButton("btnHoldRequest", "Hold Request", 4, "btn", btnHoldRequest_Click);
-        btnHoldRequest.Attributes["style"] = "display:none";
-        btnHoldRequest.Width = Unit.Pixel(100);
+        // The layouts build these controls themselves; a layout that has not gets them here.
+        if (gvSIBHoldingView == null)
+        {
+            BuildHoldingGrid();
+            Form.Controls.Add(gvSIBHoldingView);
+        }
 
-        btnReleaseRequest = CreateButton("btnReleaseRequest", "Release Request", 5, "btn", btnReleaseRequest_Click);
-        btnReleaseRequest.Attributes["style"] = "display:none";
-        btnReleaseRequest.Width = Unit.Pixel(120);
+        if (btnHoldRequest == null)
+        {
+            btnHoldRequest = CreateButton("btnHoldRequest", "Hold Request", 4, "btn", btnHoldRequest_Click);
+            btnHoldRequest.Attributes["style"] = "display:none";
+            btnHoldRequest.Width = Unit.Pixel(100);
+            Form.Controls.Add(btnHoldRequest);
+        }
 
-        btnReleaseSubmit = CreateButton("btnReleaseSubmit", "asd", 50, "btn", btnReleaseSubmit_Click);
-        btnReleaseSubmit.Attributes["style"] = "display:none";
-        btnReleaseSubmit.Width = Unit.Pixel(10);
+        if (btnReleaseRequest == null)
+        {
+            btnReleaseRequest = CreateButton("btnReleaseRequest", "Release Request", 5, "btn", btnReleaseRequest_Click);
+            btnReleaseRequest.Attributes["style"] = "display:none";
+            btnReleaseRequest.Width = Unit.Pixel(120);
+            Form.Controls.Add(btnReleaseRequest);
+        }
 
-        ScripSearchUC = (UserControls_ScripSearchUC)LoadControl("~/UserControls/ScripSearchUC.ascx");
-        ScripSearchUC.ID = "ScripSearchUC";
-        ScripSearchUC.tabindex = "11";
+        if (btnReleaseSubmit == null)
+        {
+            btnReleaseSubmit = CreateButton("btnReleaseSubmit", "asd", 50, "btn", btnReleaseSubmit_Click);
+            btnReleaseSubmit.Attributes["style"] = "display:none";
+            btnReleaseSubmit.Width = Unit.Pixel(10);
+            Form.Controls.Add(btnReleaseSubmit);
+        }
 
-        btnSearch = CreateButton("btnSearch", "Go", 3, "btnBig", btnSearch_Click);
+        if (ScripSearchUC == null)
+        {
+            ScripSearchUC = (UserControls_ScripSearchUC)LoadControl("~/UserControls/ScripSearchUC.ascx");
+            ScripSearchUC.ID = "ScripSearchUC";
+            ScripSearchUC.tabindex = "11";
+            Form.Controls.Add(ScripSearchUC);
+        }
 
-        Form.Controls.Add(gvSIBHoldingView);
-        Form.Controls.Add(btnHoldRequest);
-        Form.Controls.Add(btnReleaseRequest);
-        Form.Controls.Add(btnReleaseSubmit);
-        Form.Controls.Add(ScripSearchUC);
-        Form.Controls.Add(btnSearch);
+        if (btnSearch == null)
+        {
+            btnSearch = CreateButton("btnSearch", "Go", 3, "btnBig", btnSearch_Click);
+            Form.Controls.Add(btnSearch);
+        }
 
         base.OnInit(e);
     }
@@ -176,7 +196,8 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
     #region EventHandlers
 
-    protected void Page_Load(object sender, EventArgs e)
+    /// <summary>Runs on Load (wired in OnInit) beside the holdings piece's Page_Load.</summary>
+    protected void Page_LoadHoldings(object sender, EventArgs e)
     {
         if (userId == "")
         {

@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.Caching;
     using System.Web.Profile;
-    using Constants;
     using LORVETRO.TradingBL;
     
     

@@ -23,7 +23,7 @@ namespace ASP {
     /// there breaks this class.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class dpgateway_dpholdingviewam_aspx : global::DPGateway_DPHoldingView, System.Web.IHttpHandler {
+    public partial class dpgateway_dpholdingviewam_aspx : global::DPGateway_DPHoldingView, System.Web.IHttpHandler {
         
         /// <summary>
         /// Static, so it is shared by every instance in the application domain. It is set only

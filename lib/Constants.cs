@@ -1,0 +1,94 @@
+/// <summary>
+/// Names, codes and texts of the DP gateway pages (073/264 DPGateway_DPHoldingView) and the e-DIS request page
+/// (293 EDISGatewayRequest), written from those callers. In the global namespace: the callers name it
+/// Constants.X (their "using Constants;" lines, which no namespace answers, are dropped).
+/// </summary>
+public static class Constants
+{
+    // Outcomes and counts the DP gateway's calls answer with (their ref cResponse).
+    public const string CONST_SUCCESS = "SUCCESS";
+    public const string CONST_FAILURE = "FAILURE";
+    public const string CONST_QUANTITY_ZERO = "0";
+    public const string CONST_QUANTITY_ONE = "1";
+    public const string CONST_ZERO = "0";
+    public const string CONST_STRING_EMPTY = "";
+    public const string CONST_COLON = ":";
+    public const string CONST_SEPERATOR = "|";
+
+    // Columns of a DP account (ClientBL) and its list entries.
+    public const string CONST_PRIMARY_KEY = "PRIMARY_KEY";
+    public const string CONST_AGENT_CODE = "AGENT_CODE";
+    public const string CONST_BANK_NAME = "BANK_NAME";
+    public const string CONST_BENEFIICIARY_ID = "BENEFICIARY_ID";
+    public const string CONST_CUSTOMER_NAME = "CUSTOMER_NAME";
+    public const string CONST_PAN_NO = "PAN_NO";
+    public const string CONST_MODIFIED_DATETIME = "MODIFIED_DATETIME";
+    public const string CONST_USER_ID = "USER_ID";
+
+    // Request kinds.
+    public const char CONST_CHARACTER_HOLD = 'H';
+    public const char CONST_CHARACTER_RELEASE = 'R';
+    public const char CONST_CHARACTER_GATEWAY = 'G';
+
+    // Codes of the OTP check (the OTP service answers 0 for a right OTP) and of the gateway's texts.
+    public const string CONST_GAREWAY_CODE_I_SUCCESS = "0";
+    public const string CONST_GAREWAY_CODE_I_FAIL = "1";
+    public const string CONST_GAREWAY_CODE_I_BLOCKED = "2";
+    public const string CONST_GAREWAY_CODE_FAIL = "1";
+    public const string CONST_GATEWAY_MF500003 = "500003";
+    public const string CONST_MF500004 = "500004";
+
+    // Messages.
+    public const string CONST_MESSAGE_NOT_DECLARED_IN_GATEWAY = "Message not declared in gateway";
+    public const string CONST_ERRORMESSAGE = "Unable to process your request. Please try again later.";
+    public const string ERR_INTERNAL_ERROR_CODE = "500001";
+    public const string ERR_INTERNAL_ERROR_MESSAGE = "Internal error";
+    public const string CONST_CSS_SUCCESS = "tcG txtbd";
+
+    // The holdings page a request returns to (~/DPGateway/DPHoldingView.aspx).
+    public const string CONST_DPHOLDING = "DPHoldingView";
+    public const string CONST_PAGE_EXTENTION = ".aspx";
+    public const string CONST_URL_MESSAGE = "?Message=";
+
+    // Pieces of the gateway log's lines.
+    public const string CONST_GATEWAY = "GATEWAY_";
+    public const string CONST_VIEW_HOLDING = "VIEWHOLDING";
+    public const string CONST_ENTRY_BY_0_ALPHA = "EntryBy:0 ";
+    public const string CONST_VIEW_HOLDING_VALIDATE_OTP = "ValidateOTP:";
+    public const string CONST_VIEW_HOLDING_BANKCODE = " BankCode:";
+    public const string CONST_VIEW_HOLDING_DPID = " DPID:";
+
+    // The SMS notification's callback address and its place-holders.
+    public const string CONST_URL_NOTIFY = "?bKey={BKEY}&sIntent={INTENT}&sOrigin={ORIGIN}";
+    public const string CONST_BKEYNOTIFY = "{BKEY}";
+    public const string CONST_SINTENT = "{INTENT}";
+    public const string CONST_SORGININTIATED = "{ORIGIN}";
+
+    /// <summary>The gateway's transactions; a transaction's number is the code of its text.</summary>
+    public enum Transaction
+    {
+        DPHOLDINGSADD = 0,
+        MFORDERENTRY = 101,
+        DPHOLDINGVIEW = 301
+    }
+
+    /// <summary>Widths of the gateway descriptions' columns.</summary>
+    public enum CNTCommonGatewayDescriptions
+    {
+        CODE = 100,
+        DESCRIPTION = 500
+    }
+
+    /// <summary>The status codes a depository answer gives each e-DIS order (293 GetActionStatus).</summary>
+    public static class Message
+    {
+        public const string EXECUTION_PENDING = "000";
+        public const string EXECUTION_CURRENT = "001";
+        public const string EXECUTION_USER_REJECT = "003";
+        public const string EXECUTION_LOGIN_SUCCESS = "004";
+        public const string EXECUTION_NONCMRCASE_PHYSICAL = "005";
+        public const string EXECUTION_NONCMRCASE_ELECTRONIC = "006";
+        public const string EXECUTION_ERROR = "099";
+        public const string EXECUTION_COMPLETED = "100";
+    }
+}
