@@ -92,7 +92,7 @@ create table tbl_SMSNotification
     sMessage        varchar(500) not null
 );
 insert into tbl_SMSNotification (nNotificationId, sMessage)
-values (1, 'Dear {CLIENT}, your DP {TYPE} request for account {BOID} was received on {DATETIME}.');
+values (1, 'Dear {CLIENT}, your DP request (type {TYPE}) for account {BOID} was received on {DATETIME}.');
 
 -- What the SMS stand-in (stubs/SMSNotificationServiceReference.cs) was asked to send.
 create table tbl_SMSOutbox

@@ -159,10 +159,10 @@ public partial class DPGateway_DPHoldingView
         };
     }
 
-    /// <summary>The value as a query-string key (Base64 of its UTF-8 bytes); cKind tells the key's kind, 'B'.</summary>
-    private string GetURLParamEncrypted(string strValue, out char cKind)
+    /// <summary>The value as a query-string key (Base64 of its UTF-8 bytes); cRequestType is the kind of request it is for (hold or release).</summary>
+    private string GetURLParamEncrypted(string strValue, out char cRequestType)
     {
-        cKind = 'B';
+        cRequestType = rbHoldRequest.Checked ? Constants.CONST_CHARACTER_HOLD : Constants.CONST_CHARACTER_RELEASE;
         return Convert.ToBase64String(Encoding.UTF8.GetBytes(strValue ?? string.Empty));
     }
 
