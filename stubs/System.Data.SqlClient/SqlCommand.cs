@@ -1,5 +1,6 @@
 // Stands in for System.Data.SqlClient.SqlCommand: the given T-SQL text runs on PostgreSQL through SqlDialect, its
-// @parameters taken by Npgsql as they are named. Only the members the pages call (003 AuthenticateDiet).
+// @parameters taken by Npgsql as they are named. Only the members the pages call (003 AuthenticateDiet, 293
+// EDISGatewayRequest).
 using Npgsql;
 
 namespace System.Data.SqlClient
@@ -11,11 +12,18 @@ namespace System.Data.SqlClient
         public SqlCommand(string cmdText, SqlConnection connection)
         {
             command = new NpgsqlCommand(SqlDialect.ToPostgreSql(cmdText), connection.Connection);
+            Connection = connection;
+            Parameters = new SqlParameterCollection(command.Parameters);
         }
 
-        public NpgsqlParameterCollection Parameters
+        public SqlConnection Connection { get; private set; }
+
+        public SqlParameterCollection Parameters { get; private set; }
+
+        public CommandType CommandType
         {
-            get { return command.Parameters; }
+            get { return command.CommandType; }
+            set { command.CommandType = value; }
         }
 
         public int ExecuteNonQuery()

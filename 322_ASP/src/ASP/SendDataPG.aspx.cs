@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 using LORVETRO.GenericBL.Json.PG;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Constants;
+using static Constants;
 using FTWebControl;
 
 namespace ASP

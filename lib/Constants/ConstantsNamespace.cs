@@ -1,8 +1,0 @@
-// The namespace Constants: 322's generated page (322_ASP/src/ASP/SendDataPG.aspx.cs) names it in a using line and calls nothing from it.
-// This empty type only makes the namespace exist.
-namespace Constants
-{
-    internal static class ConstantsNamespace
-    {
-    }
-}
