@@ -43,6 +43,6 @@ public partial class PaymentGateway_TestBOM : LORVETRO.BasePageUI
 
     protected void btnSubmit_Click(object sender, EventArgs e)
     {
-        Response.Redirect("ResultBOM.aspx?BROKERCODE=" + BROKERCODE.Value + "&BROKER_REFNO=" + BROKER_REFNO.Value + "&BANK_REFNO=" + BANK_REFNO.Value + "&TXNAMT=" + TXNAMT.Value + "&DATE=" + DATE.Value + "&STATUS=" + STATUS.Value);
+        Response.Redirect("ResultBOM.aspx?BROKERCODE=" + HttpUtility.UrlEncode(BROKERCODE.Value) + "&BROKER_REFNO=" + HttpUtility.UrlEncode(BROKER_REFNO.Value) + "&BANK_REFNO=" + HttpUtility.UrlEncode(BANK_REFNO.Value) + "&TXNAMT=" + HttpUtility.UrlEncode(TXNAMT.Value) + "&DATE=" + HttpUtility.UrlEncode(DATE.Value) + "&STATUS=" + HttpUtility.UrlEncode(STATUS.Value));
     }
 }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TestTechView1.aspx.cs" Inherits="PaymentGateway_TestTechView1" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TestTechView1.aspx.cs" Inherits="PaymentGateway_TestTechView1" Theme="Blue" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="EDISTestResponse.aspx.cs" Inherits="EDISTestResponse" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="EDISTestResponse.aspx.cs" Inherits="EDISTestResponse" %>
 
 <!DOCTYPE html>
 

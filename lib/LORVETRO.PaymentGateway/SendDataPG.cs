@@ -150,7 +150,7 @@ namespace LORVETRO.PaymentGateway
                 Session["txtudf1"] = user.UserId;
                 Session["txtudf2"] = user.GroupId;
                 Session["txtudf3"] = hdProduct.Value;
-                Session["checksum"] = string.Empty;
+                Session["checksum"] = TechProcessCheckSum();
             }
             else
             {
@@ -194,6 +194,28 @@ namespace LORVETRO.PaymentGateway
         private static string Detail(DataRow holder, string column)
         {
             return holder != null ? Convert.ToString(holder[column]) : string.Empty;
+        }
+
+        /// <summary>
+        /// TechProcess's checksum of the fields 202 RequestTechAdv posts from the session, made as 196 TestTechView1
+        /// makes it: a random prefix, then the fields by their TechProcess names, hashed and encrypted (Utilities).
+        /// </summary>
+        private string TechProcessCheckSum()
+        {
+            string text = "MRC=" + ConfigurationManager.AppSettings["SRCSITEID"] + "&RID=" + Session["CRN"]
+                + "&ITC=" + ConfigurationManager.AppSettings["ITC"] + "&AMT=" + Session["OrderAmount"];
+            for (int i = 1; i <= 10; i++)
+            {
+                text += "&productcode" + i + "=";
+            }
+            text += "&cName=" + Session["cname"] + "&cAddress1=" + Session["addr1"] + "&cAddress2=" + Session["addr2"]
+                + "&cCity=" + Session["city"] + "&cPin=" + Session["pin"] + "&cState=" + Session["state"]
+                + "&cCountry=" + Session["country"] + "&eMail=" + Session["mail"] + "&cPhone=" + Session["phone"]
+                + "&cMobile=" + Session["mobile"] + "&UDF1=" + Session["txtudf1"] + "&UDF2=" + Session["txtudf2"]
+                + "&UDF3=" + Session["txtudf3"];
+            string random = Guid.NewGuid().ToString("N").Substring(1, 31).ToUpper();
+            Utilities utility = new Utilities();
+            return utility.Encrypt(utility.GetHashString(random, random + text).Split('|')[0]);
         }
 
         /// <summary>An active bank's row: name, request page, hand-over and whether it holds funds; null for none.</summary>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="BackOfficePage.aspx.cs" Inherits="PaymentGateway_BackOfficePage" Theme="Blue" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="BackOfficePage.aspx.cs" Inherits="PaymentGateway_BackOfficePage" Theme="Blue" ValidateRequestMode="Disabled" %>
 <%@ Import Namespace="System.IO" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
