@@ -1,4 +1,6 @@
 using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Site.Tests;
@@ -25,6 +27,14 @@ static class PayIn
     /// <summary>A query string of the fields, each value escaped.</summary>
     public static string Query(params (string name, string value)[] fields) =>
         string.Join("&", fields.Select(f => f.name + "=" + Uri.EscapeDataString(f.value)));
+
+    /// <summary>A TechProcess field read back: AES (ECB) under the merchant's key, as lib/Utilities.cs encrypts it.</summary>
+    public static string TechProcessDecrypt(this SiteHost site, string base64)
+    {
+        using var aes = Aes.Create();
+        aes.Key = Encoding.UTF8.GetBytes(site.Setting("PG_TECHPROCESS_ENCRYPTION_KEY"));
+        return Encoding.UTF8.GetString(aes.DecryptEcb(Convert.FromBase64String(base64), PaddingMode.PKCS7));
+    }
 
     /// <summary>The address a request page's script sets as its form's action.</summary>
     public static string ScriptAction(Browser b) =>

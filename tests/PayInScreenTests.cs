@@ -73,10 +73,12 @@ public class PayInScreenTests(SiteHost site)
             ["CSTBANKID"] = site.Setting("CSTBANKID"), ["ACCN"] = site.Setting("ACCN"), ["cname"] = "Trading Client",
             ["address"] = "1 Market Road", ["address2"] = "Fort", ["city"] = "Mumbai", ["pin"] = "400001", ["state"] = "Maharashtra",
             ["country"] = "India", ["email"] = "client1@example.com", ["phone"] = "02222000000", ["mobile"] = "9800000001",
-            ["txtudf1"] = "CLIENT1", ["txtudf2"] = "HO", ["txtudf3"] = "", ["checksum"] = "",
+            ["txtudf1"] = "CLIENT1", ["txtudf2"] = "HO", ["txtudf3"] = "",
         };
         for (int i = 1; i <= 10; i++) expected["productcode" + i] = "";
         foreach (var (name, value) in expected) Assert.Equal(value, b.Value(name));
+        // the SHA-256 (hex) of the random prefix and the fields, encrypted (lib/Utilities.cs)
+        Assert.Matches("^[0-9a-f]{64}$", site.TechProcessDecrypt(b.Value("checksum")));
         Assert.Equal(site.Setting("TECHPROCESS_ADVANCED_URL"), PayIn.ScriptAction(b));
     }
 
