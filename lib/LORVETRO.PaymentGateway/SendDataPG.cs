@@ -214,7 +214,7 @@ namespace LORVETRO.PaymentGateway
                 + "&cMobile=" + Session["mobile"] + "&UDF1=" + Session["txtudf1"] + "&UDF2=" + Session["txtudf2"]
                 + "&UDF3=" + Session["txtudf3"];
             string random = Guid.NewGuid().ToString("N").Substring(1, 31).ToUpper();
-            Utilities utility = new Utilities();
+            global::Utilities utility = new global::Utilities();
             return utility.Encrypt(utility.GetHashString(random, random + text).Split('|')[0]);
         }
 
