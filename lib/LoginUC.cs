@@ -161,6 +161,8 @@ public partial class LoginUC
         }
         SessionManager.RemoveSession(PendingUserKey);
         SessionManager.AddSession("NetNetUser", user);
+        SessionManager.AddSession("UserID", user.UserId);
+        SessionManager.AddSession("UserCode", user.UserCode);
         Utility.SetAuthenticationStatus(bMobileDevice);
         LoginRetValid = user.LoginThroughOdin;
         return true;

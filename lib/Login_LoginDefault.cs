@@ -406,6 +406,8 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         Authentication.LogIn(user, Session.SessionID);
         SessionManager.RemoveSession(PendingUserKey);
         SessionManager.AddSession("NetNetUser", user);
+        SessionManager.AddSession("UserID", user.UserId);
+        SessionManager.AddSession("UserCode", user.UserCode);
         if (SessionManager.GetIsMobileDeviceSession == null)
         {
             SessionManager.AddSession("IsMobileDevice", bMobileDevice);

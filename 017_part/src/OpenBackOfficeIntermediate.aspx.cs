@@ -1,3 +1,3 @@
-public partial class OpenBackOfficeIntermediate : System.Web.UI.Page
+public partial class OpenBackOfficeIntermediate : LORVETRO.BasePageUI
 {
 }

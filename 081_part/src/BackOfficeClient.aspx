@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="BackOfficeClient.aspx.cs" Inherits="BackOfficeClient" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="BackOfficeClient.aspx.cs" Inherits="BackOfficeClient" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 

@@ -11,10 +11,10 @@ using System.Data.SqlClient;
 using FTWebControl;
 using Trading;
 using LORVETRO.TradingBL;
-using FT.UI.UIUtilities;
-using FT.BusinessRules;
-using FT.DAL;
-using FT.UI;
+using LORVETRO.UI.UIUtilities;
+using LORVETRO.BusinessRules;
+using LORVETRO.DAL;
+using LORVETRO.UI;
 
 #endregion Using Directives
 
@@ -141,6 +141,7 @@ public partial class BackOfficeClient : LORVETRO.BasePage
         if (!IsPostBack)
         {
             //Check Right Start
+            ViewState["UserType"] = GlobalConstants.USERTYPE_CLIENT;    // the clients' launcher: a client's rights
             string strUserName = Session["UserCode"].ToString();
             string mTradeProductType = Session["ProductType"] != null ? Session["ProductType"].ToString() : "";
             // Session["UserCode"] and ViewState["UserType"] must be set by now, since ToString on

@@ -16,8 +16,9 @@ using LORVETRO.TradingBL;
 using FT.iBean;
 
 
-public class BackOfficeforNetNet : LORVETRO.BasePage, IRequiresSessionState
+public class BackOfficeforLanteTor : LORVETRO.BasePage, IRequiresSessionState
 {
+    protected HtmlHead Head1;
     protected HtmlInputHidden hidBackOffURL;
     protected HtmlInputHidden hidBackOffView;
     protected HtmlInputHidden hidQueryStr;

@@ -92,7 +92,7 @@ public partial class OpenBackOffice : LORVETRO.BasePageUI
             stpOutPut = LORVETRO.iNetNet.CommonMethods.GetOCBackOfficeSessionId(userId, groupId, bid) ?? "";
             LORVETRO.GenericBL.ErrorLog.WriteLog("OpenBackOffice", "strKey-StpOutPut", string.IsNullOrEmpty(stpOutPut) ? "" : "****"); 
 
-            string msg = LORVETRO.SessionManager.GetLoggedinUser;
+            string msg = LORVETRO.SessionManager.GetLoggedinUser?.UserId;
             urlParams = sourceOfParams != "" ? sourceOfParams : "QueryString";
 
 
@@ -185,7 +185,7 @@ public partial class OpenBackOffice : LORVETRO.BasePageUI
                                                        "&Link=3";
                     }
                 }
-                if (stpOutPut != "")
+                if (stpOutPut != "" && Request.QueryString["Key"] == stpOutPut)
                 {
                     if (Request.QueryString["Key"] == stpOutPut)
                     {

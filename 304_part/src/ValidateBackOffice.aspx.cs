@@ -10,10 +10,10 @@ using iNetNetAUTH;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using LORVETRO.iNetNet;
 using LORVETRO.GenericBL;
-using FT.Constant;
+using Constants = LORVETRO.Constants;
 using LORVETRO.TradingBL;
 
-public partial class ValidateBackOffice : LORVETRO.BasePageUI
+public partial class ValidateBackOfficeSSO : LORVETRO.BasePageUI
 {
     protected void Page_Load(object sender, EventArgs e)
     {

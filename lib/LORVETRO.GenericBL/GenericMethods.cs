@@ -6,8 +6,8 @@ namespace LORVETRO.GenericBL
 {
     /// <summary>
     /// Helpers the pages share. Written so far: the Federal Bank pay-in cipher and hash (166 RequestFederal,
-    /// 179 ResultFederal) and the Triple DES of the answers to the other front-ends (003 AuthenticateDiet). Other
-    /// callers (168, 230, 304, 333) use members not written here yet.
+    /// 179 ResultFederal), the Triple DES of the answers to the other front-ends (003 AuthenticateDiet) and the coding
+    /// of the values handed to the back office (168, 230, 304). Another caller (333) uses members not written here yet.
     /// </summary>
     public static class GenericMethods
     {
@@ -85,6 +85,43 @@ namespace LORVETRO.GenericBL
                 byte[] cipher = Convert.FromBase64String(strData);
                 return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
             }
+        }
+
+        /// <summary>
+        /// One value encrypted for a query string (the user and session handed to the back office, Encode 3, and the
+        /// user handed to BackOfficeforLanteTor.aspx): EncryptTDES under the QUERYSTRING_ENCRYPTION_KEY setting.
+        /// </summary>
+        public static string EncryptQueryString(string strValue)
+        {
+            return EncryptTDES(strValue, System.Configuration.ConfigurationManager.AppSettings["QUERYSTRING_ENCRYPTION_KEY"]);
+        }
+
+        /// <summary>Reads back what EncryptQueryString wrote.</summary>
+        public static string DecryptQueryString(string strValue)
+        {
+            return DecryptTDES(strValue, System.Configuration.ConfigurationManager.AppSettings["QUERYSTRING_ENCRYPTION_KEY"]);
+        }
+
+        /// <summary>Each character replaced by the next one ("AB1" becomes "BC2"): the user handed over with Encode 5.</summary>
+        public static string EncodeToNextChar(string strValue)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in strValue ?? string.Empty)
+            {
+                sb.Append((char)(c + 1));
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>Reads back what EncodeToNextChar wrote.</summary>
+        public static string DecodeToNextChar(string strValue)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in strValue ?? string.Empty)
+            {
+                sb.Append((char)(c - 1));
+            }
+            return sb.ToString();
         }
 
         private static TripleDES CreateTripleDES(string strKey)

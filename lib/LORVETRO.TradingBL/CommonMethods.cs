@@ -25,5 +25,17 @@ namespace LORVETRO.TradingBL
             DateTime date = DateTime.ParseExact((strDate ?? string.Empty).Trim(), PickerDateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None);
             return date.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture);
         }
+
+        /// <summary>The UTF-8 text as Base64: how a single sign-on link may send the user and session (Encode 2).</summary>
+        public static string EncodeToBase64(string strValue)
+        {
+            return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(strValue ?? string.Empty));
+        }
+
+        /// <summary>Reads back what EncodeToBase64 wrote.</summary>
+        public static string DecodeToBase64(string strValue)
+        {
+            return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(strValue ?? string.Empty));
+        }
     }
 }

@@ -22,6 +22,34 @@ namespace LORVETRO.TradingBL
             WEBADMINConString = site;
         }
 
+        /// <summary>No user's yet: the site's databases, no order manager.</summary>
+        public UserInfo()
+            : this(string.Empty)
+        {
+        }
+
+        /// <summary>
+        /// The UserInfo of the user with this client id (and group id, any group when empty); TemplateId is the
+        /// user's number (users.id), by which the trading back end finds the user's login (WEBBL.DataFetcher). For an
+        /// unknown client id every connection string is empty. The single-interface switch changes nothing here.
+        /// </summary>
+        public UserInfo(string userId, string groupId, string singleInterfaceStatus)
+            : this(string.Empty)
+        {
+            User user = new User(userId, groupId);
+            if (user.UserID == 0)
+            {
+                OMConString = OCProfileDBConString = OCTransactionDBConString = OFConString = string.Empty;
+                MFConString = IPOWEBConString = WEBADMINConString = string.Empty;
+                return;
+            }
+            OMIP = user.UserInfo.OMIP;
+            TemplateId = user.UserID;
+        }
+
+        /// <summary>The user's number (users.id); 0 when no user is known.</summary>
+        public int TemplateId { get; private set; }
+
         /// <summary>The address of the user's order manager.</summary>
         public string OMIP { get; private set; }
 

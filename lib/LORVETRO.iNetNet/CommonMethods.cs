@@ -158,6 +158,16 @@ namespace LORVETRO.iNetNet
             }
         }
 
+        /// <summary>
+        /// The id of the user's live login that the back office, the payout and the news sites are given and check
+        /// back (ValidateBackOffice.aspx): the session id the login recorded (GetSessionId); empty when the user is
+        /// logged out. The trading server's token is not needed: the login is found by the user.
+        /// </summary>
+        public static string GetOCBackOfficeSessionId(string strUserId, string strGroupId, string strOCToken)
+        {
+            return GetSessionId(strUserId, strGroupId, 0);
+        }
+
         /// <summary>Where the user's order manager and its databases are (the user's UserInfo).</summary>
         public static TradingBL.UserInfo SetUserInfo(string strUserId)
         {

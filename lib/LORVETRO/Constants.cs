@@ -7,5 +7,11 @@ namespace LORVETRO
     {
         /// <summary>Session key of the signed-in login id ("LoginID", the key the pages read it under).</summary>
         public const string SESSION_LOGINID = "LoginID";
+
+        /// <summary>Which product asks the trading back end (WEBBL.DataFetcher.CheckSession; 304 ValidateBackOffice).</summary>
+        public enum RequestProduct
+        {
+            Single
+        }
     }
 }

@@ -59,15 +59,16 @@ namespace LORVETRO
         }
 
         /// <summary>
-        /// Clears what pages kept in the session, keeping the login (the user and the device flag), so that
-        /// a page that starts afresh still knows who is logged in.
+        /// Clears what pages kept in the session, keeping the login (the user, its client id and code as the login keeps
+        /// them under "UserID" and "UserCode", and the device flag), so that a page that starts afresh still knows who
+        /// is logged in.
         /// </summary>
         public static void Reset(HttpSessionState session)
         {
             List<string> keys = new List<string>();
             foreach (string key in session.Keys)
             {
-                if (key != LoggedinUserKey && key != IsMobileDeviceKey)
+                if (key != LoggedinUserKey && key != IsMobileDeviceKey && key != "UserID" && key != "UserCode")
                 {
                     keys.Add(key);
                 }

@@ -6,7 +6,8 @@ using Npgsql;
 namespace iNetNetAUTH
 {
     /// <summary>
-    /// The trading server's check of a client's password for the other front-ends (003 AuthenticateDiet), on the
+    /// The trading server's check of a client's password for the other front-ends (003 AuthenticateDiet) and of the
+    /// login id handed to the back office and e-sign sites (214, 304 ValidateBackOffice), on the
     /// database of the client's order manager (a connection string in SQL Server's form, read by SqlDialect): the
     /// users table and its password check, as the portal's own login (LORVETRO.TradingBL.Authentication) has them.
     /// </summary>
@@ -52,6 +53,28 @@ namespace iNetNetAUTH
                         + "<PAN>" + SecurityElement.Escape(reader.GetString(3)) + "</PAN>"
                         + "<EMail>" + SecurityElement.Escape(reader.GetString(4)) + "</EMail></Response>";
                 }
+            }
+        }
+
+        /// <summary>
+        /// Checks the id of a login that another product (back office, e-sign) was handed: Code 10000 AUTHENTICATION
+        /// SUCCESS when it is the live login of the client id (and group id, any group when empty), the session id
+        /// that login recorded (users.login_session); 10104 AUTHENTICATION FAILED for any other id, an unknown client
+        /// or a client who is logged out.
+        /// </summary>
+        public string SessionValidate(string strUserId, string strSessionId, string strGroupId)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(connectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select 1 from users where upper(user_id) = upper(@user_id) " +
+                "and (@group_id = '' or upper(group_id) = upper(@group_id)) and login_session = @session_id", connection))
+            {
+                command.Parameters.AddWithValue("user_id", (strUserId ?? string.Empty).Trim());
+                command.Parameters.AddWithValue("group_id", (strGroupId ?? string.Empty).Trim());
+                command.Parameters.AddWithValue("session_id", (strSessionId ?? string.Empty).Trim());
+                connection.Open();
+                return command.ExecuteScalar() != null
+                    ? "<Response><Code>10000</Code><Message>AUTHENTICATION SUCCESS</Message></Response>"
+                    : "<Response><Code>10104</Code><Message>AUTHENTICATION FAILED</Message></Response>";
             }
         }
     }

@@ -1,0 +1,4 @@
+public partial class Tablet_SendDataTablet
+{
+    protected global::System.Web.UI.WebControls.Label label1;
+}

@@ -1,0 +1,5 @@
+public partial class OpenBackOffice
+{
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidDietSessionKey;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidOdinDB;
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ValidateBackOffice.aspx.cs" Inherits="ValidateBackOfficeSSO" %>
