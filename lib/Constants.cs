@@ -1,7 +1,8 @@
 /// <summary>
 /// Names, codes and texts of the DP gateway pages (073/264 DPGateway_DPHoldingView) and the e-DIS request page
-/// (293 EDISGatewayRequest), written from those callers. In the global namespace: the callers name it
-/// Constants.X (their "using Constants;" lines, which no namespace answers, are dropped).
+/// (293 EDISGatewayRequest), and 304 ValidateBackOffice's RequestProduct, written from those callers. In the global
+/// namespace: the callers name it Constants.X (their "using Constants;" lines, which no namespace answers, are
+/// dropped, or made "using static Constants;").
 /// </summary>
 public static class Constants
 {
@@ -90,5 +91,11 @@ public static class Constants
         public const string EXECUTION_NONCMRCASE_ELECTRONIC = "006";
         public const string EXECUTION_ERROR = "099";
         public const string EXECUTION_COMPLETED = "100";
+    }
+
+    /// <summary>Which product asks the trading back end (WEBBL.DataFetcher.CheckSession; 304 ValidateBackOffice).</summary>
+    public enum RequestProduct
+    {
+        Single
     }
 }

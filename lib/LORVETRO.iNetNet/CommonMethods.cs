@@ -158,6 +158,16 @@ namespace LORVETRO.iNetNet
             }
         }
 
+        /// <summary>
+        /// The id of the user's live login that the back office, the payout and the news sites are given and check
+        /// back (ValidateBackOffice.aspx; 125 pay-out, 110 news, 168 and 230 hand-offs): the session id the login recorded (GetSessionId); empty when the user is
+        /// logged out. The trading server's token is not needed: the login is found by the user.
+        /// </summary>
+        public static string GetOCBackOfficeSessionId(string strUserId, string strGroupId, string strOCToken)
+        {
+            return GetSessionId(strUserId, strGroupId, 0);
+        }
+
         /// <summary>Where the user's order manager and its databases are (the user's UserInfo).</summary>
         public static TradingBL.UserInfo SetUserInfo(string strUserId)
         {
@@ -187,16 +197,6 @@ namespace LORVETRO.iNetNet
         public static string Decrypting(string strEncrypted)
         {
             return GenericBL.GenericMethods.DecryptTDES(strEncrypted, System.Configuration.ConfigurationManager.AppSettings["DB_PASSWORD_KEY"]);
-        }
-
-        /// <summary>
-        /// The session id the back office is given for the user's login (125 pay-out, 110 news, 168 and 230 back-office
-        /// hand-offs): the key of the user's live login, as GetSessionId gives it. strOCToken names the login on the
-        /// trading server, which is not rebuilt here: a user has the one login the portal recorded.
-        /// </summary>
-        public static string GetOCBackOfficeSessionId(string strUserId, string strGroupId, string strOCToken)
-        {
-            return GetSessionId(strUserId, strGroupId, 0);
         }
 
         private static string Field(NameValueCollection nvcResponse, DataRow drBank, string strColumn)
