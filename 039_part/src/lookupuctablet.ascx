@@ -1,5 +1,5 @@
 <%@ Control Language="C#" Inherits="UserControls_LookupTabletUC" Codebehind="~/UserControls/LookupUCTablet.ascx.cs" %>
-<%@ Register Src="~/usercontrols/FTReportGridUCTab.ascx" TagName="FTReportGridUC" TagPrefix="uc" %>
+<%@ Register Src="~/UserControls/FTReportGridUCTab.ascx" TagName="FTReportGridUC" TagPrefix="uc" %>
 <div id="symbolLookup">
         <div id="divInputFields">
                 <div class="container clearfix clear" >

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TestBCast.aspx.cs" Inherits="TestBCast" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TestBCast.aspx.cs" Inherits="TestBCast" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="ExchangeListUC.ascx.cs" Inherits="UserControls_ExchangeListUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ExchangeListUC.ascx.cs" Inherits="UserControls_ExchangeListUC" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebControl" %>
 
 <script type="text/javascript">

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="LookupUC.ascx.cs" Inherits="UserControls_LookupUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="LookupUC.ascx.cs" Inherits="UserControls_LookupUC" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc" %>
 

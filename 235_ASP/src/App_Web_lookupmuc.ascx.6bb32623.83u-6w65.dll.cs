@@ -106,18 +106,18 @@ namespace ASP {
         /// refers to this exact instance.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriduc_ascx __BuildControlftgLookup() {
-            global::usercontrols_ftreportgriduc_ascx @__ctrl;
+        private global::ASP.usercontrols_ftreportgriduc_ascx __BuildControlftgLookup() {
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl;
             // When the application has registered an object activator, every control in this file
             // is obtained through it, which lets a dependency injection container construct or
             // wrap them. Otherwise a plain constructor call is used. The cast expects an instance
             // of the requested type, so a null or differently typed result fails at the cast or at
             // the first assignment after it.
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriduc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_ftreportgriduc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriduc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_ftreportgriduc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_ftreportgriduc_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriduc_ascx();
             }
             this.ftgLookup = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -174,7 +174,7 @@ namespace ASP {
             __ctrl2 = this.__BuildControl__control3();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl2);
-            global::usercontrols_ftreportgriduc_ascx __ctrl3;
+            global::ASP.usercontrols_ftreportgriduc_ascx __ctrl3;
             __ctrl3 = this.__BuildControlftgLookup();
             @__parser.AddParsedSubObject(__ctrl3);
             System.Web.UI.LiteralControl __ctrl4;

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="ScripSearchUC.ascx.cs" Inherits="UserControls_ScripSearchUC" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ScripSearchUC.ascx.cs" Inherits="UserControls_ScripSearchUC" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 
 <script language="javascript" type="text/javascript">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="Diagnostics.aspx.cs" Inherits="Diagnostics" Debug="true" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Diagnostics.aspx.cs" Inherits="Diagnostics" Debug="true" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="popupheader" TagPrefix="ap" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebLiteral" %>
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

@@ -148,7 +148,7 @@ public partial class ChartM : BasePage
         {
             if (SessionManager.GetLoggedinUser!=null)
             {
-                PageMenuMUC PageMenuUC = (PageMenuMUC)PageMenuUC1;
+                UserControls_PageMenuMUC PageMenuUC = (UserControls_PageMenuMUC)PageMenuUC1;
                 PageMenuUC.CreatePageMenu("Chart");
                 strCSS = Utility.IncludeCSS("Chart");
 

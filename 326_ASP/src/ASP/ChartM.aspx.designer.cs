@@ -19,7 +19,7 @@ namespace ASP {
                 dependencies[5] = "~/UserControls/HeaderMUC.ascx.cs";
                 dependencies[6] = "~/UserControls/FooterMUC.ascx";
                 dependencies[7] = "~/UserControls/FooterMUC.ascx.cs";
-                global::ASP.lbs_chartm_aspx.@__fileDependencies = ((object)(((global::System.Web.UI.Page)(this)).GetWrappedFileDependencies(dependencies)));
+                global::ASP.lbs_chartm_aspx.@__fileDependencies = ((object)(this.GetWrappedFileDependencies(dependencies)));
                 global::ASP.lbs_chartm_aspx.@__initialized = true;
             }
             this.Server.ScriptTimeout = 30000000;
@@ -41,13 +41,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_headermuc_ascx @__BuildControlHeaderUC() {
-            global::usercontrols_headermuc_ascx @__ctrl;
+        private global::ASP.usercontrols_headermuc_ascx @__BuildControlHeaderUC() {
+            global::ASP.usercontrols_headermuc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_headermuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_headermuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_headermuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_headermuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_headermuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_headermuc_ascx();
             }
             this.HeaderUC = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -225,13 +225,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_pagemenumuc_ascx @__BuildControlPageMenuUC1() {
-            global::usercontrols_pagemenumuc_ascx @__ctrl;
+        private global::ASP.usercontrols_pagemenumuc_ascx @__BuildControlPageMenuUC1() {
+            global::ASP.usercontrols_pagemenumuc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_pagemenumuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_pagemenumuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_pagemenumuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_pagemenumuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_pagemenumuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_pagemenumuc_ascx();
             }
             this.PageMenuUC1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -240,13 +240,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_footermuc_ascx @__BuildControlFooterUC() {
-            global::usercontrols_footermuc_ascx @__ctrl;
+        private global::ASP.usercontrols_footermuc_ascx @__BuildControlFooterUC() {
+            global::ASP.usercontrols_footermuc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_footermuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_footermuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_footermuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_footermuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_footermuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_footermuc_ascx();
             }
             this.FooterUC = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -280,7 +280,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control2();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::usercontrols_headermuc_ascx @__ctrl2 = this.@__BuildControlHeaderUC();
+            global::ASP.usercontrols_headermuc_ascx @__ctrl2 = this.@__BuildControlHeaderUC();
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = new global::System.Web.UI.LiteralControl();
@@ -358,7 +358,7 @@ namespace ASP {
                 <br />
                 ";
             @__parser.AddParsedSubObject(@__ctrl17);
-            global::usercontrols_pagemenumuc_ascx @__ctrl18 = this.@__BuildControlPageMenuUC1();
+            global::ASP.usercontrols_pagemenumuc_ascx @__ctrl18 = this.@__BuildControlPageMenuUC1();
             @__parser.AddParsedSubObject(@__ctrl18);
             global::System.Web.UI.LiteralControl @__ctrl19;
             @__ctrl19 = new global::System.Web.UI.LiteralControl();
@@ -369,7 +369,7 @@ namespace ASP {
             <div>
                 ";
             @__parser.AddParsedSubObject(@__ctrl19);
-            global::usercontrols_footermuc_ascx @__ctrl20 = this.@__BuildControlFooterUC();
+            global::ASP.usercontrols_footermuc_ascx @__ctrl20 = this.@__BuildControlFooterUC();
             @__parser.AddParsedSubObject(@__ctrl20);
             global::System.Web.UI.LiteralControl @__ctrl21 = this.@__BuildControl__control18();
             @__parser.AddParsedSubObject(@__ctrl21);
