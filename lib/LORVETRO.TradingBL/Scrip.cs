@@ -58,7 +58,7 @@ namespace LORVETRO.TradingBL
 
         /// <summary>
         /// The scrips of the scrip master that match the fields of scrip that are set (a token or segment other than 0,
-        /// text other than empty), in the order of segment, symbol, expiry, strike and option type; none when none
+        /// text other than empty), in the order of segment, symbol, instrument, expiry, strike and option type; none when none
         /// matches. An expiry date or strike price that is no such value matches nothing.
         /// </summary>
         public static Collection<Scrip> GetLookupFromDb(string strConString, Scrip scrip)
@@ -102,7 +102,7 @@ namespace LORVETRO.TradingBL
                     + "s.expiry_date, s.strike_price, s.option_type, s.company_name, s.lot_size, s.tick_size "
                     + "from scrip_master s join market_segments m using (segment_id)"
                     + (conditions.Count > 0 ? " where " + string.Join(" and ", conditions.ToArray()) : string.Empty)
-                    + " order by s.segment_id, s.symbol, s.expiry_date, s.strike_price, s.option_type";
+                    + " order by s.segment_id, s.symbol, s.instrument, s.expiry_date, s.strike_price, s.option_type";
                 connection.Open();
                 using (NpgsqlDataReader reader = command.ExecuteReader())
                 {

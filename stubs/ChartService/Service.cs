@@ -56,8 +56,8 @@ namespace ChartServiceStandIn
                 return "NO DATA";
             }
 
-            int iWidth = Math.Max(GraphWidth, 120);
-            int iHeight = Math.Max(GraphHeight, 90);
+            int iWidth = GraphWidth;
+            int iHeight = GraphHeight;
             bool bVolume = IsVolume == 1;
             bool bAverage = IsStudy == 1 && StudyType == 1;
             string strName = string.Format(CultureInfo.InvariantCulture, "chart_{0}_{1}_{2}_{3}_{4}_{5}x{6}.png", MarketSegmentId, InstrumentToken,
