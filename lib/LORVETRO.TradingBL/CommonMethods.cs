@@ -31,6 +31,36 @@ namespace LORVETRO.TradingBL
             return date.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture);
         }
 
+        #region Orders
+
+        /// <summary>The user's flags by segment id (User.LoginAllowed or ExchangesAllowed) as the scripts read them: "false,true,true".</summary>
+        public static string ReturnLoginAllowedArray(bool[] arrAllowed)
+        {
+            return string.Join(",", Array.ConvertAll(arrAllowed ?? new bool[0], b => b ? "true" : "false"));
+        }
+
+        /// <summary>
+        /// The product types an order can carry, for lists: Text (the name, LORVETRO.Constant.Constants' texts) and Value (its
+        /// code; AM, AD and AI the after-market ones). The same for every trading server version.
+        /// </summary>
+        public static DataTable GetProductType(string strManagerVersion)
+        {
+            DataTable dtProductType = new DataTable();
+            dtProductType.Columns.Add("Text");
+            dtProductType.Columns.Add("Value");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_DELIVERY_TEXT, "D");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_INTRADAY_TEXT, "I");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_MARGIN_TEXT, "M");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_CARRYFORWARD_TEXT, "CF");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_MTF_TEXT, "MT");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_AMO_DELIVERY_TEXT, "AD");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_AMO_MARGIN_TEXT, "AM");
+            dtProductType.Rows.Add(Constant.Constants.C_S_PRODUCTTYPE_AMO_INTRADAY_TEXT, "AI");
+            return dtProductType;
+        }
+
+        #endregion
+
         #region Market segments
 
         /// <summary>
