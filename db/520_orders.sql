@@ -133,3 +133,10 @@ insert into smart_routing_windows (user_id, segment_id, immediate, delay_seconds
 values ('CLIENT1', 1, true, 0, '09:15', '15:30'),
        ('CLIENT1', 3, true, 0, '09:15', '15:30'),
        ('PGCLIENT1', 2, false, 30, '10:00', '14:00');
+
+-- Users of the order tests (group HO; password column = upper-case hex MD5): ORDERS1/orders789 trades on NSE, NSE F&O
+-- and BSE and sees MCX too; BULK1/bulk789 the same, for the bulk order entry.
+insert into users (user_id, group_id, user_code, group_code, user_name, password, is_admin, login_through_odin, odin_user,
+                   login_allowed, exchanges_allowed)
+values ('ORDERS1', 'HO', 'ORDERS1', 'HO', 'Orders Client', '9689748F04FF37CC3B6AAC75341648CD', false, true, true, '1,2,3', '1,2,3,5'),
+       ('BULK1', 'HO', 'BULK1', 'HO', 'Bulk Orders Client', 'A1CC926F10F083DD32252B724C44D95F', false, true, true, '1,2,3', '1,2,3,5');

@@ -63,6 +63,15 @@ public class clsOrder
         return Read(SelectOrders + "and o.order_no = @no", new NpgsqlParameter("no", lOrderNo));
     }
 
+    /// <summary>The user's trades of today, newest first: TradeNo, OrderNo, Exchange, Symbol, BuyOrSell, Quantity, Price, TradeTime.</summary>
+    public DataTable GetTrades()
+    {
+        return Read("select t.trade_no as \"TradeNo\", t.order_no as \"OrderNo\", m.exchange as \"Exchange\", t.symbol as \"Symbol\", "
+            + "case t.buy_sell when 'S' then 'Sell' else 'Buy' end as \"BuyOrSell\", t.quantity as \"Quantity\", t.price as \"Price\", "
+            + "to_char(t.traded_at, 'HH24:MI:SS') as \"TradeTime\" from trades t join market_segments m using (segment_id) "
+            + "where upper(t.user_id) = upper(@user) and t.traded_at >= current_date order by t.trade_no desc");
+    }
+
     private static DataTable Read(string strSql, params NpgsqlParameter[] parameters)
     {
         User user = SessionManager.GetLoggedinUser;

@@ -88,17 +88,17 @@ namespace ASP
         private static System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod = __PageInspector_LoadHelper("EndRenderTracing");
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriduc_ascx @__BuildControlFTReportGridUC1() {
+        private global::ASP.usercontrols_ftreportgriduc_ascx @__BuildControlFTReportGridUC1() {
   
-            global::usercontrols_ftreportgriduc_ascx @__ctrl;
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl;
             // If a WebObjectActivator is registered, it supplies the grid control. Otherwise a new
             // instance is created directly.
             global::System.IServiceProvider navigator = System.Web.HttpRuntime.WebObjectActivator;
             if ((navigator != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriduc_ascx)(navigator.GetService(typeof(global::usercontrols_ftreportgriduc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriduc_ascx)(navigator.GetService(typeof(global::ASP.usercontrols_ftreportgriduc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_ftreportgriduc_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriduc_ascx();
             }
 
             // The field is assigned before the properties below are set, so code reading
@@ -183,7 +183,7 @@ namespace ASP
   
     @__parser.AddParsedSubObject(@__ctrl1);
   
-            global::usercontrols_ftreportgriduc_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC1();
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC1();
   
     @__parser.AddParsedSubObject(@__ctrl2);
   

@@ -56,15 +56,15 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriductab_ascx @__BuildControlFTReportGridUC1() {
-            global::usercontrols_ftreportgriductab_ascx @__ctrl;
+        private global::ASP.usercontrols_ftreportgriductab_ascx @__BuildControlFTReportGridUC1() {
+            global::ASP.usercontrols_ftreportgriductab_ascx @__ctrl;
             // A registered WebObjectActivator takes over creation, so dependency injection can
             // supply the grid. Without one, the grid is built directly.
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriductab_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_ftreportgriductab_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriductab_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_ftreportgriductab_ascx))));
             } 
             else {
-                @__ctrl = new global::usercontrols_ftreportgriductab_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriductab_ascx();
             }
             // The field is set before the grid is initialized and configured, so base-class code
             // can reach it through FTReportGridUC1.
@@ -122,7 +122,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control2();
             @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::usercontrols_ftreportgriductab_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC1();
+            global::ASP.usercontrols_ftreportgriductab_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC1();
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control3();
             @__parser.AddParsedSubObject(@__ctrl3);

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" CodeFile="OrderBook.aspx.cs" Inherits="OrderBook" EnableEventValidation="false" %>
+<%@ Page Language="C#" CodeBehind="OrderBook.aspx.cs" Inherits="OrderBook" EnableEventValidation="false" %>
 
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
@@ -42,17 +42,17 @@
     </script>
 
      <script language="javascript" type="text/javascript">
-         C_S_MARGIN_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_MARGIN_TEXT%>";
-         C_S_DELIVERY_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_DELIVERY_TEXT%>";
-         C_S_MTF_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_MTF_TEXT%>";
-         C_S_MP_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_MP_TEXT%>";
-         C_S_PTST_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_PTST_TEXT%>";
-         C_S_INTRADAY_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_INTRADAY_TEXT%>";
-         C_S_CARRYFORWARD_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_CARRYFORWARD_TEXT%>";
-         C_S_AMO_MARGIN_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_MARGIN_TEXT%>";
-         C_S_AMO_DELIVERY_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_DELIVERY_TEXT%>";
-         C_S_AMO_INTRADAY_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_INTRADAY_TEXT%>";
-         C_S_AMO_CARRYFORWARD_TXT = "<%=FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_CARRYFORWARD_TEXT%>";
+         C_S_MARGIN_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_MARGIN_TEXT%>";
+         C_S_DELIVERY_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_DELIVERY_TEXT%>";
+         C_S_MTF_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_MTF_TEXT%>";
+         C_S_MP_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_MP_TEXT%>";
+         C_S_PTST_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_PTST_TEXT%>";
+         C_S_INTRADAY_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_INTRADAY_TEXT%>";
+         C_S_CARRYFORWARD_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_CARRYFORWARD_TEXT%>";
+         C_S_AMO_MARGIN_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_MARGIN_TEXT%>";
+         C_S_AMO_DELIVERY_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_DELIVERY_TEXT%>";
+         C_S_AMO_INTRADAY_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_INTRADAY_TEXT%>";
+         C_S_AMO_CARRYFORWARD_TXT = "<%=LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_CARRYFORWARD_TEXT%>";
     </script>
 </head>
 <body onkeydown="javascript:HandleKeyPress(event);">

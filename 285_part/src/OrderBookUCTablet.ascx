@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="OrderBookUCTablet.ascx.cs" Inherits="UserControls_OrderBookUCTablet" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="OrderBookUCTablet.ascx.cs" Inherits="UserControls_OrderBookUCTablet" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 <div id="ocDiv" runat="server" class="clear">
     <asp:Repeater ID="Repeater1" runat="server" OnItemDataBound="Repeater1_ItemDataBound">
