@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="SmartOrderRouting.aspx.cs" Inherits="Trading_SmartOrderRouting" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SmartOrderRouting.aspx.cs" Inherits="Trading_SmartOrderRouting" %>
 
 <%@ Register Src="~/UserControls/SmartOrderRoutingUC.ascx" TagName="SmartOrderRoutingUC" TagPrefix="uc1" %>
 

@@ -171,7 +171,7 @@ public partial class UserControls_SmartOrderRoutingUC : BaseUserControl
             }
         }
 
-        if (Session["userid"] == null)
+        if (LORVETRO.SessionManager.GetLoggedinUser == null)
         {
             // Passing true ends the response with a ThreadAbortException.
             Response.Redirect("login.aspx", true);

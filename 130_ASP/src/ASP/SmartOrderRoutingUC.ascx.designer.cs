@@ -1,5 +1,4 @@
 namespace ASP {
-    [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public partial class usercontrols_smartorderroutinguc_ascx : global::UserControls_SmartOrderRoutingUC {
         
         [System.Diagnostics.DebuggerNonUserCode()]
