@@ -7,7 +7,7 @@ namespace Trading
         /// <summary>The user's immediate routing windows: "FAILURE", or a reply whose third comma-separated field is their count and which reads as the DETAILS XML.</summary>
         string GetImmediateSmartRoutingDetails(string strUserId);
 
-        /// <summary>The user's delayed routing window as pipe-separated name|value pairs (DELAY, ISENABLED, TOBEENABLED, CURRENTDAY, FROM, TO, SEGMENT).</summary>
+        /// <summary>The user's delayed routing window pipe-separated: STATUS|over|open, then name|value pairs (TOBEENABLED, CURRENTDAY, FROM, TO, SEGMENT).</summary>
         string GetDelayedSegmentSelected(string strUserId);
     }
 }

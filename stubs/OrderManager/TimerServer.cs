@@ -43,7 +43,7 @@ namespace OrderManager
         }
 
         /// <summary>
-        /// The user's first delayed window: DELAY 1 when it is over for today (else 0), ISENABLED Y while it is open,
+        /// The user's first delayed window: STATUS then 1 when it is over for today (else 0) and Y while it is open (else N);
         /// TOBEENABLED its segment until it is over, CURRENTDAY Y, FROM and TO its times, SEGMENT its segment; all
         /// empty (CURRENTDAY N) when the user has none.
         /// </summary>
@@ -52,12 +52,12 @@ namespace OrderManager
             DataTable windows = Windows(strUserId ?? string.Empty, false);
             if (windows.Rows.Count == 0)
             {
-                return "DELAY|0|ISENABLED|N|TOBEENABLED||CURRENTDAY|N|FROM||TO||SEGMENT|";
+                return "STATUS|0|N|TOBEENABLED||CURRENTDAY|N|FROM||TO||SEGMENT|";
             }
             DataRow row = windows.Rows[0];
             TimeSpan now = DateTime.Now.TimeOfDay, start = (TimeSpan)row["start_time"], end = (TimeSpan)row["end_time"];
             string exchange = (string)row["exchange"];
-            return "DELAY|" + (now > end ? "1" : "0") + "|ISENABLED|" + (now >= start && now <= end ? "Y" : "N") + "|TOBEENABLED|"
+            return "STATUS|" + (now > end ? "1" : "0") + "|" + (now >= start && now <= end ? "Y" : "N") + "|TOBEENABLED|"
                 + (now <= end ? exchange : string.Empty) + "|CURRENTDAY|Y|FROM|" + Time(start) + "|TO|" + Time(end) + "|SEGMENT|" + exchange;
         }
 
