@@ -17,10 +17,10 @@
 --                       status (the order's status after it), created_at.
 -- trades                one row a trade: trade_no (from trades_trade_no_seq), order_no, user_id, segment_id, token,
 --                       symbol, buy_sell, quantity, price, traded_at.
--- bulk_orders           the rows of a user's bulk order grid (/Trading/BulkOrderEntry.aspx), one row an order not yet
---                       sent: row_no, user_id, the grid's columns (market_segment ... price_tick, as the sample file's
---                       columns), status ('' waiting, 'ACCEPT' sent, 'NODMANSWER' refused), message (the answer),
---                       order_no (the order it became).
+-- bulk_orders           the rows of a user's bulk order grid (/Trading/BulkOrderEntry.aspx, 170, not yet joined), one row
+--                       an order not yet sent: row_no, user_id, the grid's columns (market_segment ... price_tick),
+--                       status ('' waiting, 'ACCEPT' sent, 'NODMANSWER' refused), message (the answer), order_no (the
+--                       order it became).
 -- smart_routing_windows per user and market segment, the smart order routing window: start_time to end_time of the day;
 --                       immediate (orders are routed at once) or delayed by delay_seconds; read by the routing timer
 --                       server (ITimerServer) that the smart order routing control asks.
@@ -134,9 +134,8 @@ values ('CLIENT1', 1, true, 0, '09:15', '15:30'),
        ('CLIENT1', 3, true, 0, '09:15', '15:30'),
        ('PGCLIENT1', 2, false, 30, '10:00', '14:00');
 
--- Users of the order tests (group HO; password column = upper-case hex MD5): ORDERS1/orders789 trades on NSE, NSE F&O
--- and BSE and sees MCX too; BULK1/bulk789 the same, for the bulk order entry.
+-- The user of the order tests (group HO; password column = upper-case hex MD5): ORDERS1/orders789 trades on NSE, NSE F&O
+-- and BSE and sees MCX too.
 insert into users (user_id, group_id, user_code, group_code, user_name, password, is_admin, login_through_odin, odin_user,
                    login_allowed, exchanges_allowed)
-values ('ORDERS1', 'HO', 'ORDERS1', 'HO', 'Orders Client', '9689748F04FF37CC3B6AAC75341648CD', false, true, true, '1,2,3', '1,2,3,5'),
-       ('BULK1', 'HO', 'BULK1', 'HO', 'Bulk Orders Client', 'A1CC926F10F083DD32252B724C44D95F', false, true, true, '1,2,3', '1,2,3,5');
+values ('ORDERS1', 'HO', 'ORDERS1', 'HO', 'Orders Client', '9689748F04FF37CC3B6AAC75341648CD', false, true, true, '1,2,3', '1,2,3,5');
