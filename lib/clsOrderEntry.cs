@@ -21,7 +21,7 @@ public class clsOrderEntry : BasePage
     protected ValidationSummary vsOE;
     protected FTWebLabel lblErrMsg, lblResult;
     protected ASP.usercontrols_pagemenumuc_ascx PMUC;
-    protected ASP.usercontrols_lookuptabletuc_ascx LookupUC;
+    protected ASP.usercontrols_lookupuctablet_ascx LookupUC;
 
     // the confirm rows, their captions and values
     protected HtmlTableRow trOrdSide, trExchange, trInstrument, trSymbol, trSeries, trExpDate, trStrPrice, trOptType, trOrdType,

@@ -60,7 +60,7 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl11;
             __ctrl11 = this.__BuildControldivUserStatus();
             __parser.AddParsedSubObject(__ctrl11);
-            global::ASP.usercontrols_lookuptabletuc_ascx __ctrl12;
+            global::ASP.usercontrols_lookupuctablet_ascx __ctrl12;
             __ctrl12 = this.__BuildControlLookupUC();
             __parser.AddParsedSubObject(__ctrl12);
             // The form renders through __RenderfrmOrderEntry instead of writing its children one

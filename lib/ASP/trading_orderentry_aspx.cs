@@ -189,9 +189,9 @@ namespace ASP
             return this.divUserStatus;
         }
 
-        private global::ASP.usercontrols_lookuptabletuc_ascx __BuildControlLookupUC()
+        private global::ASP.usercontrols_lookupuctablet_ascx __BuildControlLookupUC()
         {
-            this.LookupUC = new global::ASP.usercontrols_lookuptabletuc_ascx { ID = "LookupUC" };
+            this.LookupUC = new global::ASP.usercontrols_lookupuctablet_ascx { ID = "LookupUC" };
             this.LookupUC.InitializeAsUserControl(this);
             return this.LookupUC;
         }
