@@ -406,6 +406,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         Authentication.LogIn(user, Session.SessionID);
         SessionManager.RemoveSession(PendingUserKey);
         SessionManager.AddSession("NetNetUser", user);
+        Authentication.KeepLoginDetails(user);
         if (SessionManager.GetIsMobileDeviceSession == null)
         {
             SessionManager.AddSession("IsMobileDevice", bMobileDevice);

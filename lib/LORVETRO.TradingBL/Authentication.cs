@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
+using System.Security.Cryptography;
 using System.Text.RegularExpressions;
+using System.Web;
 using System.Web.Security;
 using LORVETRO.GenericBL;
 using Npgsql;
@@ -194,6 +196,147 @@ namespace LORVETRO.TradingBL
                 command.Parameters.AddWithValue("id", user.UserID);
                 command.ExecuteNonQuery();
             }
+        }
+
+        private const string SelectForReset =
+            "select id, user_id, email, secret_question_id, secret_answer from users " +
+            "where upper(user_id) = upper(@user_id) and (@group_id = '' or upper(group_id) = upper(@group_id)) order by id limit 1";
+
+        private const string StoreResetPassword = "update users set password = @password, first_login = true where id = @id";
+
+        private const string SelectSecretAnswer = "select secret_question_id, secret_answer from users where id = @id";
+
+        private const string StoreSecretAnswerOfUser =
+            "update users set secret_question_id = @question, secret_answer = @answer " +
+            "where id = @id and upper(user_id) = upper(@user_id) and email <> '' and upper(email) = upper(@email)";
+
+        /// <summary>
+        /// The forgotten password of a client id (and group id) is replaced (the forgot-password page, ForgotPwd): a user
+        /// who has set a secret question answers it first (answer null: not asked yet, FP5); the new password is a random
+        /// one to the login's password policy, stored as the login checks it with the first login set, so that the
+        /// login sends the user to change it, and sent to the user's e-mail address (the mail stand-in). Gives true with
+        /// FP4 when sent; false with FP1 (unknown client), FP5, FP2 (wrong question or answer) or FP3 (no e-mail).
+        /// </summary>
+        public static bool ResetPassword(string groupId, string clientId, string questionId, string answer, out string msgCode, out string msgText)
+        {
+            using (NpgsqlConnection connection = Open())
+            {
+                int id;
+                string userId;
+                string email;
+                string storedQuestion;
+                string storedAnswer;
+                using (NpgsqlCommand command = new NpgsqlCommand(SelectForReset, connection))
+                {
+                    command.Parameters.AddWithValue("user_id", (clientId ?? string.Empty).Trim());
+                    command.Parameters.AddWithValue("group_id", (groupId ?? string.Empty).Trim());
+                    using (NpgsqlDataReader reader = command.ExecuteReader())
+                    {
+                        if (!reader.Read())
+                        {
+                            Fail("FP1", out msgCode, out msgText);
+                            return false;
+                        }
+                        id = reader.GetInt32(0);
+                        userId = reader.GetString(1);
+                        email = reader.GetString(2);
+                        storedQuestion = reader.IsDBNull(3) ? null : reader.GetInt32(3).ToString();
+                        storedAnswer = reader.IsDBNull(4) ? null : reader.GetString(4);
+                    }
+                }
+                if (storedQuestion != null && answer == null)
+                {
+                    Fail("FP5", out msgCode, out msgText);
+                    return false;
+                }
+                if (storedQuestion != null && (questionId != storedQuestion || HashSecretAnswer(answer) != storedAnswer))
+                {
+                    Fail("FP2", out msgCode, out msgText);
+                    return false;
+                }
+                if (email.Length == 0)
+                {
+                    Fail("FP3", out msgCode, out msgText);
+                    return false;
+                }
+                string password = NewPassword();
+                using (NpgsqlCommand command = new NpgsqlCommand(StoreResetPassword, connection))
+                {
+                    command.Parameters.AddWithValue("password", FormsAuthentication.HashPasswordForStoringInConfigFile(password, "md5"));
+                    command.Parameters.AddWithValue("id", id);
+                    command.ExecuteNonQuery();
+                }
+                MailStandIn.MailServer.Send(email, MsgManager.GetMsgCodeValue("FPM1"), string.Format(MsgManager.GetMsgCodeValue("FPM2"), userId, password));
+                Fail("FP4", out msgCode, out msgText);
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Stores the secret question and answer of the logged-in user (frmSettingSecretAnswer), when the client id and
+        /// e-mail address typed are the user's own; false when they are not.
+        /// </summary>
+        public static bool StoreSecretAnswer(User user, string clientId, string email, int questionId, string answer)
+        {
+            using (NpgsqlConnection connection = Open())
+            using (NpgsqlCommand command = new NpgsqlCommand(StoreSecretAnswerOfUser, connection))
+            {
+                command.Parameters.AddWithValue("question", questionId);
+                command.Parameters.AddWithValue("answer", HashSecretAnswer(answer));
+                command.Parameters.AddWithValue("id", user.UserID);
+                command.Parameters.AddWithValue("user_id", (clientId ?? string.Empty).Trim());
+                command.Parameters.AddWithValue("email", (email ?? string.Empty).Trim());
+                return command.ExecuteNonQuery() == 1;
+            }
+        }
+
+        /// <summary>
+        /// Keeps in the session, beside the logged-in user, what the user pages read under Constants.SESSION_*: the
+        /// client id, the row number, the role, and the secret question and (hashed) answer.
+        /// </summary>
+        public static void KeepLoginDetails(User user)
+        {
+            HttpContext.Current.Session[Constants.SESSION_LOGINID] = user.UserId;
+            HttpContext.Current.Session[Constants.SESSION_USERID] = user.UserID;
+            HttpContext.Current.Session[Constants.SESSION_USERROLE] = user.IsAdmin ? "Admin" : "Client";
+            using (NpgsqlConnection connection = Open())
+            using (NpgsqlCommand command = new NpgsqlCommand(SelectSecretAnswer, connection))
+            {
+                command.Parameters.AddWithValue("id", user.UserID);
+                using (NpgsqlDataReader reader = command.ExecuteReader())
+                {
+                    reader.Read();
+                    HttpContext.Current.Session[Constants.SESSION_SECRETQUESTION] = reader.IsDBNull(0) ? null : reader.GetInt32(0).ToString();
+                    HttpContext.Current.Session[Constants.SESSION_SECRETANSWER] = reader.IsDBNull(1) ? null : reader.GetString(1);
+                }
+            }
+        }
+
+        /// <summary>A secret answer as it is stored: the upper-case hex MD5 of the answer trimmed and upper-cased.</summary>
+        internal static string HashSecretAnswer(string answer)
+        {
+            return FormsAuthentication.HashPasswordForStoringInConfigFile((answer ?? string.Empty).Trim().ToUpperInvariant(), "md5");
+        }
+
+        /// <summary>A random password of eight to the password policy: a letter first, letters and two or three digits after it.</summary>
+        private static string NewPassword()
+        {
+            const string letters = "abcdefghijkmnpqrstuvwxyzABCDEFGHJKLMNPQRSTUVWXYZ";
+            const string digits = "23456789";
+            byte[] bytes = new byte[12];
+            using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+            {
+                random.GetBytes(bytes);
+            }
+            char[] password = new char[8];
+            for (int i = 0; i < password.Length; i++)
+            {
+                password[i] = letters[bytes[i] % letters.Length];
+            }
+            password[3] = digits[bytes[8] % digits.Length];
+            password[6] = digits[bytes[9] % digits.Length];
+            password[1 + bytes[10] % 7] = digits[bytes[11] % digits.Length];
+            return new string(password);
         }
 
         private static User Fail(string code, out string msgCode, out string msgText)

@@ -7,5 +7,22 @@ namespace LORVETRO
     {
         /// <summary>Session key of the signed-in login id ("LoginID", the key the pages read it under).</summary>
         public const string SESSION_LOGINID = "LoginID";
+
+        // The login keeps these beside the user (lib/Login_LoginDefault.cs): the row number of the user, the user's
+        // role, secret question (its number) and secret answer (as stored, hashed); frmPWDSettings keeps the password
+        // typed last, encrypted.
+        public const string SESSION_USERID = "UserID";
+        public const string SESSION_USERROLE = "UserRole";
+        public const string SESSION_SECRETQUESTION = "SecretQuestion";
+        public const string SESSION_SECRETANSWER = "SecretAnswer";
+        public const string SESSION_PASSWORD = "Password";
+
+        public const string BlankString = "";
+
+        /// <summary>The database of the user pages (SQLDBUtil): the site's database.</summary>
+        public static string ASCXDBConnectionString
+        {
+            get { return System.Configuration.ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString; }
+        }
     }
 }
