@@ -62,9 +62,7 @@ insert into tbl_Messages (sKind, sCode, sText) values
     ('MSG', 'SQ3', 'Please fill in the User ID, Email ID, Secret Question and Secret Answer.'),
     ('CAPTION', 'RFVSecretAnswer', 'Please enter Secret Answer'),
     ('CAPTION', 'RFVNewPTN', 'Please enter New PTN'),
-    ('CAPTION', 'RFVConfirmPTN', 'Please enter Confirm PTN'),
-    ('CAPTION', 'Password Invalid', 'The password does not match the password policy.'),
-    ('CAPTION', 'Password Changed Successfully! Log back in to Reset Q&A', 'Password changed successfully. Please log in again')
+    ('CAPTION', 'RFVConfirmPTN', 'Please enter Confirm PTN')
 on conflict do nothing;
 
 -- /EndUser/frmPWDSettings.aspx (134): mode 0 stores the new password (to the login's password policy, as

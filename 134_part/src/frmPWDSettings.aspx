@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" EnableViewStateMac="true" Theme="Blue" Inherits="EndUser_frmPWDSettings" ValidateRequest="true" CodeFile="frmPWDSettings.aspx.cs" %>
+<%@ Page Language="C#" AutoEventWireup="true" EnableViewStateMac="true" Theme="Blue" Inherits="EndUser_frmPWDSettings" ValidateRequest="true" CodeBehind="frmPWDSettings.aspx.cs" %>
 
 <%@ Import Namespace="FTSecurity" %>
 <%@ Import namespace="FT" %>

@@ -103,6 +103,9 @@ public partial class EndUser_frmPWDSettings : LORVETRO.BasePage
         strPageName = ResourceManager.GetCultureSpecificNames("User Details - Password Settings");
 
         puiid =Convert.ToInt32(Session[LORVETRO.Constants.SESSION_USERID]);
+        // the question and answer chosen here are the ones the procedure stores (@out2, @out1)
+        Session[LORVETRO.Constants.SESSION_SECRETQUESTION] = ddlSecretQuest.SelectedValue;
+        Session[LORVETRO.Constants.SESSION_SECRETANSWER] = txtSecretAns.Text;
 
         SqlParameter[] arrPara = new SqlParameter[9];
         arrPara[0] = new SqlParameter("@sModeFlg", SqlDbType.Int);

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" EnableViewState="true" CodeFile="Usernavigator.ascx.cs" Inherits="UserNavigator" %>
+<%@ Control Language="C#" AutoEventWireup="true" EnableViewState="true" CodeBehind="Usernavigator.ascx.cs" Inherits="UserNavigator" %>
 <table id="tblMenu" runat="server" cellpadding="0" cellspacing="1" align="left">
     <tr style="height: 20px" align="left">
         <td id="liMyInfo" runat="server" style="width: 75px">
