@@ -47,7 +47,8 @@ create table second_level_auth_ptn
 
 -- The outcomes of the forgot-password page (MsgManager, kind MSG): FP1 unknown client, FP2 wrong secret question or
 -- answer, FP3 no e-mail address to send to, FP4 the new password is sent, FP5 the secret question is asked; FPM1
--- and FPM2 the mail's subject and body ({0} client id, {1} the new password). SQ1-SQ3: storing the secret question
+-- and FPM2 the mail's subject and body ({0} client id, {1} the new password). 13206, 90, 93: the end user's
+-- forgot-password page (025 frmForgotPWD) asks the client id, the question, the answer. SQ1-SQ3: storing the secret question
 -- (frmSettingSecretAnswer). PTN1: the PTN changed (the stand-in's own answers say why one is refused).
 insert into tbl_Messages (sKind, sCode, sText) values
     ('MSG', 'FP1', 'Invalid Client ID.'),
@@ -57,6 +58,9 @@ insert into tbl_Messages (sKind, sCode, sText) values
     ('MSG', 'FP5', 'Please choose your secret question and type its answer.'),
     ('MSG', 'FPM1', 'Your new password'),
     ('MSG', 'FPM2', 'Dear {0}, your new password is {1}. You will be asked to change it when you log in.'),
+    ('MSG', '13206', 'Please enter Client ID.'),
+    ('MSG', '90', 'Please select a Secret Question.'),
+    ('MSG', '93', 'Please enter the Secret Answer.'),
     ('MSG', 'SQ1', 'Your secret question and answer have been saved.'),
     ('MSG', 'SQ2', 'The User ID and Email ID do not match your details.'),
     ('MSG', 'SQ3', 'Please fill in the User ID, Email ID, Secret Question and Secret Answer.'),

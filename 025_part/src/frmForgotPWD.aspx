@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/EndUser/UserMaster.master" AutoEventWireup="true" CodeFile="frmForgotPWD.aspx.cs" Inherits="ForgotPWD" Title="Forgot Password - [ NetNetLite - Powered by FT Engines ] " Theme="Blue" %>
+<%@ Page Language="C#" MasterPageFile="~/EndUser/UserMaster.master" AutoEventWireup="true" CodeBehind="frmForgotPWD.aspx.cs" Inherits="ForgotPWD" Title="Forgot Password - [ NetNetLite - Powered by FT Engines ] " Theme="Blue" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="eU" runat="server">
     <script type="text/javascript">

@@ -24,7 +24,7 @@ public partial class ForgotPWD : System.Web.UI.Page
     ForgotPWDGBL oObjAppGBL = null;
     ForgotPWDBL oObjAppBL = null;
     ForgotPWDDAL objAppDAL = null;
-    Log objLog;
+    OdinWebCommon.Log objLog;
     GenericDBManipulationDAL ObjDal = new GenericDBManipulationDAL();
     #endregion
     #region Event Handler
@@ -91,7 +91,7 @@ public partial class ForgotPWD : System.Web.UI.Page
     }
     public void fillddlSecretQuest()
     {
-        objLog = new Log();
+        objLog = new OdinWebCommon.Log();
         try
         {
             objAppDAL = new ForgotPWDDAL();
@@ -123,7 +123,7 @@ public partial class ForgotPWD : System.Web.UI.Page
     }
     protected void btnSubmit_Click(object sender, EventArgs e)
     {
-        objLog = new Log();
+        objLog = new OdinWebCommon.Log();
         try
         {
             //Validation of Fields
@@ -273,7 +273,7 @@ public partial class ForgotPWD : System.Web.UI.Page
                                 else
                                 {
                                     strRoot = Encoding.UTF8.GetString(Convert.FromBase64String(dtSecretQ.Rows[0]["MAX_LOGIN_GROUP"].ToString()));
-                                    if (Common.DecryptString(Session["S_TEST_QUESTION"].ToString()) == "False" && intValMins >= int.Parse(strMaxLoginUser) - 1)
+                                    if (Common.DecryptString(Convert.ToString(Session["S_TEST_QUESTION"])) == "False" && intValMins >= int.Parse(strMaxLoginUser) - 1)
                                     {
                                         dr = objAppDAL.InValidLogin("0#0", "0", Session.SessionID);
                                         ForgotPWD.FillDataTable(dtSecretQ, dr);

@@ -2,7 +2,8 @@
 // (SecondLevelAuth.Service) calls at the address in the setting "SecondLevelAuth.Service". Served by the site itself
 // at /SecondLevelAuth/Service.asmx (stubs/SecondLevelAuth/Service.asmx), with the proxy's SOAP namespace, and only
 // the operations the site calls. A user's token is a row of second_level_auth_otp (db/300_login.sql): the OTP it
-// shows now. Answers are "code|message", code 0 for success, as the login code reads them.
+// shows now; its PTN (trading transaction password) a row of second_level_auth_ptn (db/340_forgot_password.sql).
+// Answers are "code|message", code 0 for success, as the login code reads them.
 using System;
 using System.Configuration;
 using System.Web.Services;
@@ -40,6 +41,33 @@ namespace SecondLevelAuthStandIn
             int rows = Run("update second_level_auth_otp set otp = @otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id)",
                 userId, groupId, otp, command => command.ExecuteNonQuery());
             return rows > 0 ? "0|A new cipher has been sent" : "1|No token is registered for the user";
+        }
+
+        /// <summary>
+        /// Changes the user's PTN to NewPTN: the current one must be PTN, unless an administrator sets it (AdminUpdate 1),
+        /// and the new one must differ from it.
+        /// </summary>
+        [WebMethod]
+        public string UpdatePTN(string userId, string groupId, string PTN, string NewPTN, int AdminUpdate)
+        {
+            string current = Run("select ptn from second_level_auth_ptn where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id)",
+                userId, groupId, string.Empty, command => command.ExecuteScalar() as string);
+            if (current == null)
+            {
+                return "1|No PTN is registered for the user";
+            }
+            if (AdminUpdate != 1 && current != PTN)
+            {
+                return "1|Invalid PTN";
+            }
+            if (string.IsNullOrEmpty(NewPTN) || NewPTN == current)
+            {
+                return "1|New PTN cannot be same as old PTN";
+            }
+            // Run names its third value @otp; here it is the new PTN
+            Run("update second_level_auth_ptn set ptn = @otp where upper(user_id) = upper(@user_id) and upper(group_id) = upper(@group_id)",
+                userId, groupId, NewPTN, command => command.ExecuteNonQuery());
+            return "0|PTN changed successfully";
         }
 
         private static bool IsCurrentOtp(string userId, string groupId, string otp)

@@ -1,0 +1,8 @@
+// The namespace Function: the change-PTN box's generated class (036_ASP/src/ChangePTNUC.ascx.cs) names it in a using
+// line and calls nothing from it. This empty type only makes the namespace exist.
+namespace Function
+{
+    internal static class FunctionNamespace
+    {
+    }
+}
