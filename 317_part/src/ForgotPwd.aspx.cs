@@ -53,7 +53,8 @@ public partial class ForgotPwd : LORVETRO.BasePage
         revMemberID.Enabled = strExchangePlazaStatus == "ON";
         divCaptcha.Visible = BasePage.Setting("CAPTCHA_ACTIVE_STATUS") == "ON";
         btnRefresh.Visible = divCaptcha.Visible;
-        divSecretQA.Visible = hidSecretQA.Value.Length > 0;
+        // the secret question is asked of the client it was asked for; another client id starts afresh
+        divSecretQA.Visible = hidSecretQA.Value.Length > 0 && string.Equals(hidSecretQA.Value, txtClientID.Value.Trim(), StringComparison.OrdinalIgnoreCase);
         rfvSecretAns.Enabled = divSecretQA.Visible;
         if (!IsPostBack)
         {
@@ -85,7 +86,7 @@ public partial class ForgotPwd : LORVETRO.BasePage
                 }
             }
             string clientId = txtClientID.Value.Trim();
-            bool asked = divSecretQA.Visible && string.Equals(hidSecretQA.Value, clientId, StringComparison.OrdinalIgnoreCase);
+            bool asked = divSecretQA.Visible;
             string msgCode;
             string msgText;
             if (Authentication.ResetPassword(strExchangePlazaStatus == "ON" ? txtMemberID.Value : string.Empty, clientId,
