@@ -267,7 +267,8 @@ namespace LORVETRO.TradingBL
                     command.ExecuteNonQuery();
                 }
                 MailStandIn.MailServer.Send(email, MsgManager.GetMsgCodeValue("FPM1"), string.Format(MsgManager.GetMsgCodeValue("FPM2"), userId, password));
-                Fail("FP4", out msgCode, out msgText);
+                msgCode = "FP4";
+                msgText = MsgManager.GetMsgCodeValue(msgCode);
                 return true;
             }
         }

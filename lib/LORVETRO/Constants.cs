@@ -9,8 +9,8 @@ namespace LORVETRO
         public const string SESSION_LOGINID = "LoginID";
 
         // The login keeps these beside the user (lib/Login_LoginDefault.cs): the row number of the user, the user's
-        // role, secret question (its number) and secret answer (as stored, hashed); frmPWDSettings keeps the password
-        // typed last, encrypted.
+        // role, secret question (its number) and secret answer (as stored, hashed); frmPWDSettings puts there the
+        // question and answer it is to store, and keeps the password typed last, encrypted.
         public const string SESSION_USERID = "UserID";
         public const string SESSION_USERROLE = "UserRole";
         public const string SESSION_SECRETQUESTION = "SecretQuestion";
