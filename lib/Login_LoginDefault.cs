@@ -419,6 +419,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         SessionManager.AddSession("NetNetUser", user);
         SessionManager.AddSession("UserID", user.UserId);
         SessionManager.AddSession("UserCode", user.UserCode);
+        Authentication.KeepLoginDetails(user);
         if (SessionManager.GetIsMobileDeviceSession == null)
         {
             SessionManager.AddSession("IsMobileDevice", bMobileDevice);
