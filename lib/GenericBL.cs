@@ -80,6 +80,43 @@ public class GenericBL
         }
     }
 
+    /// <summary>
+    /// The rows of a list of the site's database (030 frmUnitHoldings: "SectorExchange", the exchanges holdings are kept
+    /// through) with the two columns a drop-down list binds, its value and its text, ordered by the value.
+    /// </summary>
+    public DataTable GetExchange(string strTableName, string strValueField, string strTextField)
+    {
+        return Table("select \"" + Checked(strValueField) + "\", \"" + Checked(strTextField) + "\" from " + Checked(strTableName) + " order by 1");
+    }
+
+    /// <summary>
+    /// The list objEntity.strParam_1 names (030 frmUnitHoldings: "MultipleClientId", the clients the login acts for),
+    /// for the login type strParam_4 and the login's users.id intParam_1: the function GenericBL_ListPopulate.
+    /// </summary>
+    public DataTable GenericBL_ListPopulate(LORVETRO.GenericBL.GenericEntity objEntity)
+    {
+        return Table("select * from GenericBL_ListPopulate(@list, @logintype, @entity)", "list", objEntity.strParam_1 ?? string.Empty,
+            "logintype", objEntity.strParam_4 ?? string.Empty, "entity", objEntity.intParam_1);
+    }
+
+    private static DataTable Table(string strSql, params object[] values)
+    {
+        DataTable table = new DataTable();
+        using (NpgsqlConnection connection = Open())
+        using (NpgsqlCommand command = new NpgsqlCommand(strSql, connection))
+        {
+            for (int i = 0; i + 1 < values.Length; i += 2)
+            {
+                command.Parameters.AddWithValue((string)values[i], values[i + 1]);
+            }
+            using (NpgsqlDataReader reader = command.ExecuteReader())
+            {
+                table.Load(reader);
+            }
+        }
+        return table;
+    }
+
     private static NpgsqlConnection Open()
     {
         NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString);

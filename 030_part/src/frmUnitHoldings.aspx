@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmUnitHoldings.aspx.cs" Inherits="MF_frmUnitHoldings" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmUnitHoldings.aspx.cs" Inherits="MF_frmUnitHoldings" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FT" %>
 
@@ -20,6 +20,7 @@
         <asp:ScriptManager ID="smOrderBook" runat="server"></asp:ScriptManager>
         <asp:Panel ID="pnlUnitHoldings" runat="server">
             <div id="divInputFields" class="boxNB stTxt pA2">
+                <asp:Panel ID="panelSearch" runat="server">
                 <div id="divFilter" runat="server">
                     <div class="row txtCt">
                         <table width="800px" border="0" align="center" cellpadding="0" cellspacing="0" class="tablebg">
@@ -31,6 +32,30 @@
                                                 <div id="divClientId" runat="server" visible="false">
                                                     <uc1:ClientIdSearchUC ID="ClientIdSearchUC" runat="server" tabindex="1" GroupIdWidth="90px" GroupddlWidth="120" ClientIdWidth="90px" SpaceUserId="30px" ClientTxtWidth="120" SpaceBetween="270px" SpaceGroupId="5px" />
                                                 </div>
+                                            </td>
+                                        </tr>
+                                        <tr>
+                                            <td class="lblFld">Client :</td>
+                                            <td>
+                                                <asp:DropDownList ID="ddlClientId" runat="server" CssClass="dropdownSize">
+                                                    <asp:ListItem Text="Client" Value="Client"></asp:ListItem>
+                                                </asp:DropDownList>
+                                                <FT:FTWebCheckBox ID="chkGroup" runat="server" Text="Group" />
+                                                <asp:TextBox ID="txtGroupIdSearch" runat="server" CssClass="txtboxSizeNormal"></asp:TextBox>
+                                            </td>
+                                            <td colspan="2">
+                                                <FT:FTWebCheckBox ID="chkIsBlocked" runat="server" Text="Blocked" />
+                                                <asp:Label ID="lblBlockedClientCode" runat="server" CssClass="tcR"></asp:Label>
+                                                <asp:Label ID="lblBlockedGroupId" runat="server" CssClass="tcR"></asp:Label>
+                                            </td>
+                                        </tr>
+                                        <tr>
+                                            <td class="lblFld">AMC :</td>
+                                            <td><asp:DropDownList ID="ddlAMC" runat="server" CssClass="dropdownSize400"></asp:DropDownList></td>
+                                            <td class="lblFld"><asp:Label ID="lblScheme" runat="server" Text="Scheme :"></asp:Label></td>
+                                            <td>
+                                                <asp:DropDownList ID="ddlScheme" runat="server" CssClass="dropdownSize400"></asp:DropDownList>
+                                                <asp:TextBox ID="txtScheme" runat="server" CssClass="txtboxSizeNormal"></asp:TextBox>
                                             </td>
                                         </tr>
                                         <tr id="trMode" runat="server" visible="true">
@@ -103,8 +128,12 @@
                                                    <FT:FTWebLabel ID="txtColorCode" runat="server" Text="Risk Value :" CssClass="lblFld"></FT:FTWebLabel></td> 
                                                 <td id="tdddlColorCodeAll" runat="server">
                                                     <asp:DropDownList ID="ddlColorCodeAll" runat="server" CssClass="dropdownSize180" Width="150px" TabIndex="9">
+                                                        <asp:ListItem Text="ALL" Value="0"></asp:ListItem>
                                                     </asp:DropDownList>
+                                                    <span id="spnViewColor" runat="server"></span>
                                                 </td>
+                                                <td id="tdColorCode" runat="server"></td>
+                                                <td id="tdddlColorCode" runat="server"></td>
                                             </td>
                                         </tr>
                                       
@@ -118,6 +147,7 @@
                         </table>
                     </div>
                 </div>
+                </asp:Panel>
                 <div>
                     <FT:FTWebButton ID="btnBack" runat="server" Text="Back to Search" CssClass="btnBig" TabIndex="10" Visible="false" OnClick="btnBack_Click" />
                 </div>
@@ -133,8 +163,29 @@
                 <div>
                     <asp:Label ID="lblMessage" runat="server" CssClass="tcR"></asp:Label>
                     <input id="hidRowId" runat="server" type="hidden" value="0" />
+                    <input id="hidIsGroup" runat="server" type="hidden" value="0" />
+                    <input id="hidMenuId" runat="server" type="hidden" />
+                    <input id="hidPageSize" runat="server" type="hidden" />
+                    <input id="hidSortExpress" runat="server" type="hidden" />
+                    <input id="hidFilterResults" runat="server" type="hidden" />
+                    <input id="hidClientName" runat="server" type="hidden" />
+                    <input id="hidGroupName" runat="server" type="hidden" />
+                    <input id="hidSchemeName" runat="server" type="hidden" />
+                    <input id="hidSchemeType" runat="server" type="hidden" />
+                    <input id="hidClientNameSearch" runat="server" type="hidden" />
+                    <input id="hidGroupIdSearch" runat="server" type="hidden" />
+                    <input id="hidSchemeNameSearch" runat="server" type="hidden" />
+                    <input id="hidSchemeTypeSearch" runat="server" type="hidden" />
+                    <input id="hidAmountVisibilitySC" runat="server" type="hidden" value="0" />
+                    <input id="hidFundDescription" runat="server" type="hidden" />
                 </div>
                 <div>
+                    Total Holding Value: <asp:Label ID="lblTotalHoldingValueNCD" runat="server"></asp:Label> / <asp:Label ID="lblTotalHoldingValueReset" runat="server"></asp:Label>
+                    Total Purchase Price: <asp:Label ID="lblTotalPurchasePriceNCD" runat="server"></asp:Label> / <asp:Label ID="lblTotalPurchasePriceReset" runat="server"></asp:Label>
+                    Total Invested Value: <asp:Label ID="lblTotalInvestmentValueNCD" runat="server"></asp:Label> / <asp:Label ID="lblTotalInvestmentValueReset" runat="server"></asp:Label>
+                    IRR %: <asp:Label ID="lblIRRPercentageNCD" runat="server"></asp:Label> / <asp:Label ID="lblIRRPercentageReset" runat="server"></asp:Label>
+                </div>
+                <asp:Panel ID="panelHoldings" runat="server">
                     <div id="divGrid"  class="row pA2" style="overflow:auto;height:300px">
                         <asp:GridView ID="grdUnitHoldings" runat="server" AutoGenerateColumns="false" HeaderStyle-CssClass="grdHead txtbd stTxt"
                             RowStyle-CssClass="grdRows stTxt" AlternatingRowStyle-CssClass="grdAltRows stTxt" EnableViewState="true"
@@ -147,15 +198,40 @@
                             <PagerStyle CssClass="grdPager txtLt txtbd" />
                             <HeaderStyle CssClass="grdHead txtbd" />
                             <AlternatingRowStyle CssClass="grdAltRows" />
+                            <Columns>
+                                <asp:BoundField HeaderText="Client Id" DataField="sClientCode" />
+                                <asp:BoundField HeaderText="Client Name" DataField="sClientName" />
+                                <asp:TemplateField HeaderText="Folio No">
+                                    <ItemTemplate><asp:HyperLink ID="hlkFolio" runat="server" Text='<%# Eval("sFolioNo") %>'></asp:HyperLink></ItemTemplate>
+                                </asp:TemplateField>
+                                <asp:BoundField HeaderText="AMC" DataField="sAMCName" />
+                                <asp:BoundField HeaderText="Scheme Name" DataField="sSchemeName" />
+                                <asp:BoundField HeaderText="Scheme Type" DataField="sSchemeType" />
+                                <asp:BoundField HeaderText="Holding Mode" DataField="sName" />
+                                <asp:BoundField HeaderText="Units" DataField="nUnits" DataFormatString="{0:0.0000}" />
+                                <asp:BoundField HeaderText="NAV" DataField="nNAV" DataFormatString="{0:0.0000}" />
+                                <asp:BoundField HeaderText="NAV Date" DataField="sNAVDate" />
+                                <asp:BoundField HeaderText="Current Value" DataField="nCurrentValue" DataFormatString="{0:0.00}" />
+                                <asp:BoundField HeaderText="Average Cost" DataField="nAvgCost" DataFormatString="{0:0.0000}" />
+                                <asp:BoundField HeaderText="Invested Value" DataField="nInvestedValue" DataFormatString="{0:0.00}" />
+                                <asp:BoundField HeaderText="Gain/Loss" DataField="nGainLoss" DataFormatString="{0:0.00}" />
+                                <asp:BoundField HeaderText="Risk" DataField="sRisk" />
+                                <asp:BoundField HeaderText="Folio Status" DataField="sFolioStatus" />
+                                <asp:BoundField HeaderText="AMC Code" DataField="sAMCCode" />
+                                <asp:TemplateField HeaderText="Blocked">
+                                    <ItemTemplate><asp:CheckBox ID="chkIsBlocked" runat="server" Enabled="false" Checked='<%# Eval("bIsBlocked") %>' /></ItemTemplate>
+                                </asp:TemplateField>
+                                <asp:BoundField HeaderText="Blocked Client" DataField="sBlocked" />
+                            </Columns>
                         </asp:GridView>
                     </div>
-                </div>
+                </asp:Panel>
             </div>
             
         </asp:Panel>
         <asp:Panel ID="pnlHoldingDetails" runat="server">
             <input type="hidden" id="hidSchemeCode" runat="server" />
-            <input type="hidden" id="hidUserId" runat="server" />
+            <input type="hidden" id="hidUserId" runat="server" value="0" />
             <input type="hidden" id="hidGroupId" runat="server" />
             <input type="hidden" id="hidAMCCode" runat="server" />
             <input type="hidden" id="hidFolioNo" runat="server" />
@@ -215,6 +291,15 @@
                         <asp:Label ID="lblHoldings" runat="server" Text="" CssClass="stTxt lblVal"></asp:Label>
                     </div>
                 </div>
+                <div id="sBank" runat="server" class="row">Bank : <asp:Label ID="lblBank" runat="server"></asp:Label></div>
+                <div id="sIFSC" runat="server" class="row">IFSC : <asp:Label ID="lblIFSC" runat="server"></asp:Label></div>
+                <div id="sMICR" runat="server" class="row">MICR : <asp:Label ID="lblMICR" runat="server"></asp:Label></div>
+                <div id="sAddress" runat="server" class="row">Branch Address : <asp:Label ID="lblAddress" runat="server"></asp:Label></div>
+                <div id="sAccNo" runat="server" class="row">Account No : <asp:Label ID="lblAccNo" runat="server"></asp:Label></div>
+                <div id="sAccType" runat="server" class="row">Account Type : <asp:Label ID="lblAccType" runat="server"></asp:Label></div>
+                <div id="sSchemeCode" runat="server" class="row">RTA Scheme Code : <asp:Label ID="lblSchemeCode" runat="server"></asp:Label></div>
+                <div id="isNomineeAvailable" runat="server" class="row">Nominee registered with the transfer agent</div>
+                <FT:FTWebButton ID="btnAuthorization" runat="server" Text="Authorization" CssClass="btn" />
                 </td></tr></table></td></tr></table>
                 <br />
          

@@ -10,7 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FTWebControl;
 using LORVETRO;
-using FT.MFBL;
+using LORVETRO.MFBL;
 using LORVETRO.GenericBL;
 using System.Runtime.CompilerServices;
 
@@ -777,6 +777,7 @@ public partial class MF_frmUnitHoldings : BasePage
         objUnitHoldings.strSchemeType = hidSchemeTypeSearch.Value;
         objUnitHoldings.guidRequestId = new Guid(Session.SessionID);
 
+        string strAMCPicked = ddlAMC.SelectedValue, strSchemePicked = ddlScheme.SelectedValue;
         if (objUnitHoldings.intGroupId == 0)
         {
             LookupsTable objLookupsTable = new LookupsTable();
@@ -827,6 +828,10 @@ public partial class MF_frmUnitHoldings : BasePage
             ddlAMC.DataBind();
 
         }
+        ddlAMC.Items.Insert(0, new ListItem("ALL", "0"));
+        ddlScheme.Items.Insert(0, new ListItem("ALL", "0"));
+        if (ddlAMC.Items.FindByValue(strAMCPicked) != null) ddlAMC.SelectedValue = strAMCPicked;
+        if (ddlScheme.Items.FindByValue(strSchemePicked) != null) ddlScheme.SelectedValue = strSchemePicked;
 
         var ddlClientLookup = ddlClientId;
 
@@ -894,15 +899,15 @@ public partial class MF_frmUnitHoldings : BasePage
             Context.ApplicationInstance.CompleteRequest();
         }
 
-        if (ddlFolioType.SelectedItem.Text == "C")
+        if (ddlFolioType.SelectedItem?.Text == "C")
         {
             objUnitHoldings.sFolioType = "False";
         }
-        else if (ddlFolioType.SelectedItem.Text == "I")
+        else if (ddlFolioType.SelectedItem?.Text == "I")
         {
             objUnitHoldings.sFolioType = "True";
         }
-        else if (ddlFolioType.SelectedItem.Text == "O")
+        else if (ddlFolioType.SelectedItem?.Text == "O")
         {
             objUnitHoldings.sFolioType = "True";
         }
@@ -962,7 +967,7 @@ public partial class MF_frmUnitHoldings : BasePage
             objUnitHoldings.sFolioNo = txtFolioNo.Text.ToString().Trim();
         }
 
-        hidPageSize.Value = btnGo.PageSize.ToString();
+        hidPageSize.Value = grdUnitHoldings.PageSize.ToString();
         string sSearchType;
         if (chkGroup.IsChecked == true)
         {
@@ -1056,7 +1061,7 @@ public partial class MF_frmUnitHoldings : BasePage
     {
 
         string urlToOpen = "OrderBookClient.aspx";
-        hidMenuID.Value = hidBackMenuId.Value;
+        hidMenuId.Value = hidBackMenuId.Value;
         Response.Redirect(urlToOpen, false);
     }
 
@@ -1123,15 +1128,15 @@ public partial class MF_frmUnitHoldings : BasePage
             objUnitHoldings.intGroupId = 0;
         }
 
-        if (ddlFolioType.SelectedItem.Text == "C")
+        if (ddlFolioType.SelectedItem?.Text == "C")
         {
             objUnitHoldings.sFolioType = "False";
         }
-        else if (ddlFolioType.SelectedItem.Text == "I")
+        else if (ddlFolioType.SelectedItem?.Text == "I")
         {
             objUnitHoldings.sFolioType = "True";
         }
-        else if (ddlFolioType.SelectedItem.Text == "O")
+        else if (ddlFolioType.SelectedItem?.Text == "O")
         {
             objUnitHoldings.sFolioType = "True";
         }
@@ -1216,7 +1221,7 @@ public partial class MF_frmUnitHoldings : BasePage
 
         }
 
-        hidPageSize.Value = btnGo.PageSize.ToString();
+        hidPageSize.Value = grdUnitHoldings.PageSize.ToString();
 
         objUnitHoldings.Populate(Convert.ToInt32(hidPageSize.Value));
 
@@ -1560,7 +1565,7 @@ public partial class MF_frmUnitHoldings : BasePage
         }
         else
         {
-            hidMenuID.Value = "28";
+            hidMenuId.Value = "28";
             ddlExchange.Items.Clear();
             ddlExchange.DataSource = null;
             ddlExchange.DataBind();

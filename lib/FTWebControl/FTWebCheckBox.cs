@@ -10,6 +10,12 @@ namespace FTWebControl
     /// </summary>
     public class FTWebCheckBox : CheckBox
     {
+        /// <summary>Whether the box is ticked, as 030 frmUnitHoldings asks it (compared with true).</summary>
+        public bool? IsChecked
+        {
+            get { return Checked; }
+        }
+
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
