@@ -67,4 +67,16 @@ public partial class UserControls_ClientIdUC
     {
         ClientId = string.Empty;
     }
+
+    /// <summary>Starts the control afresh: no client id typed (269 frmOrderEntry).</summary>
+    public void InitializeControls()
+    {
+        ClientControlsReset();
+    }
+
+    /// <summary>The names of the joint holders of the client typed, '|'-separated; this portal keeps no joint holders, so none.</summary>
+    public string JointHolderDetails()
+    {
+        return string.Empty;
+    }
 }

@@ -39,7 +39,7 @@
 </script>
 
         <div>
-            <asp:UpdatePanel ID="upPnlOE" runat="server">
+            <asp:UpdatePanel ID="upPnlOE" runat="server" UpdateMode="Conditional">
                 <ContentTemplate>
                     <div id="divOE" runat="server" class="oeBuy pR2 pL2">
                         <table id="divClientId" runat="server" visible="false" border="0" cellpadding="2" cellspacing="2">
@@ -195,6 +195,14 @@
                                 </td>
                               </tr>
                         </table>
+                        <asp:UpdatePanel ID="upAmtUnitsRow" runat="server">
+                            <ContentTemplate>
+                                <div id="divAmountUnitsOption" runat="server" class="columns">
+                                    Amount/Units: <asp:TextBox ID="txtAmountUnits" runat="server" CssClass="txtboxSize_small" MaxLength="14"></asp:TextBox>
+                                </div>
+                            </ContentTemplate>
+                        </asp:UpdatePanel>
+                        <asp:GridView ID="grdRejectedOTM" runat="server" Visible="false"></asp:GridView>
                         <asp:CustomValidator Display="None" ID="cvFolioNo" runat="server" ClientValidationFunction="ValidateTransaction"></asp:CustomValidator>
                         <input type="hidden" id="hidSchemeCode" runat="server" />
                         <input type="hidden" id="hidFolioMode" runat="server" />
@@ -206,6 +214,10 @@
                         <input type="hidden" id="hidOrderTime" runat="server" />
                         <input type="hidden" id="hidOption" runat="server" />
                         <input type="hidden" id="hidFolioList" runat="server" />
+                        <input type="hidden" id="hidTransactionType" runat="server" />
+                        <input type="hidden" id="hidBeneficiaryCode" runat="server" />
+                        <asp:HiddenField ID="hidJointHolder1" runat="server" />
+                        <asp:HiddenField ID="hidJointHolder2" runat="server" />
                     </div>
                     <div id="divErrMessage" runat="server" style="display: none">
                     </div>

@@ -10,14 +10,16 @@ using System.Web.UI.HtmlControls;
 using FTWebControl;
 using LORVETRO.GenericBL.BseClientVariable;
 using LORVETRO.GenericBL;
-using FT.NCentralBL;
+using LORVETRO.NCentralBL;
 using System.Collections.Generic;
 using MFTransactionEngineBL;
-using FT.V2;
+using LORVETRO.V2;
 using reWSTransactionBL;
-using FT.Analytics;
+using LORVETRO.Analytics;
 using Trading.GenericBL;
 using System.Linq;
+using LORVETRO;
+using LORVETRO.Framework.Utilities;
 public partial class MF_frmOrderEntry : BasePage
 {
     double PreviousFolioBalance = 0.0;
@@ -643,11 +645,11 @@ public partial class MF_frmOrderEntry : BasePage
         hidTransactionMode.Value = C_C_MODE_BUY;
         UserControls_ClientIdUC ClientIdSearchUC = (UserControls_ClientIdUC)divClientId.FindControl("ClientIdSearchUC");
 
-        if (ClientIdSearchUC.ClientID != null)
+        if (ClientIdSearchUC.ClientId != null)
         {
-            if (ClientIdSearchUC.ClientID != "")
+            if (ClientIdSearchUC.ClientId != "")
             {
-                Session[C_S_CLIENTID] = ClientIdSearchUC.ClientID;
+                Session[C_S_CLIENTID] = ClientIdSearchUC.ClientId;
                 Session[C_S_SESSION_JOINTHOLDER_NAMES] = ClientIdSearchUC.JointHolderDetails();
 
             }

@@ -329,4 +329,17 @@ public partial class MF_frmOrderEntry {
     /// divSuccessFlag control.
     /// </summary>
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divSuccessFlag;
+    
+    /// <summary>
+    /// upAmtUnitsRow, divAmountUnitsOption, txtAmountUnits, grdRejectedOTM, hidTransactionType, hidBeneficiaryCode,
+    /// hidJointHolder1, hidJointHolder2: the controls the code-behind uses that the markup lacked (added to it).
+    /// </summary>
+    protected global::System.Web.UI.UpdatePanel upAmtUnitsRow;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl divAmountUnitsOption;
+    protected global::System.Web.UI.WebControls.TextBox txtAmountUnits;
+    protected global::System.Web.UI.WebControls.GridView grdRejectedOTM;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidTransactionType;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidBeneficiaryCode;
+    protected global::System.Web.UI.WebControls.HiddenField hidJointHolder1;
+    protected global::System.Web.UI.WebControls.HiddenField hidJointHolder2;
 }

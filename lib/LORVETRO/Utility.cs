@@ -158,5 +158,24 @@ namespace LORVETRO
             object pending = SessionManager.GetSessionObject(AuthenticationPendingKey);
             return pending == null || !ReferenceEquals(pending, SessionManager.GetLoggedinUser);
         }
+
+        /// <summary>The text of a message code (tbl_Messages, kind MSG); a code with no text is given as it is.</summary>
+        public static string GetMessage(string strMsgCode)
+        {
+            return GenericBL.MsgManager.GetMsgCodeValue(strMsgCode);
+        }
+
+        /// <summary>Shows the user a message (a message code's text, or the text given) in a box when the page has loaded.</summary>
+        public static void ShowMessage(Page page, string strMessage)
+        {
+            ShowMessage(page, strMessage, "ShowMessage");
+        }
+
+        /// <summary>As ShowMessage(page, message); strKey tells the page's messages apart (one of a key a page).</summary>
+        public static void ShowMessage(Page page, string strMessage, string strKey)
+        {
+            ScriptManager.RegisterStartupScript(page, page.GetType(), strKey,
+                "alert('" + HttpUtility.JavaScriptStringEncode(GetMessage(strMessage)) + "');", true);
+        }
     }
 }

@@ -1,0 +1,8 @@
+// The namespace LORVETRO.NCentralBL: 269's code-behind (269_part/src/frmOrderEntry.aspx.cs) names it in a using line and calls nothing from it.
+// This empty type only makes the namespace exist.
+namespace LORVETRO.NCentralBL
+{
+    internal static class NCentralBLNamespace
+    {
+    }
+}

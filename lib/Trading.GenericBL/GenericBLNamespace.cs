@@ -1,0 +1,8 @@
+// The namespace Trading.GenericBL: 269's code-behind (269_part/src/frmOrderEntry.aspx.cs) names it in a using line and calls nothing from it.
+// This empty type only makes the namespace exist.
+namespace Trading.GenericBL
+{
+    internal static class GenericBLNamespace
+    {
+    }
+}
