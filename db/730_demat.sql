@@ -5,7 +5,7 @@
 -- A user's PAN and mobile number (GenUtil.GetUserPan, GetUserMobileNumber): a DP account is the user's when its
 -- PAN and user are the user's.
 alter table users add column pan_no varchar(10) not null default '';
-alter table users add column mobile_no varchar(15) not null default '';
+alter table users add column if not exists mobile_no varchar(15) not null default '';
 
 -- Seed users of the demat pages (group HO; password column = upper-case hex MD5): DEMAT1/demat789 holds two DP
 -- accounts, DEMAT2/dematb789 one.

@@ -4,8 +4,13 @@
 /// namespace: the callers name it Constants.X (their "using Constants;" lines, which no namespace answers, are
 /// dropped, or made "using static Constants;").
 /// </summary>
-public static class Constants
+public class Constants
 {
+    /// <summary>Only names: LORVETRO.BasePage.Constants (a page's own name for these) derives from it.</summary>
+    protected Constants()
+    {
+    }
+
     // Outcomes and counts the DP gateway's calls answer with (their ref cResponse).
     public const string CONST_SUCCESS = "SUCCESS";
     public const string CONST_FAILURE = "FAILURE";
@@ -98,4 +103,19 @@ public static class Constants
     {
         Single
     }
+
+    // The frames, session keys and prefix the mutual-fund order box (269 frmOrderEntry) shares with its base.
+
+    /// <summary>The frames a page is shown in.</summary>
+    public enum FrameType
+    {
+        /// <summary>The site's own frame.</summary>
+        C_S_DefaultFrame
+    }
+
+    /// <summary>Session key of the request number an order box opened from another window was given.</summary>
+    public const string OE_ElsspRequestSessionKey = "OE_ElsspRequestId";
+
+    /// <summary>Prefix of the session key under which that window left its user (followed by the request number).</summary>
+    public const string Bse_Source = "Bse_Source_";
 }
