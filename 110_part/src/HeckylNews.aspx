@@ -1,5 +1,5 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="HeckylNews.aspx.cs" Inherits="HeckylNews" %>
-<%@ OutputCache Location="None" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="HeckylNews.aspx.cs" Inherits="HeckylNews" %>
+<% Response.Cache.SetCacheability(HttpCacheability.NoCache); %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

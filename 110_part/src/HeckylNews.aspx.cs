@@ -39,7 +39,7 @@ public partial class HeckylNews: LORVETRO.BasePageUI
                 // page script then loads the bare news address.
                 if (hidNewsView.Value == "ON")
                 {
-                    hidQueryStr.Value = "?uid=" + Convert.ToString(objUser.UserId) + "&sid=" + Convert.ToString(CommonMethods.GetOCBackOfficeSessionId(objUser.UserId, objUser.GroupId, objUser.OCToken)) + "&Mode=" + ConfigManager.NEWS_MODE;
+                    hidQueryStr.Value = "?uid=" + Convert.ToString(objUser.UserId) + "&sid=" + Convert.ToString(LORVETRO.iNetNet.CommonMethods.GetOCBackOfficeSessionId(objUser.UserId, objUser.GroupId, objUser.OCToken)) + "&Mode=" + ConfigManager.NEWS_MODE;
                 }
             }
 

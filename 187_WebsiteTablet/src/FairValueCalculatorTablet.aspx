@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/Trading/FairValueCalculator.aspx.cs" Inherits="FairValueCalculator" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="~/Trading/FairValueCalculator.aspx.cs" Inherits="FairValueCalculator" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <html xmlns="http://www.w3.org/1999/xhtml">

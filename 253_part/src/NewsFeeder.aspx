@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="NewsFeeder.aspx.cs" Inherits="Trading_NewsFeeder" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="NewsFeeder.aspx.cs" Inherits="Trading_NewsFeeder" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="OptionValueCalculator.aspx.cs" Inherits="OptionValueCalculator" %>
