@@ -158,7 +158,7 @@ namespace LORVETRO.PaymentGateway
 
 
 
-            ReportDataSource reportDataSource2 = new ReportDataSource("SI_Report", ObjTrxn.FundTransferReportGet(strTrxnType, strType, strStatus, strFrom_Date
+            ReportDataSource reportDataSource2 = new ReportDataSource("SI_Report", UtilityFunctions.ObjTran.FundTransferReportGet(strTrxnType, strType, strStatus, strFrom_Date
                                                                                                                  , strTo_Date, "2", ddlType.Text,strClientId,"All",bankId));
 
 

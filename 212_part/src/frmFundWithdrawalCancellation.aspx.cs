@@ -351,7 +351,43 @@ public partial class PaymentGateway_frmFundWithdrawalCancellation : BasePage
     }
     #endregion
 
+    #region Grid Events
+
+    protected void dgfunds_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        dgfunds.PageIndex = e.NewPageIndex;
+        BindGrid();
+    }
+
+    /// <summary>Cancel cancels the row's withdrawal request (its reference, the link's argument) as the admin, then lists again.</summary>
+    protected void dgfunds_RowCommand(object sender, GridViewCommandEventArgs e)
+    {
+        if (e.CommandName == "CancelRequest")
+        {
+            ServicesFactory.CreateFundWithdrawalService().CancelWithdrawalPG(Convert.ToString(e.CommandArgument), Convert.ToInt32(Session[SessionKey.AdminId]), Convert.ToString(Session["AdminName"]));
+            BindGrid();
+        }
+    }
+
+    /// <summary>Cancel is offered on pending requests only; the export and print row shows once requests are listed.</summary>
+    protected void dgfunds_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow)
+        {
+            DataRowView row = (DataRowView)e.Row.DataItem;
+            LinkButton lnkbtnCancel = (LinkButton)e.Row.FindControl("lnkbtnCancel");
+            lnkbtnCancel.CommandArgument = Convert.ToString(row["sTxnRefNo"]);
+            lnkbtnCancel.Visible = Convert.ToString(row["Status"]) == "P";
+            trExcel.Visible = true;
+        }
+    }
+
+    #endregion
+
     #region Private Methods
+
+    /// <summary>The requests last exported or printed.</summary>
+    private DataSet dsFACReport;
 
     private void all_Enables()
     {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="FundAllocationReport.aspx.cs" Theme="Blue" Inherits="PaymentGateway_FundAllocationReport" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="FundAllocationReport.aspx.cs" Theme="Blue" Inherits="PaymentGateway_FundAllocationReport" Culture="en-GB" %>
 
 <%@ Register TagPrefix="uc1" TagName="PopupHeader" Src="~/UserControls/PopupHeader.ascx" %>
 <%@ Register TagPrefix="uc1" TagName="DateTimePickerUC" Src="~/UserControls/DateTimePickerUC.ascx" %>

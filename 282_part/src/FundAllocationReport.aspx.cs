@@ -21,7 +21,7 @@ using LORVETRO.TradingBL;
 using LORVETRO.GenericBL;
 using LORVETRO;
 
-public partial class PaymentGateway_FundAllocationReport : BasePage
+public partial class PaymentGateway_FundAllocationReport : LORVETRO.PaymentGateway.BasePage
 {
     #region Private Variables
 
@@ -474,10 +474,10 @@ public partial class PaymentGateway_FundAllocationReport : BasePage
                     }
                 }
 
-                // Cell 3 is the Amount column in the grid's column order. Negative values lose
+                // Cell 3 is the Amount column in the grid's column order (the row's nAmount). Negative values lose
                 // their sign and gain brackets, e.g. -1234.5 shows "(1,234.50)" and 1234.5 shows
                 // "1,234.50". N2 uses the current culture's separators.
-                e.Row.Cells[3].Text = ((Convert.ToDecimal(oDataRowView[3]) < 0) ? "(" + String.Format("{0:N2}", Math.Abs(Convert.ToDecimal(oDataRowView[3]))).ToString() + ")" : String.Format("{0:N2}", Convert.ToDecimal(oDataRowView[3])));
+                e.Row.Cells[3].Text = ((Convert.ToDecimal(oDataRowView["nAmount"]) < 0) ? "(" + String.Format("{0:N2}", Math.Abs(Convert.ToDecimal(oDataRowView["nAmount"]))).ToString() + ")" : String.Format("{0:N2}", Convert.ToDecimal(oDataRowView["nAmount"])));
             }
         }
         catch (Exception err)

@@ -36,7 +36,7 @@ namespace LORVETRO.PaymentGateway
                 // culture-specific resource lookup; otherwise the base title is used unchanged.
                 if (Request.Cookies.Get("cookieLanguage") != null)
                 {
-                    hidErrMsgTitle.Value = DALNOTIX.Shared.Trading.ResourceManager.GetCultureSpecificNames(base.ErrorMessageTitle);
+                    hidErrMsgTitle.Value = LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames(base.ErrorMessageTitle);
                 }
                 else
                 {

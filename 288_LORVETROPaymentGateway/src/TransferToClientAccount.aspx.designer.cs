@@ -6,7 +6,7 @@ namespace LORVETRO.PaymentGateway
 
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
 
-        protected global::LORVETRO.PaymentGateway.PopupHeader PopupHeader1;
+        protected global::UserControls_PopupHeader PopupHeader1;
 
         protected global::LORVETRO.PaymentGateway.PGNavigator PGMenus1;
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="FundAllocationSettings.aspx.cs" Inherits="PaymentGateway_FundAllocationSettings" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="../PaymentGateway_FundAllocationSettings.cs" Inherits="PaymentGateway_FundAllocationSettings" Theme="Blue" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PGNavigator.ascx" TagName="PGMenus" TagPrefix="uc2" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftwc" %>
@@ -29,6 +29,12 @@
             <input type="hidden" id="hdbalance" runat="server" value="" />
             <input type="hidden" id="hdWDFlag" runat="server" value="" />
             <input type="hidden" id="hidErrMsgTitle" runat="server" />
+            <input type="hidden" id="hdIPAddress" runat="server" value="" />
+            <input type="hidden" id="hFAUserID" runat="server" value="" />
+            <input type="hidden" id="hidUpdFunSettings" runat="server" value="" />
+            <input type="hidden" id="hidUpdKeys" runat="server" value="" />
+            <asp:HyperLink ID="AboutLinkID" runat="server" Text="About" />
+            <asp:HyperLink ID="HelpLinkID" runat="server" Text="Help" />
             
             <div id="divmain">
                 <table style="width: 100%" cellpadding="0" cellspacing="0" border="0">
@@ -44,19 +50,35 @@
                                     <asp:BoundField HeaderText="&nbsp;Product" ReadOnly="True" DataField="sProductName" />
                                     <asp:TemplateField HeaderText="Move Up">
                                         <ItemTemplate>
-                                            <asp:ImageButton ID="imgMoveUp" runat="server" style="cursor:pointer" ImageUrl="~/images/ArrowUp.gif" CommandName="SelectUp" />
+                                            <asp:ImageButton ID="imgMoveUp" runat="server" style="cursor:pointer" ImageUrl="~/images/ArrowUp.gif" CommandName="SelectUp" CommandArgument='<%# Eval("nFASettingsId") %>' />
+                                            <asp:Label ID="lblFASettingsId" runat="server" Text='<%# Eval("nFASettingsId") %>' Visible="false" />
+                                            <asp:Label ID="lblProductCode" runat="server" Text='<%# Eval("nProductCode") %>' Visible="false" />
+                                            <asp:Label ID="lblBalance" runat="server" Text='<%# Eval("nBalance") %>' Visible="false" />
+                                            <asp:Label ID="lblKey" runat="server" Text='<%# Eval("sKey") %>' Visible="false" />
                                         </ItemTemplate>
                                         <HeaderStyle HorizontalAlign="Center" Width="80px" />
                                         <ItemStyle HorizontalAlign="Center" />
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Move Down">
                                         <ItemTemplate>
-                                            <asp:ImageButton ID="imgMoveDown" runat="server" style="cursor:pointer" ImageUrl="~/images/ArrowDown.gif" CommandName="SelectDown" />
+                                            <asp:ImageButton ID="imgMoveDown" runat="server" style="cursor:pointer" ImageUrl="~/images/ArrowDown.gif" CommandName="SelectDown" CommandArgument='<%# Eval("nFASettingsId") %>' />
                                         </ItemTemplate>
                                         <HeaderStyle HorizontalAlign="Center" Width="100px" />
                                         <ItemStyle HorizontalAlign="Center" />
                                     </asp:TemplateField>
                                     <asp:BoundField HeaderText="ProductCode" Visible="False" DataField="nProductCode" />
+                                    <asp:TemplateField HeaderText="From / To e-PIN">
+                                        <ItemTemplate>
+                                            <asp:TextBox ID="txtFromEpin" runat="server" Text='<%# Eval("sFromEpin") %>' Width="60px" />
+                                            <asp:TextBox ID="txtToEpin" runat="server" Text='<%# Eval("sToEpin") %>' Width="60px" />
+                                        </ItemTemplate>
+                                    </asp:TemplateField>
+                                    <asp:TemplateField>
+                                        <ItemTemplate>
+                                            <asp:CheckBox ID="chkActive" runat="server" Checked='<%# Eval("bActive") %>' />
+                                        </ItemTemplate>
+                                        <ItemStyle HorizontalAlign="Center" />
+                                    </asp:TemplateField>
                                 </Columns>
                             </asp:GridView>
                         </td>

@@ -22,6 +22,8 @@ namespace ASP
         protected override void FrameworkInitialize()
         {
             base.FrameworkInitialize();
+            // The base (132's FundsTransferReport) builds its own page's tree; this page's tree takes its place.
+            Controls.Clear();
             BuildControlTree();
             // Request validation is switched on here, so later reads of Form, QueryString or
             // Cookies throw if they carry markup-like input.
@@ -147,7 +149,7 @@ namespace ASP
             writer.Write("TITLE_SCRIPT_PLACEHOLDER");
             // The localised title lands inside a single-quoted script string that the text written
             // next closes with "');".
-            writer.Write(LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames(PageHeaderTitle));
+            writer.Write(LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames(PopupHeaderTitle));
             writer.Write("');\r\n                        setDivHeight();\r\n                    });\r\n\t            </script>\r\n\r\n                <div class=\"w640\">\r\n                    ");
             container.Controls[8].RenderControl(writer);
             writer.Write("\r\n                </div>\r\n            </div>\r\n            <div class=\"w985\">\r\n                ");

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="FundsTransferReport.aspx.cs" Inherits="LORVETRO.PaymentGateway.FundsTransferReport" %>
