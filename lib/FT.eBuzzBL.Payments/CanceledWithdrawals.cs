@@ -7,12 +7,24 @@ using System.Data;
 namespace FT.eBuzzBL.Payments
 {
     /// <summary>
-    /// Withdrawal requests as the cancellation screen lists them. A grid bound to the list gets ToTable's rows, whose
-    /// column names (one with spaces, "Cancelled Date Time") the grid's columns name; the exports overwrite cells of
-    /// that table with texts, so its columns hold any value.
+    /// Withdrawal requests as the cancellation screen lists them. A grid bound to them gets ToTable's rows (a list
+    /// source, not a list of the requests), whose column names (one with spaces, "Cancelled Date Time") the grid's
+    /// columns name; the exports overwrite cells of that table with texts, so its columns hold any value.
     /// </summary>
-    public class CanceledWithdrawals : List<CanceledWithdrawal>, IListSource
+    public class CanceledWithdrawals : IListSource
     {
+        private readonly List<CanceledWithdrawal> items = new List<CanceledWithdrawal>();
+
+        public void Add(CanceledWithdrawal withdrawal)
+        {
+            items.Add(withdrawal);
+        }
+
+        public CanceledWithdrawal[] ToArray()
+        {
+            return items.ToArray();
+        }
+
         private static readonly string[] Columns =
         {
             "Product", "sTxnRefNo", "nAmount", "TransactionDate", "sCancelledBy", "Cancelled Date Time", "Status", "sBankId",
@@ -28,7 +40,7 @@ namespace FT.eBuzzBL.Payments
             {
                 table.Columns.Add(column, typeof(object));
             }
-            foreach (CanceledWithdrawal w in this)
+            foreach (CanceledWithdrawal w in items)
             {
                 table.Rows.Add(w.Product, w.sTxnRefNo, w.nAmount, w.TransactionDate, w.sCancelledBy,
                     w.CanceledDate.HasValue ? (object)w.CanceledDate.Value : DBNull.Value, w.Status, w.sBankId, w.sBankAccountNo,
