@@ -11,8 +11,9 @@ using LORVETRO.TradingBL;
 /// <summary>
 /// The login page (code-behind ~/Login/LoginDefault.aspx.cs, which the login layouts' generated classes derive from;
 /// the layouts joined are ~/Login/LoginPage6.aspx, the page LOGIN_MASTERPAGE_NAME names, LoginTab (tablets), LoginM
-/// (phones), LoginPage3, LoginPage260911, LoginPage270711, LoginPage280311 and LoginPage250612; a control that a layout
-/// does not build is left alone, and a step it lacks is not taken): client id (and group id where
+/// (phones), LoginPage3, LoginPage260911, LoginPage270711, LoginPage280311, LoginPage250612, LoginDefault, LoginPage10710,
+/// LoginPage4444, LoginPage280510, LoginPage1410 and LoginPage250610; a control that a layout does not build is left
+/// alone, and a step it lacks is not taken): client id (and group id where
 /// the exchange plaza is on) and password are checked by Authentication; a wrong password shows the message with the
 /// attempts left, an already logged-in user is asked whether to log in again here (Yes/No), a password that must be
 /// changed sends the user to the change-password page, a user whose record asks for it gives a one-time password
@@ -56,6 +57,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     protected HtmlGenericControl CustArea6;
     protected HtmlGenericControl custArea2;
     protected FTWebLiteral loginheader;
+    protected FTWebLiteral FTWebLiteral1;
     protected FTWebLiteral FTWebLiteral2;
     protected FTWebLiteral FTWebLiteral3;
     protected FTWebLiteral clickhere;

@@ -5,7 +5,7 @@ namespace Site.Tests;
 /// <summary>
 /// The other login layouts on the one login code-behind (lib/Login_LoginDefault.cs), each at its own path: the
 /// tablet's (LoginTab, which the start page shows for ?Tablet=1), the phone's (LoginM, for ?Mobile=Y from a phone)
-/// and five more; a control a layout does not build is left alone.
+/// and eleven more; a control a layout does not build is left alone.
 /// </summary>
 [Collection("site")]
 public class LoginLayoutsTests(SiteHost site)
@@ -15,14 +15,25 @@ public class LoginLayoutsTests(SiteHost site)
     public static TheoryData<string> Layouts => new()
     {
         "/Login/LoginTab.aspx", "/Login/LoginPage3.aspx", "/Login/LoginPage260911.aspx", "/Login/LoginPage280311.aspx",
-        "/Login/LoginPage270711.aspx", "/Login/LoginM.aspx", "/Login/LoginPage250612.aspx",
+        "/Login/LoginPage270711.aspx", "/Login/LoginM.aspx", "/Login/LoginPage250612.aspx", "/Login/LoginDefault.aspx",
+        "/Login/LoginPage10710.aspx", "/Login/LoginPage4444.aspx", "/Login/LoginPage280510.aspx", "/Login/LoginPage1410.aspx",
+        "/Login/LoginPage250610.aspx",
     };
 
     /// <summary>The layouts that build the force-login question (Yes/No).</summary>
     public static TheoryData<string> LayoutsWithYesNo => new()
     {
         "/Login/LoginTab.aspx", "/Login/LoginPage280311.aspx", "/Login/LoginPage270711.aspx", "/Login/LoginM.aspx",
-        "/Login/LoginPage250612.aspx",
+        "/Login/LoginPage250612.aspx", "/Login/LoginDefault.aspx", "/Login/LoginPage10710.aspx", "/Login/LoginPage4444.aspx",
+        "/Login/LoginPage280510.aspx", "/Login/LoginPage1410.aspx", "/Login/LoginPage250610.aspx",
+    };
+
+    /// <summary>The layouts that build the one-time-password step (divSecondLevelAuth with txtOtp1 and Authenticate).</summary>
+    public static TheoryData<string> LayoutsWithOtp => new()
+    {
+        "/Login/LoginPage3.aspx", "/Login/LoginPage280311.aspx", "/Login/LoginPage270711.aspx", "/Login/LoginM.aspx",
+        "/Login/LoginPage250612.aspx", "/Login/LoginDefault.aspx", "/Login/LoginPage10710.aspx", "/Login/LoginPage4444.aspx", "/Login/LoginPage280510.aspx",
+        "/Login/LoginPage1410.aspx", "/Login/LoginPage250610.aspx",
     };
 
     Browser Open(string path)
@@ -71,6 +82,25 @@ public class LoginLayoutsTests(SiteHost site)
         b.PostBack("btnNo");
         Assert.Equal(302, b.Status);
         Assert.Equal(path, b.Location);
+    }
+
+    [Theory]
+    [MemberData(nameof(LayoutsWithOtp))]
+    public void UserWithSecondLevelAuthenticationGivesTheOtpOnTheLayoutAndIsThenLoggedIn(string path)
+    {
+        var user = LoginTests.NewUser(site, "LAYOTP", "otp78901", "update users set second_level_auth = true where user_id = 'LAYOTP'; " +
+                                                               "delete from second_level_auth_otp where user_id = 'LAYOTP'; " +
+                                                               "insert into second_level_auth_otp values ('LAYOTP', 'HO', '482913');");
+        var b = LoginTests.PostLogin(Open(path), user, "otp78901");
+        Assert.Equal("divSecondLevelAuth", LoginTests.Step(b));
+        Assert.DoesNotContain("OpenWindow(", b.Html);
+
+        b.PostBack("btnAuthenticate", ("txtOtp1", "111111"));
+        Assert.Contains(">Invalid OTP</span>", b.Html);
+        b.PostBack("btnAuthenticate", ("txtOtp1", "482913"));
+        Assert.Contains("OpenWindow('/Trading/NetNet.aspx", b.Html);
+        b.Get("/Communicator.aspx");
+        Assert.Contains("strUserId='LAYOTP'", b.Html);
     }
 
     [Theory]

@@ -11,7 +11,6 @@ namespace ASP {
     /// <summary>
     ///Login_loginpage10710_aspx 的源代码。
     ///</summary>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class login_loginpage10710_aspx : global::Login_LoginDefault, System.Web.IHttpHandler {
         /// <summary>
         /// Builds the first one-time password box. DebuggerNonUserCode makes the debugger step over

@@ -14,7 +14,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Trading;
     using Trading.VK;
-    using WebUtility;
     
     
     public partial class login_loginpage4444_aspx : global::Login_LoginDefault, global::System.Web.IHttpHandler {

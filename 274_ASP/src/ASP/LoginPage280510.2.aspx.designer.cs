@@ -339,13 +339,13 @@ namespace ASP {
         /// Auto-generated method. Do not modify.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_vkuc_ascx __BuildControlVKUC2() {
-            global::usercontrols_vkuc_ascx @__ctrl;
+        private global::ASP.usercontrols_vkuc_ascx __BuildControlVKUC2() {
+            global::ASP.usercontrols_vkuc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::usercontrols_vkuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_vkuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_vkuc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_vkuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_vkuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_vkuc_ascx();
             }
             this.VKUC2 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -469,7 +469,7 @@ namespace ASP {
             @__ctrl.Controls.Add(@__ctrl5);
             
             #line 470 "G.Trader_Odin_Web\global\HTML\Login\LoginPage280510.aspx"
-            global::usercontrols_vkuc_ascx @__ctrl6;
+            global::ASP.usercontrols_vkuc_ascx @__ctrl6;
             @__ctrl6 = this.__BuildControlVKUC2();
             
             #line 470 "G.Trader_Odin_Web\global\HTML\Login\LoginPage280510.aspx"

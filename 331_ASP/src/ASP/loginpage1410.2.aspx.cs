@@ -14,25 +14,13 @@ using Commons;
 using System.Net.Sockets;
 
 
-public partial class Login_LoginDefault : System.Web.UI.Page
+public partial class Login_LoginDefault
 {
     /// <summary>
-    /// The build methods below assign these fields to the controls they create, so page code
-    /// reaches the same instances that are rendered.
+    /// The build methods below assign the fields of the controls they create (declared once, in
+    /// lib/Login_LoginDefault.cs), so page code reaches the same instances that are rendered.
     /// </summary>
-    protected global::ASP.vkuc_ascx vkuc;
-
-    protected HtmlAnchor aTnC;
-    protected HtmlGenericControl divTnC;
-    protected FTWebControl.FTWebRequiredFieldValidator rfvGroupId;
-    protected FTWebControl.FTWebRegularExpressionValidator revGroupId;
-    protected FTWebControl.FTWebRequiredFieldValidator rfvClientId;
-    protected FTWebControl.FTWebRequiredFieldValidator rfvPassword;
-    protected FTWebControl.FTWebRegularExpressionValidator revClientId;
-    protected FTWebControl.FTWebRegularExpressionValidator revPassword;
-    protected FTWebControl.FTWebRegularExpressionValidator revProxyIP;
-    protected FTWebControl.FTWebRegularExpressionValidator revProxyPort;
-    protected HtmlGenericControl divJSEnabled;
+    protected global::ASP.usercontrols_vkuc_ascx vkuc;
 
 }
 

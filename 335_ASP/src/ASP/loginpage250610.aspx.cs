@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace ASP {
-[System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
 public partial class login_loginpage250610_aspx : global::Login_LoginDefault, System.Web.IHttpHandler {
     /// <summary>
     /// Returns whitespace that follows the terms label inside aTnC. It only shapes the emitted

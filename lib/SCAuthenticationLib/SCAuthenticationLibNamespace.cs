@@ -1,0 +1,8 @@
+// The namespace SCAuthenticationLib: the generated class of the login layout ~/Login/LoginPage4444.aspx (272) names it in a using
+// line and calls nothing from it. This empty type only makes the namespace exist.
+namespace SCAuthenticationLib
+{
+    internal static class SCAuthenticationLibNamespace
+    {
+    }
+}
