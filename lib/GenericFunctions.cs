@@ -6,7 +6,7 @@ using Npgsql;
 
 /// <summary>
 /// Helpers of the back-office screens (081 BackOfficeClient; 217 calls it too): financial years, lists filled from a
-/// table, and the rights a user has (usr_rights, db/370_backoffice.sql).
+/// table, the exchanges, and the rights a user has (usr_rights, db/370_backoffice.sql).
 /// </summary>
 public static class GenericFunctions
 {
@@ -52,6 +52,15 @@ public static class GenericFunctions
         ddl.DataTextField = strTextField;
         ddl.DataValueField = strValueField;
         ddl.DataBind();
+    }
+
+    /// <summary>
+    /// Fills the list with the exchanges (the normal market segments of market_segments, db/500_market.sql), in the order
+    /// of their ids; each item's text and value are the segment's name ("NSE").
+    /// </summary>
+    public static void PopulateExchanges(DropDownList ddl)
+    {
+        FillDropDown(ddl, "exchange", "exchange", "market_segments", "normal ORDER BY segment_id");
     }
 
     /// <summary>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="SetAlerts.aspx.cs" Inherits="Trading_SetAlerts" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SetAlerts.aspx.cs" Inherits="Trading_SetAlerts" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopUpHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/SetAlertsUC.ascx" TagName="SetAlerts" TagPrefix="uc2" %>
 
@@ -41,3 +41,6 @@
     </form>
 </body>
 </html>
+<script language="javascript" type="text/javascript">
+    CONST_EX_ALLOWED = '<%=strExAllowed%>';
+</script>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/Trading/SetAlerts.aspx.cs" Inherits="Trading_SetAlerts" EnableEventValidation="false" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="~/Trading/SetAlerts.aspx.cs" Inherits="Trading_SetAlerts" EnableEventValidation="false" ValidateRequestMode="Disabled" %>
 <%@ Register Src="~/UserControls/LookupUCTablet.ascx" TagName="LookupUCTablet" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc3" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="AuctionStatusView.aspx.cs" Inherits="Trading_AuctionStatusView" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="AuctionStatusView.aspx.cs" Inherits="Trading_AuctionStatusView" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 

@@ -10,7 +10,7 @@ using AppConstants;
 using DBFetcher;
 using System.Data.SqlClient;
 
-using Utilities;
+using static Utilities;
 
 public partial class Trading_AuctionStatusView : System.Web.UI.Page
 {

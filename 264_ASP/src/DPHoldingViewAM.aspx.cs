@@ -474,7 +474,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
                         FormatedString = "";
                         FormatedString = Convert.ToString(Convert.ToString(i + 1).PadLeft(5, '0')) + "|" + CLIENT_CODE + "|" + SCRIP_CODE + "|" + QUANTITY + "|";
-                        FormatedString = FormatedString + DateTime.Now.ToString("yyyyMMHMMss") + Environment.NewLine;
+                        FormatedString = FormatedString + DateTime.Now.ToString("yyyyMMHMMss") + System.Environment.NewLine;
 
                         strFileContents = strFileContents + FormatedString;
 
@@ -491,7 +491,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
                 string strHeader = "HR0304201136" + "|" + Convert.ToString(Convert.ToInt32(HOLD_CLIENT_CODE.Length)).PadLeft(3, '0') + "|" +
                                     Convert.ToString(Convert.ToInt32(HOLD_CLIENT_CODE.Length)).PadLeft(12, '0') + "|" + Convert.ToString(Convert.ToInt32(HOLD_CLIENT_CODE.Length)) + "|" + "14" + "|";
 
-                string FinalContent = strHeader + Environment.NewLine + strFileContents;
+                string FinalContent = strHeader + System.Environment.NewLine + strFileContents;
 
                 using (System.IO.FileStream fs = System.IO.File.Create(pathSend))
                 {
@@ -632,7 +632,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
                         FormatedString = "";
                         FormatedString = Convert.ToString(Convert.ToString(i + 1).PadLeft(5, '0')) + "|" + CLIENT_CODE + "|" + SCRIP_CODE + "|" + QUANTITY + "|";
-                        FormatedString += DateTime.Now.ToString("yyyyMMHMMss") + Environment.NewLine;
+                        FormatedString += DateTime.Now.ToString("yyyyMMHMMss") + System.Environment.NewLine;
 
                         strFileContents = strFileContents + FormatedString;
 
@@ -649,7 +649,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
                 string strHeader = "HR0304201137" + "|" + Convert.ToString(Convert.ToInt32(HOLD_CLIENT_CODE.Length)).PadLeft(3, '0') + "|" +
                                     Convert.ToString(Convert.ToInt32(HOLD_CLIENT_CODE.Length)).PadLeft(12, '0') + "|" + Convert.ToString(Convert.ToInt32(HOLD_CLIENT_CODE.Length)) + "|" + "15" + "|";
 
-                string FinalContent = strHeader + Environment.NewLine + strFileContents;
+                string FinalContent = strHeader + System.Environment.NewLine + strFileContents;
 
                 using (System.IO.FileStream fs = System.IO.File.Create(pathSend))
                 {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Reports_AlertsLog" CodeFile="AlertsLog.aspx.cs" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Reports_AlertsLog" CodeBehind="AlertsLog.aspx.cs" %>
 <%@ Register src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="../UserControls/FTReportGridUC.ascx" TagPrefix="uc2" TagName="FTReportGridUC" %>
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="../Trading/MarketStatus.aspx.cs" Inherits="MarketStatus" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="../Trading/MarketStatus.aspx.cs" Inherits="MarketStatus" %>
 
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="../UserControls/MarketStatusTabletUC.ascx" TagName="MarketStatusUC" TagPrefix="uc2" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="SecurityInfo.aspx.cs" Inherits="SecurityInfo" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SecurityInfo.aspx.cs" Inherits="SecurityInfo" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="../UserControls/PageMenuMUC.ascx" TagName="PageMenuUC" TagPrefix="uc3" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="MarketStatusTabletUC.cs" Inherits="UserControls_MarketStatusTabletUC" %>
+<asp:GridView ID="gvMarketStatus" runat="server" />
