@@ -118,4 +118,44 @@ public class Constants
 
     /// <summary>Prefix of the session key under which that window left its user (followed by the request number).</summary>
     public const string Bse_Source = "Bse_Source_";
+
+    // The old position conversion page (185 PositionConversion_Old) and the trading server's answers it reads
+    // (AdminBL.DoPosConversionWork: fields separated by FIELDSEPERATOR).
+
+    /// <summary>The resource set the page's texts are read from (Util.GetResourceValue): the site keeps one.</summary>
+    public const string RESOURCE_FILE_NAME = "Resource";
+    public const string BUY = "B";
+    public const string SELL = "S";
+    public const string BOOKTYPE_REGULAR = "REGULAR";
+    public const string BOOKTYPE_DELIVERY = "DELIVERY";
+
+    /// <summary>The market statuses of a segment in which orders are refused (IsMarketOpen).</summary>
+    public const int MKT_SEG_NOT_STARTED = 0;
+    public const int MKT_SEG_CLOSED = 2;
+
+    public const char FIELDSEPERATOR = '|';
+
+    /// <summary>The fewest rows a stored procedure gives when it found something (Util.GetRecordset).</summary>
+    public const int RECORD_FOUND = 1;
+
+    public const string SYSTEM_ERR_MSG = "System error. Please try again later.";
+
+    /// <summary>Sizes in the trading server's answers.</summary>
+    public static class SQL_SP_RESP
+    {
+        /// <summary>The length a recordset's text exceeds when it holds rows.</summary>
+        public const int MIN_VAL = 0;
+
+        public static class DATA_END_POS
+        {
+            /// <summary>The fields of a refusal; an answer with more carries the margin after them.</summary>
+            public const int TRADING_ERR_END = 15;
+        }
+    }
+
+    // The smart order log (194): its name among the reports, and the session keys of a report's column choice (the
+    // choice asked for, and the one in force).
+    public const string SORLOG_PAGE = "SORLOG";
+    public const string SES_COL_INDEX = "SES_COL_INDEX";
+    public const string REQ_COL_INDEX = "REQ_COL_INDEX";
 }

@@ -4,7 +4,9 @@
 // Only the constructs the given SQL uses are turned:
 // - "Exec name arg, arg, …" (003 AuthenticateDiet) runs the PostgreSQL function of that name;
 // - "select top n ..." (316 RequestAtom) becomes "select ... limit n";
-// - the table hint "(nolock)" / "with (nolock)" (316) goes: PostgreSQL readers never block.
+// - the table hint "(nolock)" / "with (nolock)" (316) goes: PostgreSQL readers never block;
+// - a bracketed name "[Exch OrderID]" (194 SmartOrderLog's aliases) becomes the quoted name "Exch OrderID";
+// - a procedure's named argument "@iScripCode = 5" (185 PositionConversion_Old) becomes "iScripCode => 5".
 // Quoted values are left as they are. A connection string written for SQL Server names the same server for Npgsql.
 using System;
 using System.Data.Common;
@@ -25,6 +27,10 @@ public static class SqlDialect
 
     private static readonly Regex NoLock = new Regex(@"\s*(?:\bwith\s*)?\(\s*nolock\s*\)", RegexOptions.IgnoreCase);
 
+    private static readonly Regex Bracketed = new Regex(@"\[([A-Za-z_][^\[\]]*)\]");
+
+    private static readonly Regex NamedArgument = new Regex(@"@([A-Za-z_][A-Za-z0-9_]*)\s*=(?![=>])\s*");
+
     /// <summary>
     /// The PostgreSQL form of the text: a stored procedure call runs the PostgreSQL function of that name with the
     /// same arguments (@parameters and literals are written alike in both); other text loses its SQL Server forms.
@@ -38,7 +44,8 @@ public static class SqlDialect
         Match exec = ExecCall.Match(sql);
         if (exec.Success)
         {
-            return "SELECT * FROM " + exec.Groups["name"].Value + "(" + exec.Groups["args"].Value + ")";
+            return "SELECT * FROM " + exec.Groups["name"].Value + "(" + OutsideQuotes(exec.Groups["args"].Value,
+                args => NamedArgument.Replace(args, "$1 => ")) + ")";
         }
         string limit = null;
         StringBuilder result = new StringBuilder();
@@ -58,6 +65,7 @@ public static class SqlDialect
                     }
                 }
                 part = NoLock.Replace(part, string.Empty);
+                part = Bracketed.Replace(part, "\"$1\"");
             }
             result.Append(part);
         }
@@ -66,6 +74,17 @@ public static class SqlDialect
             return result.ToString();
         }
         return result.ToString().TrimEnd().TrimEnd(';') + " limit " + limit;
+    }
+
+    /// <summary>The text with the change made to what stands outside its quoted values.</summary>
+    private static string OutsideQuotes(string text, Func<string, string> change)
+    {
+        string[] parts = Quoted.Split(text);
+        for (int i = 0; i < parts.Length; i += 2)
+        {
+            parts[i] = change(parts[i]);
+        }
+        return string.Concat(parts);
     }
 
     /// <summary>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="OrderBookHistory.aspx.cs" Inherits="OrderBookHistory" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="OrderBookHistory.aspx.cs" Inherits="OrderBookHistory" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc2" %>
 

@@ -11,13 +11,16 @@ public partial class UserControls_OnlineMessageUC : LORVETRO.BaseUC
     protected FTWebControl.FTWebLabel lblOnlineMessage;
 
     /// <summary>
-    /// The child controls are created here so they exist before Init and the rest of the page
-    /// lifecycle.
+    /// The child controls are created here, unless markup on this class built its own (249's
+    /// OnlineMessageTabletUC.ascx, which holds ocDiv and renders its own layout): one ocDiv only.
     /// </summary>
-    protected override void FrameworkInitialize()
+    protected override void CreateChildControls()
     {
-        base.FrameworkInitialize();
-        BuildLayout();
+        base.CreateChildControls();
+        if (ocDiv == null)
+        {
+            BuildLayout();
+        }
     }
 
     private void BuildLayout()

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="OrderMessages.aspx.cs" Inherits="OrderMessages" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="OrderMessages.aspx.cs" Inherits="OrderMessages" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc1" %>
@@ -18,7 +18,7 @@
         if(window.opener) {}//Check for popup
         else
         {
-            if('<%=strMsgFlag%>' != '0'){HidePopUpHeader('<%=base.ResourceManager.GetCultureSpecificNames("Order Messages")%>')};
+            if('<%=strMsgFlag%>' != '0'){HidePopUpHeader('<%=LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Order Messages")%>')};
         }
     }
     </script>

@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 using FTWebControl;
 using FTIF;
 using System.Security.Cryptography;
-using Constants;
+using static Constants;
 using ODINInterface;
 using PowerOptions;
 using System.Net.Sockets;

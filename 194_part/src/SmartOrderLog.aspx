@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="SmartOrderLog.aspx.cs" Inherits="Reports_SmartOrderLog" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SmartOrderLog.aspx.cs" Inherits="Reports_SmartOrderLog" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="popupheader" TagPrefix="ftct" %>
 <%@ Register Src="../UserControls/FTReportGridUC.ascx" TagName="ftreportgriduc" TagPrefix="ftct" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
@@ -31,7 +31,8 @@
                             <ftct:ftreportgriduc ID="FTReportGridUC1" runat="server" GridHeaderCss="grdHead txtbd"
                             GridRowCss="grdRows" GridAltRowCss="grdAltRows" GridPaging="true" GridPageSize="6"
                             GridPagerCss="grdPager txtLf txtbd" EmptyDataText="No records found" CSVReport="true" 
-                            EmailReport="false" PrintReport="false" ViewControls="true" Width="1850px" CustomPaging="false"/>
+                            EmailReport="false" PrintReport="false" ViewControls="true" Width="1850px" CustomPaging="false"
+                            OngvRowEvent="FTReportGrid_RowDataBound"/>
                         </div>
                     </div>
                      <div class="row fltfx"></div>                   

@@ -1253,14 +1253,14 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriductab_ascx @__BuildControlFTReportGridUC1() {
-            global::usercontrols_ftreportgriductab_ascx @__ctrl;
+        private global::ASP.usercontrols_ftreportgriductab_ascx @__BuildControlFTReportGridUC1() {
+            global::ASP.usercontrols_ftreportgriductab_ascx @__ctrl;
             global::System.IServiceProvider serviceProvider = global::System.Web.HttpRuntime.WebObjectActivator;
             if ((serviceProvider != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriductab_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_ftreportgriductab_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriductab_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_ftreportgriductab_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_ftreportgriductab_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriductab_ascx();
             }
             
             #line default
@@ -1597,7 +1597,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl9 = this.@__BuildControlsymbol();
             global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl10 = this.@__BuildControltxtSymbol();
             global::FTWebControl.FTWebButton @__ctrl11 = this.@__BuildControlbtnSubmit();
-            global::usercontrols_ftreportgriductab_ascx @__ctrl12 = this.@__BuildControlFTReportGridUC1();
+            global::ASP.usercontrols_ftreportgriductab_ascx @__ctrl12 = this.@__BuildControlFTReportGridUC1();
             global::FTWebControl.FTWebRequiredFieldValidator @__ctrl13 = this.@__BuildControlrfvExchange();
             global::FTWebControl.FTWebRequiredFieldValidator @__ctrl14 = this.@__BuildControlrfvFromDate();
             global::FTWebControl.FTWebRequiredFieldValidator @__ctrl15 = this.@__BuildControlrfvToDate();

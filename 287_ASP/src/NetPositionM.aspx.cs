@@ -143,6 +143,6 @@ public partial class NetPosition : LORVETRO.BasePage
 
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        Response.Redirect("~/TORVEZA/NetNetM.aspx?MenuId=506&Page=General");
+        Response.Redirect("~/LBS/NetNetM.aspx?MenuId=506&Page=General");
     }
 }

@@ -251,12 +251,21 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         set { ViewState["ColValues"] = value; }
     }
 
-    /// <summary>The SELECT whose rows OnLoadExecute shows (run on the site's database).</summary>
+    /// <summary>
+    /// The SELECT whose rows OnLoadExecute shows (run on the site's database, given T-SQL through SqlDialect); set during a
+    /// request, it is run before the grid renders (the smart order log sets it at its PreRender and runs it itself only on Refresh).
+    /// </summary>
     public string SearchExecute
     {
         get { return (string)ViewState["SearchExecute"] ?? string.Empty; }
-        set { ViewState["SearchExecute"] = value; }
+        set
+        {
+            ViewState["SearchExecute"] = value;
+            bSearchSet = true;
+        }
     }
+
+    private bool bSearchSet;
 
     #endregion
 
@@ -295,12 +304,76 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         if (SearchExecute.Length > 0)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(SearchExecute, connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(SqlDialect.ToPostgreSql(SearchExecute), connection))
             {
                 adapter.Fill(dtData);
             }
         }
         BindReportGrid(dtData);
+    }
+
+    /// <summary>
+    /// Sets the grid to a kind of report file (AppConstants.FileType_*) over the last iDays days; GridData then reads and
+    /// binds its rows.
+    /// </summary>
+    public void Get_GenericGrid(string strFileType, int iDays)
+    {
+        ViewState["FileType"] = strFileType;
+        ViewState["FileDays"] = iDays;
+    }
+
+    /// <summary>
+    /// Reads the logged-in user's rows of the report file Get_GenericGrid set, by the filters the page posted, and binds
+    /// them: for FileType_Order the orders of the last days (the order service's order history), by exchange
+    /// (cmbExchange), product type (cmbProductType), symbol (txtSymbol), dates dd/MM/yyyy (txtFromDate, txtToDate) and
+    /// smart routing (chkSOR). A date that is no date, or a file kind the service does not keep, is refused with the
+    /// service's fault (OMSWCF.OMSException).
+    /// </summary>
+    public void GridData()
+    {
+        string strFileType = (string)ViewState["FileType"];
+        if (strFileType != AppConstants.FileType_Order)
+        {
+            throw Fault("FILE", "No report of kind " + strFileType);
+        }
+        LORVETRO.TradingBL.User user = LORVETRO.SessionManager.GetLoggedinUser;
+        BindReportGrid(LORVETRO.TradingBL.Reports.GetOrderHistory(user.UserInfo.OMConString, user.UserId, (int)ViewState["FileDays"],
+            Posted("cmbExchange"), Posted("cmbProductType"), Posted("txtSymbol"), PostedDate("txtFromDate"), PostedDate("txtToDate"),
+            Posted("chkSOR").Length > 0));
+    }
+
+    /// <summary>The value the page posted for its control of this id (empty when none).</summary>
+    private string Posted(string strId)
+    {
+        foreach (string strKey in Request.Form.AllKeys)
+        {
+            if (strKey != null && (strKey == strId || strKey.EndsWith("$" + strId, StringComparison.Ordinal)))
+            {
+                return Request.Form[strKey].Trim();
+            }
+        }
+        return string.Empty;
+    }
+
+    private DateTime? PostedDate(string strId)
+    {
+        string strDate = Posted(strId);
+        DateTime date;
+        if (strDate.Length == 0)
+        {
+            return null;
+        }
+        if (!DateTime.TryParseExact(strDate, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+        {
+            throw Fault("DATE", "Invalid date " + strDate + ": enter dates as dd/MM/yyyy");
+        }
+        return date;
+    }
+
+    private static System.ServiceModel.FaultException<OMSWCF.OMSException> Fault(string strCode, string strMessage)
+    {
+        return new System.ServiceModel.FaultException<OMSWCF.OMSException>(new OMSWCF.OMSException { ErrorCode = strCode, Message = strMessage },
+            strMessage);
     }
 
     /// <summary>Adds a column of the given data field with its header and alignment; the grid then shows only the added columns.</summary>
@@ -762,6 +835,10 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
     protected override void OnPreRender(EventArgs e)
     {
         base.OnPreRender(e);
+        if (bSearchSet)
+        {
+            OnLoadExecute();
+        }
         ConfigureGrid();
 
         divControls.Visible = ViewControls && (CSVReport || PrintReport || EmailReport);

@@ -4,7 +4,8 @@
 // (segment open and allowed to the user, quantity in lots, price in ticks and inside the day's band), numbers and keeps
 // it with a message, and matches it against the last price only: a market order, or a limit order that crosses the
 // last price, trades in full at the last price; every other order stays open. Only open orders can be modified or
-// cancelled.
+// cancelled. An open position (net_positions, db/530_positions.sql) converts from one product to another while its
+// segment is open, up to its open quantity, in lots; the conversion is kept in position_conversions.
 using System;
 using System.Globalization;
 using LORVETRO.TradingBL;
@@ -116,6 +117,80 @@ namespace OrderManager
                 AddMessage(connection, orderNo, user.UserId, "Order cancelled", Cancelled);
                 return new OrderResult { Accepted = true, OrderNo = orderNo, Status = Cancelled };
             }
+        }
+
+        /// <summary>
+        /// The user's position in a scrip (by its segment name and token) and product; with no product given, the first
+        /// of the scrip's products (by name) where the user's position is open, else DELIVERY. Null for an unknown scrip.
+        /// </summary>
+        public static Position FindPosition(User user, string exchange, int token, string product)
+        {
+            using (NpgsqlConnection connection = Connect(user))
+            using (NpgsqlCommand command = new NpgsqlCommand("select m.exchange, s.segment_id, s.token, s.symbol, s.series, "
+                + "s.instrument, s.option_type, s.lot_size, m.market_open, p.product, coalesce(p.buy_qty - p.sell_qty, 0)::integer, "
+                + "coalesce(case when p.buy_qty > p.sell_qty then p.buy_value / nullif(p.buy_qty, 0) "
+                + "else p.sell_value / nullif(p.sell_qty, 0) end, 0) from scrip_master s join market_segments m using (segment_id) "
+                + "left join net_positions p on p.segment_id = s.segment_id and p.token = s.token and upper(p.user_id) = upper(@user) "
+                + "and (p.product = upper(@product) or (@product = '' and p.buy_qty <> p.sell_qty)) "
+                + "where upper(m.exchange) = upper(@exchange) and s.token = @token order by p.product limit 1", connection))
+            {
+                command.Parameters.AddWithValue("user", user.UserId);
+                command.Parameters.AddWithValue("product", product ?? string.Empty);
+                command.Parameters.AddWithValue("exchange", exchange ?? string.Empty);
+                command.Parameters.AddWithValue("token", token);
+                using (NpgsqlDataReader reader = command.ExecuteReader())
+                {
+                    if (!reader.Read())
+                    {
+                        return null;
+                    }
+                    return new Position
+                    {
+                        Exchange = reader.GetString(0), SegmentId = reader.GetInt32(1), Token = reader.GetInt32(2),
+                        Symbol = reader.GetString(3), Series = reader.GetString(4), Instrument = reader.GetString(5),
+                        OptionType = reader.GetString(6), LotSize = Math.Max(1, reader.GetInt32(7)), MarketOpen = reader.GetBoolean(8),
+                        Product = reader.IsDBNull(9) ? (string.IsNullOrEmpty(product) ? "DELIVERY" : product.ToUpperInvariant()) : reader.GetString(9),
+                        NetQty = reader.GetInt32(10), AvgPrice = Math.Round(reader.GetDecimal(11), 4)
+                    };
+                }
+            }
+        }
+
+        /// <summary>
+        /// Converts quantity shares of the user's open position in a scrip from one product to another: refused for an
+        /// unknown scrip, a closed segment, the same product, a closed position, a quantity that is not a whole number of
+        /// lots or more than the open quantity. With bCheckOnly it only says whether it would be refused.
+        /// </summary>
+        public static OrderResult ConvertPosition(User user, string exchange, int token, string fromProduct, string toProduct,
+            int quantity, bool bCheckOnly)
+        {
+            Position position = FindPosition(user, exchange, token, fromProduct);
+            string reason = position == null ? "Invalid scrip: " + exchange + " " + token
+                : !position.MarketOpen ? "Market is closed for " + position.Exchange
+                : string.IsNullOrEmpty(toProduct) || string.Equals(toProduct, position.Product, StringComparison.OrdinalIgnoreCase)
+                    ? "Select another product to convert to"
+                : position.NetQty == 0 ? "Position is closed: " + position.Description
+                : quantity <= 0 || quantity % position.LotSize != 0 ? "Quantity should be in multiples of market lot " + position.LotSize
+                : quantity > Math.Abs(position.NetQty) ? "Quantity is more than the open position " + Math.Abs(position.NetQty)
+                : string.Empty;
+            if (reason.Length > 0 || bCheckOnly)
+            {
+                return new OrderResult { Accepted = reason.Length == 0, Reason = reason };
+            }
+            using (NpgsqlConnection connection = Connect(user))
+            using (NpgsqlCommand command = new NpgsqlCommand("insert into position_conversions (user_id, segment_id, token, "
+                + "from_product, to_product, quantity, price) values (@user, @segment, @token, @from, @to, @qty, @price)", connection))
+            {
+                command.Parameters.AddWithValue("user", user.UserId);
+                command.Parameters.AddWithValue("segment", position.SegmentId);
+                command.Parameters.AddWithValue("token", position.Token);
+                command.Parameters.AddWithValue("from", position.Product);
+                command.Parameters.AddWithValue("to", toProduct.ToUpperInvariant());
+                command.Parameters.AddWithValue("qty", position.NetQty > 0 ? quantity : -quantity);
+                command.Parameters.AddWithValue("price", position.AvgPrice);
+                command.ExecuteNonQuery();
+            }
+            return new OrderResult { Accepted = true, Status = "Converted" };
         }
 
         /// <summary>Why the exchange would refuse this order; empty when it would take it.</summary>

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="OnlineMessageUC.ascx.cs" Inherits="UserControls_OnlineMessageUC" %>

@@ -1,0 +1,8 @@
+// The namespace FTIF: 185's PositionConversion_Old.aspx.cs names it in a using line and calls nothing from it. This empty
+// type only makes the namespace exist.
+namespace FTIF
+{
+    internal static class FTIFNamespace
+    {
+    }
+}
