@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using FTWebCommon;
-using AppConstants;
+using static AppConstants;
 using DBFetcher;
 using System.Data.SqlClient;
 

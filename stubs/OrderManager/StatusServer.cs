@@ -2,7 +2,7 @@
 // (AuthUtility.AuctionStatusView), from the segment's states in market_segments (db/555_alerts_status_security.sql) of
 // the site's database.
 using System.Configuration;
-using AppConstants;
+using static AppConstants;
 using Npgsql;
 
 namespace OrderManager
