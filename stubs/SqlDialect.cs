@@ -4,7 +4,9 @@
 // Only the constructs the given SQL uses are turned:
 // - "Exec name arg, arg, …" (003 AuthenticateDiet) runs the PostgreSQL function of that name;
 // - "select top n ..." (316 RequestAtom) becomes "select ... limit n";
-// - the table hint "(nolock)" / "with (nolock)" (316) goes: PostgreSQL readers never block.
+// - the table hint "(nolock)" / "with (nolock)" (316) goes: PostgreSQL readers never block;
+// - "convert(varchar(n), date, 103)" and style 106 (050 MarketMovement) become to_char's dd/mm/yyyy and dd Mon yyyy,
+//   cut to n characters.
 // Quoted values are left as they are. A connection string written for SQL Server names the same server for Npgsql.
 using System;
 using System.Data.Common;
@@ -24,6 +26,11 @@ public static class SqlDialect
         RegexOptions.IgnoreCase);
 
     private static readonly Regex NoLock = new Regex(@"\s*(?:\bwith\s*)?\(\s*nolock\s*\)", RegexOptions.IgnoreCase);
+
+    /// <summary>"convert(varchar(n), expression, style)" of a date, in the styles the given SQL uses.</summary>
+    private static readonly Regex ConvertDate = new Regex(
+        @"\bconvert\s*\(\s*n?varchar\s*\(\s*(?<n>[0-9]+)\s*\)\s*,\s*(?<expr>[^,()]+?)\s*,\s*(?<style>103|106)\s*\)",
+        RegexOptions.IgnoreCase);
 
     /// <summary>
     /// The PostgreSQL form of the text: a stored procedure call runs the PostgreSQL function of that name with the
@@ -58,6 +65,8 @@ public static class SqlDialect
                     }
                 }
                 part = NoLock.Replace(part, string.Empty);
+                part = ConvertDate.Replace(part, m => "left(to_char(" + m.Groups["expr"].Value + ", '"
+                    + (m.Groups["style"].Value == "103" ? "DD/MM/YYYY" : "DD Mon YYYY") + "'), " + m.Groups["n"].Value + ")");
             }
             result.Append(part);
         }

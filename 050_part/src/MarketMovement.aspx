@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="MarketMovement.aspx.cs" Inherits="MarketMovement" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="MarketMovement.aspx.cs" Inherits="MarketMovement" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc3" %>
 <%@ Register Src="../UserControls/LookupUCTablet.ascx" TagName="LookupUC" TagPrefix="uc2" %>
 <%@ Register Src="../UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc4" %>

@@ -10,6 +10,7 @@ using BOOLookup;
 using BODMTables;
 using BOTrading;
 using LORVETRO.TradingBL;
+using Microsoft.ApplicationBlocks.Data;
 
 public partial class MarketMovement : LORVETRO.BasePage
 {
@@ -64,7 +65,8 @@ public partial class MarketMovement : LORVETRO.BasePage
     //Return type :   Nil
     private void DisableControls(bool bEnable)
     {
-        btnLookup.Enabled = bEnable;
+        // The tablet's page (060) has no Look Up button.
+        btnLookup?.Enabled = bEnable;
         btnRefresh.Enabled = bEnable;
     }
 
@@ -83,6 +85,11 @@ public partial class MarketMovement : LORVETRO.BasePage
     {
         try
         {
+            // The scrip and the date the opener chose, which btnRefresh_Click reads from the session.
+            if (Request.QueryString["ScripCode"] != null)
+                Session["MarketMovementScripCode"] = Request.QueryString["ScripCode"];
+            if (Request.QueryString["DateTime"] != null)
+                Session["Date_Time"] = Request.QueryString["DateTime"];
             hidSelToken.Value = GetServerDateTime();
             hidSelSegId.Value = "13";
             CheckSession();

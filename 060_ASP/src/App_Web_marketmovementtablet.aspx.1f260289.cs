@@ -442,13 +442,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
-            global::usercontrols_popupheader_ascx @__ctrl;
+            global::ASP.usercontrols_popupheader_ascx @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((global::usercontrols_popupheader_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_popupheader_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_popupheader_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_popupheader_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_popupheader_ascx();
+                @__ctrl = new global::ASP.usercontrols_popupheader_ascx();
             }
             this.PopupHeader1 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -480,13 +480,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private usercontrols_lookupuctablet_ascx @__BuildControlLookupUC() {
-            global::usercontrols_lookupuctablet_ascx @__ctrl;
+            global::ASP.usercontrols_lookupuctablet_ascx @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((global::usercontrols_lookupuctablet_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_lookupuctablet_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_lookupuctablet_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_lookupuctablet_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_lookupuctablet_ascx();
+                @__ctrl = new global::ASP.usercontrols_lookupuctablet_ascx();
             }
             this.LookupUC = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -516,13 +516,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private usercontrols_pagemenumuc_ascx @__BuildControlPMUC() {
-            global::usercontrols_pagemenumuc_ascx @__ctrl;
+            global::ASP.usercontrols_pagemenumuc_ascx @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((global::usercontrols_pagemenumuc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_pagemenumuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_pagemenumuc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_pagemenumuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_pagemenumuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_pagemenumuc_ascx();
             }
             this.PMUC = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -697,13 +697,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private usercontrols_ftreportgriductab_ascx @__BuildControlFTReportGridUC1() {
-            global::usercontrols_ftreportgriductab_ascx @__ctrl;
+            global::ASP.usercontrols_ftreportgriductab_ascx @__ctrl;
             System.IServiceProvider @__activator = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__activator != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriductab_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_ftreportgriductab_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriductab_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_ftreportgriductab_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_ftreportgriductab_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriductab_ascx();
             }
             this.FTReportGridUC1 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -765,7 +765,7 @@ namespace ASP {
             @__ctrl2 = this.@__BuildControl__control14();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
-            global::usercontrols_ftreportgriductab_ascx @__ctrl3;
+            global::ASP.usercontrols_ftreportgriductab_ascx @__ctrl3;
             @__ctrl3 = this.@__BuildControlFTReportGridUC1();
             @__parser.AddParsedSubObject(@__ctrl3);
             global::System.Web.UI.LiteralControl @__ctrl4;
@@ -870,19 +870,19 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl6;
             @__ctrl6 = this.@__BuildControl__control6();
             @__parser.AddParsedSubObject(@__ctrl6);
-            global::usercontrols_popupheader_ascx @__ctrl7;
+            global::ASP.usercontrols_popupheader_ascx @__ctrl7;
             @__ctrl7 = this.@__BuildControlPopupHeader1();
             @__parser.AddParsedSubObject(@__ctrl7);
             global::System.Web.UI.LiteralControl @__ctrl8;
             @__ctrl8 = this.@__BuildControl__control7();
             @__parser.AddParsedSubObject(@__ctrl8);
-            global::usercontrols_lookupuctablet_ascx @__ctrl9;
+            global::ASP.usercontrols_lookupuctablet_ascx @__ctrl9;
             @__ctrl9 = this.@__BuildControlLookupUC();
             @__parser.AddParsedSubObject(@__ctrl9);
             global::System.Web.UI.LiteralControl @__ctrl10;
             @__ctrl10 = this.@__BuildControl__control8();
             @__parser.AddParsedSubObject(@__ctrl10);
-            global::usercontrols_pagemenumuc_ascx @__ctrl11;
+            global::ASP.usercontrols_pagemenumuc_ascx @__ctrl11;
             @__ctrl11 = this.@__BuildControlPMUC();
             @__parser.AddParsedSubObject(@__ctrl11);
             global::System.Web.UI.LiteralControl @__ctrl12;

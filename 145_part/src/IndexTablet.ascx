@@ -1,4 +1,4 @@
-<%@ Control Language="C#" CodeFile="IndexTablet.ascx.cs" Inherits="UserControls_Index" %>
+<%@ Control Language="C#" CodeBehind="IndexTablet.ascx.cs" Inherits="UserControls_Index" %>
 
 <script type="text/javascript" src="<%=LORVETRO.BaseUC.JSFolder%>IndexSubscriptionTablet.js"></script>
 

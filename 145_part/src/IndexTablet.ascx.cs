@@ -9,6 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Xml;
 using GroupProtoWeb;
 using FTWeb;
+using Log;
 
 public partial class UserControls_Index : System.Web.UI.UserControl
 {
@@ -332,7 +333,7 @@ public partial class UserControls_Index : System.Web.UI.UserControl
                     TradingBL TrdBL = new TradingBL();
                     DataSet Ds = new DataSet();
 
-                    Ds = TrdBL.CLGetStaticIndices("");
+                    Ds = TrdBL.CLGetStaticIndices(strExAllowed);
 
                     if (Ds != null && Ds.Tables.Count > 1)
                     {

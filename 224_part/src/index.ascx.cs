@@ -77,7 +77,12 @@ public partial class UserControls_Index : System.Web.UI.UserControl
         // Must run before rendering, because WriteUTF8ResourceString reads its offsets from this
         // resource.
         SetStringResourcePointer(stringResource, 0);
-        BuildIndexControls();
+        // The tree of ~/UserControls/IndexM.ascx, whose class this is; the class a markup compiles on it
+        // (~/UserControls/IndexTablet.ascx) builds that markup's tree instead.
+        if (GetType() == typeof(UserControls_Index))
+        {
+            BuildIndexControls();
+        }
     }
 
     private void BuildIndexControls()

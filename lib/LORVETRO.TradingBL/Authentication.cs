@@ -300,6 +300,14 @@ namespace LORVETRO.TradingBL
             HttpContext.Current.Session[Constants.SESSION_LOGINID] = user.UserId;
             HttpContext.Current.Session[Constants.SESSION_USERID] = user.UserID;
             HttpContext.Current.Session[Constants.SESSION_USERROLE] = user.IsAdmin ? "Admin" : "Client";
+            // The back-office pages' session (050 MarketMovement): the user, this session, the corporate entity of the
+            // user's group, the user's level (1 an administrator, 2 a client) and the date and time of the login.
+            HttpContext.Current.Session[BODMTables.FTConstant.sesUserID] = user.UserID;
+            HttpContext.Current.Session[BODMTables.FTConstant.sesSessionID] = HttpContext.Current.Session.SessionID;
+            HttpContext.Current.Session[BODMTables.FTConstant.sesEntityID] = HttpContext.Current.Session[BODMTables.FTConstant.sesCorporateEntityID]
+                = BODMTables.FTConstant.CorporateEntityID(user.GroupId);
+            HttpContext.Current.Session[BODMTables.FTConstant.sesUserLevelID] = user.IsAdmin ? 1 : 2;
+            HttpContext.Current.Session["Date_Time"] = DateTime.Now.ToString("dd MMM yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
             using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = new NpgsqlCommand(SelectSecretAnswer, connection))
             {

@@ -114,5 +114,82 @@ namespace LORVETRO
         }
 
         #endregion
+
+        #region The logged-in user, for the index strip (145, 224)
+
+        /// <summary>
+        /// The segments and instruments the logged-in user may see (CommonMethods.AllowedExchInst of the user's
+        /// ExchangesAllowed: "NSE:EQUITIES|NSEFO:FUTIDX|…", normal segments only) without the last '|'; empty when
+        /// nobody is logged in or the user may see no segment.
+        /// </summary>
+        public static string GetExAllowed()
+        {
+            TradingBL.User user = SessionManager.GetLoggedinUser;
+            if (user == null)
+            {
+                return string.Empty;
+            }
+            return TradingBL.CommonMethods.AllowedExchInst(true, true, true, true, user.ExchangesAllowed, user.LstMCXSXFIMInstruments,
+                true, false).TrimEnd('|');
+        }
+
+        /// <summary>How the user follows the market (LOGIN_MODE): 1 by refreshing, 2 by streaming; 0 when unset.</summary>
+        public static int iUserLoginMode
+        {
+            get
+            {
+                int iMode;
+                int.TryParse(BasePage.Setting("LOGIN_MODE"), out iMode);
+                return iMode;
+            }
+        }
+
+        /// <summary>
+        /// The exchange of an index's exchange code (its mapped segment id): the exchange name the index tiles' scripts
+        /// key the index's last rate by; null for a code of no exchange (the global indices' -1).
+        /// </summary>
+        public static string GetLTP(long lExchangeCode)
+        {
+            string strExchange = lExchangeCode < int.MinValue || lExchangeCode > int.MaxValue ? string.Empty
+                : TradingBL.CommonMethods.GetExchangeNameFromMappedSegmentId((int)lExchangeCode);
+            return strExchange.Length == 0 ? null : strExchange;
+        }
+
+        /// <summary>The separator of the parts of an index tile's key (exchange, exchange code, index code), as "$0" ends it.</summary>
+        public static string strTakeIndexValue
+        {
+            get { return "$"; }
+        }
+
+        /// <summary>How the user's watch shows an index (USER_WATCH_TYPE): "1" the value traded where the subscription asks for it.</summary>
+        public static string strUserWatchType
+        {
+            get { return BasePage.Setting("USER_WATCH_TYPE"); }
+        }
+
+        /// <summary>The kind of the user's account (USER_ACCOUNT_TYPE): "2" an account that sees index values without their changes.</summary>
+        public static string strUserAccountType
+        {
+            get { return BasePage.Setting("USER_ACCOUNT_TYPE"); }
+        }
+
+        /// <summary>The user's privileges and rights (PRIV_AND_RIGHTS); 0 none beyond the account's.</summary>
+        public static int iPrivAndRights
+        {
+            get
+            {
+                int iRights;
+                int.TryParse(BasePage.Setting("PRIV_AND_RIGHTS"), out iRights);
+                return iRights;
+            }
+        }
+
+        /// <summary>The file the controls write their errors to: the site's error log, Logs/Error.log.</summary>
+        public static string strErrorLogFilePath
+        {
+            get { return System.Web.Hosting.HostingEnvironment.MapPath("~/Logs/Error.log"); }
+        }
+
+        #endregion
     }
 }

@@ -34,6 +34,18 @@ namespace Log
             Write(ex, strSource, strMethodName, strMessage, strContext, severity);
         }
 
+        /// <summary>Appends the error (time, then the whole exception) to the log file at this path, making its folder where needed.</summary>
+        public static void WriteException(string strPath, Exception ex)
+        {
+            lock (fileLock)
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strPath));
+                System.IO.File.AppendAllText(strPath, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " | " + ex + Environment.NewLine);
+            }
+        }
+
+        private static readonly object fileLock = new object();
+
         private static void Write(Exception ex, string strSource, string strMethodName, string strMessage, string strContext, ErrorLogDB.SeverityLevel severity)
         {
             ErrorLog.WriteLog(strContext, strSource + "." + strMethodName, severity + ": " + strMessage

@@ -11,6 +11,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Npgsql;
+using BODMTables;
+using BOOLookup;
+using BOTrading;
 
 /// <summary>
 /// The report grid that report pages bind their rows to (~/UserControls/FTReportGridUC.ascx and its tablet
@@ -483,6 +486,76 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
 
     #endregion
 
+    #region Back-office reports (050 MarketMovement)
+
+    /// <summary>The back-office grid (FTEnums.GridNames.GridName) whose rows CallGetMethod fetches.</summary>
+    public string CurrentGrid { get; set; }
+
+    /// <summary>What CallGetMethod does: "GET" fetches the grid's rows.</summary>
+    public string RequestAction { get; set; }
+
+    /// <summary>The page the report is printed from.</summary>
+    public string PrintPageDisplayUrl { get; set; }
+
+    /// <summary>The report's heading; the same text as ReportTitle.</summary>
+    public string ReportHeaderText
+    {
+        get { return ReportTitle; }
+        set { ReportTitle = value; }
+    }
+
+    /// <summary>The report's filters in the order added: name, shown, read-only, required, and the value the page gives it.</summary>
+    private readonly List<object[]> reportFilters = new List<object[]>();
+
+    /// <summary>Adds a filter box under the grid (a text box: the only kind), shown or not, read-only or not, required or not.</summary>
+    public void AddReportFilter(string strName, FTEnums.FilterType filterType, bool Visible = true, bool ReadOnly = false, bool reqValidator = true)
+    {
+        reportFilters.Add(new object[] { strName, Visible, ReadOnly, reqValidator, string.Empty });
+    }
+
+    /// <summary>Gives the filters their values, in the order they were added; a null value leaves its filter as it is.</summary>
+    public void SetDataInFooterControls(object[] values)
+    {
+        for (int i = 0; i < values.Length && i < reportFilters.Count; i++)
+        {
+            if (values[i] != null)
+            {
+                reportFilters[i][4] = Convert.ToString(values[i], CultureInfo.InvariantCulture);
+            }
+        }
+    }
+
+    /// <summary>With RequestAction "GET", fetches the rows of CurrentGrid for the key and binds them (none for a grid it does not know).</summary>
+    public void CallGetMethod(Key key)
+    {
+        if (RequestAction != "GET")
+        {
+            return;
+        }
+        DataTable dtRows = new DataTable();
+        if (CurrentGrid == FTEnums.GridNames.GridName.MarketMovement.ToString())
+        {
+            dtRows = new TradingCommonBL(key.SessionId, key.UserId, key.EntityId, key.Level).GetMarketMovement(key);
+        }
+        BindReportGrid(dtRows);
+    }
+
+    /// <summary>The shown filters, each its name and a text box with its value (read-only where asked; marked when required).</summary>
+    private void RenderReportFilters(HtmlTextWriter writer)
+    {
+        foreach (object[] filter in reportFilters)
+        {
+            if ((bool)filter[1])
+            {
+                writer.Write("<div class=\"row\"><span>" + System.Web.HttpUtility.HtmlEncode((string)filter[0]) + ((bool)filter[3] ? " *" : string.Empty)
+                    + "</span> <input type=\"text\" value=\"" + System.Web.HttpUtility.HtmlAttributeEncode((string)filter[4]) + "\""
+                    + ((bool)filter[2] ? " readonly=\"readonly\"" : string.Empty) + " /></div>");
+            }
+        }
+    }
+
+    #endregion
+
     #region Grid events
 
     protected void gvReport_RowDataBound(object sender, GridViewRowEventArgs e)
@@ -844,10 +917,11 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         return false;
     }
 
-    /// <summary>The grid, then the page links when the page gives its rows one page at a time (CustomPaging).</summary>
+    /// <summary>The grid, the report's shown filters, then the page links when the page gives its rows one page at a time (CustomPaging).</summary>
     protected override void Render(HtmlTextWriter writer)
     {
         base.Render(writer);
+        RenderReportFilters(writer);
         if (CustomPaging && GridPaging && TotalRecords > 0)
         {
             int iPageSize = GridPageSize > 0 ? GridPageSize : 10;

@@ -1,0 +1,8 @@
+// The namespace FT.FrontEnd: 060's generated page names it in a using line and uses nothing from it.
+// This empty type only makes the namespace exist.
+namespace FT.FrontEnd
+{
+    internal static class FrontEndNamespace
+    {
+    }
+}
