@@ -37,3 +37,14 @@ insert into dm_corporate_entity (int_recid, str_group_id, str_name) values (1, '
 create view dm_entity as
 select int_recid, int_recid as int_corporateentityid, str_group_id, str_name, current_date::timestamp as dt_entity
 from dm_corporate_entity;
+
+-- The user of the market movement, index strip and ticker tests (group HO; password column = upper-case hex MD5):
+-- MKTMOV1/mktmov789, a trading client who may see NSE, NSE F&O and BSE (so the indices of NSE and BSE, not MCX's or
+-- the currency segment's), with two market-watch profiles (tbl_MWProfile, db/450_control_hosts.sql), Movers the first and default.
+insert into users (user_id, group_id, user_code, group_code, user_name, password, is_admin, login_through_odin, odin_user,
+                   login_allowed, exchanges_allowed)
+values ('MKTMOV1', 'HO', 'MKTMOV1', 'HO', 'Market Movement Client', 'FF18B519DFB436FC2CC416C1EB65D10B', false, true, true,
+        '1,2,3', '1,2,3');
+insert into tbl_MWProfile (sUserCode, nProfileId, sProfileName, sTemplateName, bDefault)
+values ('MKTMOV1', 2, 'Movers', '-1', true),
+       ('MKTMOV1', 5, 'Banks', 'Equity', false);
