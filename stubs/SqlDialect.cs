@@ -6,7 +6,9 @@
 // - "select top n ..." (316 RequestAtom) becomes "select ... limit n";
 // - the table hint "(nolock)" / "with (nolock)" (316) goes: PostgreSQL readers never block;
 // - a bracketed name "[Exch OrderID]" (194 SmartOrderLog's aliases) becomes the quoted name "Exch OrderID";
-// - a procedure's named argument "@iScripCode = 5" (185 PositionConversion_Old) becomes "iScripCode => 5".
+// - a procedure's named argument "@iScripCode = 5" (185 PositionConversion_Old) becomes "iScripCode => 5";
+// - "convert(varchar(n), date, 103)" and style 106 (050 MarketMovement) become to_char's dd/mm/yyyy and dd Mon yyyy,
+//   cut to n characters.
 // Quoted values are left as they are. A connection string written for SQL Server names the same server for Npgsql.
 using System;
 using System.Data.Common;
@@ -30,6 +32,11 @@ public static class SqlDialect
     private static readonly Regex Bracketed = new Regex(@"\[([A-Za-z_][^\[\]]*)\]");
 
     private static readonly Regex NamedArgument = new Regex(@"@([A-Za-z_][A-Za-z0-9_]*)\s*=(?![=>])\s*");
+
+    /// <summary>"convert(varchar(n), expression, style)" of a date, in the styles the given SQL uses.</summary>
+    private static readonly Regex ConvertDate = new Regex(
+        @"\bconvert\s*\(\s*n?varchar\s*\(\s*(?<n>[0-9]+)\s*\)\s*,\s*(?<expr>[^,()]+?)\s*,\s*(?<style>103|106)\s*\)",
+        RegexOptions.IgnoreCase);
 
     /// <summary>
     /// The PostgreSQL form of the text: a stored procedure call runs the PostgreSQL function of that name with the
@@ -66,6 +73,8 @@ public static class SqlDialect
                 }
                 part = NoLock.Replace(part, string.Empty);
                 part = Bracketed.Replace(part, "\"$1\"");
+                part = ConvertDate.Replace(part, m => "left(to_char(" + m.Groups["expr"].Value + ", '"
+                    + (m.Groups["style"].Value == "103" ? "DD/MM/YYYY" : "DD Mon YYYY") + "'), " + m.Groups["n"].Value + ")");
             }
             result.Append(part);
         }
