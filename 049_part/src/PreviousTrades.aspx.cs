@@ -401,7 +401,7 @@ public partial class FrontEnd_PreviousTrades : System.Web.UI.Page
 
                 dsRes = d.ExecuteDataSet("stp_LoadAllPreviousTrades");
 
-                if (dsRes != null && dsRes.Tables.Count > 0)
+                if (dsRes != null && dsRes.Tables.Count > 0 && dsRes.Tables[0].Rows.Count > 0)
                 {
                     for (int k = 0; k < dsRes.Tables[0].Rows.Count; k++)
                     {
@@ -419,7 +419,10 @@ public partial class FrontEnd_PreviousTrades : System.Web.UI.Page
 
                 }
                 else
+                {
                     strRes = "No record found";
+                    Response.Write(strRes);
+                }
             }
             catch (Exception ex)
             {

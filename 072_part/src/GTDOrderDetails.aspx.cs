@@ -276,6 +276,7 @@ public partial class FrontEnd_GTDOrderDetails : System.Web.UI.Page
                 else
                 {
                     strRes = "No record found";
+                    page.Response.Write(strRes);
                 }
                 #endregion
 

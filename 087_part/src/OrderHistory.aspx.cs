@@ -124,6 +124,7 @@ public partial class FrontEnd_OrderHistory : System.Web.UI.Page
                 else
                 {
                     strRes = "No record found";
+                    Response.Write(strRes);
                 }
             }
             catch (Exception ex)

@@ -115,7 +115,7 @@ public partial class RecoHistoryDiet : LORVETRO.BasePageUI
         LogWriter.WriteLog("RecoHistoryDiet.aspx", "Page_Load", "SegmentID:" + strMktSegmentID + ": Token:" + strToken + ": Categories:" + strMsgCategories + " :SessionID : " + (SessionId.Length > 0 ? "***" : "")
                                              + " :UserID: " + UserId + " :GroupID: " + GroupId + "RecoTags: " + strRecoTags);
 
-        if(CommonMethods.GetSessionId(UserId, GroupId, 0) != SessionId && SessionId.Length>0 && UserId.Length> 0 && GroupId.Length>0)
+        if(LORVETRO.iNetNet.CommonMethods.GetSessionId(UserId, GroupId, 0) != SessionId && SessionId.Length>0 && UserId.Length> 0 && GroupId.Length>0)
         {
             Response.Write("Key passed is incorrect or blank");
             return;

@@ -23,7 +23,7 @@ public partial class FrontEnd_InternalChatMessages : System.Web.UI.Page
     string rowsep = "\r\n";
     string strRes = string.Empty;
     System.Data.DataTable dtNew = new System.Data.DataTable();
-    string colSeqdb = "nMsgCode|sAlphaChar|nErrorCode|nErrorCode|nTimeStamp|nActionCode|nUserNo|sSubject|nMessageLength|sMessage";
+    string colSeqdb = "nMsgCode|sAlphaChar|nErrorCode|nTimeStamp|nActionCode|nUserNo|sSubject|nMessageLength|sMessage";
     string colSeq = "nMsgCode|sAlphaChar|nErrorCode|nTimeStamp|nActionCode|nUserNo|sSubject|nMessageLength|sMessage";
     DataSet dsRes = new DataSet();
     protected void Page_Load(object sender, EventArgs e)
@@ -122,6 +122,7 @@ public partial class FrontEnd_InternalChatMessages : System.Web.UI.Page
                 else
                 {
                     strRes = "No record found";
+                    Page.Response.Write(strRes);
 
                 }
             }

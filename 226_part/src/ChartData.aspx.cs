@@ -165,6 +165,7 @@ public partial class FrontEnd_ChartData : System.Web.UI.Page
                     }
                 }
                 strRes = "No record found";
+                Page.Response.Write(strRes);
 
             }
 

@@ -99,6 +99,7 @@ public class FrontEnd_LiquidityMasterViewStoreInDB : LORVETRO.BasePageUI
                         else
                         {
                             strRes = "No record found";
+                            Response.Write(strRes);
                         }
                     }
                 }

@@ -105,6 +105,7 @@ public partial class FrontEnd_DToCStatus : System.Web.UI.Page
                         else
                         {
                             strRes = "No record found";
+                            this.Page.Response.Write(strRes);
                         }
                     }
 
@@ -137,6 +138,7 @@ public partial class FrontEnd_DToCStatus : System.Web.UI.Page
                         else
                         {
                             strRes = "No record found";
+                            this.Page.Response.Write(strRes);
                         }
 
 

@@ -130,8 +130,11 @@ public class FrontEnd_IndexPortfolio : System.Web.UI.Page
                     nChar = "D";
                 }
 
+                if (Operation == "0") colSeq = colSeqOperation0;
+                else if (Operation == "4") colSeq = colSeqOperation4;
+                else if (Operation == "5") colSeq = colSeqOperation5;
                 arrColumnSequence = colSeq.Trim().Split('|');
-                if (arrColumnSequence.Length > 1)
+                if (arrColumnSequence.Length > 0)
                 {
                     for (intColSeqCounter = 0; intColSeqCounter < arrColumnSequence.Length; intColSeqCounter++)
                     {
@@ -203,6 +206,7 @@ public class FrontEnd_IndexPortfolio : System.Web.UI.Page
                 else
                 {
                     strRes = "No record found";
+                    Page.Response.Write(strRes);
                 }
             }
             catch (Exception exc)

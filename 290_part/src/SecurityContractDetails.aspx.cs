@@ -182,6 +182,7 @@ public class FrontEnd_SecurityContractDetails : System.Web.UI.Page
                 else
                 {
                     strRes = "No record found";
+                    Response.Write(strRes);
                 }
             }
             catch (Exception excep)

@@ -213,6 +213,7 @@ public partial class FrontEnd_OdinSingleInterfaceConfig : System.Web.UI.Page
                 else
                 {
                     strRes = "No record found";
+                    Page.Response.Write(strRes);
                 }
 
             }

@@ -3,7 +3,6 @@
 // on to Npgsql (PostgreSQL).
 using System;
 using System.Configuration;
-using System.Data.Common;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
 {
@@ -25,35 +24,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public static Database CreateDatabase(string name)
         {
             ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings[name];
-            return new Database(ToNpgsql(settings != null ? settings.ConnectionString : name));
+            return new Database(SqlDialect.ToNpgsqlConnectionString(settings != null ? settings.ConnectionString : name));
         }
 
         /// <summary>
         /// Every caller passes true with a connection string it read from settings or built itself
-        /// ("Server=…; DataBase=…; Uid=…; Pwd=…"); false reads it as a web.config name.
+        /// ("Server=…; DataBase=…; Uid=…; Pwd=…", or SqlConnectionStringBuilder's "Data Source=…; Initial Catalog=…;
+        /// User ID=…; Password=…"), which SqlDialect reads for Npgsql; false reads it as a web.config name.
         /// </summary>
         public static Database CreateDatabase(string connectionString, bool isConnectionString)
         {
-            return isConnectionString ? new Database(ToNpgsql(connectionString)) : CreateDatabase(connectionString);
-        }
-
-        /// <summary>
-        /// Npgsql reads the keys callers use (Server, DataBase, Uid, Pwd) as they are; a port written the SQL Server
-        /// way, "Server=host,port", becomes Host and Port.
-        /// </summary>
-        private static string ToNpgsql(string connectionString)
-        {
-            DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
-            builder.ConnectionString = connectionString;
-            object server;
-            if (builder.TryGetValue("Server", out server) && Convert.ToString(server).Contains(","))
-            {
-                string[] hostPort = Convert.ToString(server).Split(',');
-                builder.Remove("Server");
-                builder["Host"] = hostPort[0].Trim();
-                builder["Port"] = hostPort[1].Trim();
-            }
-            return builder.ConnectionString;
+            return isConnectionString ? new Database(SqlDialect.ToNpgsqlConnectionString(connectionString)) : CreateDatabase(connectionString);
         }
     }
 }
