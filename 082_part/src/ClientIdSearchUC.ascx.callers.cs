@@ -41,6 +41,18 @@ public partial class UserControls_ClientIdUC
         set { ClientId = value; }
     }
 
+    /// <summary>Is the code typed an investor's code rather than a client id (107 frmMFTriggers); the portal keeps no investor codes.</summary>
+    public bool Isinvestor
+    {
+        get { return false; }
+    }
+
+    /// <summary>The branch the login is kept to (136 frmSystematicOrderBook); the portal keeps no branches, so "ALL".</summary>
+    public string GetBranchCode()
+    {
+        return "ALL";
+    }
+
     public void SetClientId(string strClientId)
     {
         ClientId = strClientId;

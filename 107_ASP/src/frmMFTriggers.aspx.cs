@@ -118,7 +118,7 @@ public partial class MF_frmMFTriggers : System.Web.UI.Page
     protected void btnRedeemSearch_Click(object sender, EventArgs e)
     {
         string strToken;
-        string OUTPUT;
+        DataTable OUTPUT;
         Int32 ErrorCode;
         Int32 intOrderType;
         string strMFConnection;        
@@ -352,7 +352,7 @@ public partial class MF_frmMFTriggers : System.Web.UI.Page
     protected void grdRedeemTrig_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         string strToken;
-        string OUTPUT;
+        DataTable OUTPUT;
         Int32 ErrorCode;
         Int32 intOrderType;
         string strMFConnection;
@@ -466,7 +466,7 @@ public partial class MF_frmMFTriggers : System.Web.UI.Page
             strToken = (string)Session["Token"];
             lblMessage.Text = "";
             MFBackOfficeTransactionSqlProvider objMFTransaction = new MFBackOfficeTransactionSqlProvider(strMFConnection);
-            string OUTPUT;
+            DataTable OUTPUT;
             Int32 ErrorCode = 0;
            
             objMFTransaction.serverpath = generic.GetCommonSettings("32");

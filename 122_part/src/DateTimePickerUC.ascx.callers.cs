@@ -107,6 +107,45 @@ public partial class DateTimePickerUC
         set { txtDate.Attributes["DateLimit"] = value.ToString(ShownFormat); }
     }
 
+    /// <summary>The date in the box (135 frmMandateReport compares the pickers' dates through it).</summary>
+    public string sHospitalDiagnosisCalanderValue
+    {
+        get { return txtDate.Text; }
+    }
+
+    /// <summary>Style class of the date box (136 frmSystematicOrderBook).</summary>
+    public string TextBoxCssClass
+    {
+        set { txtDate.CssClass = value; }
+    }
+
+    /// <summary>The calendar's image and kind, and the picker whose date this one's is checked against, how, and the
+    /// words shown when it is not (136 frmSystematicOrderBook), for the calendar script.</summary>
+    public string CalendarImageURL
+    {
+        set { SetCalendarOption("CalendarImageURL", value); }
+    }
+
+    public string CalendarControlTypeUC
+    {
+        set { SetCalendarOption("CalendarControlTypeUC", value); }
+    }
+
+    public string DateRangeValidator
+    {
+        set { SetCalendarOption("DateRangeValidator", value); }
+    }
+
+    public string DateRangeErrorMessage
+    {
+        set { SetCalendarOption("DateRangeErrorMessage", value); }
+    }
+
+    public string DateRangeValidatorType
+    {
+        set { SetCalendarOption("DateRangeValidatorType", value); }
+    }
+
     private string ShownFormat
     {
         get { return Hdformat.Value.Length > 0 ? Hdformat.Value : "dd-MM-yyyy"; }

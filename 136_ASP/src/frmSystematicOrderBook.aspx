@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmSystematicOrderBook.aspx.cs"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmSystematicOrderBook.aspx.cs"
     Inherits="MF_frmSystematicOrderBook" %>
 
 <%@ Register Src="../UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC"
@@ -90,7 +90,7 @@
                             </asp:DropDownList>
                         </div>
                         <div class="label flLtWd125 lblFld pT4 pB2">
-                            <FTWebControl:FTWebLiteral ID="FTWebLiteral5" Text="Order Status:" runat="server"></FTWebControl:FTWebLiteral></div>
+                            <FTWebControl:FTWebLiteral ID="lblOrderStatus" Text="Order Status:" runat="server"></FTWebControl:FTWebLiteral></div>
                         <div class="flLtWd150 pL4">
                             <asp:DropDownList ID="ddlStatus" runat="server" CssClass="dropdownSize" TabIndex="4">
                             </asp:DropDownList>
@@ -108,6 +108,7 @@
                             CalendarImageURL='../images/calendar.gif' CalendarControlTypeUC="CalendarDateTime"
 							DateRangeValidator="ucFromDate" DateRangeErrorMessage="Exceeds Today's Date"
 							DateRangeValidatorType="LessThanOrEqual" />
+                        <asp:DropDownList ID="ddlYear" runat="server" CssClass="dropdownSize"></asp:DropDownList>
                         </div>
                     </div>
                     <div class="row">
@@ -130,7 +131,7 @@
                         
                     </td>
                     <td colspan="2" align="right">
-                        <asp:LinkButton ID="LinkButtonSearch1" CssClass="genericbutton-preview" title="Search"
+                        <asp:LinkButton ID="lnkSearch" CssClass="genericbutton-preview" title="Search"
                             OnClick="QuickGoSearch_ManageSO" Text="Search" runat="server"></asp:LinkButton>
                         <span class="genericbutton-preview" title="Reset" style="cursor:pointer;" onclick="javascript:resetMFSystematicEnquiry();" >Reset</span> 
 
@@ -205,7 +206,7 @@
                                                         ToolTip="Prev" OnClick="CmdPageClick" ></asp:LinkButton>
                                                     &nbsp;
                                                     <asp:DropDownList ID="dpCurPage" runat="server" CssClass="pageddl" AutoPostBack="True"
-                                                        OnSelectedIndexChanged="dpCurPage_SelectedIndexChanged" >
+                                                        OnSelectedIndexChanged="ddlCurPageIndex_SelectedIndexChanged" >
                                                     </asp:DropDownList>
                                                     &nbsp;
                                                     <asp:LinkButton ID="hyNextPage" runat="server" CommandArgument="NextPage" Text="&gt;"
@@ -227,6 +228,7 @@
                                 </font>
                             </ContentTemplate>
                         </asp:UpdatePanel>
+                        <asp:Panel ID="hideGridView1" runat="server">
                         <asp:UpdatePanel ID="upnlSIPOrderListGrid" runat="server" UpdateMode="Conditional">
                             <ContentTemplate>
                                 <FTWebControl:FTWebGridView ID="rgSysOrderList" runat="server" Width="99%"
@@ -330,6 +332,7 @@
                                 </FTWebControl:FTWebGridView>
                             </ContentTemplate>
                         </asp:UpdatePanel>
+                        </asp:Panel>
                     </div>
                     <input type="hidden" runat="server" id="dtTranFrom" class="hideID" />
                     <input type="hidden" runat="server" id="hTranTo" class="hideID" />

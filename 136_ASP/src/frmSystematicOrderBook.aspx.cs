@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Constants;
+using static Constants;
 using LORVETRO.GenericBL.DataManager;
 using LORVETRO.MutualFundBL.SystematicManager;
 using FTWebControl;

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmhistorytriggerbook.aspx.cs" Inherits="MF_frmHistoryTriggerBook" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmhistorytriggerbook.aspx.cs" Inherits="MF_frmHistoryTriggerBook" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

@@ -35,6 +35,9 @@ namespace FTWebControl
             set { ShowHeaderWhenEmpty = value; }
         }
 
+        /// <summary>Whether the list may be sorted by more than one column; the page's own sorting handler sorts it.</summary>
+        public bool AllowMultiColumnSorting { get; set; }
+
         /// <summary>The page shown, counted from 0.</summary>
         public int CurrentPageIndex
         {
