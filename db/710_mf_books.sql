@@ -69,3 +69,21 @@ $$;
 -- The systematic order book (136 frmSystematicOrderBook, SystematicOrderManager): how a SIP or SWP order was confirmed
 -- as processed (0 a new SO, 1 an existing SO, 2 not processed; null while not confirmed).
 alter table mf_orders add column if not exists nConfirmedAs int;
+
+-- The order book (193 frmOrderBook): the registrar (RTA) of an AMC's schemes, and the lists its filter boxes
+-- (FTWebDropDownList) fill themselves from: bOption the schemes' options (Code, Description), bIIN the registrars
+-- (RTACode, Description).
+alter table mf_amc add column if not exists sRTACode varchar(10) not null default '';
+
+update mf_amc set sRTACode = case sAMCCode when 'AMC3' then 'KFIN' else 'CAMS' end;
+
+create table bIIN
+(
+    RTACode     varchar(10)  primary key,
+    Description varchar(100) not null
+);
+
+insert into bIIN values ('CAMS', 'Computer Age Management Services'), ('KFIN', 'KFin Technologies');
+
+create view bOption as
+    select distinct sOption as Code, sOption as Description from mf_schemes;

@@ -146,6 +146,18 @@ public partial class DateTimePickerUC
         set { SetCalendarOption("DateRangeValidatorType", value); }
     }
 
+    /// <summary>Must a date be given (193 frmOrderBook: false); for the calendar script.</summary>
+    public string Mandatory
+    {
+        set { SetCalendarOption("Mandatory", value); }
+    }
+
+    /// <summary>Script that empties the date box, for a page's "clear" script (193 frmOrderBook).</summary>
+    public string JSTextReset()
+    {
+        return "document.getElementById('" + txtDate.ClientID + "').value = ''";
+    }
+
     private string ShownFormat
     {
         get { return Hdformat.Value.Length > 0 ? Hdformat.Value : "dd-MM-yyyy"; }

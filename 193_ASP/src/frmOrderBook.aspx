@@ -1,8 +1,7 @@
-<%@ Language="C#" AutoEventWireup="true" CodeFile="frmOrderBook.aspx.cs" Inherits="MF_frmOrderBook" Theme="StdTheme"
-    meta:resourcekey="PageResource1" %>
+<%@ Language="C#" AutoEventWireup="true" CodeBehind="frmOrderBook.aspx.cs" Inherits="MF_frmOrderBook" Theme="StdTheme" %>
 
 <%@ Register Src="../UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc2" %>
-<%@ Register Src="../UserControls/datetimepickeruc.ascx" TagName="datetimepickeruc"
+<%@ Register Src="../UserControls/DateTimePickerUC.ascx" TagName="datetimepickeruc"
     TagPrefix="uc3" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
@@ -312,9 +311,9 @@
                                     &nbsp;
                                     <asp:UpdatePanel ID="UpdatePanel20" UpdateMode="Conditional" runat="server">
                                         <ContentTemplate>
-                                            <asp:DropDownList ID="ddlSubCategory" CssClass="frmCmbBx" Enabled="false" runat="server"
+                                            <FTWeb:FTWebDropDownList ID="ddlSubCategory" CssClass="frmCmbBx" Enabled="false" runat="server"
                                                 Width="120px" TabIndex="7">
-                                            </asp:DropDownList>
+                                            </FTWeb:FTWebDropDownList>
                                         </ContentTemplate>
                                     </asp:UpdatePanel>
                                     </td></tr></Table>
@@ -347,10 +346,10 @@
                                         <uc3:datetimepickeruc ID="calRTAEnteredToDate" runat="server" Mandatory="false" />
                                         </td></tr>
                                         <tr><td>
-                                        <FTWeb:FTWebRegularExpValitor ID="RegularExpressionValidator44" runat="server" ErrorMessage="(E351) - Invalid From Date. Date Format is [DD/MM/YYYY]"
+                                        <FTWeb:FTWebRegularExpressionValidator ID="RegularExpressionValidator44" runat="server" ErrorMessage="(E351) - Invalid From Date. Date Format is [DD/MM/YYYY]"
                                             Visible="false" TabIndex="-1" ValidationExpression="^(0[1-9]|[12][0-9]|3[01])[/|\-|•](?:(0[1-9])|(1[0-2]))[/|\-|•]\d{4}$"
                                             ControlToValidate="calRTAEnteredFromDate" ValidationGroup="OrderBookFilter">*    
-                                            </FTWeb:FTWebRegularExpValitor>
+                                            </FTWeb:FTWebRegularExpressionValidator>
                                         <asp:CustomValidator ID="CustomValidatorRTAEnteredFromDate" runat="server" Display="None"
                                             ValidationGroup="OrderBookFilter" Visible="False" ControlToValidate="calRTAEnteredFromDate"
                                             OnServerValidate="Validate_RTAEnteredFromDate" ErrorMessage="(E352) - Please enter From Date"
