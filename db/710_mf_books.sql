@@ -87,3 +87,72 @@ insert into bIIN values ('CAMS', 'Computer Age Management Services'), ('KFIN', '
 
 create view bOption as
     select distinct sOption as Code, sOption as Description from mf_schemes;
+
+-- The scheme page (157 frmViewScheme) and the NFOs (314 frmNFO): a scheme's ISIN, its codes at the AMC and at the
+-- registrar, and an NFO's offer period (current while today is in it, forthcoming before it opens) and the multiple
+-- its purchases go in.
+alter table mf_schemes
+    add column if not exists sISIN varchar(12) not null default '',
+    add column if not exists sAMCSchemeCode varchar(20) not null default '',
+    add column if not exists sRTASchemeCode varchar(20) not null default '',
+    add column if not exists dtNFOOpenDate date,
+    add column if not exists dtNFOCloseDate date,
+    add column if not exists nPurchaseMultiple numeric(18,2) not null default 1;
+
+update mf_schemes set sISIN = 'INF' || upper(substr(md5(sSchemeCode), 1, 9)), sAMCSchemeCode = sAMCCode || '-' || sSchemeCode,
+                      sRTASchemeCode = left(sSchemeCode, 3) || nSchemeId;
+
+update mf_schemes set dtNFOOpenDate = current_date - 5, dtNFOCloseDate = current_date + 10, nPurchaseMultiple = 100
+ where sSchemeCode = 'BETNFO';
+
+insert into mf_schemes (sSchemeCode, nExchangeCode, sAMCCode, sSchemeName, sPlan, sOption, sSubOption, nRating, nColorCodeId,
+                        sColorDescription, nMinPurchaseAmount, nAddPurchaseAmount, nMinRedeemUnits, nNAV, dtNAVDate, nNFOFlag,
+                        cRedeemAllowed, cSIPAllowed, cSWPAllowed, sISIN, sAMCSchemeCode, sRTASchemeCode, dtNFOOpenDate,
+                        dtNFOCloseDate, nPurchaseMultiple)
+values ('GAMNFO', 1, 'AMC3', 'Gamma Innovation Fund - NFO', 'Regular', 'Growth', 'Equity', 0, 3, 'High', 5000, 1000, 1, 10.0000,
+        current_date, 1, 'N', 'N', 'N', 'INF000GAM901', 'AMC3-GAMNFO', 'GAM901', current_date + 20, current_date + 35, 500);
+
+-- A folio's account details (157 frmViewScheme, through FT.IO.DataAccess.FetchRS): the client, AMC and folio, its
+-- latest SIP and SWP orders, the NAV trigger on it, and the scheme it holds (the SIP's when it holds none). The
+-- work-flow arguments other than the folio (area, type, stage, status, folio date, branch, relationship manager) do
+-- not narrow it: the portal keeps no work flow.
+create function MFWorkflow_FetchMFAccountDetails(area_id int, mictype text, micurrentstage text, micurrentstatus text,
+                                                 m_folionumber text, m_foliodate text, m_branchcode text,
+                                                 m_relationshipmgrcode text)
+    returns table ("Customer_Code" varchar, "AMC" varchar, "Folio" varchar, "SIP_RegDate" text, "SIP_Amount" numeric,
+                   "SIP_NoOfInstallment" int, "SIP_EnrolmentID" bigint, "SIP_FirstTransdate" varchar, "SIP_StartDate" varchar,
+                   "SIP_Duration" text, "SIP_EndDate" text, "SIP_Frequency" varchar, "SWP_RegDate" text, "SWP_Amount" numeric,
+                   "SWP_NoofTransaction" int, "SWP_FirstTransDate" varchar, "SWP_Frequency" varchar, "SWP_Day" text,
+                   "SWP_TriggerValue" numeric, "SWP_StartDate" varchar, "SWP_Duration" text, "SWP_EndDate" text,
+                   "Mode" varchar, "Scheme_Name" varchar, "AMC_Code" varchar, "RTA_Code" varchar, "ISIN" varchar)
+    language sql stable as
+$$
+    with sip as (select * from mf_orders where sFolioNo = m_folionumber and sTransactionType = 'SIP' and cStatus = 'O'
+                  order by nTransactionNo desc limit 1),
+         swp as (select * from mf_orders where sFolioNo = m_folionumber and sTransactionType = 'SWP' and cStatus = 'O'
+                  order by nTransactionNo desc limit 1)
+    select f.sUserId, a.sAMCName, f.sFolioNo,
+           to_char(sip.dtOrderTime, 'DD-MM-YYYY'), sip.nAmount, sip.nEnrolmentPeriod, sip.nTransactionNo, sip.sStartingDate,
+           sip.sStartingDate, sip.nEnrolmentPeriod || ' ' || sip.sFrequency,
+           to_char(to_date(nullif(sip.sStartingDate, ''), 'DD-MM-YYYY')
+                   + (case sip.sFrequency when 'Quarterly' then 3 else 1 end * (sip.nEnrolmentPeriod - 1)) * interval '1 month', 'DD-MM-YYYY'),
+           sip.sFrequency,
+           to_char(swp.dtOrderTime, 'DD-MM-YYYY'), swp.nAmount, swp.nEnrolmentPeriod, swp.sStartingDate, swp.sFrequency,
+           split_part(swp.sStartingDate, '-', 1),
+           (select t.nTriggerNAV from mf_triggers t where t.sFolioNo = f.sFolioNo and t.sUserId = f.sUserId and t.cStatus = 'A'
+             order by t.nTriggerId desc limit 1),
+           swp.sStartingDate, swp.nEnrolmentPeriod || ' ' || swp.sFrequency,
+           to_char(to_date(nullif(swp.sStartingDate, ''), 'DD-MM-YYYY')
+                   + (case swp.sFrequency when 'Quarterly' then 3 else 1 end * (swp.nEnrolmentPeriod - 1)) * interval '1 month', 'DD-MM-YYYY'),
+           e.sExchangeName, s.sSchemeName, s.sAMCSchemeCode, s.sRTASchemeCode, s.sISIN
+      from mf_folios f
+      join mf_amc a on a.sAMCCode = f.sAMCCode
+      left join sip on true
+      left join swp on true
+      left join lateral (select h.sSchemeCode, h.nExchangeCode from mf_holdings h where h.sFolioNo = f.sFolioNo and h.sUserId = f.sUserId
+                          union all select sip.sSchemeCode, sip.nExchangeCode
+                          order by 1 limit 1) hs on true
+      left join mf_schemes s on s.sSchemeCode = hs.sSchemeCode and s.nExchangeCode = hs.nExchangeCode
+      left join mf_exchanges e on e.nExchangeCode = s.nExchangeCode
+     where f.sFolioNo = m_folionumber;
+$$;

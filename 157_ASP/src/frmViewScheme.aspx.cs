@@ -9,7 +9,7 @@ using LORVETRO.GenericBL;
 using System.Text;
 using System.Web;
 #endregion
-public partial class MF_frmViewScheme : LORVETRO.BasePage.BasePage
+public partial class MF_frmViewScheme : LORVETRO.BasePage
 {
     #region Page Events
     protected void Page_Load(object sender, EventArgs e)
@@ -42,7 +42,7 @@ public partial class MF_frmViewScheme : LORVETRO.BasePage.BasePage
         sp["@m_FolioDate"] = "";
         sp["@m_BranchCode"] = "";
         sp["@m_RelationShipMgrCode"] = "";
-        DataSet dsMIS = DataAccess.FetchRS(enumConfig.EnumMFConfig.MF, "MFWorkflow_FetchMFAccountDetails", sp.GetDataTable());
+        DataSet dsMIS = FT.IO.DataAccess.FetchRS(enumConfig.EnumMFConfig.MF, "MFWorkflow_FetchMFAccountDetails", sp.GetDataTable());
         // Only the reading and rendering below are inside the try; a failure from the fetch itself
         // is not caught here.
         try

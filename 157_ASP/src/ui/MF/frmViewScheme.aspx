@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="MF_frmViewScheme" CodeFile="frmViewScheme.aspx.cs" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="MF_frmViewScheme" CodeBehind="frmViewScheme.aspx.cs" %>
 <%@ Register Src="../UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register TagPrefix="cc1" Namespace="FTWebControl" Assembly="Site" %>
 
