@@ -156,3 +156,24 @@ $$
       left join mf_exchanges e on e.nExchangeCode = s.nExchangeCode
      where f.sFolioNo = m_folionumber;
 $$;
+
+-- The mutual-fund watch profiles (120 frmUserProfile): a user's named lists of schemes (nSchemeIds, mf_schemes.nSchemeId
+-- in order), one of them the user's default; a system profile (bSystem, made by an admin) is seen by every user.
+create table mf_watch_profiles
+(
+    nProfileId   serial      primary key,
+    sUserId      varchar(10) not null,
+    sGroupId     varchar(10) not null,
+    sProfileName varchar(8)  not null,
+    bDefault     boolean     not null default false,
+    bSystem      boolean     not null default false,
+    nSchemeIds   int[]       not null
+);
+
+insert into mf_watch_profiles (sUserId, sGroupId, sProfileName, bDefault, bSystem, nSchemeIds)
+select 'ADMIN1', 'HO', 'TOPFUNDS', false, true, array_agg(nSchemeId order by nSchemeId)
+  from mf_schemes where sSchemeCode in ('ALPEQG', 'BETBAL', 'GAMIDX') and nExchangeCode = 1;
+
+insert into mf_watch_profiles (sUserId, sGroupId, sProfileName, bDefault, bSystem, nSchemeIds)
+select 'CLIENT1', 'HO', 'MYTAX', true, false, array_agg(nSchemeId order by nSchemeId)
+  from mf_schemes where sSchemeCode = 'ALPTAX';

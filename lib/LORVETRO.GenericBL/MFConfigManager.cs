@@ -24,6 +24,7 @@ namespace LORVETRO.GenericBL
         public static string MF_ORDERENTRY { get { return Get(); } }
         public static string MF_OTM_BUY { get { return Get(); } }
         public static string MF_OTM_MODE_BUY { get { return Get(); } }
+        public static string MF_PROFILE_MAX_SCHEMES { get { return Get(); } }
         public static string MF_QUERYSTRING_REMOVE_LINK { get { return Get(); } }
         public static string MF_WINDOWMANADATE { get { return Get(); } }
         public static string MF_WINDOWMAX_INVESTMENTLIMIT { get { return Get(); } }
