@@ -89,8 +89,8 @@ create view bOption as
     select distinct sOption as Code, sOption as Description from mf_schemes;
 
 -- The scheme page (157 frmViewScheme) and the NFOs (314 frmNFO): a scheme's ISIN, its codes at the AMC and at the
--- registrar, and an NFO's offer period (current while today is in it, forthcoming before it opens) and the multiple
--- its purchases go in.
+-- registrar, and an NFO's offer period (current while today is in it, forthcoming before it opens: not yet active,
+-- nSchemeStatus 0) and the multiple its purchases go in.
 alter table mf_schemes
     add column if not exists sISIN varchar(12) not null default '',
     add column if not exists sAMCSchemeCode varchar(20) not null default '',
@@ -107,10 +107,10 @@ update mf_schemes set dtNFOOpenDate = current_date - 5, dtNFOCloseDate = current
 
 insert into mf_schemes (sSchemeCode, nExchangeCode, sAMCCode, sSchemeName, sPlan, sOption, sSubOption, nRating, nColorCodeId,
                         sColorDescription, nMinPurchaseAmount, nAddPurchaseAmount, nMinRedeemUnits, nNAV, dtNAVDate, nNFOFlag,
-                        cRedeemAllowed, cSIPAllowed, cSWPAllowed, sISIN, sAMCSchemeCode, sRTASchemeCode, dtNFOOpenDate,
-                        dtNFOCloseDate, nPurchaseMultiple)
+                        nSchemeStatus, cRedeemAllowed, cSIPAllowed, cSWPAllowed, sISIN, sAMCSchemeCode, sRTASchemeCode,
+                        dtNFOOpenDate, dtNFOCloseDate, nPurchaseMultiple)
 values ('GAMNFO', 1, 'AMC3', 'Gamma Innovation Fund - NFO', 'Regular', 'Growth', 'Equity', 0, 3, 'High', 5000, 1000, 1, 10.0000,
-        current_date, 1, 'N', 'N', 'N', 'INF000GAM901', 'AMC3-GAMNFO', 'GAM901', current_date + 20, current_date + 35, 500);
+        current_date, 1, 0, 'N', 'N', 'N', 'INF000GAM901', 'AMC3-GAMNFO', 'GAM901', current_date + 20, current_date + 35, 500);
 
 -- A folio's account details (157 frmViewScheme, through FT.IO.DataAccess.FetchRS): the client, AMC and folio, its
 -- latest SIP and SWP orders, the NAV trigger on it, and the scheme it holds (the SIP's when it holds none). The
@@ -177,3 +177,6 @@ select 'ADMIN1', 'HO', 'TOPFUNDS', false, true, array_agg(nSchemeId order by nSc
 insert into mf_watch_profiles (sUserId, sGroupId, sProfileName, bDefault, bSystem, nSchemeIds)
 select 'CLIENT1', 'HO', 'MYTAX', true, false, array_agg(nSchemeId order by nSchemeId)
   from mf_schemes where sSchemeCode = 'ALPTAX';
+
+-- The NFO page (314 frmNFO) knows an AMC by a number.
+alter table mf_amc add column if not exists nAMCId serial;

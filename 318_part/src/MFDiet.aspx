@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="MFDiet.aspx.cs" Inherits="MutualFund_MFDiet" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="MFDiet.aspx.cs" Inherits="MutualFund_MFDiet" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

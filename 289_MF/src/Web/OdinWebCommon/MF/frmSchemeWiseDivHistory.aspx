@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmSchemeWiseDivHistory.aspx.cs"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmSchemeWiseDivHistory.aspx.cs"
     Inherits="MF_frmSchemeWiseDivHistory" %>
 
 <%@ Import Namespace="LORVETRO.GenericBL" %>

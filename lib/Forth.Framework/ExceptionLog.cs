@@ -1,0 +1,16 @@
+using System;
+using System.Web;
+using LORVETRO.GenericBL;
+
+namespace Forth.Framework
+{
+    /// <summary>Logs an error a page caught, with its stack trace, under the page, to the site's error log (314 frmNFO).</summary>
+    public static class ExceptionLog
+    {
+        public static void LogError(Exception ex)
+        {
+            HttpContext context = HttpContext.Current;
+            ErrorLog.WriteLog(context == null ? string.Empty : context.Request.AppRelativeCurrentExecutionFilePath, "LogError", true, ex);
+        }
+    }
+}
