@@ -180,3 +180,62 @@ select 'CLIENT1', 'HO', 'MYTAX', true, false, array_agg(nSchemeId order by nSche
 
 -- The NFO page (314 frmNFO) knows an AMC by a number.
 alter table mf_amc add column if not exists nAMCId serial;
+
+-- Bank mandates (333 frmMFMandateRegistration through MFManager.SubmitMandate, GetMandateReport; 135 frmMandateReport
+-- through MFOrders.MandateRegistrationReport). mf_folios.nBankId numbers the bank of a folio's account (0 none);
+-- MFManager.GetUserBankDetails lists a client's accounts from the folios.
+-- mf_mandates  nMandateId (the mandate's number), sUserId, sGroupId, nExchangeCode, sMandateMode (1 create),
+--              cMandateType (I I-SIP, X X-SIP, E E-SIP), nBankId, sBankName, sAccountNo, sAccountType, sIFSCCode,
+--              sMICRCode, nAmount (the most debited at a time), dtStartDate, dtEndDate, sStatus (INPROCESS, PENDING,
+--              XMITTED, REGISTERED BY MEMBER, RECEIVED BY EXCHANGE, APPROVED), sMandateId (the number the exchange
+--              knows it by: the mandate's number), sUMRN (given by the bank once registered), sBSERemarks, bMobileNo
+--              and bEmail (the client's, GZip-compressed), sClientIP, sServerIP, dtCreatedDate, dtModifiedDate.
+alter table mf_folios add column if not exists nBankId int not null default 0;
+
+update mf_folios set nBankId = 1 where sUserId = 'CLIENT1' and sFolioNo = '1001/11';
+
+create table mf_mandates
+(
+    nMandateId     serial        primary key,
+    sUserId        varchar(10)   not null,
+    sGroupId       varchar(10)   not null,
+    nExchangeCode  int           not null,
+    sMandateMode   varchar(5)    not null,
+    cMandateType   char(1)       not null check (cMandateType in ('I', 'X', 'E')),
+    nBankId        int           not null,
+    sBankName      varchar(100)  not null,
+    sAccountNo     varchar(20)   not null,
+    sAccountType   varchar(20)   not null default '',
+    sIFSCCode      varchar(11)   not null default '',
+    sMICRCode      varchar(9)    not null default '',
+    nAmount        numeric(18,2) not null,
+    dtStartDate    date          not null,
+    dtEndDate      date          not null,
+    sStatus        varchar(30)   not null default 'INPROCESS',
+    sMandateId     varchar(20)   not null default '',
+    sUMRN          varchar(20)   not null default '',
+    sBSERemarks    varchar(200)  not null default '',
+    bMobileNo      bytea         not null,
+    bEmail         bytea         not null,
+    sClientIP      varchar(50)   not null default '',
+    sServerIP      varchar(50)   not null default '',
+    dtCreatedDate  timestamp     not null default now(),
+    dtModifiedDate timestamp     not null default now()
+);
+
+create function trg_MandateNumber() returns trigger language plpgsql as
+$$
+begin
+    new.sMandateId := new.nMandateId::text;
+    return new;
+end
+$$;
+
+create trigger trg_MandateNumber before insert on mf_mandates for each row execute function trg_MandateNumber();
+
+insert into tbl_Messages (sKind, sCode, sText) values
+    ('MSG', 'MF266', 'I-SIP: the client approves the mandate through internet banking.'),
+    ('MSG', 'MF267', 'X-SIP: the client signs a paper mandate, sent to the bank.'),
+    ('MSG', 'MF268', 'E-SIP: the client approves the mandate electronically.'),
+    ('MSG', 'WA287', 'The client id is not valid for the group.')
+on conflict do nothing;

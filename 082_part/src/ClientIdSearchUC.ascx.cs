@@ -385,13 +385,28 @@ public partial class UserControls_ClientIdUC : BaseUC
         return blnIsExist;
     }
 
+    /// <summary>Lists the groups of the clients (the mapped retail users), after "Select" when SelectReq is Y.</summary>
     public void BindGroupId()
     {
-
+        ddlGroupId.Items.Clear();
+        if (strSelectFlag == "Y")
+        {
+            ddlGroupId.Items.Add(new ListItem("Select", string.Empty));
+        }
+        foreach (DataRow drGroup in UserManager.GetAllMappedRetailUsers().DefaultView.ToTable(true, "sLoginGroupId").Rows)
+        {
+            ddlGroupId.Items.Add(Convert.ToString(drGroup["sLoginGroupId"]));
+        }
     }
+
+    /// <summary>Clears the client id and puts the group list back on its first item.</summary>
     public void ClearFields()
     {
-
+        txtAuto.Text = string.Empty;
+        if (ddlGroupId.Items.Count > 0)
+        {
+            ddlGroupId.SelectedIndex = 0;
+        }
     }
     #endregion
 }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmMandateReport.aspx.cs" Inherits="Admin_MF_frmMandateReport" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmMandateReport.aspx.cs" Inherits="Admin_MF_frmMandateReport" Culture="en-GB" %>
 
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/TimePickerUC.ascx" TagName="TimePickerUC" TagPrefix="uc2" %>

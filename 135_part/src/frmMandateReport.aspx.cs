@@ -19,6 +19,7 @@ public partial class Admin_MF_frmMandateReport : LORVETRO.BasePage
     {
         if (!IsPostBack)
         { 
+            BindLists();
         }
     }
     #endregion

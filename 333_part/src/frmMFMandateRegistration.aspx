@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmMFMandateRegistration.aspx.cs" Inherits="Admin_MF_frmMFMandateRegistration" ValidateRequest="true" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmMFMandateRegistration.aspx.cs" Inherits="Admin_MF_frmMFMandateRegistration" ValidateRequest="true" %>
 
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="uc2" %>

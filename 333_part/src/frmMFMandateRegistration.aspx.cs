@@ -418,7 +418,7 @@ public partial class Admin_MF_frmMFMandateRegistration : BasePage, System.Web.Se
                 string MapOutpath = "";
                 PdfReader reader = new PdfReader(MapInPath);
                 StringBuilder strBuilder = new StringBuilder();
-                foreach (DictionaryEntry de in reader.AcroFields.Fields)
+                foreach (var de in reader.AcroFields.Fields)
                 {
                     strBuilder.Append(de.Key.ToString() + Environment.NewLine);
                 }

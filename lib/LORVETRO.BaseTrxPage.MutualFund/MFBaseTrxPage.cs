@@ -9,7 +9,6 @@ using LORVETRO.GenericBL;
 using LORVETRO.MutualFundBL;
 using LORVETRO.MutualFundBL.SystematicManager;
 using MutualFundVO;
-using Npgsql;
 
 namespace LORVETRO.BaseTrxPage.MutualFund
 {
@@ -58,16 +57,6 @@ namespace LORVETRO.BaseTrxPage.MutualFund
         protected bool IsAdminUser()
         {
             return GenericConfigManager.IsAdminUser;
-        }
-
-        /// <summary>Does the site take orders on more than one exchange (mf_exchanges).</summary>
-        protected bool SupportAllExchange()
-        {
-            using (NpgsqlConnection con = MFManager.Open(null))
-            using (NpgsqlCommand cmd = MFManager.Command(con, "select count(*) from mf_exchanges"))
-            {
-                return Convert.ToInt32(cmd.ExecuteScalar()) > 1;
-            }
         }
 
         /// <summary>Puts the client last searched for (kept in the session as client_id) back in the box; false when there is none.</summary>

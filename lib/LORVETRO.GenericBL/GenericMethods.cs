@@ -7,10 +7,21 @@ namespace LORVETRO.GenericBL
     /// <summary>
     /// Helpers the pages share. Written so far: the Federal Bank pay-in cipher and hash (166 RequestFederal,
     /// 179 ResultFederal), the Triple DES of the answers to the other front-ends (003 AuthenticateDiet) and the coding
-    /// of the values handed to the back office (168, 230, 304). Another caller (333) uses members not written here yet.
+    /// of the values handed to the back office (168, 230, 304), and the reading of the mandates' compressed contact details (333).
     /// </summary>
     public static class GenericMethods
     {
+        /// <summary>The UTF-8 text of GZip-compressed bytes (a mandate's mobile number and e-mail, MFManager.GetMandateReport).</summary>
+        public static string UnCompress(byte[] bytData)
+        {
+            using (System.IO.Compression.GZipStream gz = new System.IO.Compression.GZipStream(new System.IO.MemoryStream(bytData),
+                System.IO.Compression.CompressionMode.Decompress))
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(gz, Encoding.UTF8))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+
         /// <summary>
         /// AES in CBC mode with PKCS#7 padding; key and IV are the UTF-8 bytes of the given strings (key 16, 24 or 32
         /// bytes, IV 16). The cipher text travels as Base64.

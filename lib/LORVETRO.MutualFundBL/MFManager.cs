@@ -9,8 +9,9 @@ namespace LORVETRO.MutualFundBL
     /// <summary>
     /// The mutual-fund data the order, lookup and holdings pages read: schemes and their SIP/SWP rules, a client's
     /// folios and units, the scheme search (paged in SQL, for the lookup's ObjectDataSource), funds and the
-    /// client's login kind. Tables are in db/700_mf.sql; each method takes the connection string the page passes
-    /// (the user's MFConString), the site's database when it is empty.
+    /// client's login kind; the bank mandates of the mandate pages (the client's banks, registering, the report).
+    /// Tables are in db/700_mf.sql (the mandates in db/710_mf_books.sql); each method takes the connection string the
+    /// page passes (the user's MFConString), the site's database when it is empty.
     /// </summary>
     public class MFManager
     {
@@ -204,6 +205,126 @@ namespace LORVETRO.MutualFundBL
                     "type", intDividendType, "amc", strAMCCode ?? string.Empty, "scheme", (strSchemeName ?? string.Empty).Trim());
             }
             return ds.Tables[0];
+        }
+
+        /// <summary>
+        /// The client's bank accounts (the banks of its folios, mf_folios), at the bank strBankId (all banks when empty),
+        /// Tables[0]: sBankId, sBankName, sAccountNo, sIFSC, sMICR, sAccountTypeDesc.
+        /// </summary>
+        public static DataSet GetUserBankDetails(string strUserId, string strGroupId, string strBankId)
+        {
+            DataSet ds = new DataSet();
+            using (NpgsqlConnection con = Open(null))
+            {
+                Fill(ds, con, "select distinct nBankId::text as \"sBankId\", sBankName as \"sBankName\", sAccNo as \"sAccountNo\", " +
+                    "sIFSC as \"sIFSC\", sMICR as \"sMICR\", sAccType as \"sAccountTypeDesc\" from mf_folios " +
+                    "where sUserId = @user and sGroupId = @group and nBankId > 0 and sAccNo <> '' and (@bank = '' or nBankId::text = @bank) " +
+                    "order by 2, 3", "user", (strUserId ?? string.Empty).ToUpperInvariant(), "group", (strGroupId ?? string.Empty).ToUpperInvariant(),
+                    "bank", strBankId ?? string.Empty);
+            }
+            return ds;
+        }
+
+        /// <summary>
+        /// Registers the mandate (mf_mandates, db/710_mf_books.sql) as in process, with the client's mobile number and
+        /// e-mail kept compressed for its form, when the account is one of the client's at that bank, the type is I, X
+        /// or E, the amount above 0 and the end not before the start. ResponseCode is the mandate's number,
+        /// ResponseString what to tell the user.
+        /// </summary>
+        public static GenericResponse SubmitMandate(MandateDetails objMandate, string strConString)
+        {
+            GenericResponse objResponse = new GenericResponse();
+            DateTime dtStart, dtEnd;
+            bool blnDates = DateTime.TryParseExact(objMandate.StartDate, "dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture,
+                System.Globalization.DateTimeStyles.None, out dtStart) & DateTime.TryParseExact(objMandate.EndDate, "dd-MMM-yyyy",
+                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dtEnd);
+            using (NpgsqlConnection con = Open(strConString))
+            {
+                DataSet dsAccount = new DataSet();
+                Fill(dsAccount, con, "select f.sBankName, f.sAccType, u.mobile_no, u.email from mf_folios f join users u on u.user_id = f.sUserId " +
+                    "and u.group_id = f.sGroupId where f.sUserId = @user and f.sGroupId = @group and f.nBankId::text = @bank and f.sAccNo = @acc limit 1",
+                    "user", (objMandate.UserId ?? string.Empty).ToUpperInvariant(), "group", (objMandate.GroupId ?? string.Empty).ToUpperInvariant(),
+                    "bank", objMandate.BankId ?? string.Empty, "acc", objMandate.BankAccountNo ?? string.Empty);
+                if (dsAccount.Tables[0].Rows.Count == 0 || "IXE".IndexOf(objMandate.MandateType) < 0 || objMandate.Amount <= 0 || !blnDates || dtEnd < dtStart)
+                {
+                    objResponse.ResponseString = dsAccount.Tables[0].Rows.Count == 0 ? "The bank account is not the client's."
+                        : "IXE".IndexOf(objMandate.MandateType) < 0 ? "Please select the mandate type."
+                        : objMandate.Amount <= 0 ? "Please enter the amount." : "The end date must not be before the start date.";
+                    return objResponse;
+                }
+                DataRow drAccount = dsAccount.Tables[0].Rows[0];
+                using (NpgsqlCommand cmd = Command(con, "insert into mf_mandates (sUserId, sGroupId, nExchangeCode, sMandateMode, cMandateType, " +
+                    "nBankId, sBankName, sAccountNo, sAccountType, sIFSCCode, sMICRCode, nAmount, dtStartDate, dtEndDate, bMobileNo, bEmail, " +
+                    "sClientIP, sServerIP) values (@user, @group, @exch, @mode, @type, @bank::int, @bankname, @acc, @acctype, @ifsc, @micr, @amount, " +
+                    "@start, @end, @mobile, @email, @clientip, @serverip) returning nMandateId",
+                    "user", objMandate.UserId.ToUpperInvariant(), "group", objMandate.GroupId.ToUpperInvariant(), "exch", (int)objMandate.ExchangeCode,
+                    "mode", objMandate.MandateMode ?? string.Empty, "type", objMandate.MandateType.ToString(), "bank", objMandate.BankId,
+                    "bankname", drAccount["sBankName"], "acc", objMandate.BankAccountNo,
+                    "acctype", string.IsNullOrEmpty(objMandate.BankAccountType) ? drAccount["sAccType"] : objMandate.BankAccountType,
+                    "ifsc", objMandate.IFSCCode ?? string.Empty, "micr", objMandate.MICRCode ?? string.Empty, "amount", Math.Round((decimal)objMandate.Amount, 2),
+                    "start", dtStart, "end", dtEnd, "mobile", Compress(Convert.ToString(drAccount["mobile_no"])),
+                    "email", Compress(Convert.ToString(drAccount["email"])), "clientip", objMandate.ClientIPAddress ?? string.Empty,
+                    "serverip", objMandate.ServerIPAddress ?? string.Empty))
+                {
+                    objResponse.ResponseCode = Convert.ToInt32(cmd.ExecuteScalar());
+                }
+            }
+            objResponse.ResponseStatus = true;
+            objResponse.ResponseString = "Mandate registered, mandate number " + objResponse.ResponseCode + ".";
+            return objResponse;
+        }
+
+        /// <summary>
+        /// The mandates (mf_mandates) of that number (0: any) that match the filters, an empty value (or "0") any: the
+        /// client and group, the status, the bank, the type (I, X, E), the exchange, and the registration dates
+        /// (dd-MM-yyyy); only those in process when blnInProcessOnly. Tables[0] holds what a mandate's form shows:
+        /// sMandateId, UMRN, sAccountNo, BANKCODE (the IFSC's bank), sClientID, Authorize (the client's name),
+        /// sBankName, sIFSCCode, sMICRCode, sBSEUCC, sMobileNo and sEmail (compressed, GenericMethods.UnCompress),
+        /// nAmount, sAmountInWords, and Date (registered), StartDate and EndDate as yyyyMMdd. ResponseStatus is
+        /// whether any was found.
+        /// </summary>
+        public static GenericResponse GetMandateReport(int nMandateSeqNo, string strConString, string strClientId, string strGroupId,
+            string strStatus, string strBankId, string strMandateType, string strExchangeCode, string strFromDate, string strToDate,
+            bool blnInProcessOnly)
+        {
+            DataSet ds = new DataSet();
+            using (NpgsqlConnection con = Open(strConString))
+            {
+                Fill(ds, con, "select m.sMandateId as \"sMandateId\", m.sUMRN as \"UMRN\", m.sAccountNo as \"sAccountNo\", " +
+                    "left(m.sIFSCCode, 4) as \"BANKCODE\", m.sUserId as \"sClientID\", coalesce(u.user_name, m.sUserId) as \"Authorize\", " +
+                    "m.sBankName as \"sBankName\", m.sIFSCCode as \"sIFSCCode\", m.sMICRCode as \"sMICRCode\", m.sUserId as \"sBSEUCC\", " +
+                    "m.bMobileNo as \"sMobileNo\", m.bEmail as \"sEmail\", m.nAmount as \"nAmount\", " +
+                    "initcap(regexp_replace(replace(replace(cash_words(m.nAmount::money), 'dollars', 'rupees'), 'cents', 'paise'), '\\s+', ' ', 'g')) " +
+                    "as \"sAmountInWords\", " +
+                    "to_char(m.dtCreatedDate, 'YYYYMMDD') as \"Date\", to_char(m.dtStartDate, 'YYYYMMDD') as \"StartDate\", " +
+                    "to_char(m.dtEndDate, 'YYYYMMDD') as \"EndDate\" " +
+                    "from mf_mandates m left join users u on u.user_id = m.sUserId and u.group_id = m.sGroupId " +
+                    "where (@no = 0 or m.nMandateId = @no) and (@client in ('', '0') or m.sUserId = upper(@client)) " +
+                    "and (@group in ('', '0') or m.sGroupId = upper(@group)) and (@status in ('', '0') or m.sStatus = @status) " +
+                    "and (@bank in ('', '0') or m.nBankId::text = @bank) and (@type in ('', '0') or m.cMandateType = @type) " +
+                    "and (@exch in ('', '0') or m.nExchangeCode::text = @exch) " +
+                    "and (@from = '' or m.dtCreatedDate >= to_date(@from, 'DD-MM-YYYY')) " +
+                    "and (@to = '' or m.dtCreatedDate < to_date(@to, 'DD-MM-YYYY') + 1) and (not @inprocess or m.sStatus = 'INPROCESS') " +
+                    "order by m.nMandateId",
+                    "no", nMandateSeqNo, "client", strClientId ?? string.Empty, "group", strGroupId ?? string.Empty, "status", strStatus ?? string.Empty,
+                    "bank", strBankId ?? string.Empty, "type", strMandateType ?? string.Empty, "exch", strExchangeCode ?? string.Empty,
+                    "from", strFromDate ?? string.Empty, "to", strToDate ?? string.Empty, "inprocess", blnInProcessOnly);
+            }
+            return Response(ds, ds.Tables[0].Rows.Count > 0);
+        }
+
+        /// <summary>The text GZip-compressed, as the mandates keep the client's mobile number and e-mail.</summary>
+        private static byte[] Compress(string strText)
+        {
+            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+            {
+                using (System.IO.Compression.GZipStream gz = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionMode.Compress))
+                {
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(strText);
+                    gz.Write(bytes, 0, bytes.Length);
+                }
+                return ms.ToArray();
+            }
         }
 
         private const string SearchWhere =
