@@ -14,11 +14,11 @@ public class MutualFundTests(SiteHost site)
 {
     const string Grid = "ctl00$CP1$SysOEGridUC$gvSysDetails$ctl02$";
 
-    static string Message(Browser b) =>
+    internal static string Message(Browser b) =>
         WebUtility.HtmlDecode(Regex.Match(b.Html, "id=\"ctl00_lblMessage\"[^>]*>(.*?)</span>").Groups[1].Value);
 
     /// <summary>The next day on or after tomorrow that falls on one of the days of the month a rule allows.</summary>
-    static string NextStart(params int[] days)
+    internal static string NextStart(params int[] days)
     {
         var d = DateTime.Today.AddDays(1);
         while (!days.Contains(d.Day)) d = d.AddDays(1);
@@ -26,7 +26,7 @@ public class MutualFundTests(SiteHost site)
     }
 
     /// <summary>The first rule row of the SIP/SWP grid chosen, with the installments, the amount and the start.</summary>
-    static (string, string)[] GridRow(string installments, string amount, string start, params (string, string)[] more) =>
+    internal static (string, string)[] GridRow(string installments, string amount, string start, params (string, string)[] more) =>
         new[] { (Grid + "rdolstDefault", "rdoDefaultFreq"), (Grid + "txtNoOfInst", installments), (Grid + "txtInstAmount", amount),
                 (Grid + "DateTimeUC$txtDate", start), ("ctl00$CP1$chkTC", "on") }.Concat(more).ToArray();
 

@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using FTWebControl;
 using LORVETRO.GenericBL;
-using LORVETRO.MutualFundBL;
 using LORVETRO.MutualFundBL.SystematicManager;
 using MutualFundVO;
 
