@@ -26,7 +26,7 @@ public partial class MF_frmHistoryTriggerBook : System.Web.UI.Page
         
             if (IsPostBack == false)
             {
-                FTWebUtility objftw = new FTWebUtility();
+                FTWebControl.FTWebUtility objftw = new FTWebControl.FTWebUtility();
 
 
                 lblcltid.Text = HttpUtility.HtmlEncode(Request.QueryString["cltid"].ToString());

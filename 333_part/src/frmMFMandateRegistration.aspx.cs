@@ -420,7 +420,7 @@ public partial class Admin_MF_frmMFMandateRegistration : BasePage, System.Web.Se
                 StringBuilder strBuilder = new StringBuilder();
                 foreach (var de in reader.AcroFields.Fields)
                 {
-                    strBuilder.Append(de.Key.ToString() + Environment.NewLine);
+                    strBuilder.Append(de.Key.ToString() + System.Environment.NewLine);
                 }
                 string strFormFields = strBuilder.ToString();
 
