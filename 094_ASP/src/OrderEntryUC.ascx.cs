@@ -11,9 +11,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using LORVETRO.TradingBL;
 using System.Text.RegularExpressions;
-using Constants;
+using static Constants;
 
-public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
+public partial class UserControls_OrderEntryUC : BaseUserControl
 {
     public string IsMarketClosed { get; set; }
     public string LTP { get; set; }
@@ -56,17 +56,17 @@ public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
                 selInst.SelectedValue = "NSE";
                 selSym.Text = strScoNscode;
                 txtISIN.Text = strScoIsin;
-                cboInstName.Text = "SCO";
+                cboInstName.Value = "SCO";
                 txtOptTyp.Text = strScoOptTyp;
-                txtStrPrice.Text = strScoStrkPrc;
+                txtStrPrice.Value = strScoStrkPrc;
                 txtOrdTyp.Text = "LIMIT";
-                txtOrderType.Items.Add(new ListItem("Limit", "LIMIT"));
-                txtOrderType.Enabled = false;
-                txtExpDate.Text = strScoExpDt;
+                txtOrderType.Value = "LIMIT";
+                txtOrderType.Disabled = true;
+                txtExpDate.Value = strScoExpDt;
                 divProt.Style[HtmlTextWriterStyle.Display] = "block";
 
                 hidExchange.Value = this.selInst.SelectedValue;
-                hidInstrName.Value = this.cboInstName.Text;
+                hidInstrName.Value = this.cboInstName.Value;
 
                 if (!(this.hidRegExSymbol.Value == null || this.hidRegExSymbol.Value == ""))
                 {
@@ -110,13 +110,13 @@ public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
                     strSelectedInstName = UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTIDX;
                 }
 
-                this.cboInstName.Text = strSelectedInstName;
+                this.cboInstName.Value = strSelectedInstName;
 
                 if ((strSelectedInstName == UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTIDX | strSelectedInstName == UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTSTK))
                 {
                     divStkPrice.Style[HtmlTextWriterStyle.Display] = "block";
                     divOptType.Style[HtmlTextWriterStyle.Display] = "block";
-                    txtStrPrice.Text = strSelectedStrkPrc;
+                    txtStrPrice.Value = strSelectedStrkPrc;
                     txtOptTyp.Text = strSelectedOptTyp;
                 }
 
@@ -125,26 +125,26 @@ public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
                     divStkPrice.Style[HtmlTextWriterStyle.Display] = "none";
                     divOptType.Style[HtmlTextWriterStyle.Display] = "none";
                     txtOptTyp.Text = UserControls_OrderEntryUC.C_BLANK;
-                    txtStrPrice.Text = UserControls_OrderEntryUC.C_BLANK;
+                    txtStrPrice.Value = UserControls_OrderEntryUC.C_BLANK;
                     strSelectedOptTyp = UserControls_OrderEntryUC.C_BLANK;
                     strSelectedStrkPrc = UserControls_OrderEntryUC.C_BLANK;
                     hidDCLoc.Value = strSelectedExpDt;
                 }
                 hidExchange.Value = this.selInst.SelectedValue;
-                hidInstrName.Value = this.cboInstName.Text;
+                hidInstrName.Value = this.cboInstName.Value;
 
                 #region CR:240755
-                if (src == "FTI")
+                if (CallingPage == "FTI")
                 {
-                    if ((selSym.Text != "") && (txtExpDate.Text != ""))
+                    if ((selSym.Text != "") && (txtExpDate.Value != ""))
                     {
-                        cboInstName.Text = Utils.GetInstrumentName(selSym.Text, selSym.Text.Split('-')[selSym.Text.Split('-').Length - 1], txtExpDate.Text);
+                        cboInstName.Value = Utils.GetInstrumentName(selSym.Text, selSym.Text.Split('-')[selSym.Text.Split('-').Length - 1], txtExpDate.Value);
                     }
-                    if ((cboInstName.Text != "") && (txtExpDate.Text != ""))
+                    if ((cboInstName.Value != "") && (txtExpDate.Value != ""))
                     {
-                        if (cboInstName.Text == UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTIDX || cboInstName.Text == UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTSTK)
+                        if (cboInstName.Value == UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTIDX || cboInstName.Value == UserControls_OrderEntryUC.C_INSTRUMENTKEY_OPTSTK)
                         {
-                            txtStrPrice.Text = Utils.GetStrikePrice(txtStrPrice.Text);
+                            txtStrPrice.Value = Utils.GetStrikePrice(txtStrPrice.Value);
                         }
                     }
                 }
@@ -156,7 +156,7 @@ public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
             {
                 divInstrName.Style[HtmlTextWriterStyle.Display] = "block";
                 selInst.SelectedValue = UserControls_OrderEntryUC.C_EXCHANGE_CURRENCY;
-                cboInstName.Text = "FUTIDX";
+                cboInstName.Value = "FUTIDX";
             }
             if (Convert.ToInt32(Session[UserControls_OrderEntryUC.C_OE_PRDTYP]) == 19542)
                 hidMarginplusBuyDisclaimer.Value = UserControls_OrderEntryUC.Y_FLAG;
@@ -353,13 +353,13 @@ public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
         {
             if (value == AppConstants.C_AMO_PERIOD_OPEN)
             {
-                hidAMO.Value = UserControls_WebNScPlusOEScreenUC.Y_FLAG;
+                hidAMO.Value = UserControls_OrderEntryUC.Y_FLAG;
                 strSelAmoPeriod = value;
             }
             else
             {
-                hidAMO.Value = UserControls_WebNScPlusOEScreenUC.N_FLAG;
-                strSelAmoPeriod = UserControls_WebNScPlusOEScreenUC.C_BLANK;
+                hidAMO.Value = UserControls_OrderEntryUC.N_FLAG;
+                strSelAmoPeriod = UserControls_OrderEntryUC.C_BLANK;
             }
         }
         get

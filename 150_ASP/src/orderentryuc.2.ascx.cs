@@ -98,7 +98,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return input;
     }
 
-    private System.Web.UI.HtmlControls.HtmlInputText BuildTxtSeries()
+    protected System.Web.UI.HtmlControls.HtmlInputText BuildTxtSeries()
     {
         // The builders assign the protected field as well as returning the control, so the rest of
         // the class can reach it.
@@ -107,28 +107,28 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return txtSeries;
     }
 
-    private System.Web.UI.HtmlControls.HtmlInputText BuildTxtExpDate()
+    protected System.Web.UI.HtmlControls.HtmlInputText BuildTxtExpDate()
     {
         txtExpDate = CreateInputText("txtExpDate", 9, "6", "txtBxBig_Focus", "txtboxSize_big",
             "javascript:return ValidateCharacter(event,1);", "txtboxSize_big txtuc", true);
         return txtExpDate;
     }
 
-    private System.Web.UI.HtmlControls.HtmlInputText BuildTxtStrPrice()
+    protected System.Web.UI.HtmlControls.HtmlInputText BuildTxtStrPrice()
     {
         txtStrPrice = CreateInputText("txtStrPrice", 8, "7", "txtBxBig_Focus", "txtboxSize_big",
             "javascript:return ValidatePrice(3, event);", "txtboxSize_big", false);
         return txtStrPrice;
     }
 
-    private System.Web.UI.HtmlControls.HtmlInputText BuildTxtOptType()
+    protected System.Web.UI.HtmlControls.HtmlInputText BuildTxtOptType()
     {
         txtOptType = CreateInputText("txtOptType", 2, "8", "txtBxBig_Focus", "txtboxSize_big",
             "javascript:return ValidateCharacter(event,1);", "txtboxSize_big txtuc", true);
         return txtOptType;
     }
 
-    private System.Web.UI.WebControls.Label BuildLblErrMsgMP()
+    protected System.Web.UI.WebControls.Label BuildLblErrMsgMP()
     {
         lblErrMsgMP = new System.Web.UI.WebControls.Label();
         // Applies the page theme's stylesheet skin, so this.Page must already be set when the
@@ -150,7 +150,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
     /// <summary>
     /// Builds the hidden block holding the series, expiry, strike price and option type boxes
     /// </summary>
-    private System.Web.UI.HtmlControls.HtmlGenericControl BuildDivTextbox()
+    protected System.Web.UI.HtmlControls.HtmlGenericControl BuildDivTextbox()
     {
         divTextbox = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
         divTextbox.ID = "divTextbox";
@@ -173,7 +173,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return divTextbox;
     }
 
-    private FTWebControl.FTWebRequiredFieldValidator BuildRfvSymbol()
+    protected FTWebControl.FTWebRequiredFieldValidator BuildRfvSymbol()
     {
         rfvSymbol = new FTWebControl.FTWebRequiredFieldValidator();
         rfvSymbol.ApplyStyleSheetSkin(this.Page);
@@ -208,7 +208,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return validator;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvSymbol()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvSymbol()
     {
         // The hyphen after the 0-9 range is a literal, so "A-1&*" matches as a whole.
         rgvSymbol = CreateRegexValidator("rgvSymbol", "txtSymbol",
@@ -217,7 +217,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvSymbol;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvSeries()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvSeries()
     {
         rgvSeries = CreateRegexValidator("rgvSeries", "txtSeries",
             "Please enter Series in proper format.Only alphabets, numbers allowed",
@@ -225,7 +225,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvSeries;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvOptionType()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvOptionType()
     {
         rgvOptionType = CreateRegexValidator("rgvOptionType", "txtOptType",
             "Please enter Option Type in proper format.Only alphabets allowed",
@@ -233,7 +233,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvOptionType;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvQuantity()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvQuantity()
     {
         rgvQuantity = CreateRegexValidator("rgvQuantity", "txtQty",
             "Please enter Quantity / Lot in proper format. Only numbers allowed",
@@ -241,7 +241,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvQuantity;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvDisclosedQty()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvDisclosedQty()
     {
         rgvDisclosedQty = CreateRegexValidator("rgvDisclosedQty", "txtDiscQty",
             "Please enter Disclosed Quantity / Disclosed Lot in proper format. Only numbers allowed",
@@ -249,7 +249,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvDisclosedQty;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvPrice()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvPrice()
     {
         rgvPrice = CreateRegexValidator("rgvPrice", "txtPrice",
             "Please enter Price in proper format.Allowed numeric digits and decimal allowed",
@@ -257,7 +257,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvPrice;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvTriggerPrice()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvTriggerPrice()
     {
         rgvTriggerPrice = CreateRegexValidator("rgvTriggerPrice", "txtTrigPrice",
             "Please enter Trigger Price in proper format.Allowed numeric digits and decimal allowed",
@@ -265,7 +265,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvTriggerPrice;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvProt()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvProt()
     {
         rgvProt = CreateRegexValidator("rgvProt", "txtProt",
             "Please enter Protection Percentage in proper format.Allowed numeric digits and decimal allowed",
@@ -273,7 +273,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvProt;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvQty()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvQty()
     {
         // rgvQuantity also checks txtQty, so a non-numeric quantity fails both validators and
         // yields two messages. The same holds for rgvDiscQty and rgvDisclosedQty on txtDiscQty.
@@ -283,7 +283,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         return rgvQty;
     }
 
-    private FTWebControl.FTWebRegularExpressionValidator BuildRgvDiscQty()
+    protected FTWebControl.FTWebRegularExpressionValidator BuildRgvDiscQty()
     {
         rgvDiscQty = CreateRegexValidator("rgvDiscQty", "txtDiscQty",
             "Disclosed Quantity should be greater than zero and without decimal character",

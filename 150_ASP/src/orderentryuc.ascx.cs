@@ -10,9 +10,9 @@ using FTWebControl;
 
 using System.Data.SqlClient;
 
-using Constants;
+using static Constants;
 
-public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
+public partial class UserControls_OrderEntryUC : BaseUserControl
 {
     public enum MessageType
     {

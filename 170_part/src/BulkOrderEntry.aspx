@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="BulkOrderEntry.aspx.cs" Inherits="Trading_BulkOrderEntry" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="BulkOrderEntry.aspx.cs" Inherits="Trading_BulkOrderEntry" EnableEventValidation="false" %>
 
 <%@ Register TagPrefix="FTWControl" Namespace="FTWebControl" Assembly="Site" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="popupheader" TagPrefix="FTUserControls" %>
@@ -121,6 +121,7 @@
                     <tr>
                     <td colspan="2">
                         <FTWControl:FTWebLabel ID="lblErrMsg" runat="server" CssClass="pL4 tcR txtbd" />
+                        <asp:Label ID="lblMessageBox" runat="server" Visible="false" />
                     </td>
                     
                     </tr>

@@ -135,6 +135,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
             case 4:
                 try
                 {
+                    BindBulkOrders();
                 }
                 catch (System.Threading.ThreadAbortException) { }
                 catch (Exception objException)
@@ -236,7 +237,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                         while (sr.Peek() > 0)
                         {
                             intCountRecord++;
-                            sbrData.Append(sr.ReadLine());
+                            sbrData.AppendLine(sr.ReadLine());
                         }
 
                         intTotalRecords = intCountRecord;
@@ -413,6 +414,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
     /// <param name="e"></param>
     protected void imgbtnDownloadFile_Click(object sender, EventArgs e)
     {
+        SendSampleFile();
     }
 
     /// <summary>

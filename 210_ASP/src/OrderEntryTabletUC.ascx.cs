@@ -16,6 +16,6 @@ using System.Data.SqlClient;
 using WBL;
 using System.Web.Script.Serialization;
 
-public partial class UserControls_OrderEntryUC : System.Web.UI.UserControl
+public partial class UserControls_OrderEntryUC : BaseUserControl
 {
 }

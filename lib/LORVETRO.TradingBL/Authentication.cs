@@ -300,6 +300,8 @@ namespace LORVETRO.TradingBL
             HttpContext.Current.Session[Constants.SESSION_LOGINID] = user.UserId;
             HttpContext.Current.Session[Constants.SESSION_USERID] = user.UserID;
             HttpContext.Current.Session[Constants.SESSION_USERROLE] = user.IsAdmin ? "Admin" : "Client";
+            HttpContext.Current.Session["session_userid"] = user.UserID;                         // the bulk order page's (170) names
+            HttpContext.Current.Session["Session_LogInMode"] = BasePage.Setting("LOGIN_MODE");
             using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = new NpgsqlCommand(SelectSecretAnswer, connection))
             {

@@ -1,0 +1,196 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using LORVETRO;
+using LORVETRO.TradingBL;
+
+/// <summary>
+/// The rest of UserControls_OrderEntryUC, the order entry box (desktop 150, phone 094, tablet 210): the names its pieces
+/// compare with (C_*, the flags; 094's other screen class UserControls_WebNScPlusOEScreenUC meant these), what the
+/// generated classes write into the box's script (the user's segments and instruments, product types, validities and
+/// order types, client id, login mode, ...), the phone box's wired handlers, and what the bulk order page (170) calls.
+/// </summary>
+public partial class UserControls_OrderEntryUC
+{
+    public const string Y_FLAG = "Y";
+    public const string N_FLAG = "N";
+    public const string C_BLANK = "";
+    public const string C_EXCHANGE_FNO = "NSEFO";
+    public const string C_EXCHANGE_MCX = "MCX";
+    public const string C_EXCHANGE_CURRENCY = "NSECDS";
+    public const string C_INSTRUMENTKEY_OPTIDX = "OPTIDX";
+    public const string C_INSTRUMENTKEY_OPTSTK = "OPTSTK";
+    public const string C_INSTRUMENTKEY_FUTIDX = "FUTIDX";
+    public const string C_INSTRUMENTKEY_FUTSTK = "FUTSTK";
+    public const string C_USER_AGENT_FF = "Firefox";
+    /// <summary>Session keys: the box's logged-in flag (LoginCookie) and the product type last picked on the phone box.</summary>
+    public const string C_LOGGEDIN = "OE_LOGGEDIN";
+    public const string C_OE_PRDTYP = "OE_PRDTYP";
+
+    /// <summary>The columns of a bulk order file (the sample file's first line) and of the bulk order grid's rows.</summary>
+    public static readonly string[] BulkOrderColumns = { "MarketSegment", "InstrumentName", "Symbol", "Series", "ExpiryDate",
+        "StrikePrice", "OptionType", "ProductType", "BuySell", "OrderType", "TotalQuantity", "Price", "DisclosedQuantity",
+        "TriggerPrice", "Validity", "Days" };
+
+    #region What the generated classes write into the box's script
+
+    private User LoggedInUser
+    {
+        get { return SessionManager.GetLoggedinUser; }
+    }
+
+    /// <summary>The segments and instruments the user may place orders in ("NSE:EQUITIES|...").</summary>
+    protected string strExAllowed
+    {
+        get { return CommonMethods.AllowedExchInstForOE(true, true, true, true, LoggedInUser.LoginAllowed, null, true); }
+    }
+
+    /// <summary>The validities and order types the trading server takes.</summary>
+    protected string strValidityAllowed = "DAY,IOC";
+    protected string strOrderTypeAllowed = "LIMIT,MARKET,SL,SL-M";
+
+    protected string strClientID
+    {
+        get { return LoggedInUser.UserId; }
+    }
+
+    /// <summary>How the user follows the market (LOGIN_MODE): 1 by refreshing, 2 by streaming.</summary>
+    protected int intGetLoginMode
+    {
+        get { return Convert.ToInt32(BasePage.Setting("LOGIN_MODE"), CultureInfo.InvariantCulture); }
+    }
+
+    /// <summary>The product type the box starts on: the first of the user's.</summary>
+    protected string strDefaultProducttype
+    {
+        get { return strProductTypeAllowed.Split(',')[0]; }
+    }
+
+    protected string strImagePath
+    {
+        get { return IMAGESFolder; }
+    }
+
+    protected string strIsVersionSP16B
+    {
+        get { return strManagerVersion == "SP16B" ? Y_FLAG : N_FLAG; }
+    }
+
+    /// <summary>Cover orders on NSE F&amp;O, disclosed quantities and market protection of the MCX and MCX-SX segments: none is set up on this site.</summary>
+    protected bool bNSEFAOCOLAllowed;
+    protected int intMCXSXEQDQAllowed, intMCXSXFODQAllowed, intMCXProtPerc, intMSXCASHProtPerc, intMCXFAOProtPerc, intMPProtPerc;
+
+    #endregion
+
+    #region The phone box's handlers
+
+    protected void rblLBS_SelectedindexChange(object sender, EventArgs e)
+    {
+        hidBuySell.Value = rblBS.SelectedValue;
+    }
+
+    /// <summary>Another segment: its instruments in the instrument list.</summary>
+    protected void selEx_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        hidExchange.Value = selEx.SelectedValue;
+        cboInstName.DataSource = CommonMethods.GetExchangeInstruments(selEx.SelectedValue, LoggedInUser.LoginAllowed, null, true);
+        cboInstName.DataTextField = "Text";
+        cboInstName.DataValueField = "Value";
+        cboInstName.DataBind();
+    }
+
+    /// <summary>A symbol typed: the scrip's token, lot and tick in the hidden fields and its name shown.</summary>
+    protected void txtSymbol_TextChanged(object sender, EventArgs e)
+    {
+        DataTable dtScrip = DBUtils.SelectScrip(selEx.SelectedItem == null ? string.Empty : selEx.SelectedItem.Text, txtSymbol.Text);
+        lblScripDiscription.Visible = dtScrip.Rows.Count > 0;
+        if (dtScrip.Rows.Count > 0)
+        {
+            hidToken.Value = Convert.ToString(dtScrip.Rows[0]["Token"]);
+            hidMktLot.Value = Convert.ToString(dtScrip.Rows[0]["MarketLot"]);
+            hidPriceTick.Value = Convert.ToString(dtScrip.Rows[0]["PriceTick"], CultureInfo.InvariantCulture);
+            lblScripDiscription.Text = Convert.ToString(dtScrip.Rows[0]["Description"]);
+        }
+    }
+
+    /// <summary>The product type picked, kept for the box's next start.</summary>
+    protected void selProdType_SelectedIndexChnage(object sender, EventArgs e)
+    {
+        Session[C_OE_PRDTYP] = selProdType.SelectedValue;
+    }
+
+    #endregion
+
+    #region What the bulk order page calls
+
+    public int ParseToInt(object value)
+    {
+        int result;
+        int.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Integer, CultureInfo.InvariantCulture, out result);
+        return result;
+    }
+
+    public double ParseToDouble(object value)
+    {
+        double result;
+        double.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out result);
+        return result;
+    }
+
+    public string ParseToString(object value)
+    {
+        return Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
+    }
+
+    /// <summary>Shows a message in the box.</summary>
+    public void SetMessage(string strMessage, Color color)
+    {
+        lblErrorStartMsg.Text = strMessage;
+        lblErrorStartMsg.ForeColor = color;
+        lblErrorStartMsg.Visible = true;
+    }
+
+    /// <summary>Can an order (DBUtils.GetOrderRowNoModify's codes) still change: it is open and no cancel is pending.</summary>
+    public bool OrderCanModify(int intProductType, int intOrderType, int intOrderStatus, int intAddModFlag, int intCancelPending)
+    {
+        return intOrderStatus == DBUtils.OrderStatusOpen && intCancelPending == 0;
+    }
+
+    /// <summary>Is the uploaded file (kept in the temporary folder under this name) in the sample's format: its first line the sample's.</summary>
+    public bool CheckValidFile(string strFileName)
+    {
+        string strFirstLine = File.ReadLines(DBUtils.TempFilePath(strFileName)).FirstOrDefault() ?? string.Empty;
+        return string.Equals(strFirstLine.Trim().TrimEnd(','), string.Join(",", BulkOrderColumns), StringComparison.OrdinalIgnoreCase);
+    }
+
+    /// <summary>May the user (users.id) add rows to the bulk order grid: fewer than the limit are there.</summary>
+    public bool CheckProcessLimit(int intUserId, int intLimit)
+    {
+        return DBUtils.CountBulkOE(intUserId) < intLimit;
+    }
+
+    /// <summary>Writes the rows as a CSV file (name prefix_time.csv) in the temporary folder; its name in Session["session_FileName"].</summary>
+    public void GeneralSaveDataToFile(string strPrefix, DataTable dtData)
+    {
+        string strFileName = strPrefix + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff", CultureInfo.InvariantCulture) + ".csv";
+        File.WriteAllLines(DBUtils.TempFilePath(strFileName), new[] { string.Join(",", BulkOrderColumns) }.Concat(dtData.Rows.Cast<DataRow>()
+            .Select(row => string.Join(",", BulkOrderColumns.Select(column => dtData.Columns.Contains(column) ? Convert.ToString(row[column], CultureInfo.InvariantCulture) : string.Empty)))));
+        Session["session_FileName"] = strFileName;
+    }
+
+    /// <summary>
+    /// The order entered in the desktop box, as a row of the bulk order grid (BulkOrderColumns): the fields as posted (its
+    /// lists get their options from the box's script, so the server's lists are empty).
+    /// </summary>
+    public string[] GetOrderRow()
+    {
+        return Array.ConvertAll(new System.Web.UI.Control[] { selEx, cboInstName, txtSymbol, selSeries, selExpDate, selStrPrice,
+            selOptType, selProdType, selOrder, selOrdType, txtQty, txtPrice, txtDiscQty, txtTrigPrice, selVal, txtDays },
+            control => (Request.Form[control.UniqueID] ?? string.Empty).Trim());
+    }
+
+    #endregion
+}

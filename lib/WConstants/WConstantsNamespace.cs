@@ -1,0 +1,8 @@
+// The namespace WConstants: 210's OrderEntryTabletUC.ascx.cs names it in a using line and calls nothing from it. This empty
+// type only makes the namespace exist.
+namespace WConstants
+{
+    internal static class WConstantsNamespace
+    {
+    }
+}
