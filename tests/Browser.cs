@@ -48,6 +48,17 @@ public sealed class Browser
         return Post(target, form);
     }
 
+    /// <summary>Posts the page back as PostBack does, as a multipart form with a file in the file field given.</summary>
+    public Browser PostBackFile(string button, string fileField, string fileName, string content, params (string name, string value)[] fields)
+    {
+        var form = new MultipartFormDataContent();
+        foreach (var (name, value) in HiddenFields().Select(f => (f.Key, f.Value)).Concat(fields).Append((button, Value(button) ?? button)))
+            form.Add(new StringContent(value), name);
+        form.Add(new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(content)), fileField, fileName);
+        var action = Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value;
+        return Send(new HttpRequestMessage(HttpMethod.Post, new Uri(new Uri(Url), WebUtility.HtmlDecode(action))) { Content = form });
+    }
+
     /// <summary>Follows the redirect that the last answer gave.</summary>
     public Browser Follow() => Get(new Uri(new Uri(Url), Location).ToString());
 
