@@ -103,4 +103,15 @@ public class BulkOrderTests(SiteHost site)
         Assert.Empty(Rows(b));
         Assert.Equal("0", site.Sql("select count(*) from bulk_orders where user_id = 'BULK1'"));
     }
+
+    [Fact]
+    public void ThePhoneBoxShowsItsFieldsInItsHost()
+    {
+        site.AddTestPage("Tests/OrderEntryMUCHost.aspx", "<%@ Page Language=\"C#\" %><%@ Register Src=\"~/UserControls/OrderEntryMUC.ascx\" "
+            + "TagName=\"UC\" TagPrefix=\"uc\" %><html><body><form runat=\"server\"><uc:UC ID=\"OE\" runat=\"server\" /></form></body></html>");
+        var b = Client().Get("/Tests/OrderEntryMUCHost.aspx");
+        Assert.Matches("Ord. Side.*Exch..*Instru..*Sym..*Ser.", Text(b.Html));
+        Assert.Matches("name=\"OE\\$hidPageToken\" [^>]*value=\"[0-9a-f-]{36}\"", b.Html);   // the box's OnPreRender ran
+        Assert.Contains("name=\"OE$txtQty\"", b.Html);
+    }
 }

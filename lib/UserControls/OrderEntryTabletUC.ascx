@@ -1,1 +1,0 @@
-<%@ Control Language="C#" Inherits="ASP.usercontrols_orderentrytabletuc_ascx" %>
