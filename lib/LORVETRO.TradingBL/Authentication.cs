@@ -308,6 +308,8 @@ namespace LORVETRO.TradingBL
                 = BODMTables.FTConstant.CorporateEntityID(user.GroupId);
             HttpContext.Current.Session[BODMTables.FTConstant.sesUserLevelID] = user.IsAdmin ? 1 : 2;
             HttpContext.Current.Session["Date_Time"] = DateTime.Now.ToString("dd MMM yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+            HttpContext.Current.Session["session_userid"] = user.UserID;                         // the bulk order page's (170) names
+            HttpContext.Current.Session["Session_LogInMode"] = BasePage.Setting("LOGIN_MODE");
             using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = new NpgsqlCommand(SelectSecretAnswer, connection))
             {
