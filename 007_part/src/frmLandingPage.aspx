@@ -1,4 +1,5 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmLandingPage.aspx.cs" Inherits="IPO_frmLandingPage" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmLandingPage.aspx.cs" Inherits="IPO_frmLandingPage" %>
+<%@ Register Src="~/UserControls/IPOClientNavigator.ascx" TagName="IPOClientNavigator" TagPrefix="uc1" %>
 <%@ Import namespace="FT"%>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
@@ -24,6 +25,7 @@
         });
     </script>
     <form id="frmLandingPage" runat="server">
+    <uc1:IPOClientNavigator ID="IPOClientNavigator1" runat="server" />
 	<div class="boxNB txtCt pT15" style="width:100%">
     <div class="boxNB stTxt txtCt" style="width:80%;">
         <table cellpadding="2" cellspacing="2" border="0" width="100%"> 

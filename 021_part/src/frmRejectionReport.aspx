@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmRejectionReport.aspx.cs" Inherits="IPO_frmRejectionReport" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmRejectionReport.aspx.cs" Inherits="IPO_frmRejectionReport" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/ClientIdSearchUC.ascx" TagName="ClientIdSearchUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="uc2" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>

@@ -320,7 +320,7 @@ public partial class IPO_frmAllocationBook : LORVETRO.BasePage
                     strFilterText.Append(" ) ");
                     String txt = ddlASBABank.SelectedItem.Text;
                     // Branches are skipped when the chosen bank is the NoBankText entry.
-                    if (ddlASBABank.Visible == true && (txt!= Constants.NoBankText))
+                    if (ddlASBABank.Visible == true && (txt!= LORVETRO.GenericBL.Constants.NoBankText))
                     {
                         if (ddlASBABank.SelectedValue != "0")
                         {

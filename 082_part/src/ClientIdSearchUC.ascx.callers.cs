@@ -79,4 +79,54 @@ public partial class UserControls_ClientIdUC
     {
         return string.Empty;
     }
+
+    /// <summary>The client id box and the group list, as the bond bid page (246) fills them.</summary>
+    public TextBox ClientIdTextBox
+    {
+        get { return txtAuto; }
+    }
+
+    public DropDownList ClientGroupIdDropDown
+    {
+        get { return ddlGroupId; }
+    }
+
+    /// <summary>
+    /// Looks up the client typed (in the group chosen, when the list has one): its row number becomes ClientOLTPKID
+    /// and ClientSOLKID and its first DP account's id StrDPID; false, and all of them cleared, when no client has it.
+    /// </summary>
+    public bool ValidateClientId()
+    {
+        System.Data.DataTable dtClient = IPOBL.IPOData.FillTable("select u.id, coalesce((select d.sDPId from tbl_DPAccount d "
+            + "where d.sUserId = u.user_id and d.sGroupId = u.group_id order by d.nAccountId limit 1), '') as dp from users u "
+            + "where upper(u.user_id) = @client and (@grp = '' or upper(u.group_id) = upper(@grp)) and not u.is_admin order by u.id limit 1",
+            "client", ClientId.Trim(), "grp", ddlGroupId.SelectedValue ?? string.Empty);
+        bool blnFound = dtClient.Rows.Count > 0;
+        ViewState["ClientOLTPKID"] = blnFound ? dtClient.Rows[0]["id"].ToString() : "0";
+        ViewState["StrDPID"] = blnFound ? dtClient.Rows[0]["dp"].ToString() : string.Empty;
+        return blnFound;
+    }
+
+    /// <summary>The row number (users.id) of the client ValidateClientId found; "0" for none.</summary>
+    public string ClientOLTPKID
+    {
+        get { return (string)ViewState["ClientOLTPKID"] ?? "0"; }
+    }
+
+    public string ClientSOLKID
+    {
+        get { return ClientOLTPKID; }
+    }
+
+    /// <summary>The number of the client's group: the portal keeps groups only as ids, so 0.</summary>
+    public string ClientGroupSOLKID
+    {
+        get { return "0"; }
+    }
+
+    /// <summary>The DP id of the client ValidateClientId found; "" for none.</summary>
+    public string StrDPID
+    {
+        get { return (string)ViewState["StrDPID"] ?? string.Empty; }
+    }
 }

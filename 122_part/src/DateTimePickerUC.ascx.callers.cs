@@ -15,6 +15,12 @@ public partial class DateTimePickerUC
         set { txtDate.Text = value; }
     }
 
+    /// <summary>The date in the box (the name 031's allocation book reads it by).</summary>
+    public string getText
+    {
+        get { return txtDate.Text; }
+    }
+
     /// <summary>The date in the box (the name one host page uses).</summary>
     public string FromDate
     {

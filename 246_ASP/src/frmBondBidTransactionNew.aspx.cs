@@ -38,7 +38,7 @@ public partial class Bond_frmBondBidTransaction : IPOBasePage, ICallback
             C_DropDownListBankAccount.Items.Add(new ListItem("0","0"));
             TransactionGroupBondsBL objFundTransferBL = new TransactionGroupBondsBL();
             Response.Write("Getclent bank account mapping" + str);
-            dsBidtransactions = objFundTransferBL.GetBondBidTransaction(Convert.ToInt32(Session["UserId"]));
+            dsBidtransactions = objFundTransferBL.GetBondBidTransaction(SessionManager.GetLoggedinUser.UserID);
             Response.Write("Count is"+dsBidtransactions.Tables[0].Rows.Count);
             if (dsBidtransactions.Tables[0].Rows.Count > 0)
             {
@@ -49,19 +49,19 @@ public partial class Bond_frmBondBidTransaction : IPOBasePage, ICallback
                 {
                     String date3 = Convert.ToDateTime(dsBidtransactions.Tables[0].Rows[counter]["TransactionDate"]).ToString("dd/MM/yyyy HH:mm"); //Apply date
                     int id = Convert.ToInt32(dsBidtransactions.Tables[0].Rows[counter]["ClientOltpId"]);  //selected client OLTPKID 
-                    clientIdDetails.ClientIdTextBox.Text = dsBidtransactions.Tables[0].Rows[counter]["ClientOltpId"].ToString();
                     ClientDetailsBL cBL = new ClientDetailsBL();
-                    String clientId = cBL.getClientId(11314);
-                    clientIdDetails.ClientGroupIdDropDown.Text = cBL.getClientGroupId(11314);
+                    String clientId = cBL.getClientId(id);
+                    clientIdDetails.ClientIdTextBox.Text = clientId;
+                    clientIdDetails.ClientGroupIdDropDown.Text = cBL.getClientGroupId(id);
                     clientIdDetails.ValidateClientId();
                     hdnClientSOLKID.Value = Convert.ToString(id);
                     hdnResultType.Value = "C";
                     // The date goes through the "dd/MM/yyyy HH:mm" string and is parsed back with
                     // the current culture, so seconds are dropped before the bank lookup.
-                    fillBankAccount(11314, Convert.ToDateTime(date3));
+                    fillBankAccount(id, Convert.ToDateTime(date3));
                     StringBuilder _script = new StringBuilder(128);
                     _script.Append("\r\n<script language='javascript'>window.opener.OnChangeDealingAccountClient(");
-                    _script.Append(11314);
+                    _script.Append(id);
                     _script.Append(");</script>");
                     D_DropDownListBankAccount.SelectedValue = Convert.ToString(id);
                     // The script is written ahead of the page markup and calls window.opener, so
@@ -183,13 +183,14 @@ public partial class Bond_frmBondBidTransaction : IPOBasePage, ICallback
         TransactionGroupBondsBL objFundTransferBL = new TransactionGroupBondsBL();
         DataSet dsBenefBank = null;
         dsBenefBank = objFundTransferBL.GetMultipleBank(intClientOLTPId, dtIPOTransactionDateTime);
-        // When accounts exist, only the first row is read and the dropdown is left unchanged. An
+        // When accounts exist, the first one is listed under the client's number. An
         // empty result re-evaluates the walk-in and external rows and adds a placeholder whose
         // value equals its text.
         if (dsBenefBank.Tables[0].Rows.Count > 0)
         {
             DataRow dr = null;
             dr = dsBenefBank.Tables[0].Rows[0];
+            D_DropDownListBankAccount.Items.Add(new ListItem(dr["sBankAccount"].ToString(), Convert.ToString(intClientOLTPId)));
         }
         else
         {

@@ -11,7 +11,7 @@ using LORVETRO.GenericBL;
 using BondBL;
 using BondBL.EntityProxy;
 using FTWebControl;
-public partial class Bond_frmBondBidTransaction : BondBasepage
+public partial class Bond_frmBondBidTransaction : IPOBasePage
 {
     #region *********************IPO********************
     protected void cvTransaction_ServerValidate(object sender, ServerValidateEventArgs e)
@@ -35,7 +35,7 @@ public partial class Bond_frmBondBidTransaction : BondBasepage
         }
         catch (NullReferenceException)
         {
-            ((Login)this.Page).OnSessionOut(null, null);
+            ((IPOBasePage)this.Page).OnSessionOut(null, null);
         }
         catch (Exception ex)
         {

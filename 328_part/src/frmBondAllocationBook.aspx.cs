@@ -8,12 +8,13 @@ using System.Web.UI.WebControls;
 using FT.CRUFKL.BL;
 using LORVETRO.GenericBL;
 
-public partial class IPO_frmAllocationBook : LORVETRO.UI.BasePageIPO
+public partial class IPO_frmBondAllocationBook : LORVETRO.UI.BasePageIPO
 {
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)
         {
+            FillLists();
             FillGridForQuery();
 
             if (bIsUserAdmin == false)
@@ -40,7 +41,7 @@ public partial class IPO_frmAllocationBook : LORVETRO.UI.BasePageIPO
         // filter.
         DataTable dtbQueryData = oBondAllocation.GetBondAllocationData(oParam.CreateCompanyFilter(iFT_CM_Company_Id, GenericConfigManager.IsAdminUser)
             , PageUtility.GetDropdownText(ddlBondCode), PageUtility.GetDropdownText(ddlStatus), PageUtility.GetDropdownText(ddlExchange)
-            , (strRadioManAuto == "1" ? "" : ClientIdSearchUC.ClientID), txtFromDate.Text, txtToDate.Text, ClientIdSearchUC.StrDPID, txtApplnNo.Text);
+            , (strRadioManAuto == "1" ? "" : ClientIdSearchUC.ClientId), txtFromDate.Text, txtToDate.Text, ClientIdSearchUC.StrDPID, txtApplnNo.Text);
 
         // Cached so that sorting can reorder these rows without another trip to the data source.
         ViewState["DataTable"] = dtbQueryData;
@@ -130,7 +131,7 @@ public partial class IPO_frmAllocationBook : LORVETRO.UI.BasePageIPO
     {
         DataTable dtQueryData = oBondAllocation.GetBondAllocationData(oParam.CreateCompanyFilter(iFT_CM_Company_Id, GenericConfigManager.IsAdminUser)
             , PageUtility.GetDropdownText(ddlBondCode), PageUtility.GetDropdownText(ddlStatus), PageUtility.GetDropdownText(ddlExchange)
-            , (strRadioManAuto == "1" ? "" : ClientIdSearchUC.ClientID), txtFromDate.Text, txtToDate.Text, ClientIdSearchUC.StrDPID, txtApplnNo.Text);
+            , (strRadioManAuto == "1" ? "" : ClientIdSearchUC.ClientId), txtFromDate.Text, txtToDate.Text, ClientIdSearchUC.StrDPID, txtApplnNo.Text);
 
         // Remove throws if any of these columns is missing from the query result.
         dtQueryData.Columns.Remove("dtCreated");

@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 
 using LORVETRO.GenericBL;
 
-public partial class IPO_frmAllocationBook
+public partial class IPO_frmBondAllocationBook
 {
     protected HtmlHead Head1;
     protected HtmlForm frmAllocationBook;
@@ -295,6 +295,7 @@ public partial class IPO_frmAllocationBook
         grdAllocationBook.AutoGenerateColumns = false;
         grdAllocationBook.EmptyDataText = "No records found";
         grdAllocationBook.AllowPaging = true;
+        grdAllocationBook.AllowSorting = true;
         grdAllocationBook.PageSize = 15;
         grdAllocationBook.CellPadding = 4;
         grdAllocationBook.Width = Unit.Percentage(100);

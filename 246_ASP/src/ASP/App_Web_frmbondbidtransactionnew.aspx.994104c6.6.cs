@@ -3,7 +3,7 @@ namespace ASP {
     /// ipo_frmbondbidtransactionnew_aspx 的类。
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class ipo_frmbondbidtransactionnew_aspx : global::Bond_frmBondBidTransaction, System.Web.IHttpHandler {
+    public partial class ipo_frmbondbidtransactionnew_aspx : global::Bond_frmBondBidTransaction, System.Web.IHttpHandler {
         
         /// <summary>
         /// Builds the disclaimer block as a div with class "row" and full width, then fills it with

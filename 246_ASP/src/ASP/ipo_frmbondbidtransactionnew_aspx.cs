@@ -12,7 +12,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    [CompilerGlobalScopeAttribute()]
     public partial class ipo_frmbondbidtransactionnew_aspx : Bond_frmBondBidTransaction, System.Web.IHttpHandler {
         /// <summary>
         /// Builds the seventh cell of the category row, the value cell for the sixth series column.

@@ -1,0 +1,8 @@
+// The namespace DALNOTIX.MiddleWare.Setup: 246's frmBondBidTransactionNew.aspx.cs names it in a using line and calls nothing from it. This
+// empty type only makes the namespace exist.
+namespace DALNOTIX.MiddleWare.Setup
+{
+    internal static class DALNOTIXMiddleWareSetupNamespace
+    {
+    }
+}
