@@ -25,7 +25,7 @@ public class PaymentGatewayAdminTests(SiteHost site)
     /// The data rows of the grid with this id (rows of three cells or more, not the header), each row's cell texts as
     /// shown; Mono writes the cell of a column with no data field as a th.
     /// </summary>
-    static List<string[]> Grid(Browser b, string id)
+    internal static List<string[]> Grid(Browser b, string id)
     {
         var table = Regex.Match(b.Html, "<table[^>]*id=\"" + id + "\".*?</table>", RegexOptions.Singleline).Value;
         return Regex.Matches(table, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Where(r => r.Value.Contains("<td"))

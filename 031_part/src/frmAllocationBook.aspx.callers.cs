@@ -61,10 +61,13 @@ public partial class IPO_frmAllocationBook
         {
             for (int i = 0; i < grdView.Columns.Count; i++)
             {
-                if (grdView.Columns[i].SortExpression == GetSortExpression())
+                Label lblArrow = grdView.HeaderRow.Cells[i].FindControl("lblSortArrow" + i) as Label;
+                if (lblArrow == null)
                 {
-                    grdView.HeaderRow.Cells[i].Controls.Add(new LiteralControl(strArrow));
+                    lblArrow = new Label { ID = "lblSortArrow" + i };
+                    grdView.HeaderRow.Cells[i].Controls.Add(lblArrow);
                 }
+                lblArrow.Text = grdView.Columns[i].SortExpression == GetSortExpression() ? strArrow : string.Empty;
             }
         }
         if (tblHeader != null)
