@@ -35,7 +35,7 @@ public class IPOTests(SiteHost site)
     /// <summary>CLIENT1 bids for the bond with bonds of its first series, in category 3 of NHAIB1 (retail: at least 2).</summary>
     static Browser Bid(Browser b, string bonds, string pan = "AAAPC1234C", string category = "3") =>
         b.PostBack("btnBid", ("txtClientName", "Trading Client"), ("txtPanNo", pan), ("ddlIPOCategory", category),
-            ("txtNoOfBonds1", bonds), ("rblPaymentMode", "1"), ("D_DropDownListBankAccount", "1"));
+            ("txtNoOfBonds1", bonds), ("rblPaymentMode", "1"));
 
     static string ApplicationNo(Browser b) => Regex.Match(b.Html, "Application No: (\\d+)").Groups[1].Value;
 
@@ -104,15 +104,30 @@ public class IPOTests(SiteHost site)
         Assert.Equal("Pending", revision[2]);
     }
 
+    [Fact]
+    public void AdminFindsTheClientAndBidsForItByCheque()
+    {
+        var b = Admin("/IPO/frmBondBidTransactionNew.aspx?BondCode=NHAIB1");
+        b.PostBack("btnGo", ("clientIdDetails$txtAuto", "DEMAT1"));
+        Assert.Contains("<td class=\"lblVal\">Demat Client</td>", b.Html);
+        b.PostBack("btnBid", ("clientIdDetails$txtAuto", "DEMAT1"), ("txtClientName", "Demat Client"), ("txtPanNo", "ABCDE6789F"),
+            ("ddlIPOCategory", "2"), ("txtNoOfBonds1", "5"), ("rblPaymentMode", "2"), ("txtChequeNo", "123456"), ("ddlBank", "ICICI Bank"));
+        string app = ApplicationNo(b);
+        Assert.Equal("DEMAT1|HO|2|123456|ICICI Bank|ADMIN1", site.Sql("select sClientId || '|' || sGroupId || '|' || nPaymentMode || '|' || " +
+            $"sChequeNo || '|' || sDrawnOnBank || '|' || sEnteredBy from tbl_IPOApplication where nApplicationNo = {app}"));
+    }
+
     [Theory]
     [InlineData("NHAIB1", "4", "", "3", "Please enter PanNo")]
     [InlineData("NHAIB1", "3", "AAAPC1234C", "1", "The number of bonds should be at least 10 and above it in multiples of 5.")]
     [InlineData("NHAIB1", "abc", "AAAPC1234C", "3", "Please enter the number of bonds in whole numbers.")]
     [InlineData("RECB0", "1", "AAAPC1234C", "1", "This bond is already matured")]
-    public void BidPageRefusesABidItsChecksFail(string bond, string bonds, string pan, string category, string message)
+    [InlineData("NHAIB1", "4", "AAAPC1234C", "3", "Please enter a valid Client Id.", "ADMIN1")]
+    public void BidPageRefusesABidItsChecksFail(string bond, string bonds, string pan, string category, string message, string admin = null)
     {
         string before = site.Sql("select count(*) from tbl_IPOApplication");
-        var b = Bid(Client("/IPO/frmBondBidTransactionNew.aspx?BondCode=" + bond), bonds, pan, category);
+        string page = "/IPO/frmBondBidTransactionNew.aspx?BondCode=" + bond;
+        var b = Bid(admin == null ? Client(page) : Admin(page), bonds, pan, category);
         Assert.Equal(message, Summary(b, "vsBidTransaction"));
         Assert.Equal(before, site.Sql("select count(*) from tbl_IPOApplication"));
     }

@@ -102,15 +102,23 @@ public partial class UserControls_ClientIdUC
             + "where upper(u.user_id) = @client and (@grp = '' or upper(u.group_id) = upper(@grp)) and not u.is_admin order by u.id limit 1",
             "client", ClientId.Trim(), "grp", ddlGroupId.SelectedValue ?? string.Empty);
         bool blnFound = dtClient.Rows.Count > 0;
+        ViewState["ValidatedClientId"] = ClientId;
         ViewState["ClientOLTPKID"] = blnFound ? dtClient.Rows[0]["id"].ToString() : "0";
         ViewState["StrDPID"] = blnFound ? dtClient.Rows[0]["dp"].ToString() : string.Empty;
         return blnFound;
     }
 
-    /// <summary>The row number (users.id) of the client ValidateClientId found; "0" for none.</summary>
+    /// <summary>The row number (users.id) of the client typed, as ValidateClientId finds it; "0" for none.</summary>
     public string ClientOLTPKID
     {
-        get { return (string)ViewState["ClientOLTPKID"] ?? "0"; }
+        get
+        {
+            if ((string)ViewState["ValidatedClientId"] != ClientId)
+            {
+                ValidateClientId();
+            }
+            return (string)ViewState["ClientOLTPKID"];
+        }
     }
 
     public string ClientSOLKID
@@ -124,9 +132,16 @@ public partial class UserControls_ClientIdUC
         get { return "0"; }
     }
 
-    /// <summary>The DP id of the client ValidateClientId found; "" for none.</summary>
+    /// <summary>The DP id of the client typed, as ValidateClientId finds it; "" for none.</summary>
     public string StrDPID
     {
-        get { return (string)ViewState["StrDPID"] ?? string.Empty; }
+        get
+        {
+            if ((string)ViewState["ValidatedClientId"] != ClientId)
+            {
+                ValidateClientId();
+            }
+            return (string)ViewState["StrDPID"];
+        }
     }
 }
