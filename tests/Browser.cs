@@ -32,6 +32,13 @@ public sealed class Browser
         return this;
     }
 
+    /// <summary>Sends this Referer from now on, as a browser that came to the page by a link on that address.</summary>
+    public Browser From(string referer)
+    {
+        http.DefaultRequestHeaders.Referrer = new Uri(referer);
+        return this;
+    }
+
     public Browser Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, Absolute(path)));
 
     public Browser Post(string path, IEnumerable<KeyValuePair<string, string>> fields) =>

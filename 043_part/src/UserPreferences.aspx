@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="UserPreferences.aspx.cs" Inherits="UserPreferences" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="UserPreferences.aspx.cs" Inherits="UserPreferences" EnableEventValidation="false" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftc" %>
 
@@ -48,6 +48,9 @@
                 </div>
                 <% } %>
             </div>
+            <ftc:FTWebHyperLink ID="hlnkBhavCopy" runat="server" Visible="false"></ftc:FTWebHyperLink>
+            <asp:Label ID="lblMktAccessMsg" runat="server" CssClass="tcR" Visible="false" Text="This preference is not offered for your market segment."></asp:Label>
+            <asp:Label ID="lblMsg" runat="server" CssClass="tcR"></asp:Label>
             <div style="height:15px;vertical-align:middle">
             </div>
             <div class="row">
@@ -65,6 +68,8 @@
                                 <div class="row">&nbsp;</div>
                                 <div class="row pL4 mL4">
                                     <asp:RadioButtonList ID="rdbMailtypeList" runat="server" RepeatDirection="Horizontal" CssClass="tcBk" TabIndex="12">
+                                        <asp:ListItem Text="HTML" Value="0"></asp:ListItem>
+                                        <asp:ListItem Text="Plain Text" Value="1"></asp:ListItem>
                                     </asp:RadioButtonList>
                                 </div>
                                 <div class="row">
@@ -176,6 +181,7 @@
                                 </td>
                                 </tr>
                                 <tr><td>&nbsp;</td></tr>
+                                <tr><td><ftc:FTWebLiteral ID="ftYssSegment" runat="server" Visible="false" Text="YSS Segment"></ftc:FTWebLiteral></td></tr>
                                 <tr>
                                     <td class="txtCt">
                                         <ftc:FTWebButton ID="btnProduct" runat="server" Text="Save" CssClass="btn" ToolTip="Save Product Details" TabIndex="15" OnClick="btnProduct_Click" /><span />
@@ -220,6 +226,12 @@
                             <div class="row">&nbsp;</div>
                             <div id="divMessage">
                                 <asp:Label ID="lblMessage" runat="server"></asp:Label>
+                            </div>
+                            <div class="row pL4 mL4 tcBk">
+                                <asp:RadioButtonList ID="rdbInfoPageCol" runat="server" RepeatDirection="Horizontal" TabIndex="14">
+                                    <asp:ListItem Text="One Column" Value="1"></asp:ListItem>
+                                    <asp:ListItem Text="Two Columns" Value="2"></asp:ListItem>
+                                </asp:RadioButtonList>
                             </div>
                             <div class="row pL4 mL4 tcBk">
                                <ftc:FTWebCheckBox ID="chkInfoDefault" runat="server" Text="Set Info Page as default" TabIndex="15" />

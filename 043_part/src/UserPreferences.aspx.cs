@@ -10,7 +10,7 @@ using FTWebControl;
 using LORVETRO.GenericBL.BusinessLogic;
 using System.Collections.Generic;
 
-public partial class UserPreferences : BasePage
+public partial class UserPreferences : LORVETRO.BasePage
 {
     /// <summary>
     /// Page_Load resets this to 0 and no handler shown changes it, so every "== 0" guard below
@@ -158,6 +158,20 @@ public partial class UserPreferences : BasePage
             }
         }
     }
+
+    protected void btnColumnProfile_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            // The page's script (SetSelectedColumn) puts the assigned columns' ids, in their order, into
+            // hdnDefSelColumns before the post.
+            UserBL ub = new UserBL();
+            ub.UpdateUserColumnSettings(intUserID, Convert.ToInt32(ddlProfile.SelectedValue), hdnDefSelColumns.Value);
+            lblSave.Text = "Saved";
+            ub = null;
+        }
+        catch { };
+    }
     #endregion
     #region Product
 
@@ -262,7 +276,7 @@ public partial class UserPreferences : BasePage
             {
                 if (blnProdValid == true && rdbProductListReports.Visible == true)
                 {
-                    if (rdbProductListReports.Items[rdbProductListReports.Items.Count - 1].Selected == false)
+                    if (rdbProductListReports.Items[rdbProductListReports.Items.Count - 1].Selected == true)
                     {
                         lblSaveProduct.Text = FTLanguage.GetText("3006");
                         blnProdValid = false;
@@ -348,7 +362,7 @@ public partial class UserPreferences : BasePage
         try
         {
             UserBL ub = new UserBL();
-            ub.UpdateUserSORPreference(intUserID, Convert.ToInt32(rdbtnlstSOR.SelectedValue), 32);
+            ub.UpdateUserSORPreference(intUserID, rdbtnlstSOR.SelectedValue, 32);
             ub = null;
         }
         catch { };

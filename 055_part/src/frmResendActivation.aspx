@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="frmResendActivation.aspx.cs"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="frmResendActivation.aspx.cs"
     Inherits="EndUser_frmResendActivation" Theme="Blue" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc2" %>
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

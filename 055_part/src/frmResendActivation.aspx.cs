@@ -217,7 +217,7 @@ public partial class EndUser_frmResendActivation : System.Web.UI.Page
             Session[LORVETRO.GenericBL.ResourceManager.SetNameForResourceType(NameType.SessionName, NabCommon.CAPTCHA_IMAGE_VALUE)] = strCaptachCode;
             string strImagePath = Generic_GetNewFilePath(Generic_MapPath("~/Config/"), NabCommon.CAPTCHA_IMAGE_EXTENSION);
             FileInfo fileInfo = new FileInfo(strImagePath);
-            CaptchaImage captchaImage = new CaptchaImage(strCaptachCode, NabCommon.CAPTCHA_IMAGE_WIDTH, NabCommon.CAPTCHA_IMAGE_HEIGHT);
+            LORVETRO.CaptchaImage captchaImage = new LORVETRO.CaptchaImage(strCaptachCode, NabCommon.CAPTCHA_IMAGE_WIDTH, NabCommon.CAPTCHA_IMAGE_HEIGHT);
             // Only a ".png" extension is saved as PNG; any other extension is saved as JPEG.
             switch (fileInfo.Extension.ToLower())
             {
@@ -230,7 +230,6 @@ public partial class EndUser_frmResendActivation : System.Web.UI.Page
             }
             strJpegImagePath = "../Config/" + fileInfo.Name;
             captchaImage.Dispose();
-            fileInfo.Delete();
         }
         return strJpegImagePath;
     }

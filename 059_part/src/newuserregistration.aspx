@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="NewUserRegistration.aspx.cs" Inherits="UserDetails_NewUserRegistration" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="NewUserRegistration.aspx.cs" Inherits="UserDetails_NewUserRegistration" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

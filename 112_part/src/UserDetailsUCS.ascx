@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="UserDetailsUCS.ascx.cs" Inherits="UserControls_UserDetailsS" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="UserDetailsUCS.ascx.cs" Inherits="UserControls_UserDetailsS" %>
 <%@ Register Src="~/UserControls/DateTimePickerUC.ascx" TagName="DateTimePickerUC" TagPrefix="uc1" %>
 
 <table align="center" border="0" width="100%">

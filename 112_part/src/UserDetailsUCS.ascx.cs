@@ -164,6 +164,11 @@ public partial class UserControls_UserDetailsS : System.Web.UI.UserControl
     #region Events
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (!IsPostBack)
+        {
+            LoadState();
+            LoadCity();
+        }
     }
 
     protected void lnkCheckAvailability_Click(object sender, EventArgs e)
@@ -200,6 +205,7 @@ public partial class UserControls_UserDetailsS : System.Web.UI.UserControl
             }
             if (this.lblUserID.Text != "")
             {
+                this.lblUserID.Visible = true;
                 ScriptManager.RegisterStartupScript(rfvUserId, rfvUserId.GetType(), "EChronicleNGo", clsConstants.QuickMenuClickEvent, true);
             }
         }

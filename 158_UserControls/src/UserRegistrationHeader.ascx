@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="UserRegistrationHeader.ascx.cs" Inherits="UserControls_UserRegistrationHeader" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="UserRegistrationHeader.ascx.cs" Inherits="UserControls_UserRegistrationHeader" %>
 <asp:Panel ID="pnlHeader" runat="server">
     <input type="hidden" id="hidDisclaimer" runat="server" />
     <div id="DivHeader" runat="server" style="width:100%; margin:0px; padding:0px">

@@ -12,11 +12,11 @@ namespace ASP {
     /// Builds the whole user-details form. It is a table of labeled fields, a partial-update region
     /// holding City and State, a block of validators, and an inline paste-guard script. Each child
     /// is created once per instance and stored in the matching field inherited from
-    /// UserControls_UserDetails. ddlCity and ddlState are the exceptions: they are built only when
+    /// UserControls_UserDetailsS. ddlCity and ddlState are the exceptions: they are built only when
     /// upStateCity instantiates its template.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class usercontrols_userdetailsuc_ascx : global::UserControls_UserDetails {
+    public class usercontrols_userdetailsuc_ascx : global::UserControls_UserDetailsS {
         
         private static bool __initialized;
 

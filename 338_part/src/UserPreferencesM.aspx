@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="UserPreferencesM.aspx.cs" Inherits="UserPreferencesM" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="UserPreferencesM.aspx.cs" Inherits="UserPreferencesM" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc3" %>

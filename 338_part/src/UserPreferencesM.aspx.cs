@@ -43,7 +43,7 @@ public partial class UserPreferencesM : LORVETRO.BasePage
     {
         try
         {
-            UserPreferences objUP = new UserPreferences();
+            LORVETRO.TradingBL.UserPreferences objUP = new LORVETRO.TradingBL.UserPreferences();
             if (objUser == null)
             {
                 objUser = LORVETRO.SessionManager.GetLoggedinUser;
@@ -72,7 +72,7 @@ public partial class UserPreferencesM : LORVETRO.BasePage
         bool blnResult = false;
         try
         {
-            UserPreferences objUP = new UserPreferences();
+            LORVETRO.TradingBL.UserPreferences objUP = new LORVETRO.TradingBL.UserPreferences();
             // A new page object serves each request, so on postback this field starts null and is
             // refilled from the session.
             if (objUser == null)

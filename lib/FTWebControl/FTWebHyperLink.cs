@@ -20,5 +20,14 @@ namespace FTWebControl
                 Text = ResourceManager.GetCultureSpecificNames(Text);
             }
         }
+
+        /// <summary>
+        /// The address the site's routes give for these route values (043 UserPreferences asks it of its link); empty where
+        /// no route gives one, as the site registers none.
+        /// </summary>
+        public new string GetRouteUrl(object values)
+        {
+            return base.GetRouteUrl(values) ?? string.Empty;
+        }
     }
 }

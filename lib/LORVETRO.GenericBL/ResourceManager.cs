@@ -24,6 +24,12 @@ namespace LORVETRO.GenericBL
             return TextTable.Get("CAPTION", strText);
         }
 
+        /// <summary>The name a value of this kind is kept under ("SessionName_CaptchaImageValue" in the session).</summary>
+        public static string SetNameForResourceType(DRAVOTRA.GenericBL.NameType nameType, string strName)
+        {
+            return nameType + "_" + strName;
+        }
+
         /// <summary>
         /// Shows the caption in a message box on the current page, then sends the whole window to the start page
         /// (~/Login.aspx) to log in again. The window's top is the start page's frame whether or not the page was

@@ -36,6 +36,12 @@ namespace LORVETRO
             }
         }
 
+        /// <summary>The picture in a serif font (055 frmResendActivation).</summary>
+        public CaptchaImage(string text, int width, int height)
+            : this(text, width, height, FontFamily.GenericSerif.Name)
+        {
+        }
+
         /// <summary>The drawn picture.</summary>
         public Bitmap Image { get; private set; }
 

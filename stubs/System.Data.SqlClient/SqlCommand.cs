@@ -1,6 +1,6 @@
 // Stands in for System.Data.SqlClient.SqlCommand: the given T-SQL text runs on PostgreSQL through SqlDialect, its
 // @parameters taken by Npgsql as they are named. Only the members the pages call (003 AuthenticateDiet, 293
-// EDISGatewayRequest).
+// EDISGatewayRequest, 324 UserActivation).
 using Npgsql;
 
 namespace System.Data.SqlClient
@@ -12,11 +12,40 @@ namespace System.Data.SqlClient
         public SqlCommand(string cmdText, SqlConnection connection)
         {
             command = new NpgsqlCommand(SqlDialect.ToPostgreSql(cmdText), connection.Connection);
-            Connection = connection;
+            this.connection = connection;
             Parameters = new SqlParameterCollection(command.Parameters);
         }
 
-        public SqlConnection Connection { get; private set; }
+        /// <summary>A command whose connection and text the caller sets next.</summary>
+        public SqlCommand()
+        {
+            command = new NpgsqlCommand();
+            Parameters = new SqlParameterCollection(command.Parameters);
+        }
+
+        private SqlConnection connection;
+
+        public SqlConnection Connection
+        {
+            get { return connection; }
+            set
+            {
+                connection = value;
+                command.Connection = value == null ? null : value.Connection;
+            }
+        }
+
+        public string CommandText
+        {
+            get { return command.CommandText; }
+            set { command.CommandText = SqlDialect.ToPostgreSql(value); }
+        }
+
+        /// <summary>The Npgsql command it runs as (for SqlDataAdapter).</summary>
+        internal NpgsqlCommand Command
+        {
+            get { return command; }
+        }
 
         public SqlParameterCollection Parameters { get; private set; }
 

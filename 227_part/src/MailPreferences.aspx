@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="MailPreferences.aspx.cs" Inherits="MailPreferences" %>
