@@ -18,8 +18,8 @@ using LORVETRO.TradingBL;
 public partial class IPO_frmAllocationBook : LORVETRO.BasePage
 {
     #region Variables
-    private FTWeb trd_trd_download_status_write = new FTWeb();
-    private FTWeb trd_rmt_raw_write = new FTWeb();
+    private LORVETRO.TradingBL.FTWeb trd_trd_download_status_write = new LORVETRO.TradingBL.FTWeb();
+    private LORVETRO.TradingBL.FTWeb trd_rmt_raw_write = new LORVETRO.TradingBL.FTWeb();
     private DataSet AlloctionBookDS;
     DataView dv;
     #endregion

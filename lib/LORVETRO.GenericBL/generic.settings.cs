@@ -6,7 +6,8 @@ namespace LORVETRO.GenericBL
 {
     /// <summary>
     /// The mutual-fund back office's common settings (tbl_CommonSettings, db/710_mf_books.sql) and its connection
-    /// string, as the NAV-trigger book (107 frmMFTriggers) reads them.
+    /// string, as the NAV-trigger book (107 frmMFTriggers) reads them. (Its file is not generic.cs: the build takes file
+    /// names case-blind, and Generic.cs holds the class Generic.)
     /// </summary>
     public static class generic
     {
