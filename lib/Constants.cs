@@ -1,6 +1,7 @@
 /// <summary>
 /// Names, codes and texts of the DP gateway pages (073/264 DPGateway_DPHoldingView) and the e-DIS request page
-/// (293 EDISGatewayRequest), and 304 ValidateBackOffice's RequestProduct, written from those callers. In the global
+/// (293 EDISGatewayRequest), 304 ValidateBackOffice's RequestProduct and 321 NoticeDisplay's DataSourceSuccess, written
+/// from those callers. In the global
 /// namespace: the callers name it Constants.X (their "using Constants;" lines, which no namespace answers, are
 /// dropped, or made "using static Constants;").
 /// </summary>
@@ -118,4 +119,7 @@ public class Constants
 
     /// <summary>Prefix of the session key under which that window left its user (followed by the request number).</summary>
     public const string Bse_Source = "Bse_Source_";
+
+    /// <summary>The result indicator of a business call that ran (321 NoticeDisplay reads it from FT.TraderBL.TradingBL's answers).</summary>
+    public const string DataSourceSuccess = "S";
 }

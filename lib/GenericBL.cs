@@ -70,6 +70,12 @@ public class GenericBL
         return ExecuteProcedure(strProcName, out strOut, out strErrDesc, strparam, strparamValue, strDBType);
     }
 
+    /// <summary>The application setting of that name (web.config appSettings; 256 frmHoldingSummary's export folders), empty when unset.</summary>
+    public string GetConfigValue(string strKey)
+    {
+        return ConfigurationManager.AppSettings[strKey] ?? string.Empty;
+    }
+
     /// <summary>Runs the SQL text as it is; gives the number of rows it changed.</summary>
     public string ExecuteSQLQuery(string strQuery)
     {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TemplateView.aspx.cs" Inherits="TemplateView" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TemplateView.aspx.cs" Inherits="TemplateView" %>
 <%@ Register Src="../UserControls/FTReportGridUC.ascx" TagName="ftreportgriduc" TagPrefix="uc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

@@ -72,7 +72,7 @@ public partial class TemplateView : System.Web.UI.Page
     #endregion
 
     #region "Private Event Handlers/ Methods"    
-    void gvPreview_gvRowEvent(object sender, GridViewRowEventArgs e)
+    protected void gvPreview_gvRowEvent(object sender, GridViewRowEventArgs e)
     {
         try
         {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="brokeragedetails.aspx.cs" Inherits="BrokerageDetails" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="LORVETRO/brokeragedetails.aspx.cs" Inherits="LORVETRO.BrokerageDetails" %>
 
 <!DOCTYPE html>
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ExchangeMessages.aspx.cs"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ExchangeMessages.aspx.cs"
     Inherits="ExchangeMessages" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/Reports/BrokerMessages.aspx.cs" Inherits="BrokerMessages" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="~/Reports/BrokerMessages.aspx.cs" Inherits="BrokerMessages" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/FTReportGridUCTab.ascx" TagName="FTReportGridUCTab1" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc4" %>

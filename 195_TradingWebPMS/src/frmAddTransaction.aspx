@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/PMS/PMSMaster.master" AutoEventWireup="true" CodeFile="frmAddTransaction.aspx.cs" Inherits="LORVETRO.PMS.frmAddTransaction" Title="PMS - Add Transaction -[ NetNetLite -" Theme="Blue" %>
+<%@ Page Language="C#" MasterPageFile="~/PMS/PMSMaster.master" AutoEventWireup="true" CodeBehind="frmAddTransaction.aspx.cs" Inherits="LORVETRO.PMS.frmAddTransaction" Title="PMS - Add Transaction -[ NetNetLite -" Theme="Blue" %>
 <%@ Register Src="~/UserControls/DateTimePicker.ascx" TagName="DateTimePicker" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="PM" runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/PMS/PMSMaster.master" AutoEventWireup="true" CodeFile="frmHoldingSummary.aspx.cs" Inherits="PMS_frmHoldingSummary" Title="PMS - Holding Summary" Theme="Blue" %>
+<%@ Page Language="C#" MasterPageFile="~/PMS/PMSMaster.master" AutoEventWireup="true" CodeBehind="frmHoldingSummary.aspx.cs" Inherits="PMS_frmHoldingSummary" Title="PMS - Holding Summary" Theme="Blue" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="PM" runat="server">
     <script language="javascript" type="text/javascript">

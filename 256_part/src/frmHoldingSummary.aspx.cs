@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -309,8 +310,9 @@ public partial class PMS_frmHoldingSummary : System.Web.UI.Page
                     lblError.Text = "No Records Found";
                     return;
                 }
-                // A grand total row is added at the end only when there are holdings. Its figures
-                // come from the nTotal... columns of the last fetched row. Total return is
+                // A grand total row is added at the end only when there are holdings. Its cost is
+                // the sum of the rows' costs; its other figures come from the nTotal... columns of
+                // the last fetched row. Total return is
                 // realised plus unrealised, e.g. 1500.00 + -300.00 = 1200.00.
                 if (oDataSet.Tables[0].Rows.Count > 0)
                 {
@@ -320,7 +322,7 @@ public partial class PMS_frmHoldingSummary : System.Web.UI.Page
                     dr["sScripName"] = "";
                     dr["nNetQuantity"] = oDataSet.Tables[0].Rows[oDataSet.Tables[0].Rows.Count - 1]["nTotalNetQuantity"].ToString();
                     dr["nAvgPrice"] = "";
-                    dr["nTotalCost"] = oDataSet.Tables[0].Rows[oDataSet.Tables[0].Rows.Count - 1]["nTotalCost"].ToString();
+                    dr["nTotalCost"] = oDataSet.Tables[0].AsEnumerable().Sum(r => Convert.ToDecimal(r["nTotalCost"])).ToString();
                     dr["nLTP"] = "";
                     dr["nCurrentCost"] = oDataSet.Tables[0].Rows[oDataSet.Tables[0].Rows.Count - 1]["nTotalCurrentCost"].ToString();
                     dr["nRealisedGainValue"] = oDataSet.Tables[0].Rows[oDataSet.Tables[0].Rows.Count - 1]["nTotalRealisedGain"].ToString();

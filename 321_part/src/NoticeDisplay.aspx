@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="NoticeDisplay.aspx.cs" Inherits="NoticeDisplay" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="NoticeDisplay.aspx.cs" Inherits="NoticeDisplay" ValidateRequestMode="Disabled" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 

@@ -220,5 +220,11 @@ namespace LORVETRO.TradingBL
         {
             return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(strValue ?? string.Empty));
         }
+
+        /// <summary>Reads back what a front-end encrypted with Triple DES under the key (151 BrokerageDetails: WAVE_API_KEY): GenericBL.GenericMethods.DecryptTDES.</summary>
+        public static string DecryptTDES(string strData, string strKey)
+        {
+            return GenericBL.GenericMethods.DecryptTDES(strData, strKey);
+        }
     }
 }

@@ -99,6 +99,48 @@ namespace LORVETRO.TradingBL
             return table;
         }
 
+        /// <summary>
+        /// The exchange's messages to its members (exchange_messages) of a segment in the last iHours hours (every one
+        /// when iHours is 0 or less), newest first: time (DD/MM/YYYY HH:MM:SS), message.
+        /// </summary>
+        public static DataTable GetExchangeMessages(int iSegmentId, int iHours)
+        {
+            DataTable table = new DataTable();
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select to_char(message_time, 'DD/MM/YYYY HH24:MI:SS') as \"Time\", "
+                + "message as \"Message\" from exchange_messages where segment_id = @segment "
+                + "and (@hours <= 0 or message_time >= now() - make_interval(hours => @hours)) "
+                + "order by message_time desc, message_id desc", connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
+            {
+                command.Parameters.AddWithValue("segment", iSegmentId);
+                command.Parameters.AddWithValue("hours", iHours);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// The broker's messages (broker_messages) to this user and to every user (an empty user id), newest first:
+        /// time (DD/MM/YYYY HH:MM:SS), subject, message.
+        /// </summary>
+        public static DataTable GetBrokerMessages(string strUserId, string strGroupId)
+        {
+            DataTable table = new DataTable();
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand("select to_char(message_time, 'DD/MM/YYYY HH24:MI:SS') as \"Time\", "
+                + "subject as \"Subject\", message as \"Message\" from broker_messages "
+                + "where (user_id = '' or (upper(user_id) = upper(@userId) and upper(group_id) = upper(@groupId))) "
+                + "order by message_time desc, message_id desc", connection))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
+            {
+                command.Parameters.AddWithValue("userId", strUserId ?? string.Empty);
+                command.Parameters.AddWithValue("groupId", strGroupId ?? string.Empty);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
         private static DataTable Columns(params string[] names)
         {
             DataTable table = new DataTable();
