@@ -1,7 +1,9 @@
 -- Brokerage and statutory charges of an order (issue 38), as the brokerage popup (/BrokerageDetails.aspx, 151's
 -- LORVETRO.BrokerageDetails) shows them through stp_CalculateBrokerageAndStatutoryCharges.
 --
--- brokerage_rates       the rates per segment (market_segments.segment_id, or an id of LORVETRO.GenericBL.IndicesSegments),
+-- brokerage_rates       the rates per segment (the id the popup ends with: market_segments.mapped_segment_id, which it
+--                       gets from a MktSegmentId and which callers send as MarketSegmentId; it is the segment's own id
+--                       but for MCX, 7; or an id of LORVETRO.GenericBL.IndicesSegments),
 --                       product_type ('' any product; else as the order screens send it, e.g. INTRADAY) and instrument
 --                       ('' any; FUT or OPT, as the popup sends derivatives): brokerage_pct and brokerage_max (the
 --                       broker's rate in % of the turnover and its cap per order, 0 none), stt_buy_pct and stt_sell_pct
@@ -35,8 +37,7 @@ values (1, '', '', 0.3, 0, 0.1, 0.1, 0.00297, 10, 0.015, 15.93, 0, 18),
        (2, '', 'OPT', 0.03, 20, 0, 0.1, 0.03503, 10, 0.003, 0, 0.0005, 18),
        (3, '', '', 0.3, 0, 0.1, 0.1, 0.00375, 10, 0.015, 15.93, 0, 18),
        (3, 'INTRADAY', '', 0.03, 20, 0, 0.025, 0.00375, 10, 0.003, 0, 0, 18),
-       (5, '', '', 0.03, 20, 0, 0.01, 0.0021, 10, 0.002, 0, 0, 18),
-       (9, '', '', 0.3, 0, 0.1, 0.1, 0.00297, 10, 0.015, 15.93, 0, 18),
+       (7, '', '', 0.03, 20, 0, 0.01, 0.0021, 10, 0.002, 0, 0, 18),
        (13, '', '', 0.03, 20, 0, 0, 0.00035, 10, 0.0001, 0, 0, 18);
 
 -- One row of the order's charges (none when no rate fits the segment): the turnover (quantity x price x price locator,

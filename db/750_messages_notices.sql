@@ -57,3 +57,11 @@ insert into tbl_Messages (sKind, sCode, sText)
 values ('CAPTION', 'RFVExchange', 'Please select an exchange.'),
        ('CAPTION', 'Notice_Rejected', 'You have rejected the notice and are logged off.')
 on conflict do nothing;
+
+-- The menu entries that open the messages and the broker's pages (tbl_Menu, db/410_controls_header.sql).
+insert into tbl_Menu (iMenuId, iParentId, sCaption, sUrl, sPageName, sDevices, iOrder) values
+    (3801, 506, 'Exchange Messages',  '~/Reports/ExchangeMessages.aspx',         '', 'W',   20),
+    (3802, 506, 'Broker Messages',    '~/Tablet/BrokerMessagesTablet.aspx',      '', 'T',   20),
+    (3803, 4,   'Useful Links',       '~/Trading/Links.aspx',                    '', 'WMT', 10),
+    (3804, 4,   'Membership Details', '~/Tablet/MembershipDetailsTablet.aspx',   '', 'T',   11)
+on conflict (iMenuId) do nothing;

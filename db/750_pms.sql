@@ -53,3 +53,8 @@ insert into pms_brokers (broker_name) values ('Own Broker'), ('Other Broker');
 -- CLIENT1 keeps two portfolios.
 insert into pms_portfolios (user_id, group_id, portfolio_name)
 values ('CLIENT1', 'HO', 'Core Holdings'), ('CLIENT1', 'HO', 'Trading');
+
+-- The menu entry that opens the portfolio (tbl_Menu, db/410_controls_header.sql).
+insert into tbl_Menu (iMenuId, iParentId, sCaption, sUrl, sPageName, sDevices, iOrder) values
+    (3805, 4, 'My Portfolio', '~/PMS/frmHoldingSummary.aspx', '', 'W', 12)
+on conflict (iMenuId) do nothing;

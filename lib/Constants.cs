@@ -1,9 +1,8 @@
 /// <summary>
 /// Names, codes and texts of the DP gateway pages (073/264 DPGateway_DPHoldingView) and the e-DIS request page
 /// (293 EDISGatewayRequest), 304 ValidateBackOffice's RequestProduct and 321 NoticeDisplay's DataSourceSuccess, written
-/// from those callers. In the global
-/// namespace: the callers name it Constants.X (their "using Constants;" lines, which no namespace answers, are
-/// dropped, or made "using static Constants;").
+/// from those callers. In the global namespace: the callers name it Constants.X (their "using Constants;" lines, which
+/// no namespace answers, are dropped, or made "using static Constants;").
 /// </summary>
 public class Constants
 {

@@ -312,8 +312,8 @@ public partial class PMS_frmHoldingSummary : System.Web.UI.Page
                 }
                 // A grand total row is added at the end only when there are holdings. Its cost is
                 // the sum of the rows' costs; its other figures come from the nTotal... columns of
-                // the last fetched row. Total return is
-                // realised plus unrealised, e.g. 1500.00 + -300.00 = 1200.00.
+                // the last fetched row. Total return is realised plus unrealised, e.g. 1500.00 +
+                // -300.00 = 1200.00.
                 if (oDataSet.Tables[0].Rows.Count > 0)
                 {
                     DataRow dr = oDataSet.Tables[0].NewRow();
