@@ -1,8 +1,8 @@
 /// <summary>
 /// Names, codes and texts of the DP gateway pages (073/264 DPGateway_DPHoldingView) and the e-DIS request page
-/// (293 EDISGatewayRequest), and 304 ValidateBackOffice's RequestProduct, written from those callers. In the global
-/// namespace: the callers name it Constants.X (their "using Constants;" lines, which no namespace answers, are
-/// dropped, or made "using static Constants;").
+/// (293 EDISGatewayRequest), 304 ValidateBackOffice's RequestProduct and 321 NoticeDisplay's DataSourceSuccess, written
+/// from those callers. In the global namespace: the callers name it Constants.X (their "using Constants;" lines, which
+/// no namespace answers, are dropped, or made "using static Constants;").
 /// </summary>
 public class Constants
 {
@@ -158,4 +158,7 @@ public class Constants
     public const string SORLOG_PAGE = "SORLOG";
     public const string SES_COL_INDEX = "SES_COL_INDEX";
     public const string REQ_COL_INDEX = "REQ_COL_INDEX";
+
+    /// <summary>The result indicator of a business call that ran (321 NoticeDisplay reads it from FT.TraderBL.TradingBL's answers).</summary>
+    public const string DataSourceSuccess = "S";
 }

@@ -290,7 +290,7 @@ public partial class Bond_frmBondBidTransaction : IPOBasePage, ICallback
             StringBuilder _script = new StringBuilder(128);
             // The message sits inside single quotes in the script, so it must contain no unescaped
             // apostrophe.
-            _script.Append("<script language='javascript'>alert('" + Message.MESSAGE_CLIENT_NOT_EXISTS + "');</script>");
+            _script.Append("<script language='javascript'>alert('" + DALNOTIX.SharedSetting.Message.MESSAGE_CLIENT_NOT_EXISTS + "');</script>");
             Response.Write(_script.ToString());
         }
     }
