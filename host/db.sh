@@ -18,6 +18,7 @@ if ! as_pg "$bin/pg_ctl" -D "$PG_DIR" status >/dev/null 2>&1; then
     as_pg "$bin/pg_ctl" -D "$PG_DIR" -w -l "$PG_DIR/server.log" \
         -o "-h 127.0.0.1 -p $PG_PORT -k $PG_DIR" start >/dev/null
 fi
+export PGOPTIONS="-c client_min_messages=warning"
 psql="psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p $PG_PORT -U postgres"
 if [ -z "$($psql -tAc "select 1 from pg_database where datname='$PG_DB'")" ]; then
     $psql -c "create database $PG_DB"
