@@ -31,10 +31,10 @@ public class DematTests(SiteHost site)
         site.Sql($"select max(sBatchId) from tbl_DPGatewayRequest where sBeneficiaryId = '{beneficiary}'");
 
     [Theory]
-    [InlineData("/DPGateway/DPHoldingViewM.aspx")]
-    [InlineData("/DPGateway/DPHoldingViewAM.aspx")]
-    [InlineData("/DPGateway/DPHoldingView.aspx")]
-    public void HoldingsPagesListTheClientsDPIdsAndTheHoldingsOfTheOneChosen(string page)
+    [InlineData("/DPGateway/DPHoldingViewM.aspx", "200</td><td align=\"left\">780.00")]
+    [InlineData("/DPGateway/DPHoldingViewAM.aspx", Account2 + "</td><td align=\"left\">200")]
+    [InlineData("/DPGateway/DPHoldingView.aspx", Account2 + "</td><td align=\"left\">200")]
+    public void HoldingsPagesListTheClientsDPIdsAndTheHoldingsOfTheOneChosen(string page, string sbinCells)
     {
         var b = Demat1().Get(page);
         Assert.Equal(200, b.Status);
@@ -43,7 +43,7 @@ public class DematTests(SiteHost site)
         Assert.Equal(new[] { "0:Please Select", "1:" + Account1, "2:" + Account2 }, ids);
         Assert.Contains(">PNB DP</option>", b.Html);
         // the portfolio of all the client's accounts
-        Assert.Matches("<td align=\"left\">SBIN</td><td align=\"left\">200</td><td align=\"left\">780.00</td>", b.Html);
+        Assert.Contains("<td align=\"left\">SBIN</td><td align=\"left\">" + sbinCells + "</td>", b.Html);
 
         ViewHoldings(b, "1");
         Assert.Equal("", ErrMsg(b));
@@ -96,6 +96,46 @@ public class DematTests(SiteHost site)
         var b = Demat1().Get("/DPGateway/DPHoldingViewAM.aspx");
         b.PostBack("btnSearch", ("ScripSearchUC$txtScripAuto", "infy"));
         Assert.Equal(new[] { "INFY" }, Regex.Matches(b.Html, "<tr>\\s*<td align=\"left\">([A-Z]+)</td>").Select(m => m.Groups[1].Value));
+    }
+
+    /// <summary>
+    /// On AM, the portfolio of a scrip lists each account holding it (client code, free quantity); a ticked row's
+    /// quantity is sent to the bank's DP as a hold or release request file.
+    /// </summary>
+    static Browser RequestOnScrip(Browser b, string button, string scrip, string quantity)
+    {
+        b.PostBack("btnSearch", ("ScripSearchUC$txtScripAuto", scrip));
+        string row = Regex.Match(b.Html, "name=\"(gvSIBHoldingView\\$ctl\\d+\\$)txtNetQuantity\"").Groups[1].Value;
+        return b.PostBack(button, ("ScripSearchUC$txtScripAuto", scrip), ("txtClient", ""), (row + "txtNetQuantity", quantity), (row + "Req", "on"));
+    }
+
+    string Infy() => site.Sql("select nFreeQty || '|' || nBlockedQty from tbl_DPHolding where nAccountId = 1 and sISINNo = 'INE009A01021'");
+
+    [Fact]
+    public void HoldAndReleaseOnAMGoThroughTheBankAndChangeTheQuantities()
+    {
+        var b = Demat1().Get("/DPGateway/DPHoldingViewAM.aspx");
+        try
+        {
+            RequestOnScrip(b, "btnHoldRequest", "infy", "20");
+            Assert.Equal("30|30", Infy());
+            RequestOnScrip(b, "btnReleaseRequest", "infy", "25");
+            Assert.Equal("55|5", Infy());
+            b.PostBack("btnSearch", ("ScripSearchUC$txtScripAuto", "infy"));
+            Assert.Contains($"<td align=\"left\">INFY</td><td align=\"left\">{Account1}</td><td align=\"left\">55</td>", b.Html);
+        }
+        finally
+        {
+            site.Sql("update tbl_DPHolding set nFreeQty = 50, nBlockedQty = 10 where nAccountId = 1 and sISINNo = 'INE009A01021'");
+        }
+    }
+
+    [Fact]
+    public void HoldOverTheFreeQuantityIsRefusedWithTheMessage()
+    {
+        var b = RequestOnScrip(Demat1().Get("/DPGateway/DPHoldingViewAM.aspx"), "btnHoldRequest", "infy", "51");
+        Assert.Contains($"alert('Blocking Quantity is less than free quantity for Client Code - {Account1} - And Scrip - INE009A01021');", b.Html);
+        Assert.Equal("50|10", Infy());
     }
 
     /// <summary>The page's client callback (the Generate Cipher link's script) gives the user a new OTP.</summary>

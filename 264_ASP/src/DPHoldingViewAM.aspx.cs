@@ -43,6 +43,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
         public string sTodayAvail { get; set; }
         public string sTodayBlock { get; set; }
         public string sTodayFree { get; set; }
+        public string sClientCode { get; set; }
 
 
     }
@@ -353,6 +354,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
 
                 objHoldData.sScripName = dataRow["sScrip"].ToString();
+                objHoldData.sClientCode = dataRow["sClientCode"].ToString();
                 objHoldData.sTotalFree = dataRow["lQuantity"].ToString();
                 objHoldData.sLTP = dataRow["dLtp"].ToString();
                 objHoldData.sBuyAvgPrice = dataRow["dRate"].ToString();

@@ -9,15 +9,16 @@ namespace App_Code
     {
         /// <summary>
         /// The user's holdings in all the user's DP accounts (tbl_DPHolding), or only those of a scrip (its name or
-        /// ISIN) when strScrip is given: sScrip, lQuantity (free and blocked), dLtp, dRate (average buy rate),
-        /// lTotalQty, lFreeQty, lBlockedQty.
+        /// ISIN) when strScrip is given: sScrip, sClientCode (the account's beneficiary id), lQuantity (free and
+        /// blocked), dLtp, dRate (average buy rate), lTotalQty, lFreeQty, lBlockedQty.
         /// </summary>
         public DataTable GetCustomerPortfolio(string strUserId, string strScrip)
         {
             DataTable table = new DataTable();
             using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
             using (NpgsqlCommand command = new NpgsqlCommand(
-                "select h.sScripName as \"sScrip\", h.nFreeQty + h.nBlockedQty as \"lQuantity\", h.nLTP as \"dLtp\", "
+                "select h.sScripName as \"sScrip\", a.sBeneficiaryId as \"sClientCode\", "
+                + "h.nFreeQty + h.nBlockedQty as \"lQuantity\", h.nLTP as \"dLtp\", "
                 + "h.nAvgRate as \"dRate\", h.nFreeQty + h.nBlockedQty as \"lTotalQty\", h.nFreeQty as \"lFreeQty\", "
                 + "h.nBlockedQty as \"lBlockedQty\" from tbl_DPHolding h join tbl_DPAccount a on a.nAccountId = h.nAccountId "
                 + "where upper(a.sUserId) = upper(@user) and (@scrip = '' or upper(h.sScripName) = upper(@scrip) "

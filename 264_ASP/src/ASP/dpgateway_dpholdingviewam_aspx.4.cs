@@ -8,16 +8,19 @@ namespace ASP {
     /// from them: the form's builder, whose children are the controls its render method (__RenderfrmDPHoldingViewM)
     /// writes by position 0-60 (47-53 built as the 073 layout of the same page builds them, 54-58 the controls the
     /// code-behind reads that no builder makes, 59-60 lost everywhere and left empty), the page's render method,
-    /// FrameworkInitialize, GetTypeHashCode and ProcessRequest.
+    /// FrameworkInitialize, GetTypeHashCode and ProcessRequest. Its holdings grid gvSIBHoldingView holds what the hold and
+    /// release handlers read in each row: the client (beneficiary id) in cell 1, the free quantity in cell 2, the
+    /// quantity box txtNetQuantity in cell 3 and the check box Req; Gain/Loss and P/L % stay cells 5 and 6, as its
+    /// RowDataBound reads them, and the other columns follow.
     /// </summary>
     public partial class dpgateway_dpholdingviewam_aspx : global::DPGateway_DPHoldingView, System.Web.IHttpHandler {
 
         private static readonly string[,] @__holdingColumns = {
-            { "sScripName", "Scrip Name" }, { "sTotalFree", "Total Free" }, { "sLTP", "LTP" }, { "sBuyAvgPrice", "Buy Avg Price" },
-            { "sTotalValue", "Total Value" }, { "sGainLoss", "Gain/Loss" }, { "sPLPerc", "P/L %" }, { "sMarketValue", "Market Value" },
-            { "sDPAvail", "DP Avail" }, { "sDPBlock", "DP Block" }, { "sDPFree", "DP Free" }, { "sAvailPool", "Available with POOL" },
-            { "sBlockedPOOL", "Blocked with POOL" }, { "sFreePOOL", "Free with POOL" }, { "sRecvAvail", "Recv Avail" },
-            { "sRecvBlock", "Recv Block" }, { "sRecvFree", "Recv Free" }, { "sTodayAvail", "Today Avail" },
+            { "sScripName", "Scrip Name" }, { "sClientCode", "Client Code" }, { "sDPFree", "DP Free" }, { "sGainLoss", "Gain/Loss" },
+            { "sPLPerc", "P/L %" }, { "sMarketValue", "Market Value" }, { "sTotalFree", "Total Free" }, { "sLTP", "LTP" },
+            { "sBuyAvgPrice", "Buy Avg Price" }, { "sTotalValue", "Total Value" }, { "sDPAvail", "DP Avail" }, { "sDPBlock", "DP Block" },
+            { "sAvailPool", "Available with POOL" }, { "sBlockedPOOL", "Blocked with POOL" }, { "sFreePOOL", "Free with POOL" },
+            { "sRecvAvail", "Recv Avail" }, { "sRecvBlock", "Recv Block" }, { "sRecvFree", "Recv Free" }, { "sTodayAvail", "Today Avail" },
             { "sTodayBlock", "Today Block" }, { "sTodayFree", "Today Free" } };
 
         private GridView @__BuildControlgvSIBHoldingView() {
@@ -45,9 +48,36 @@ namespace ASP {
                 }
                 @__ctrl.Columns.Add(column);
             }
+            @__ctrl.Columns.Insert(3, this.@__BuildTemplateField("Quantity", this.@__BuildControltxtNetQuantity));
+            @__ctrl.Columns.Insert(4, this.@__BuildTemplateField("Select", this.@__BuildControlReq));
             @__ctrl.RowDataBound += new GridViewRowEventHandler(this.gvSIBHoldingView_RowDataBound);
             @__ctrl.PageIndexChanging += new GridViewPageEventHandler(this.gvSIBHoldingView_PageIndexChanging);
             return @__ctrl;
+        }
+
+        private TemplateField @__BuildTemplateField(string headerText, BuildTemplateMethod build) {
+            TemplateField @__ctrl = new TemplateField();
+            @__ctrl.HeaderText = headerText;
+            @__ctrl.HeaderStyle.HorizontalAlign = HorizontalAlign.Left;
+            @__ctrl.ItemStyle.HorizontalAlign = HorizontalAlign.Left;
+            @__ctrl.ItemTemplate = new CompiledTemplateBuilder(build);
+            return @__ctrl;
+        }
+
+        private void @__BuildControltxtNetQuantity(Control @__ctrl) {
+            TextBox box = new TextBox();
+            box.TemplateControl = this;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txtNetQuantity";
+            ((IParserAccessor)(@__ctrl)).AddParsedSubObject(box);
+        }
+
+        private void @__BuildControlReq(Control @__ctrl) {
+            CheckBox box = new CheckBox();
+            box.TemplateControl = this;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "Req";
+            ((IParserAccessor)(@__ctrl)).AddParsedSubObject(box);
         }
 
         private FTWebControl.FTWebButton @__BuildButton(string id, string text, short tabIndex, string cssClass, int width, bool hidden, System.EventHandler click) {
