@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="CollateralBenefit.aspx.cs" Inherits="Reports_CollateralBenefit" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="CollateralBenefit.aspx.cs" Inherits="Reports_CollateralBenefit" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc2" %>
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="CombinedPortfolio.aspx.cs" Inherits="Reports_CombinedPortfolio" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="CombinedPortfolio.aspx.cs" Inherits="Reports_CombinedPortfolio" %>
 <%@ Register Src="~/UserControls/PortfolioNavigator.ascx" TagName="PortfolioNavigator" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 

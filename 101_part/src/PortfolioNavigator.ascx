@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="PortfolioNavigator.ascx.cs" Inherits="UserControls_PortfolioNavigator" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="PortfolioNavigator.ascx.cs" Inherits="UserControls_PortfolioNavigator" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <table id="tblMenu" runat="server" width="20%" cellpadding="0" cellspacing="2">
     <tr>

@@ -1,6 +1,7 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="FundsViewAdv.aspx.cs" Inherits="Reports_FundsViewAdv" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="FundsViewAdv.aspx.cs" Inherits="Reports_FundsViewAdv" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="ucl" %>
+<%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="https://www.w3.org/1999/xhtml">
 <head runat="server">
@@ -39,7 +40,10 @@
                             <table id="Table1" border="0" align="center" cellpadding="2" cellspacing="1" width="99%">
                                 <tr class="grdHead txtCt txtbd">
                                     <td style="width: 8%">
-                                        <select id="cmbPeriodicity" runat="server" class="dropdownSize" tabindex="1"></select>
+                                        <select id="cmbPeriodicity" runat="server" class="dropdownSize" tabindex="1">
+                                            <option value="1">Real Time</option>
+                                            <option value="2">Previous Day</option>
+                                        </select>
                                     </td>
                                 </tr>
                             </table>
@@ -56,11 +60,11 @@
                             <%--        <Begin of the stTxt>--%>
                             <table border="0" cellspacing="1" cellpadding="2" width="99%" class="stTxt">
                                 <tr class="grdHead txtCt txtbd">
-                                    <td id="tdHeadDesc" runat="server" style="width:42%"></td>
-                                    <td id="tdHeadTrading" runat="server" style="width:15%"></td>
-                                    <td id="tdHeadIPO" runat="server" style="width:15%"></td>
-                                    <td id="tdHeadMF" runat="server" style="width:15%"></td>
-                                    <td id="tdHeadTotal" runat="server" style="width:20%"></td>
+                                    <td id="tdHeadDesc" runat="server" colspan="2" style="width:42%">Description</td>
+                                    <td id="tdHeadTrading" runat="server" style="width:15%">Trading</td>
+                                    <td id="tdHeadIPO" runat="server" style="width:15%">IPO</td>
+                                    <td id="tdHeadMF" runat="server" style="width:15%">MF</td>
+                                    <td id="tdHeadTotal" runat="server" style="width:20%">Total</td>
                                 </tr>
                                 
                                 <tr class="grdRow" runat="server">
@@ -72,6 +76,8 @@
                                     <td id="tdDepositMF" runat="server" class="txtRt"></td>
                                     <td id="tdDepositTotal" runat="server" class="txtRt"></td>
                                 </tr>
+                                <ft:WealthView ID="WealthView" runat="server" />
+                                <ft:InvestorIPOView ID="InvestorIPOView" runat="server" />
                             </table>
                             <%--        Ends of the: stTxt--%>
                         </td>

@@ -398,14 +398,14 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
-            global::usercontrols_popupheader_ascx @__ctrl;
+        private global::ASP.usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
+            global::ASP.usercontrols_popupheader_ascx @__ctrl;
             global::System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
-                @__ctrl = ((global::usercontrols_popupheader_ascx)(@__serviceProvider.GetService(typeof(global::usercontrols_popupheader_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_popupheader_ascx)(@__serviceProvider.GetService(typeof(global::ASP.usercontrols_popupheader_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_popupheader_ascx();
+                @__ctrl = new global::ASP.usercontrols_popupheader_ascx();
             }
             this.PopupHeader1 = @__ctrl;
             ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -745,14 +745,14 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriduc_ascx @__BuildControlFTReportGridUC1() {
-            global::usercontrols_ftreportgriduc_ascx @__ctrl;
+        private global::ASP.usercontrols_ftreportgriduc_ascx @__BuildControlFTReportGridUC1() {
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl;
             global::System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriduc_ascx)(@__serviceProvider.GetService(typeof(global::usercontrols_ftreportgriduc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriduc_ascx)(@__serviceProvider.GetService(typeof(global::ASP.usercontrols_ftreportgriduc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_ftreportgriduc_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriduc_ascx();
             }
             this.FTReportGridUC1 = @__ctrl;
             ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -809,7 +809,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control18();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::usercontrols_ftreportgriduc_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC1();
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC1();
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control19();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -849,14 +849,14 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriduc_ascx @__BuildControlFTReportGridUC2() {
-            global::usercontrols_ftreportgriduc_ascx @__ctrl;
+        private global::ASP.usercontrols_ftreportgriduc_ascx @__BuildControlFTReportGridUC2() {
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl;
             global::System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
-                @__ctrl = ((global::usercontrols_ftreportgriduc_ascx)(@__serviceProvider.GetService(typeof(global::usercontrols_ftreportgriduc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_ftreportgriduc_ascx)(@__serviceProvider.GetService(typeof(global::ASP.usercontrols_ftreportgriduc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_ftreportgriduc_ascx();
+                @__ctrl = new global::ASP.usercontrols_ftreportgriduc_ascx();
             }
             this.FTReportGridUC2 = @__ctrl;
             ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -911,7 +911,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control21();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::usercontrols_ftreportgriduc_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC2();
+            global::ASP.usercontrols_ftreportgriduc_ascx @__ctrl2 = this.@__BuildControlFTReportGridUC2();
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control22();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -1027,14 +1027,14 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_pagemenumuc_ascx @__BuildControlPMUC1() {
-            global::usercontrols_pagemenumuc_ascx @__ctrl;
+        private global::ASP.usercontrols_pagemenumuc_ascx @__BuildControlPMUC1() {
+            global::ASP.usercontrols_pagemenumuc_ascx @__ctrl;
             global::System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
-                @__ctrl = ((global::usercontrols_pagemenumuc_ascx)(@__serviceProvider.GetService(typeof(global::usercontrols_pagemenumuc_ascx))));
+                @__ctrl = ((global::ASP.usercontrols_pagemenumuc_ascx)(@__serviceProvider.GetService(typeof(global::ASP.usercontrols_pagemenumuc_ascx))));
             }
             else {
-                @__ctrl = new global::usercontrols_pagemenumuc_ascx();
+                @__ctrl = new global::ASP.usercontrols_pagemenumuc_ascx();
             }
             this.PMUC1 = @__ctrl;
             ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -1089,7 +1089,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control5();
             @__parser.AddParsedSubObject(@__ctrl3);
-            global::usercontrols_popupheader_ascx @__ctrl4 = this.@__BuildControlPopupHeader1();
+            global::ASP.usercontrols_popupheader_ascx @__ctrl4 = this.@__BuildControlPopupHeader1();
             @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.LiteralControl @__ctrl5 = this.@__BuildControl__control6();
             @__parser.AddParsedSubObject(@__ctrl5);
@@ -1121,7 +1121,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl18);
             global::System.Web.UI.LiteralControl @__ctrl19 = this.@__BuildControl__control25();
             @__parser.AddParsedSubObject(@__ctrl19);
-            global::usercontrols_pagemenumuc_ascx @__ctrl20 = this.@__BuildControlPMUC1();
+            global::ASP.usercontrols_pagemenumuc_ascx @__ctrl20 = this.@__BuildControlPMUC1();
             @__parser.AddParsedSubObject(@__ctrl20);
             global::System.Web.UI.LiteralControl @__ctrl21 = this.@__BuildControl__control26();
             @__parser.AddParsedSubObject(@__ctrl21);

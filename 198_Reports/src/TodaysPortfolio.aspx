@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TodaysPortfolio.aspx.cs" Inherits="Reports_TodaysPortfolio" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TodaysPortfolio.aspx.cs" Inherits="Reports_TodaysPortfolio" %>
 
 <%@ Register Src="~/UserControls/PortfolioNavigator.ascx" TagName="PFMenu" TagPrefix="uc2" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="FTWebControl" %>

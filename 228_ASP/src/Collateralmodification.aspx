@@ -1,5 +1,6 @@
 <%@ Page Language="C#" EnableViewState="false" AutoEventWireup="false" 
-    CodeFile="Collateralmodification.aspx.cs" Inherits="CollateralModification" %>
+    CodeBehind="Collateralmodification.aspx.cs" Inherits="CollateralModification" %>
+<%@ Import Namespace="LORVETRO" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc5" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc1" %>

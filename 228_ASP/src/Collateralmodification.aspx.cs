@@ -14,13 +14,14 @@ using System.Web.Script.Services;
 using FT.FTRiskUI;
 using GenericFTWeb;
 using System.Collections;
+using AjaxControlToolkit;
 
 
 public partial class CollateralModification : BasePage
 {
     protected FTWebLabel lblHeading;
     protected HtmlTitle headTitle;
-    protected global::usercontrols_popupheader_ascx PopupHeader1;
+    protected global::ASP.usercontrols_popupheader_ascx PopupHeader1;
     protected Panel pnlPopup;
     protected ModalPopupExtender mdpPopup;
     protected DropDownList ddlExchange;
@@ -29,7 +30,7 @@ public partial class CollateralModification : BasePage
     protected FTWebButton btnSubmit;
     protected FTWebButton btnRefresh;
     protected FTWebLabel lblMessage;
-    protected global::usercontrols_ftreportgriduc_ascx FTReportGridUC1;
+    protected global::ASP.usercontrols_ftreportgriduc_ascx FTReportGridUC1;
 
 
     private DataTable dtTable;

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="CreditForSaleBenefit.aspx.cs" Inherits="Reports_CreditForSaleBenefit" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="CreditForSaleBenefit.aspx.cs" Inherits="Reports_CreditForSaleBenefit" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="uc2" %>

@@ -12,7 +12,7 @@ using LORVETRO.GenericBL;
 using LORVETRO.GenericBL.TranslateBL;
 using LORVETRO.TradingBL.ProductmasterBL;
 using LORVETRO.TradingBL.TradeBL;
-using LORVETRO.TradingBL.Reports;
+using LORVETRO.TradingBL;
 
 
 public partial class ConsolidatedNetPosition : Presentation.CXCRPage
@@ -81,6 +81,9 @@ public partial class ConsolidatedNetPosition : Presentation.CXCRPage
         int i = 0;
         foreach (DataColumn dataColumn in netPositionDataTable.Columns)
         {
+            // Commodity and DeliveryPeriod, the table's first two columns, are added above.
+            if (dataColumn.Ordinal < 2)
+                continue;
 
             // One alignment entry is appended per added column, keeping the list in step with
             // addColumn.

@@ -11,7 +11,7 @@ using System.IO;
 using LORVETRO.TradingBL;
 using FT.UserService.Interface;
 using LORVETRO.GenericBL;
-public partial class Reports_FundsViewAdv : System.Web.UI.Page
+public partial class Reports_FundsViewAdvTablet : System.Web.UI.Page
 {
     protected string strTradingFundWithdrawalURL;
     protected string strCollateralBenefitURL;

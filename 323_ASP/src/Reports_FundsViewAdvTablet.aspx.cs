@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-public partial class Reports_FundsViewAdv : System.Web.UI.Page
+public partial class Reports_FundsViewAdvTablet : System.Web.UI.Page
 {
 	protected override void FrameworkInitialize()
 	{
@@ -22,11 +22,6 @@ public partial class Reports_FundsViewAdv : System.Web.UI.Page
 			UICulture = Session["PreferedCulture"].ToString();
 		}
 	}
-
-    protected void Page_Load(object sender, EventArgs e)
-    {
-
-    }
 
 	private HtmlTableCell CreateCell(string id, string cssClass)
 	{

@@ -21,6 +21,16 @@ namespace FTWebControl
             }
         }
 
+        /// <summary>
+        /// Tells the user, when the page arrives, that the profile's data changed since it was last seen (the combined
+        /// portfolio, 040, when Session["MyProfile"] says so).
+        /// </summary>
+        protected void AlertUserDataChanged()
+        {
+            ClientScript.RegisterStartupScript(GetType(), "UserDataChanged", "alert('"
+                + System.Web.HttpUtility.JavaScriptStringEncode(LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Your data has changed.")) + "');", true);
+        }
+
         /// <summary>The control of this id anywhere in the page's tree, or null.</summary>
         public static Control GetControl(Control root, string strId)
         {

@@ -182,6 +182,140 @@ namespace LORVETRO.TradingBL
                 new NpgsqlParameter("sor", bSOR));
         }
 
+        /// <summary>
+        /// The user's pledged collateral (collateral_figures, db/740_funds_reports.sql) by exchange and symbol: exchange,
+        /// symbol, quantity, last price, value, haircut %, haircut amount and the benefit (value less haircut). The group is
+        /// the user's own (user ids are unique).
+        /// </summary>
+        public static DataTable GetCollateralBenefitReport(string strOMConString, string strUserId, string strGroupId)
+        {
+            return Read(strOMConString, "select m.exchange as \"Exchange\", s.symbol as \"Symbol\", c.quantity as \"Quantity\", "
+                + "round(c.last_price, 2) as \"LTP\", round(c.value, 2) as \"Value\", c.haircut_percent as \"Haircut %\", "
+                + "round(c.haircut_value, 2) as \"Haircut Amount\", round(c.benefit, 2) as \"Collateral Benefit\" "
+                + "from collateral_figures c join scrip_master s using (segment_id, token) join market_segments m using (segment_id) "
+                + "where upper(c.user_id) = upper(@user) order by m.exchange, s.symbol",
+                new NpgsqlParameter("user", strUserId ?? string.Empty));
+        }
+
+        /// <summary>
+        /// The user's delivery sales of today that give credit for sale (credit_for_sale, db/740_funds_reports.sql): exchange,
+        /// symbol, quantity sold, sale value, credit % of the segment and the credit.
+        /// </summary>
+        public static DataTable GetCreditForSaleBenefitReport(string strOMConString, string strUserId, string strGroupId)
+        {
+            return Read(strOMConString, "select m.exchange as \"Exchange\", s.symbol as \"Symbol\", c.quantity as \"Quantity\", "
+                + "round(c.value, 2) as \"Sale Value\", c.credit_percent as \"Credit %\", round(c.credit, 2) as \"Credit for Sale\" "
+                + "from credit_for_sale c join scrip_master s using (segment_id, token) join market_segments m using (segment_id) "
+                + "where upper(c.user_id) = upper(@user) order by m.exchange, s.symbol",
+                new NpgsqlParameter("user", strUserId ?? string.Empty));
+        }
+
+        /// <summary>
+        /// The limits set for the user, one row a funds product it has limits on (client_limits), from client_funds: pay-in,
+        /// withdrawal, collateral benefit, credit for sale, ad-hoc limit, the total limit (the funds and benefits with the
+        /// ad-hoc limit), multiplier, the exposure limit (total times multiplier), margin used, booked and MTM P&amp;L and the
+        /// limit available (exposure less margin, with the P&amp;L).
+        /// </summary>
+        public static DataTable GetLimitsSet(string strOMConString, string strUserId, string strGroupId)
+        {
+            return Read(strOMConString, "select product_name as \"Product\", round(payin, 2) as \"Pay-in\", round(withdrawal, 2) as \"Withdrawal\", "
+                + "round(collateral, 2) as \"Collateral Benefit\", round(credit, 2) as \"Credit for Sale\", round(adhoc, 2) as \"Adhoc Limit\", "
+                + "round(total, 2) as \"Total Limit\", multiplier as \"Multiplier\", round(total * multiplier, 2) as \"Exposure Limit\", "
+                + "round(margin, 2) as \"Margin Utilised\", round(booked, 2) as \"Booked P&L\", round(mtm, 2) as \"MTM P&L\", "
+                + "round(total * multiplier - margin + booked + mtm, 2) as \"Available Limit\" "
+                + "from (select f.*, f.payin - f.withdrawal + f.collateral + f.credit + f.adhoc as total from client_funds(@user, true) f) f "
+                + "where exists (select 1 from client_limits l where upper(l.user_id) = upper(@user) and l.product_id = f.product_id) "
+                + "order by f.product_id",
+                new NpgsqlParameter("user", strUserId ?? string.Empty));
+        }
+
+        /// <summary>
+        /// The user's limits per scrip (scrip_limits) against what its positions used (net_positions, all products): exchange,
+        /// symbol; the most it may buy, sell and hold net (quantity and value) and its largest order; bought, sold and net
+        /// quantity and value; the quantity it may still buy and sell and the net value still allowed.
+        /// </summary>
+        public static DataTable GetScripLimits(string strOMConString, string strUserId, string strGroupId)
+        {
+            return Read(strOMConString, "select m.exchange as \"Exchange\", trim(concat_ws(' ', s.symbol, nullif(s.series, ''), "
+                + "to_char(s.expiry_date, 'DD-Mon-YYYY'), s.strike_price::text, nullif(s.option_type, ''))) as \"Symbol\", "
+                + "l.max_buy_qty as \"Max Buy Qty\", l.max_sell_qty as \"Max Sell Qty\", l.max_net_qty as \"Max Net Qty\", "
+                + "l.max_buy_value as \"Max Buy Value\", l.max_sell_value as \"Max Sell Value\", l.max_net_value as \"Max Net Value\", "
+                + "l.max_order_qty as \"Max Order Qty\", l.max_order_value as \"Max Order Value\", p.buy_qty as \"Bought Qty\", "
+                + "p.sell_qty as \"Sold Qty\", p.buy_qty - p.sell_qty as \"Net Qty\", round(p.buy_value, 2) as \"Bought Value\", "
+                + "round(p.sell_value, 2) as \"Sold Value\", round(p.buy_value - p.sell_value, 2) as \"Net Value\", "
+                + "l.max_buy_qty - p.buy_qty as \"Available Buy Qty\", l.max_sell_qty - p.sell_qty as \"Available Sell Qty\", "
+                + "round(l.max_net_value - abs(p.buy_value - p.sell_value), 2) as \"Available Net Value\" "
+                + "from scrip_limits l join scrip_master s using (segment_id, token) join market_segments m using (segment_id) "
+                + "cross join lateral (select coalesce(sum(n.buy_qty), 0) as buy_qty, coalesce(sum(n.sell_qty), 0) as sell_qty, "
+                + "coalesce(sum(n.buy_value), 0) as buy_value, coalesce(sum(n.sell_value), 0) as sell_value from net_positions n "
+                + "where upper(n.user_id) = upper(l.user_id) and n.segment_id = l.segment_id and n.token = l.token) p "
+                + "where upper(l.user_id) = upper(@user) order by l.segment_id, s.symbol, s.token",
+                new NpgsqlParameter("user", strUserId ?? string.Empty));
+        }
+
+        /// <summary>
+        /// The margin the user's open positions use (position_figures), by exchange, product and scrip, of one exchange (its
+        /// name; empty all): exchange, product, symbol, net quantity, last price, exposure (the open quantity at the last
+        /// price), margin % and the margin used.
+        /// </summary>
+        public static DataTable GetScripwiseMargin(string strOMConString, string strUserId, string strExchange)
+        {
+            return Read(strOMConString, "select m.exchange as \"Exchange\", x.product as \"Product\", trim(concat_ws(' ', s.symbol, "
+                + "nullif(s.series, ''), to_char(s.expiry_date, 'DD-Mon-YYYY'), s.strike_price::text, nullif(s.option_type, ''))) as \"Symbol\", "
+                + "x.net_qty as \"Net Qty\", round(x.last_price, 2) as \"LTP\", round(abs(x.net_qty) * x.last_price, 2) as \"Exposure\", "
+                + "x.margin_percent as \"Margin %\", round(x.margin, 2) as \"Utilized Margin\" "
+                + "from position_figures x join scrip_master s using (segment_id, token) join market_segments m using (segment_id) "
+                + "where upper(x.user_id) = upper(@user) and x.net_qty <> 0 and (@exchange = '' or upper(m.exchange) = upper(@exchange)) "
+                + "order by x.segment_id, x.product, s.symbol, s.token",
+                new NpgsqlParameter("user", strUserId ?? string.Empty), new NpgsqlParameter("exchange", strExchange ?? string.Empty));
+        }
+
+        /// <summary>
+        /// The margin available and used per funds product the user has limits on (as GetLimitsSet), of the products an
+        /// exchange trades on (its name; empty all): product, available margin (the exposure limit), utilised margin, booked
+        /// and MTM P&amp;L and the balance (available less utilised, with the P&amp;L).
+        /// </summary>
+        public static DataTable GetMarginSummary(string strOMConString, string strUserId, string strExchange)
+        {
+            return Read(strOMConString, "select product_name as \"Product\", round(total * multiplier, 2) as \"Available Margin\", "
+                + "round(margin, 2) as \"Utilized Margin\", round(booked, 2) as \"Booked P&L\", round(mtm, 2) as \"MTM P&L\", "
+                + "round(total * multiplier - margin + booked + mtm, 2) as \"Balance\" "
+                + "from (select f.*, f.payin - f.withdrawal + f.collateral + f.credit + f.adhoc as total from client_funds(@user, true) f) f "
+                + "where exists (select 1 from client_limits l where upper(l.user_id) = upper(@user) and l.product_id = f.product_id) "
+                + "and (@exchange = '' or f.product_id in (select p.product_id from funds_segment_products p join market_segments m "
+                + "using (segment_id) where upper(m.exchange) = upper(@exchange))) order by f.product_id",
+                new NpgsqlParameter("user", strUserId ?? string.Empty), new NpgsqlParameter("exchange", strExchange ?? string.Empty));
+        }
+
+        /// <summary>
+        /// The user's collateral (collateral_figures) of an exchange, ISIN and symbol when given (empty: any), by exchange and
+        /// symbol: exchange, ISIN, symbol, quantity, last price, value, haircut % and the collateral value. With a page (from
+        /// 1) only that page of iPageSize rows, and a second table whose one cell is the count of all rows.
+        /// </summary>
+        public static DataSet GetCollateralList(string strOMConString, string strUserId, string strExchange, string strISIN, string strSymbol,
+            int iPage, int iPageSize)
+        {
+            const string from = "from collateral_figures c join scrip_master s using (segment_id, token) join market_segments m using (segment_id) "
+                + "where upper(c.user_id) = upper(@user) and (@exchange = '' or upper(m.exchange) = upper(@exchange)) "
+                + "and (@isin = '' or upper(s.isin) = upper(@isin)) and (@symbol = '' or upper(s.symbol) = upper(@symbol))";
+            System.Func<NpgsqlParameter[]> parameters = () => new[]
+            {
+                new NpgsqlParameter("user", strUserId ?? string.Empty), new NpgsqlParameter("exchange", (strExchange ?? string.Empty).Trim()),
+                new NpgsqlParameter("isin", (strISIN ?? string.Empty).Trim()), new NpgsqlParameter("symbol", (strSymbol ?? string.Empty).Trim()),
+                new NpgsqlParameter("offset", iPage > 0 ? (iPage - 1) * iPageSize : 0), new NpgsqlParameter("limit", iPage > 0 ? iPageSize : int.MaxValue),
+            };
+            DataSet ds = new DataSet();
+            ds.Tables.Add(Read(strOMConString, "select m.exchange as \"Exchange\", s.isin as \"ISIN\", s.symbol as \"Symbol\", "
+                + "c.quantity as \"Quantity\", round(c.last_price, 2) as \"LTP\", round(c.value, 2) as \"Value\", "
+                + "c.haircut_percent as \"Haircut %\", round(c.benefit, 2) as \"Collateral Value\" " + from
+                + " order by m.exchange, s.symbol offset @offset limit @limit", parameters()));
+            if (iPage > 0)
+            {
+                ds.Tables.Add(Read(strOMConString, "select count(*)::int " + from, parameters()));
+            }
+            return ds;
+        }
+
         private static DataTable Read(string strConString, string strSql, params NpgsqlParameter[] parameters)
         {
             DataTable table = new DataTable();

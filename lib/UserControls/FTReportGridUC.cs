@@ -380,13 +380,12 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
     }
 
     /// <summary>Adds a column of the given data field with its header and alignment; the grid then shows only the added columns.</summary>
-    public void addColumn(string strHeaderText, string strDataField, StringAlignment alignment)
+    public void addColumn(string strHeaderText, string strDataField, FTWebControl.StringAlignment alignment)
     {
         BoundField field = new BoundField();
         field.HeaderText = strHeaderText;
         field.DataField = strDataField;
-        field.ItemStyle.HorizontalAlign = alignment == StringAlignment.Far ? HorizontalAlign.Right
-            : alignment == StringAlignment.Center ? HorizontalAlign.Center : HorizontalAlign.Left;
+        field.ItemStyle.HorizontalAlign = alignment == FTWebControl.StringAlignment.Right ? HorizontalAlign.Right : HorizontalAlign.Left;
         gvReport.Columns.Add(field);
         gvReport.AutoGenerateColumns = false;
     }

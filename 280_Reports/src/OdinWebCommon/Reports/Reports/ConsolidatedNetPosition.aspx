@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ConsolidatedNetPosition.aspx.cs" Inherits="ConsolidatedNetPosition" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ConsolidatedNetPosition.aspx.cs" Inherits="ConsolidatedNetPosition" %>
 
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="UC1" %>
 <%@ Register Src="~/UserControls/FTReportGridUC.ascx" TagName="FTReportGridUC" TagPrefix="UC1" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="FundsView.aspx.cs" Inherits="FundsView" %>

@@ -1,0 +1,8 @@
+// The namespace FTServiceAgents: 228_ASP's Collateralmodification.aspx.cs names it in a using line and calls
+// nothing from it. This empty type only makes the namespace exist.
+namespace FTServiceAgents
+{
+    internal static class FTServiceAgentsNamespace
+    {
+    }
+}

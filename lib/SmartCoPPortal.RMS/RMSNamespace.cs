@@ -1,0 +1,8 @@
+// The namespace SmartCoPPortal.RMS: 228_ASP's Collateralmodification.aspx.cs names it in a using line and calls
+// nothing from it. This empty type only makes the namespace exist.
+namespace SmartCoPPortal.RMS
+{
+    internal static class RMSNamespace
+    {
+    }
+}
