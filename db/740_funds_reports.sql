@@ -170,21 +170,22 @@ insert into users (user_id, group_id, user_code, group_code, user_name, password
 values ('FUNDS1', 'HO', 'FUNDS1', 'HO', 'Funds Client', 'BC06C008724B77ACCC4EABC8AF69D191', false, true, true, '1,2,3,5',
         '1,2,3,5');
 
--- FUNDS1's pay-ins: 50000 and 20000 before today (equity cash, derivatives), 5000 today (equity cash), one failed.
+-- FUNDS1's pay-ins: 50000 and 20000 two weeks ago (equity cash, derivatives; before the last ten days, which the payment
+-- gateway's transfer report lists a page of), 5000 today (equity cash), one failed.
 insert into tbl_PGBankRequest (sTxnRefNo, sBankId, sProductId, sGroupId, sFromCustId, nAmount, cStatus, sBankRefNo,
                                dtRequestDate)
-values ('FND0001', 'HDFCS2S', '1', 'HO', 'FUNDS1', 50000.00, 'S', 'HDFCREF371', current_date - 3 + time '10:00'),
-       ('FND0002', 'ICI', '2', 'HO', 'FUNDS1', 20000.00, 'S', 'ICIREF372', current_date - 1 + time '11:00'),
-       ('FND0003', 'ICI', '1', 'HO', 'FUNDS1', 10000.00, 'F', null, current_date - 1 + time '11:30'),
+values ('FND0001', 'HDFCS2S', '1', 'HO', 'FUNDS1', 50000.00, 'S', 'HDFCREF371', current_date - 15 + time '10:00'),
+       ('FND0002', 'ICI', '2', 'HO', 'FUNDS1', 20000.00, 'S', 'ICIREF372', current_date - 12 + time '11:00'),
+       ('FND0003', 'ICI', '1', 'HO', 'FUNDS1', 10000.00, 'F', null, current_date - 12 + time '11:30'),
        ('FND0004', 'HDFCS2S', '1', 'HO', 'FUNDS1', 5000.00, 'S', 'HDFCREF374', current_date + time '09:05');
 
--- Its withdrawals: 8000 pending today (equity cash), 2000 accepted yesterday (derivatives), one cancelled.
+-- Its withdrawals: 8000 pending this morning (equity cash), 2000 accepted two weeks ago (derivatives), one cancelled.
 insert into tbl_PGWithdrawalRequest (sTxnRefNo, sClientId, nProductId, nAmount, sBankId, sBankAccountNo, cStatus,
                                      dtTransactionDate, sCancelledBy, dtCancelledDate)
 values ('FWD0001', 'FUNDS1', 1, 8000.00, 'HDFCS2S', '50100037370001', 'P', current_date + time '09:30', null, null),
-       ('FWD0002', 'FUNDS1', 2, 2000.00, 'ICI', '000403737001', 'A', current_date - 1 + time '12:30', null, null),
-       ('FWD0003', 'FUNDS1', 1, 3000.00, 'ICI', '000403737001', 'C', current_date - 2 + time '10:00', 'Administrator',
-        current_date - 2 + time '11:00');
+       ('FWD0002', 'FUNDS1', 2, 2000.00, 'ICI', '000403737001', 'A', current_date - 12 + time '12:30', null, null),
+       ('FWD0003', 'FUNDS1', 1, 3000.00, 'ICI', '000403737001', 'C', current_date - 20 + time '10:00', 'Administrator',
+        current_date - 20 + time '11:00');
 
 -- Its mutual-fund payment through the gateway, two days ago.
 insert into tbl_MFPGRequest (sTxnRefNo, sBankId, sClientId, sGroupId, nAmount, cStatus, sBankRefNo, dtRequestDate)

@@ -9,7 +9,7 @@ namespace Site.Tests;
 /// the collateral benefit (038), credit for sale (270), limits set (332), margin report (180), collateral list (228),
 /// commodity net position per party (280), and the funds views /Reports/FundsViewAdv.aspx (114; also /FundsView.aspx, 133)
 /// and /Reports/FundsViewAdvTablet.aspx (323). FUNDS1 paid in 50000 (equity cash) and 20000 (derivatives) before today and
-/// 5000 today, withdrew 2000 yesterday and 8000 today, paid 12000 for MF, pledged 20 RELIANCE and 30 HDFCBANK, and traded
+/// 5000 today, withdrew 2000 before today and 8000 today, paid 12000 for MF, pledged 20 RELIANCE and 30 HDFCBANK, and traded
 /// today: 10 INFY bought and 40 SBIN sold for delivery, RELIANCE bought and sold intraday (booked 200), 75 NIFTY futures sold.
 /// </summary>
 [Collection("site")]
