@@ -161,4 +161,17 @@ public class Constants
 
     /// <summary>The result indicator of a business call that ran (321 NoticeDisplay reads it from FT.TraderBL.TradingBL's answers).</summary>
     public const string DataSourceSuccess = "S";
+
+    /// <summary>Session keys of the trading pages (057 BestFiveMUC).</summary>
+    public static class FTConstant
+    {
+        /// <summary>The exchange code (market_segments.mapped_segment_id) the best five shows when it is given none.</summary>
+        public const string Exchange = "FT_Exchange";
+    }
+
+    /// <summary>The exchanges by their exchange code (market_segments.mapped_segment_id), as the best five compares them.</summary>
+    public enum Exchange
+    {
+        BSE = 3
+    }
 }

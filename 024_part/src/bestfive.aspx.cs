@@ -39,6 +39,7 @@ public partial class BestFive : LORVETRO.BasePage
             // Best5UC_btnRefreshEvent.
             Best5UC.btnRefreshEvent += Best5UC_btnRefreshEvent;
             IsMobileRequest =  LORVETRO.Utility.IsMobileDevice();;
+            IsTabletRequest = LORVETRO.Utility.IsTabletDevice();
 
             strCSS = LORVETRO.Utility.IncludeCSS("BestFive");
 

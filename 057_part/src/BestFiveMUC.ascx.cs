@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Trading;
-using Constants;
+using static Constants;
 using FTWebCommon;
 
 
@@ -25,7 +25,7 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
     protected FTWebControl.FTWebButton btnRefresh;
     protected ImageButton imgClose;
     protected ImageButton imgLookUp;
-    protected HtmlGenericControl tdScripName;
+    protected HtmlContainerControl tdScripName;
     protected HtmlTableRow tr1;
     protected HtmlTableCell imgLookUpB5;
     protected HtmlTableCell tdSymbol;
@@ -70,7 +70,7 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
     protected HtmlTableCell tdHP;
     protected HtmlTableCell tdCP;
     protected HtmlTableCell tdLP;
-    protected FTWebControl.FTWebLiteral litFiftyTwoWH;
+    protected Control litFiftyTwoWH;
     protected FTWebControl.FTWebLiteral litFiftyTwoLTH;
     protected HtmlTableCell tdLblFiftyTwoHigh;
     protected HtmlTableCell tdTxtFiftyTwoHigh;
@@ -388,12 +388,15 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
 
     #region OnClick Events
     /// <summary>
-    /// In the code shown, this click is the only thing that loads the quote, so the fields show
-    /// nothing new until the user refreshes.
+    /// Reads the quote again and hands the click on to the host (btnRefreshEvent).
     /// </summary>
     protected void btnRefresh_Click(object sender, EventArgs e)
     {
         GetBestFiveDetail();
+        if (btnRefreshEvent != null)
+        {
+            btnRefreshEvent(sender, e);
+        }
     }
 
     #endregion

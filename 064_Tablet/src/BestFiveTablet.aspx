@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false"
-    EnableViewState="true" ValidateRequestMode="Disabled" CodeFile="~/Trading/BestFive.aspx.cs" Inherits="BestFive" %>
+    EnableViewState="true" ValidateRequestMode="Disabled" CodeBehind="~/Trading/BestFive.aspx.cs" Inherits="BestFive" %>
 
 <%@ Register Src="~/UserControls/LookupUCTablet.ascx" TagName="Lookup" TagPrefix="ucLookup" %>
 <%@ Register Src="~/UserControls/BestFiveUCTablet.ascx" TagName="MBest5" TagPrefix="ucBest5" %>

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPages/NetNetMaster.master" AutoEventWireup="true"
-    Inherits="NetNet" CodeFile="NetNet.aspx.cs" Title="Untitled Page" ValidateRequest="false" %>
+    Inherits="NetNet" CodeBehind="NetNet.aspx.cs" Title="Untitled Page" ValidateRequest="false" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
+<%@ Register Src="~/UserControls/OnlineMessageUC.ascx" TagName="OnlineMessageUC" TagPrefix="usercuserercontrolstrol" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="CP1" runat="Server">
     <script language="javascript" type="text/javascript" src="<% = LORVETRO.BasePage.JSFolder %>NetNetBase.js"></script>
@@ -10,17 +11,17 @@
     
     <script language="javascript" type="text/javascript">
 
-        C_S_MARGIN_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_MARGIN_TEXT  %>";
-        C_S_DELIVERY_TXT  = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_DELIVERY_TEXT  %>";
-        C_S_MTF_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_MTF_TEXT  %>";
-        C_S_MP_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_MP_TEXT  %>";
-        C_S_PTST_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_PTST_TEXT  %>";
-        C_S_INTRADAY_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_INTRADAY_TEXT  %>";
-        C_S_CARRYFORWARD_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_CARRYFORWARD_TEXT  %>";
-        C_S_AMO_MARGIN_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_MARGIN_TEXT  %>";
-        C_S_AMO_DELIVERY_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_DELIVERY_TEXT  %>";
-        C_S_AMO_INTRADAY_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_INTRADAY_TEXT  %>";
-        C_S_AMO_CARRYFORWARD_TXT = "<% = FT.Constant.Constants.C_S_PRODUCTTYPE_AMO_CARRYFORWARD_TEXT  %>";
+        C_S_MARGIN_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_MARGIN_TEXT  %>";
+        C_S_DELIVERY_TXT  = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_DELIVERY_TEXT  %>";
+        C_S_MTF_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_MTF_TEXT  %>";
+        C_S_MP_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_MP_TEXT  %>";
+        C_S_PTST_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_PTST_TEXT  %>";
+        C_S_INTRADAY_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_INTRADAY_TEXT  %>";
+        C_S_CARRYFORWARD_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_CARRYFORWARD_TEXT  %>";
+        C_S_AMO_MARGIN_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_MARGIN_TEXT  %>";
+        C_S_AMO_DELIVERY_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_DELIVERY_TEXT  %>";
+        C_S_AMO_INTRADAY_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_INTRADAY_TEXT  %>";
+        C_S_AMO_CARRYFORWARD_TXT = "<% = LORVETRO.Constant.Constants.C_S_PRODUCTTYPE_AMO_CARRYFORWARD_TEXT  %>";
 
         var LAYOUT_OPTION = "<%= LORVETRO.GenericBL.ConfigManager.LAYOUT_OPTION %>";
         $(function() {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="NetNetM.aspx.cs" Inherits="NetNetM" ContentType="text/html" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="NetNetM.aspx.cs" Inherits="NetNetM" ContentType="text/html" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/IndexM.ascx" TagName="IndexM" TagPrefix="uc2" %>

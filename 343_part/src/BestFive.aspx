@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="BestFive.aspx.cs" Inherits="BestFive" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="BestFive.aspx.cs" Inherits="BestFive" %>
 <%@ Register Src="~/UserControls/BestFiveUC.ascx" TagName="BestFiveUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc2" %>
 

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="ASP.usercontrols_navigator_ascx" %>
