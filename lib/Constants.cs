@@ -1,8 +1,9 @@
 /// <summary>
 /// Names, codes and texts of the DP gateway pages (073/264 DPGateway_DPHoldingView) and the e-DIS request page
-/// (293 EDISGatewayRequest), 304 ValidateBackOffice's RequestProduct and 321 NoticeDisplay's DataSourceSuccess, written
-/// from those callers. In the global namespace: the callers name it Constants.X (their "using Constants;" lines, which
-/// no namespace answers, are dropped, or made "using static Constants;").
+/// (293 EDISGatewayRequest), 304 ValidateBackOffice's RequestProduct, 321 NoticeDisplay's DataSourceSuccess and 063
+/// frmModifyNCTDetails's SESSION_USER_ID, written from those callers. In the global namespace: the callers name it
+/// Constants.X (their "using Constants;" lines, which no namespace answers, are dropped, or made "using static
+/// Constants;").
 /// </summary>
 public class Constants
 {
@@ -161,4 +162,10 @@ public class Constants
 
     /// <summary>The result indicator of a business call that ran (321 NoticeDisplay reads it from FT.TraderBL.TradingBL's answers).</summary>
     public const string DataSourceSuccess = "S";
+
+    /// <summary>
+    /// The session key of the logged-in client's code (063 frmModifyNCTDetails): the login id, which the login keeps
+    /// under "UserID".
+    /// </summary>
+    public const string SESSION_USER_ID = "UserID";
 }

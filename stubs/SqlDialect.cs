@@ -8,7 +8,8 @@
 // - a bracketed name "[Exch OrderID]" (194 SmartOrderLog's aliases) becomes the quoted name "Exch OrderID";
 // - a procedure's named argument "@iScripCode = 5" (185 PositionConversion_Old) becomes "iScripCode => 5";
 // - "convert(varchar(n), date, 103)" and style 106 (050 MarketMovement) become to_char's dd/mm/yyyy and dd Mon yyyy,
-//   cut to n characters.
+//   cut to n characters;
+// - "ISNULL(value, other)" (236 frmModifyRequest) becomes coalesce (its "+" of strings is db/360_my_info.sql's operator).
 // Quoted values are left as they are. A connection string written for SQL Server names the same server for Npgsql.
 using System;
 using System.Data.Common;
@@ -37,6 +38,8 @@ public static class SqlDialect
     private static readonly Regex ConvertDate = new Regex(
         @"\bconvert\s*\(\s*n?varchar\s*\(\s*(?<n>[0-9]+)\s*\)\s*,\s*(?<expr>[^,()]+?)\s*,\s*(?<style>103|106)\s*\)",
         RegexOptions.IgnoreCase);
+
+    private static readonly Regex IsNull = new Regex(@"\bisnull\s*\(", RegexOptions.IgnoreCase);
 
     /// <summary>
     /// The PostgreSQL form of the text: a stored procedure call runs the PostgreSQL function of that name with the
@@ -73,6 +76,7 @@ public static class SqlDialect
                 }
                 part = NoLock.Replace(part, string.Empty);
                 part = Bracketed.Replace(part, "\"$1\"");
+                part = IsNull.Replace(part, "coalesce(");
                 part = ConvertDate.Replace(part, m => "left(to_char(" + m.Groups["expr"].Value + ", '"
                     + (m.Groups["style"].Value == "103" ? "DD/MM/YYYY" : "DD Mon YYYY") + "'), " + m.Groups["n"].Value + ")");
             }

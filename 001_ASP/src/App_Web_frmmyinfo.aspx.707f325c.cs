@@ -16,7 +16,6 @@ namespace ASP {
 
     #line 1 "e:\general\documentsNScanCopies\root\frmmyinfo.aspx"
 
-    [CompilerGlobalScope()]
     public partial class enduser_frmmyinfo_aspx : global::MyInfo, IHttpHandler {
         
         #line hidden

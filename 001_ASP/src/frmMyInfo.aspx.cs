@@ -26,16 +26,6 @@ namespace ASP
         private static object __fileDependencies;
 
         /// <summary>
-        /// Each of these three handles is checked by its wrapper method. While a handle is null,
-        /// the wrapper does nothing.
-        /// </summary>
-        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod;
-
-        private static System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod;
-
-        private static System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod;
-
-        /// <summary>
         /// The constructor runs for every request to this page. The dependency setup inside it runs
         /// only once per application.
         /// </summary>
@@ -228,7 +218,7 @@ namespace ASP
                     14,
                     false};
             this.__PageInspector_BeginRenderTracing(__pageInspectorBeginRenderTracingValues1);
-            __w.Write(LORVETRO.EndUserDetails.BasePage.CSSFolder);
+            __w.Write(LORVETRO.BasePage.CSSFolder);
             object[] __pageInspectorEndRenderTracingValues2 = new object[] {
                     __w};
             this.__PageInspector_EndRenderTracing(__pageInspectorEndRenderTracingValues2);

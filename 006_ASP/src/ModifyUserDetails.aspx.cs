@@ -7,6 +7,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
 using FT.ApplicationException;
+using FT.Common;
+using FT.CommonWeb;
 
 public partial class ModifyUserDetails : System.Web.UI.Page
 {
@@ -33,7 +35,7 @@ public partial class ModifyUserDetails : System.Web.UI.Page
             FTGrid dgFunctions = (FTGrid)dgContainer_FunList_FunctionRights.FindControl("dgFunctions");
             ViewState["FunctionRights"] = dgFunctions.SearchGridType;
 
-            ticket = FTSecurity.ValidateFormsAuthenTicketRetValidate(Response, Request);
+            ticket = FT.Common.FTSecurity.ValidateFormsAuthenTicketRetValidate(Response, Request);
 
 
             // Scripts, panel titles and the header are set only on the first request, not on

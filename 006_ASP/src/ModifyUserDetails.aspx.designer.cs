@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using System.Web.UI.WebControls.WebParts;
-using UserBL.CommonBL;
+using LORVETRO.UserBL;
 using FT.Common;
 using FT.CommonWeb;
 using System.Resources;

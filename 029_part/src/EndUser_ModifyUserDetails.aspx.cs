@@ -8,6 +8,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
+using User = LORVETRO.UserBL.User;
 
 public partial class EndUser_ModifyUserDetails : System.Web.UI.Page
 {
@@ -33,9 +34,8 @@ public partial class EndUser_ModifyUserDetails : System.Web.UI.Page
         // All three session entries are required; missing any one sends the user to log in.
         if (Session["UserName"] == null || Session["UserInfo"] == null || Session["UserRoles"] == null)
         {
-            // Passing false lets the response finish without aborting the thread. The return only
-            // leaves Page_Init.
-            Response.Redirect("Login.aspx?PageName=ModifyUserDetails", false);
+            // The response ends here: the page's code does not run without the session entries.
+            Response.Redirect("~/Login.aspx?PageName=ModifyUserDetails", true);
             return;
         }
         else
@@ -45,7 +45,7 @@ public partial class EndUser_ModifyUserDetails : System.Web.UI.Page
             // Browser refresh to the login page fires 30 seconds after the session would expire.
             // Session.Timeout is in minutes, so a 20-minute timeout gives 20 * 60 + 30 = 1230
             // seconds.
-            Response.AddHeader("Refresh", Convert.ToString((Session.Timeout * 60) + 30) + ";URL=Login.aspx");
+            Response.AddHeader("Refresh", Convert.ToString((Session.Timeout * 60) + 30) + ";URL=" + ResolveUrl("~/Login.aspx"));
         }
     }
     protected void Page_Load(object sender, EventArgs e)
@@ -62,9 +62,9 @@ public partial class EndUser_ModifyUserDetails : System.Web.UI.Page
             // SelectedValue on a filled list to a value it lacks throws.
             LoadControls();
         }
-        // Checked on every request, not only the first. The view chosen by Module is reapplied and
-        // its details reloaded on postbacks too.
-        if (Request.QueryString["Module"] != null)
+        // The view chosen by Module is shown and its details loaded on the first request; a postback
+        // keeps what the client typed for the button's handler.
+        if (!IsPostBack && Request.QueryString["Module"] != null)
         {
             if (Request.QueryString["Module"].ToString() == "ProductDetails")
             {
@@ -488,12 +488,15 @@ public partial class EndUser_ModifyUserDetails : System.Web.UI.Page
     }
     #endregion
 
+    /// <summary>The mutual-fund view's Submit files its nominee and guardian request (btnSubmit_Click on view 1).</summary>
     protected void btnSubmitMFDetails_Click(object sender, EventArgs e)
     {
-
+        btnSubmit_Click(sender, e);
     }
+    /// <summary>As btnReset_Click for the nominee and guardian: the fields refilled from the details in force.</summary>
     protected void btnResetMFDetails_Click(object sender, EventArgs e)
     {
-
+        lblMessageMFDetails.Text = "";
+        LoadProductDetails();
     }
 }

@@ -15,7 +15,7 @@ public partial class ADMIN_frmModifyUser : System.Web.UI.Page
 {
     #region Declaration Section
 
-    public string strSubBrokerCode = Convert.ToString(HttpContext.Current.Session["UserName"]);
+    public string strSubBrokerCode = Convert.ToString(HttpContext.Current.Session?["UserName"]);
     public string strReqType = string.Empty;
     public string strUserPwd = string.Empty;
     private int _iCountryId;

@@ -206,6 +206,8 @@ namespace LORVETRO.TradingBL
 
         private const string SelectSecretAnswer = "select secret_question_id, secret_answer from users where id = @id";
 
+        private const string SelectApplicants = "select sole_app_id, second_app_id, third_app_id from client_details where user_row_id = @id";
+
         private const string StoreSecretAnswerOfUser =
             "update users set secret_question_id = @question, secret_answer = @answer " +
             "where id = @id and upper(user_id) = upper(@user_id) and email <> '' and upper(email) = upper(@email)";
@@ -293,7 +295,8 @@ namespace LORVETRO.TradingBL
 
         /// <summary>
         /// Keeps in the session, beside the logged-in user, what the user pages read under Constants.SESSION_*: the
-        /// client id, the row number, the role, and the secret question and (hashed) answer.
+        /// client id, the row number, the role, and the secret question and (hashed) answer; and what the change-request
+        /// pages read under their own names.
         /// </summary>
         public static void KeepLoginDetails(User user)
         {
@@ -310,6 +313,15 @@ namespace LORVETRO.TradingBL
             HttpContext.Current.Session["Date_Time"] = DateTime.Now.ToString("dd MMM yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
             HttpContext.Current.Session["session_userid"] = user.UserID;                         // the bulk order page's (170) names
             HttpContext.Current.Session["Session_LogInMode"] = BasePage.Setting("LOGIN_MODE");
+            // The change-request pages' names (029 EndUser_ModifyUserDetails, 236 frmModifyRequest, 265 ContactDetails): the
+            // login id, the user with its role, the lead the contact details are of (the user's row) and its company (the
+            // corporate entity above), and the account's applicants (db/360_my_info.sql; none kept for a user without).
+            string role = (string)HttpContext.Current.Session[Constants.SESSION_USERROLE];
+            HttpContext.Current.Session["UserName"] = user.UserId;
+            HttpContext.Current.Session["UserInfo"] = new UserBE { LoginId = user.UserId, UserType = role };
+            HttpContext.Current.Session["UserRoles"] = role;
+            HttpContext.Current.Session["LeadId"] = user.UserID;
+            HttpContext.Current.Session["CompanyId"] = HttpContext.Current.Session[BODMTables.FTConstant.sesCorporateEntityID];
             using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = new NpgsqlCommand(SelectSecretAnswer, connection))
             {
@@ -319,6 +331,20 @@ namespace LORVETRO.TradingBL
                     reader.Read();
                     HttpContext.Current.Session[Constants.SESSION_SECRETQUESTION] = reader.IsDBNull(0) ? null : reader.GetInt32(0).ToString();
                     HttpContext.Current.Session[Constants.SESSION_SECRETANSWER] = reader.IsDBNull(1) ? null : reader.GetString(1);
+                }
+            }
+            using (NpgsqlConnection connection = Open())
+            using (NpgsqlCommand command = new NpgsqlCommand(SelectApplicants, connection))
+            {
+                command.Parameters.AddWithValue("id", user.UserID);
+                using (NpgsqlDataReader reader = command.ExecuteReader())
+                {
+                    if (reader.Read())
+                    {
+                        HttpContext.Current.Session["SoleAppId"] = reader.GetString(0);
+                        HttpContext.Current.Session["2ndAppId"] = reader.GetString(1);
+                        HttpContext.Current.Session["3rdAppId"] = reader.GetString(2);
+                    }
                 }
             }
         }

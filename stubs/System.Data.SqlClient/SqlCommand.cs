@@ -1,6 +1,6 @@
 // Stands in for System.Data.SqlClient.SqlCommand: the given T-SQL text runs on PostgreSQL through SqlDialect, its
 // @parameters taken by Npgsql as they are named. Only the members the pages call (003 AuthenticateDiet, 293
-// EDISGatewayRequest, 324 UserActivation).
+// EDISGatewayRequest, 324 UserActivation, 236 frmModifyRequest).
 using Npgsql;
 
 namespace System.Data.SqlClient
@@ -63,6 +63,11 @@ namespace System.Data.SqlClient
         public object ExecuteScalar()
         {
             return command.ExecuteScalar();
+        }
+
+        public SqlDataReader ExecuteReader(CommandBehavior behavior)
+        {
+            return new SqlDataReader(command.ExecuteReader(behavior));
         }
 
         public void Dispose()

@@ -15,7 +15,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using LORVETRO.TradingBL;
-    using UserBL;
+    using LORVETRO.UserBL;
     
     
     public partial class userinfo_frmmodifynctdetails_aspx : global::frmModifyNCTDetails, System.Web.IHttpHandler {

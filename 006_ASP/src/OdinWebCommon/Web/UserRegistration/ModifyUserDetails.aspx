@@ -1,7 +1,7 @@
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="cc1" %>
 <%@ Page Language="C#" AutoEventWireup="false" Inherits="ModifyUserDetails"
-    Theme="Default" EnableEventValidation="false" ContentType="text/html" ValidateRequest="false" CodeFile="ModifyUserDetails.aspx.cs"
-    meta:resourcekey="PageResource1" Title="Modify User Details" %>
+    Theme="Default" EnableEventValidation="false" ContentType="text/html" ValidateRequest="false" CodeBehind="ModifyUserDetails.aspx.cs"
+    Title="Modify User Details" %>
 
 <html>
 <head runat="server">
@@ -188,7 +188,7 @@
                                                                     runat="server">
                                                                 </asp:TextBox>
                                                             </td>
-                                                           <asp:HiddenField ApplyStyleSheetSkin="true" ID="hdClientDec13" runat="server" Value="true" />
+                                                           <asp:HiddenField ID="hdClientDec13" runat="server" Value="true" />
                                                         </tr>
                                                         <tr>
                                                             <td colspan="4">
@@ -200,6 +200,18 @@
                                                     Width="100px" Text="Update" Visible="false" OnClientClick="return Validation();" OnClick="btnSubmit_Click" />
                                                 <asp:Button ID="btnNext" runat="server" Text="Proceed >>" CssClass="btnpublish"
                                                     Width="104px" OnClientClick="return Validation();" OnClick="btnNext_Click" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvAdd1" runat="server" ControlToValidate="txtAdd1" ErrorMessage="RFVAddressLine1" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvAdd2" runat="server" ControlToValidate="txtAdd2" ErrorMessage="RFVAddressLine2" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRegularExpressionValidator ID="revResiPhone" runat="server" ControlToValidate="txtResiPhone" ErrorMessage="REVPhoneInvalid" ValidationExpression="([0-9]+)" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvMobileNo" runat="server" ControlToValidate="txtMobileNo" ErrorMessage="RFVMobileNo" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRegularExpressionValidator ID="revMobileNo" runat="server" ControlToValidate="txtMobileNo" ErrorMessage="REVMobileNoInvalid" ValidationExpression="([0-9]+)" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRegularExpressionValidator ID="revesiFax" runat="server" ControlToValidate="txtResiFax" ErrorMessage="Fax contains invalid characters" ValidationExpression="([0-9]+)" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvState" runat="server" ControlToValidate="ddlState" ErrorMessage="RFVselectState" InitialValue="0" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvCity" runat="server" ControlToValidate="ddlCity" ErrorMessage="RFVselectCity" InitialValue="0" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvPinCode" runat="server" ControlToValidate="txtPin" ErrorMessage="RFVPinCode" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRegularExpressionValidator ID="revPINCode" runat="server" ControlToValidate="txtPin" ErrorMessage="REVPinCode" ValidationExpression="([0-9]+)" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRequiredFieldValidator ID="rfvEmail" runat="server" ControlToValidate="txtEmailID" ErrorMessage="RFVEmail" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRegularExpressionValidator ID="revEmail" runat="server" ControlToValidate="txtEmailID" ErrorMessage="REVValidEmailId" ValidationExpression="^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$" Display="None" SetFocusOnError="true" />
                                                 <div id="divSuccessMsg" runat="server" visible="false">
                                                     <div id="box">
                                                         <table cellpadding="3" cellspacing="1" width="100%" border="0">
