@@ -8,8 +8,9 @@ using FT.DP.DPRequest;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 /// <summary>
-/// The DP gateway's texts (tbl_GatewayDescription) for the holdings pages (073), and CommonUtil_, the helper the
-/// e-DIS request page (293) reads a back-office answer with. In the global namespace, as both callers name it.
+/// The DP gateway's texts (tbl_GatewayDescription) for the holdings pages (073), CommonUtil_, the helper the
+/// e-DIS request page (293) reads a back-office answer with, and ResourceManager, whose answer messages the template list
+/// (037) shows. In the global namespace, as its callers name it.
 /// </summary>
 public class CommonBL
 {
@@ -70,6 +71,16 @@ public class CommonBL
                 }
             }
             return item;
+        }
+    }
+
+    /// <summary>The texts of business answers.</summary>
+    public static class ResourceManager
+    {
+        /// <summary>The text of the answer's message (its caption in the texts table).</summary>
+        public static string ResponseMsg(ResponseInfo objResponseInfo)
+        {
+            return LORVETRO.GenericBL.ResourceManager.ShowTranslation(objResponseInfo.ResponseMessage);
         }
     }
 }

@@ -1,6 +1,7 @@
 /// <summary>
 /// The e-DIS request page's reading of numbers in its request (293: "2:…".ToInt()); the date pickers' dates as the
-/// mutual-fund pages read them (135, 136: ….ToDate(false)).
+/// mutual-fund pages read them (135, 136: ….ToDate(false)); a setting as the market watch control's script takes it
+/// (067: ….asBaseUCString()).
 /// </summary>
 public static class StringExtensions
 {
@@ -25,5 +26,11 @@ public static class StringExtensions
             return System.DateTime.MinValue;
         }
         return blnWithTime ? value : value.Date;
+    }
+
+    /// <summary>The text as a control writes it into its script: empty for none, else JavaScript-string encoded.</summary>
+    public static string asBaseUCString(this string strValue)
+    {
+        return System.Web.HttpUtility.JavaScriptStringEncode(strValue ?? string.Empty);
     }
 }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TemplateList.aspx.cs" Inherits="TemplateList" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TemplateList.aspx.cs" Inherits="TemplateList" %>
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ft" %>
 
@@ -45,13 +45,13 @@
                                 <asp:TemplateField>
                                     <HeaderStyle Width="20%" />
                                     <ItemTemplate>
-                                        <asp:LinkButton ID="lnkEdit" runat="server" Text="Edit" CommandName="EDT" CssClass="mwSymTxt txtbd"></asp:LinkButton>
+                                        <asp:LinkButton ID="lnkEdit" runat="server" Text="Edit" CommandName="EDT" CommandArgument='<%# DataBinder.Eval(Container.DataItem, "nTemplateId") %>' CssClass="mwSymTxt txtbd"></asp:LinkButton>
                                     </ItemTemplate>
                                 </asp:TemplateField>
                                 <asp:TemplateField>
                                     <HeaderStyle Width="20%" />
                                     <ItemTemplate>
-                                        <asp:LinkButton ID="lnkDelete" runat="server" Text="Delete" CommandName="DLT" CssClass="mwSymTxt txtbd"></asp:LinkButton>
+                                        <asp:LinkButton ID="lnkDelete" runat="server" Text="Delete" CommandName="DLT" CommandArgument='<%# DataBinder.Eval(Container.DataItem, "nTemplateId") %>' CssClass="mwSymTxt txtbd"></asp:LinkButton>
                                     </ItemTemplate>
                                 </asp:TemplateField>
                             </Columns>

@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Collections.Generic;
+using LORVETRO.GenericBL;
 
 /// <summary>
 /// Class Name      :   TemplateList
@@ -43,7 +44,7 @@ public partial class TemplateList : LORVETRO.BasePage
         finally
         {
             //Set the Page Title.
-            ((ucPopupHeader)PopupHeader1).SetHeaderTitle = LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Template List");
+            ((UserControls_PopupHeader)PopupHeader1).SetHeaderTitle = LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames("Template List");
         }
     }
 
@@ -56,11 +57,9 @@ public partial class TemplateList : LORVETRO.BasePage
     /// </summary>
     protected void btnAddNewTemplate_Click(object sender, EventArgs e)
     {
-        LORVETRO.SiteMapPath objPath = ((LORVETRO.SiteMapPath)this.Master.FindControl("SmPathS"));
-        System.Web.SiteMapNode objNodeInfo = System.Web.SiteMap.CurrentNode;
-        // Opens the popup at 600 by 350, titled with the translated title of the current site map
-        // node.
-        SetModalPopUpParams(600, 350, ResourceManager.ShowTranslation(objNodeInfo.Title));
+        // Opens the popup at 600 by 350, titled with the translated title of this page (the popup
+        // header's).
+        SetModalPopUpParams(600, 350, ResourceManager.ShowTranslation(PopupHeader1.Title));
     }
     #endregion Clickevents
 
@@ -172,9 +171,7 @@ public partial class TemplateList : LORVETRO.BasePage
     /// <param name="ntemplateId"></param>
     public void EditTradingTemplates(string ntemplateId)
     {
-        LORVETRO.SiteMapPath objPath = ((LORVETRO.SiteMapPath)this.Master.FindControl("SmPathS"));
-        System.Web.SiteMapNode objNodeInfo = System.Web.SiteMap.CurrentNode;
-        SetModalPopUpParams(600, 350, ResourceManager.ShowTranslation(objNodeInfo.Title));
+        SetModalPopUpParams(600, 350, ResourceManager.ShowTranslation(PopupHeader1.Title));
     }
 
     /// <summary>

@@ -39,11 +39,11 @@ public class TemplateDetails : LORVETRO.BasePage
         }
     }
 
-    public new global::ASP.trading_templatelist_aspx PreviousPage
+    public new global::TemplateList PreviousPage
     {
         get
         {
-            return (global::ASP.trading_templatelist_aspx)base.PreviousPage;
+            return (global::TemplateList)base.PreviousPage;
         }
     }
 

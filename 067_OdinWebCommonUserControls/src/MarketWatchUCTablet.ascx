@@ -1,4 +1,5 @@
 <%@ Control Language="c#" AutoEventWireup="True" Inherits="UserControls_MarketWatchUC" TargetSchema="http://schemas.microsoft.com/intellisense/ie5" %>
+<%@ Import Namespace="LORVETRO.GenericBL" %>
 <%@ Register TagPrefix="ftb" TagName="FTReportGrid" Src="~/UserControls/FTReportGridUCTab.ascx" %>
 <% if (!ErrorFlag)
     {

@@ -12,7 +12,7 @@ namespace ASP {
     /// CreateProfile class.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScope]
-    public class trading_createprofile_aspx : global::CreateProfile, IHttpHandler {
+    public class trading_createprofile_aspx : global::LORVETRO.CreateProfile, IHttpHandler {
         
         private static readonly string[] HeadScripts = new string[] {
             "Function.js",

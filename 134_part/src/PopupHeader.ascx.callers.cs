@@ -32,6 +32,13 @@ public partial class UserControls_PopupHeader
         set { Title = value; }
     }
 
+    /// <summary>The heading the header shows; the same text as Title (037 TemplateList sets it).</summary>
+    public string SetHeaderTitle
+    {
+        get { return Title; }
+        set { Title = value; }
+    }
+
     /// <summary>Where the popup sits in the menus (e.g. "Back Office /Ledger"), shown in the top line.</summary>
     public string CurrentPath
     {

@@ -1,10 +1,10 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="CreateProfileM.aspx.cs" Inherits="CreateProfile" EnableViewState="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="CreateProfileM.aspx.cs" Inherits="CreateProfile" EnableViewState="false" %>
 <%@ Register Src="~/UserControls/HeaderMUC.ascx" TagName="HeaderMUC" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/ProfileMUC.ascx" TagName="ProfileMUC" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc3" %>
 <%@ Register Src="~/UserControls/FooterMUC.ascx" TagName="FooterMUC" TagPrefix="uc4" %>
 <%@ Register Assembly="Site" Namespace="FTWebControl" TagPrefix="ftw" %>
-<%@ Register Assembly="CustomControls" Namespace="LORVETRO.CustomControls" TagPrefix="cc1" %>
+<%@ Register Assembly="Site" Namespace="LORVETRO.CustomControls" TagPrefix="cc1" %>
 
 <?xml version="1.0" encoding="UTF-8" ?>
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML Basic 1.1//EN" "http://www.w3.org/TR/xhtml-basic/xhtml-basic11.dtd">

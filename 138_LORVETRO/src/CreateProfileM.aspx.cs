@@ -41,7 +41,7 @@ public partial class CreateProfile : System.Web.UI.Page
 
     void SecurityCheck()
     {
-        if (Trading.GetSession(ConfigManager.SESSION_USER_LOGINID) == null)
+        if (LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_USER_LOGINID) == null)
         {
             btnPreview.Visible = false;
             btnSave.Visible = false;
@@ -82,17 +82,17 @@ public partial class CreateProfile : System.Web.UI.Page
             //Following block code for save the profile.
             if (ProfileUC.ProfileID == "")
             {
-                ProfileUC.ProfileID = Trading.GetProfileID();
-                Trading.resultStatus = Trading.SaveProfile(ProfileUC.ProfileID);
+                ProfileUC.ProfileID = LORVETRO.TradingBL.Trading.GetProfileID();
+                LORVETRO.TradingBL.Trading.resultStatus = LORVETRO.TradingBL.Trading.SaveProfile(ProfileUC.ProfileID);
             }
             else
             {
-                Trading.DeleteShowAllProfiles(ProfileUC.ProfileID, "M", Trading.GetSession(ConfigManager.SESSION_CLIENT_CODE));
-                Trading.resultStatus = Trading.EditProfile(ProfileUC.ProfileID);
+                LORVETRO.TradingBL.Trading.DeleteShowAllProfiles(ProfileUC.ProfileID, "M", LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_CLIENT_CODE));
+                LORVETRO.TradingBL.Trading.resultStatus = LORVETRO.TradingBL.Trading.EditProfile(ProfileUC.ProfileID);
             }
 
             lblStatus.Text = string.Empty;
-            if (Trading.resultStatus)
+            if (LORVETRO.TradingBL.Trading.resultStatus)
             {
                 HUC.ucErrorMsg = "Profile saved successfully and will not be reflected in myprofile module until confirmed by the client";
                 lblStatus.Text = @"<script language='javascript' type='text/javascript'>
@@ -100,7 +100,7 @@ public partial class CreateProfile : System.Web.UI.Page
                                     parent.topFrame.document.location.href = parent.topFrame.document.location.href;
                                     </script>";
 
-                Trading.SetSession(ConfigManager.SESSION_SID, Trading.GetSession(ConfigManager.SESSION_SID));
+                LORVETRO.TradingBL.Trading.SetSession(ConfigManager.SESSION_SID, LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_SID));
                 Response.Redirect("ProfileMainM.aspx?flag=" + ProfileUC.hiddenFlag + "&validatestatus=" + ProfileUC.hiddenMaxStatus + "&scrollFlag=" + scrollFlag, false);
             }
             else
@@ -108,7 +108,7 @@ public partial class CreateProfile : System.Web.UI.Page
                 lblStatus.Text = @"<script language='javascript' type='text/javascript'>
                                     scrollWindow();
                                    </script>";
-                if (Trading.GetSession(ConfigManager.SESSION_USER_LOGINID) != null) // CLIENT PROFILE
+                if (LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_USER_LOGINID) != null) // CLIENT PROFILE
                     HUC.ucErrorMsg = "procedure failed to Save Client Profile :";
                 else // STAFF PROFILE
                     HUC.ucErrorMsg = "procedure failed to Save StaffProfile : ";
@@ -117,7 +117,7 @@ public partial class CreateProfile : System.Web.UI.Page
         else
         {
             Page.Validate();
-            Trading.Retrive(ProfileUC.ProfileID);
+            LORVETRO.TradingBL.Trading.Retrive(ProfileUC.ProfileID);
 
             notreq.Visible = false;
         }
@@ -138,14 +138,14 @@ public partial class CreateProfile : System.Web.UI.Page
             ProfileUC.ProfileTab1_Visible = false;
             ProfileUC.ProfileTab2_Visible = false;
             ProfileUC.hiddenFlag = "1";
-            Trading.ValidateClientInfo(Trading.GetSession(ConfigManager.SESSION_CLIENT_CODE), Trading.LogInClientCode);
+            LORVETRO.TradingBL.Trading.ValidateClientInfo(LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_CLIENT_CODE), LORVETRO.TradingBL.Trading.LogInClientCode);
             string scrollFlag = "false";
 
-            ProfileUC.ProfileID = Trading.GetProfileID();
+            ProfileUC.ProfileID = LORVETRO.TradingBL.Trading.GetProfileID();
 
             if (ProfileUC.ProfileID != "")
             {
-                Trading.TransformFile = "../xslt/ProfileMain.xslt";
+                LORVETRO.TradingBL.Trading.TransformFile = "../xslt/ProfileMain.xslt";
                 if (hidMaxScrips.Value != "")
                     ProfileUC.hiddenMaxScrip = hidMaxScrips.Value.ToString();
                 else
@@ -156,7 +156,7 @@ public partial class CreateProfile : System.Web.UI.Page
         else
         {
             Page.Validate();
-            Trading.Retrive(ProfileUC.ProfileID);
+            LORVETRO.TradingBL.Trading.Retrive(ProfileUC.ProfileID);
             notreq.Visible = false;
         }
     }
@@ -175,8 +175,8 @@ public partial class CreateProfile : System.Web.UI.Page
         }
         else
         {
-            if (Trading.GetSession(ConfigManager.SESSION_USER_LOGINID) != null)
-                ProfileUC.StaffLoginId = int.Parse(Trading.GetSession(ConfigManager.SESSION_USER_LOGINID).ToString());
+            if (LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_USER_LOGINID) != null)
+                ProfileUC.StaffLoginId = int.Parse(LORVETRO.TradingBL.Trading.GetSession(ConfigManager.SESSION_USER_LOGINID).ToString());
 
             if (hidMaxScrips.Value != "")
                 ProfileUC.hiddenMaxScrip = hidMaxScrips.Value.ToString();

@@ -150,7 +150,7 @@ namespace ASP
             dvbtnSave.Controls.Add(btnSaveProfile);
 
             dvbtnSave.Controls.Add(new LiteralControl("        \r\n        "));
-            return dvbtnSave;
+            return (HtmlGenericControl)dvbtnSave;
         }
 
         private usercontrols_ftreportgriduc_ascx BuildProfileGrid()

@@ -1,9 +1,10 @@
 using System;
 using System.Web;
+using System.Web.UI;
 using System.Data.SqlClient;
 using FTWebControl;
 using System.Text;
-using DataManager;
+using LORVETRO.GenericBL.DataManager;
 using System.Collections.Generic;
 using FT.BusinessLogic;
 using Adapter;

@@ -486,16 +486,16 @@ namespace ASP
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_ftreportgriduc_ascx @__BuildControlprofGrid()
+        private ASP.usercontrols_ftreportgriduc_ascx @__BuildControlprofGrid()
         {
-            global::usercontrols_ftreportgriduc_ascx @__ctrl;
+            ASP.usercontrols_ftreportgriduc_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null))
             {
-                @__ctrl = ((global::usercontrols_ftreportgriduc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::usercontrols_ftreportgriduc_ascx))));
+                @__ctrl = ((ASP.usercontrols_ftreportgriduc_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(ASP.usercontrols_ftreportgriduc_ascx))));
             }
             else
             {
-                @__ctrl = new global::usercontrols_ftreportgriduc_ascx();
+                @__ctrl = new ASP.usercontrols_ftreportgriduc_ascx();
             }
             this.profGrid = @__ctrl;
             // A user control created in code needs this call to build its own children and join
@@ -643,7 +643,7 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlTableRow __ctrl10;
             __ctrl10 = this.@__BuildControldvbtnSave();
             __parser.AddParsedSubObject(__ctrl10);
-            global::usercontrols_ftreportgriduc_ascx __ctrl11;
+            ASP.usercontrols_ftreportgriduc_ascx __ctrl11;
             __ctrl11 = this.@__BuildControlprofGrid();
             __parser.AddParsedSubObject(__ctrl11);
             global::FTWebControl.FTWebRegularExpressionValidator __ctrl12;

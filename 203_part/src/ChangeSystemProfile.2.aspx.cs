@@ -24,10 +24,6 @@ public partial class ChangeSystemProfile : LORVETRO.BasePage
 
     #region Page_Control_Events
 
-    protected void Page_Load(object sender, EventArgs e)
-    {
-    }
-
     protected void btnCancel_Click(object sender, EventArgs e)
     {
         string type = Request.QueryString["Type"];

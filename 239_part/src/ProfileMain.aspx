@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ProfileMain.aspx.cs" Inherits="ProfileMain" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ProfileMain.aspx.cs" Inherits="ProfileMain" %>
 
 <%@ Register Src="~/UserControls/PopupHeader.ascx" TagName="PopupHeader" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc2" %>

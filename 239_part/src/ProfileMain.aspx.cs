@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
 using LORVETRO.GenericBL;
-using FT.CoreLib;
 using LORVETRO.TradingBL;
 
 
@@ -91,10 +90,11 @@ public partial class ProfileMain : TradingPage
                 // GridViewRow, whose RowIndex picks the matching DataKeys entry.
                 gvr = (GridViewRow)((LinkButton)e.CommandSource).NamingContainer;
                 int profileId = Convert.ToInt32(grdProfileMain.DataKeys[gvr.RowIndex].Value);
-                // The selected id goes to ProfileModify.aspx through session state, not the query
-                // string.
+                // The selected id goes to the profile page through session state and this page's
+                // ProfileId, which the profile page reads as its PreviousPage.
                 Session["ProfileId"] = profileId;
-                Response.Redirect("ProfileModify.aspx");
+                ProfileId = profileId.ToString();
+                Server.Transfer("~/Trading/CreateProfile.aspx");
             }
             else if (e.CommandName == "DeleteProfile")
             {
@@ -130,7 +130,7 @@ public partial class ProfileMain : TradingPage
     /// <param name="e"></param>
     protected void btnAddNewProf_Click(object sender, EventArgs e)
     {
-        Response.Redirect("ProfileModify.aspx");
+        Server.Transfer("~/Trading/CreateProfile.aspx");
     }
 
     protected void grdProfileMain_RowDataBound(object sender, GridViewRowEventArgs e)

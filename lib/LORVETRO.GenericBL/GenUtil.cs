@@ -73,6 +73,24 @@ namespace LORVETRO.GenericBL
             return ConfigurationManager.AppSettings["APP_PARAM_" + nParam] ?? string.Empty;
         }
 
+        /// <summary>Notes in the trace log (Logs/Trace.log) that the calling method starts (239 ProfileMain).</summary>
+        public static void LogEnter([System.Runtime.CompilerServices.CallerMemberName] string strMethod = "")
+        {
+            LogWriter.WriteLog(Page(), strMethod, "Enter", "Trace");
+        }
+
+        /// <summary>Notes in the trace log that the calling method ends.</summary>
+        public static void LogExit([System.Runtime.CompilerServices.CallerMemberName] string strMethod = "")
+        {
+            LogWriter.WriteLog(Page(), strMethod, "Exit", "Trace");
+        }
+
+        /// <summary>Writes the line to the trace log.</summary>
+        public static void WriteTraceLog(string strMessage)
+        {
+            LogWriter.WriteLog(Page(), "Trace", strMessage, "Trace");
+        }
+
         public static void CreateLogFileWithCustomData(string strMessage)
         {
             LogWriter.WriteLog(Page(), "GenUtil", strMessage, "DP");

@@ -164,6 +164,31 @@ namespace LORVETRO.TradingBL
             return GetMappedMarketSegmentId(Convert.ToInt32(strSegmentId, CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The name of the segment with this id (market_segments.exchange, e.g. "NSE"); empty for none.</summary>
+        public static string GetExchangeName(int iSegmentId)
+        {
+            DataTable dtSegment = ReadSegments("select exchange from market_segments where segment_id = @segment", new int[0],
+                new NpgsqlParameter("segment", iSegmentId));
+            return dtSegment.Rows.Count == 0 ? string.Empty : (string)dtSegment.Rows[0][0];
+        }
+
+        /// <summary>
+        /// A scrip's description as the lists show it: the symbol and, where the scrip has them, its series, expiry date,
+        /// strike price and option type, apart by spaces (RELIANCE EQ; NIFTY 28JAN2027 22000.00 CE).
+        /// </summary>
+        public static string FormatScripDesc(Scrip scrip)
+        {
+            List<string> parts = new List<string>();
+            foreach (string strPart in new[] { scrip.Symbol, scrip.Series, scrip.ExpiryDate, scrip.StrikePrice, scrip.OptionType })
+            {
+                if (!string.IsNullOrWhiteSpace(strPart))
+                {
+                    parts.Add(strPart.Trim());
+                }
+            }
+            return string.Join(" ", parts);
+        }
+
         /// <summary>The name of the segment whose mapped id this is (the normal one where several share it); empty for none.</summary>
         public static string GetExchangeNameFromMappedSegmentId(int iMappedSegmentId)
         {

@@ -17,7 +17,7 @@ namespace ASP {
     /// declared there. It also handles requests directly as an IHttpHandler.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class trading_marketwatch_aspx : global::MarketWatch, System.Web.IHttpHandler {
+    public partial class trading_marketwatch_aspx : global::MarketWatch, System.Web.IHttpHandler {
         
         /// <summary>
         /// This flag is set once the first instance has filled the two static fields below. Every

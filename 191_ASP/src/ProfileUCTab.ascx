@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ProfileUC.cs" Inherits="UserControls_ProfileUC" %>
