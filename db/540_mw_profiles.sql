@@ -41,9 +41,11 @@ create table tbl_MWTemplateColumn
     foreign key (sUserCode, nTemplateId) references tbl_MWTemplate on delete cascade
 );
 
--- The messages of the profile pages besides db/110_messages.sql's PR1-PR9.
+-- The messages of the profile pages besides db/110_messages.sql's PR1-PR9 (MAXIMUM_SCRIPS_ADDED_REACHED: what the phone
+-- page's script puts in hidMaxScrips when the profile is full, read through ResMsgs).
 insert into tbl_Messages (sKind, sCode, sText) values
     ('MSG', 'PR2', 'Please enter the profile name.'),
+    ('MSG', 'MAXIMUM_SCRIPS_ADDED_REACHED', 'The profile holds as many scrips as it may.'),
     ('CAPTION', 'TemplateDeleted', 'The template was deleted.'),
     ('CAPTION', 'TemplateExists', 'A template of this name exists already.')
 on conflict do nothing;
