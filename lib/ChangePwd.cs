@@ -414,7 +414,7 @@ public partial class ChangePwd : LORVETRO.BasePage
 
     /// <summary>
     /// Shows the second-level authentication (with its Submit) in place of the change form and its buttons, or the
-    /// other way round. The style text is rewritten whole, as the login page does (Mono's Style collection).
+    /// other way round.
     /// </summary>
     private void ShowSecondLevelAuth(bool show)
     {
@@ -424,6 +424,11 @@ public partial class ChangePwd : LORVETRO.BasePage
         SetDisplay(divAuthSubmit, show);
     }
 
+    /// <summary>
+    /// Sets the display of a part of the page in its style text, keeping the rest of the style (this page's and the
+    /// login page's steps). The style text is rewritten whole: Mono's Style collection joins an added property to a
+    /// style that lacks its closing ";" ("width: 745px") without one.
+    /// </summary>
     internal static void SetDisplay(HtmlControl control, bool shown)
     {
         string style = Regex.Replace(control.Attributes["style"] ?? string.Empty, @"display\s*:[^;]*;?", string.Empty).Trim();

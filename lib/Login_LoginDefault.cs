@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -527,7 +526,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     {
         hidAction.Value = "1";
         divSync.Visible = true;
-        SetDisplay(divSync, "block");
+        ChangePwd.SetDisplay(divSync, true);
         txtOtp2.Focus();
     }
 
@@ -617,24 +616,9 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
         {
             if (div != null)
             {
-                SetDisplay(div, div == step ? "block" : "none");
+                ChangePwd.SetDisplay(div, div == step);
             }
         }
-    }
-
-    /// <summary>
-    /// Sets the display of a part of the page in its style text, keeping the rest of the style. The style text is
-    /// rewritten whole: Mono's Style collection joins an added property to a style that lacks its closing ";"
-    /// ("width: 745px") without one.
-    /// </summary>
-    private static void SetDisplay(HtmlControl control, string display)
-    {
-        string style = Regex.Replace(control.Attributes["style"] ?? string.Empty, @"display\s*:[^;]*;?", string.Empty).Trim();
-        if (style.Length > 0 && !style.EndsWith(";", StringComparison.Ordinal))
-        {
-            style += ";";
-        }
-        control.Attributes["style"] = (style + " display: " + display + ";").Trim();
     }
 
     private void Redirect(string url)
