@@ -443,17 +443,7 @@ public partial class ChangePwd : LORVETRO.BasePage
     internal static void NewCaptcha()
     {
         const string letters = "ABCDEFGHJKLMNPQRSTUVWXYZ23456789";
-        byte[] bytes = new byte[6];
-        using (System.Security.Cryptography.RandomNumberGenerator random = System.Security.Cryptography.RandomNumberGenerator.Create())
-        {
-            random.GetBytes(bytes);
-        }
-        char[] text = new char[bytes.Length];
-        for (int i = 0; i < bytes.Length; i++)
-        {
-            text[i] = letters[bytes[i] % letters.Length];
-        }
-        SessionManager.AddSession(CaptchaKey, new string(text));
+        SessionManager.AddSession(CaptchaKey, LORVETRO.GenericBL.Generic.GenerateCaptcha(6, letters));
     }
 
     /// <summary>Is the code typed the text of this session's captcha picture (in either case).</summary>

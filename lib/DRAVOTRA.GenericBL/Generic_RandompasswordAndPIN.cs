@@ -1,6 +1,3 @@
-using System.Security.Cryptography;
-using System.Text;
-
 namespace DRAVOTRA.GenericBL
 {
     /// <summary>Random passwords and PINs (055 frmResendActivation's activation code).</summary>
@@ -11,17 +8,7 @@ namespace DRAVOTRA.GenericBL
         /// <summary>A random text of this many letters and digits (none that read alike: 0/O, 1/l/I).</summary>
         public static string Generate(int intLength)
         {
-            byte[] bytes = new byte[intLength];
-            using (RandomNumberGenerator random = RandomNumberGenerator.Create())
-            {
-                random.GetBytes(bytes);
-            }
-            StringBuilder text = new StringBuilder(intLength);
-            foreach (byte b in bytes)
-            {
-                text.Append(Characters[b % Characters.Length]);
-            }
-            return text.ToString();
+            return LORVETRO.GenericBL.Generic.GenerateCaptcha(intLength, Characters);
         }
     }
 }
