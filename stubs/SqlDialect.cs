@@ -13,7 +13,6 @@
 // Quoted values are left as they are. A connection string written for SQL Server names the same server for Npgsql.
 using System;
 using System.Data.Common;
-using System.Text;
 using System.Text.RegularExpressions;
 
 public static class SqlDialect
@@ -57,36 +56,27 @@ public static class SqlDialect
             return "SELECT * FROM " + exec.Groups["name"].Value + "(" + OutsideQuotes(exec.Groups["args"].Value,
                 args => NamedArgument.Replace(args, "$1 => ")) + ")";
         }
+        // The "top n" lies before the first quoted value (the pattern is anchored at the start and holds no quote).
         string limit = null;
-        StringBuilder result = new StringBuilder();
-        string[] parts = Quoted.Split(sql);
-        for (int i = 0; i < parts.Length; i++)
+        Match top = Top.Match(sql);
+        if (top.Success)
         {
-            string part = parts[i];
-            if (i % 2 == 0)
-            {
-                if (i == 0)
-                {
-                    Match top = Top.Match(part);
-                    if (top.Success)
-                    {
-                        limit = top.Groups["n"].Value;
-                        part = top.Groups[1].Value + part.Substring(top.Length);
-                    }
-                }
-                part = NoLock.Replace(part, string.Empty);
-                part = Bracketed.Replace(part, "\"$1\"");
-                part = IsNull.Replace(part, "coalesce(");
-                part = ConvertDate.Replace(part, m => "left(to_char(" + m.Groups["expr"].Value + ", '"
-                    + (m.Groups["style"].Value == "103" ? "DD/MM/YYYY" : "DD Mon YYYY") + "'), " + m.Groups["n"].Value + ")");
-            }
-            result.Append(part);
+            limit = top.Groups["n"].Value;
+            sql = top.Groups[1].Value + sql.Substring(top.Length);
         }
+        string result = OutsideQuotes(sql, part =>
+        {
+            part = NoLock.Replace(part, string.Empty);
+            part = Bracketed.Replace(part, "\"$1\"");
+            part = IsNull.Replace(part, "coalesce(");
+            return ConvertDate.Replace(part, m => "left(to_char(" + m.Groups["expr"].Value + ", '"
+                + (m.Groups["style"].Value == "103" ? "DD/MM/YYYY" : "DD Mon YYYY") + "'), " + m.Groups["n"].Value + ")");
+        });
         if (limit == null)
         {
-            return result.ToString();
+            return result;
         }
-        return result.ToString().TrimEnd().TrimEnd(';') + " limit " + limit;
+        return result.TrimEnd().TrimEnd(';') + " limit " + limit;
     }
 
     /// <summary>The text with the change made to what stands outside its quoted values.</summary>
