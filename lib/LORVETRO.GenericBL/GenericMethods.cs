@@ -28,23 +28,13 @@ namespace LORVETRO.GenericBL
         /// </summary>
         public static string EncryptAES(string strData, string strKey, string strIV)
         {
-            using (Aes aes = CreateAes(strKey, strIV))
-            using (ICryptoTransform encryptor = aes.CreateEncryptor())
-            {
-                byte[] plain = Encoding.UTF8.GetBytes(strData);
-                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
-            }
+            return Encrypt(CreateAes(strKey, strIV), strData);
         }
 
         /// <summary>Reads back what EncryptAES (or the bank, with the same key and IV) wrote.</summary>
         public static string DecryptAES(string strData, string strKey, string strIV)
         {
-            using (Aes aes = CreateAes(strKey, strIV))
-            using (ICryptoTransform decryptor = aes.CreateDecryptor())
-            {
-                byte[] cipher = Convert.FromBase64String(strData);
-                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
-            }
+            return Decrypt(CreateAes(strKey, strIV), strData);
         }
 
         /// <summary>
@@ -75,12 +65,7 @@ namespace LORVETRO.GenericBL
             {
                 return string.Empty;
             }
-            using (TripleDES tdes = CreateTripleDES(strKey))
-            using (ICryptoTransform encryptor = tdes.CreateEncryptor())
-            {
-                byte[] plain = Encoding.UTF8.GetBytes(strData);
-                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
-            }
+            return Encrypt(CreateTripleDES(strKey), strData);
         }
 
         /// <summary>Reads back what EncryptTDES (or a front-end, with the same key) wrote.</summary>
@@ -90,12 +75,7 @@ namespace LORVETRO.GenericBL
             {
                 return string.Empty;
             }
-            using (TripleDES tdes = CreateTripleDES(strKey))
-            using (ICryptoTransform decryptor = tdes.CreateDecryptor())
-            {
-                byte[] cipher = Convert.FromBase64String(strData);
-                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
-            }
+            return Decrypt(CreateTripleDES(strKey), strData);
         }
 
         /// <summary>
@@ -133,6 +113,28 @@ namespace LORVETRO.GenericBL
                 sb.Append((char)(c - 1));
             }
             return sb.ToString();
+        }
+
+        /// <summary>The Base64 cipher text of the UTF-8 text under the algorithm as set up (disposed afterwards).</summary>
+        private static string Encrypt(SymmetricAlgorithm algorithm, string strData)
+        {
+            using (algorithm)
+            using (ICryptoTransform encryptor = algorithm.CreateEncryptor())
+            {
+                byte[] plain = Encoding.UTF8.GetBytes(strData);
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+            }
+        }
+
+        /// <summary>The UTF-8 text of the Base64 cipher text under the algorithm as set up (disposed afterwards).</summary>
+        private static string Decrypt(SymmetricAlgorithm algorithm, string strData)
+        {
+            using (algorithm)
+            using (ICryptoTransform decryptor = algorithm.CreateDecryptor())
+            {
+                byte[] cipher = Convert.FromBase64String(strData);
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
+            }
         }
 
         private static TripleDES CreateTripleDES(string strKey)
