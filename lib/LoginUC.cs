@@ -160,9 +160,7 @@ public partial class LoginUC
             }
         }
         SessionManager.RemoveSession(PendingUserKey);
-        SessionManager.AddSession("NetNetUser", user);
-        SessionManager.AddSession("UserID", user.UserId);
-        SessionManager.AddSession("UserCode", user.UserCode);
+        SessionManager.SetLoggedinUser(user);
         Utility.SetAuthenticationStatus(bMobileDevice);
         LoginRetValid = user.LoginThroughOdin;
         return true;

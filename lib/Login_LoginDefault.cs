@@ -417,9 +417,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     {
         Authentication.LogIn(user, Session.SessionID);
         SessionManager.RemoveSession(PendingUserKey);
-        SessionManager.AddSession("NetNetUser", user);
-        SessionManager.AddSession("UserID", user.UserId);
-        SessionManager.AddSession("UserCode", user.UserCode);
+        SessionManager.SetLoggedinUser(user);
         Authentication.KeepLoginDetails(user);
         if (SessionManager.GetIsMobileDeviceSession == null)
         {

@@ -14,6 +14,8 @@ namespace LORVETRO
     {
         private const string LoggedinUserKey = "NetNetUser";
         private const string IsMobileDeviceKey = "IsMobileDevice";
+        private const string UserIdKey = "UserID";
+        private const string UserCodeKey = "UserCode";
 
         private static HttpSessionState Session
         {
@@ -24,6 +26,14 @@ namespace LORVETRO
         public static User GetLoggedinUser
         {
             get { return GetSessionObject(LoggedinUserKey) as User; }
+        }
+
+        /// <summary>Makes the user the session's logged-in one: the user, its client id and its code are kept.</summary>
+        public static void SetLoggedinUser(User user)
+        {
+            AddSession(LoggedinUserKey, user);
+            AddSession(UserIdKey, user.UserId);
+            AddSession(UserCodeKey, user.UserCode);
         }
 
         /// <summary>The device flag kept at login, or null when none is kept.</summary>
@@ -59,16 +69,15 @@ namespace LORVETRO
         }
 
         /// <summary>
-        /// Clears what pages kept in the session, keeping the login (the user, its client id and code as the login keeps
-        /// them under "UserID" and "UserCode", and the device flag), so that a page that starts afresh still knows who
-        /// is logged in.
+        /// Clears what pages kept in the session, keeping the login (the user, its client id and code as SetLoggedinUser
+        /// keeps them, and the device flag), so that a page that starts afresh still knows who is logged in.
         /// </summary>
         public static void Reset(HttpSessionState session)
         {
             List<string> keys = new List<string>();
             foreach (string key in session.Keys)
             {
-                if (key != LoggedinUserKey && key != IsMobileDeviceKey && key != "UserID" && key != "UserCode")
+                if (key != LoggedinUserKey && key != IsMobileDeviceKey && key != UserIdKey && key != UserCodeKey)
                 {
                     keys.Add(key);
                 }
