@@ -13,11 +13,7 @@ namespace App_Code
 
         public static string clientCode
         {
-            get
-            {
-                LORVETRO.TradingBL.User user = LORVETRO.SessionManager.GetLoggedinUser;
-                return user == null ? string.Empty : user.UserId;
-            }
+            get { return LORVETRO.GenericBL.GenUtil.GetUserId(); }
         }
 
         public static string FILEPATH_AXISSENT

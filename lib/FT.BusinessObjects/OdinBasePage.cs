@@ -1,4 +1,4 @@
-using LORVETRO;
+using LORVETRO.GenericBL;
 
 namespace FT.BusinessObjects
 {
@@ -8,11 +8,7 @@ namespace FT.BusinessObjects
         /// <summary>The logged-in user's client id; empty when nobody is logged in.</summary>
         public static string UserId
         {
-            get
-            {
-                LORVETRO.TradingBL.User user = SessionManager.GetLoggedinUser;
-                return user == null ? string.Empty : user.UserId;
-            }
+            get { return GenUtil.GetUserId(); }
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
-using LORVETRO;
+using LORVETRO.GenericBL;
 
 namespace IPOBL
 {
@@ -69,7 +69,7 @@ namespace IPOBL
         /// <summary>The client id of the logged-in user; "" when nobody is logged in.</summary>
         internal static string LoggedInClient()
         {
-            return SessionManager.GetLoggedinUser == null ? string.Empty : SessionManager.GetLoggedinUser.UserId;
+            return GenUtil.GetUserId();
         }
     }
 }

@@ -6,8 +6,7 @@ namespace LORVETRO.Analytics
         /// <summary>The logged-in user's client id; empty when nobody is logged in.</summary>
         public static string GetUserId()
         {
-            TradingBL.User user = SessionManager.GetLoggedinUser;
-            return user == null ? string.Empty : user.UserId;
+            return GenericBL.GenUtil.GetUserId();
         }
     }
 }

@@ -46,11 +46,7 @@ namespace LORVETRO.PaymentGateway
         /// <summary>The login of the user logged in (the client id typed at login).</summary>
         public string Username
         {
-            get
-            {
-                User user = SessionManager.GetLoggedinUser;
-                return user == null ? string.Empty : user.UserId;
-            }
+            get { return LORVETRO.GenericBL.GenUtil.GetUserId(); }
         }
 
         /// <summary>The gateway user's number kept in Session["UserId"].</summary>
