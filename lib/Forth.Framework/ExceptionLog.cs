@@ -1,6 +1,4 @@
 using System;
-using System.Web;
-using LORVETRO.GenericBL;
 
 namespace Forth.Framework
 {
@@ -9,8 +7,7 @@ namespace Forth.Framework
     {
         public static void LogError(Exception ex)
         {
-            HttpContext context = HttpContext.Current;
-            ErrorLog.WriteLog(context == null ? string.Empty : context.Request.AppRelativeCurrentExecutionFilePath, "LogError", true, ex);
+            FT.CommonBL.AppLogger.LogError(ex);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using LORVETRO;
-using LORVETRO.GenericBL;
 
 namespace HTS.BackOffice.OdinBL
 {
@@ -15,7 +14,7 @@ namespace HTS.BackOffice.OdinBL
 
         public static void WriteExceptionLog(Exception ex)
         {
-            ErrorLog.WriteLog(PagePath, "OdinExceptionManager", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            LORVETRO.BasePage.LogError("OdinExceptionManager", ex);
         }
 
         private static string PagePath
