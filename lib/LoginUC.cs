@@ -18,9 +18,6 @@ public partial class LoginUC
     /// <summary>Session key of the user whose password this session has checked, while the force-login answer is awaited.</summary>
     private const string PendingUserKey = "LoginUCPendingUser";
 
-    /// <summary>Cookie that keeps the client id when "Remember My Id" is ticked (the login page's too).</summary>
-    private const string RememberIdCookie = "RememberMyId";
-
     #region Values the markup prints
 
     /// <summary>Is the exchange plaza on: then the member (group) id is asked and required.</summary>
@@ -148,7 +145,7 @@ public partial class LoginUC
         else
         {
             user = Authentication.Authenticate(txtGroupID.Value, txtClientID.Value, txtPassword.Value, Session.SessionID, out msgCode, out msgText);
-            RememberClientId();
+            Login_LoginDefault.RememberClientId(Response, chkRememberMyId.Checked, txtClientID.Value);
             if (msgCode == "10008")
             {
                 SessionManager.AddSession(PendingUserKey, user);
@@ -240,19 +237,11 @@ public partial class LoginUC
     /// <summary>The client id kept by "Remember My Id", filled in and the option ticked.</summary>
     public void GetClientCookie()
     {
-        HttpCookie remembered = Request.Cookies[RememberIdCookie];
-        if (remembered != null && remembered.Value.Length > 0)
+        string rememberedId = Login_LoginDefault.RememberedClientId(Request);
+        if (rememberedId.Length > 0)
         {
-            txtClientID.Value = remembered.Value;
+            txtClientID.Value = rememberedId;
             chkRememberMyId.Checked = true;
         }
-    }
-
-    /// <summary>Keeps the client id in a cookie for a year when "Remember My Id" is ticked, forgets it when not.</summary>
-    private void RememberClientId()
-    {
-        HttpCookie cookie = new HttpCookie(RememberIdCookie, chkRememberMyId.Checked ? txtClientID.Value.Trim() : string.Empty);
-        cookie.Expires = chkRememberMyId.Checked ? DateTime.Now.AddYears(1) : DateTime.Now.AddDays(-1);
-        Response.Cookies.Add(cookie);
     }
 }

@@ -24,7 +24,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     /// <summary>Session key of the user whose password this session has checked, while the force-login answer or the OTP is awaited.</summary>
     private const string PendingUserKey = "LoginPendingUser";
 
-    /// <summary>Cookie that keeps the client id when "Remember My Id" is ticked.</summary>
+    /// <summary>Cookie that keeps the client id when "Remember My Id" is ticked (the login masters' box's too, LoginUC).</summary>
     private const string RememberIdCookie = "RememberMyId";
 
     /// <summary>
@@ -319,10 +319,10 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
                     LoginFAQ?.NavigateUrl = "~/LBS/LoginFailureM.aspx";
                 }
                 SetApplicationMode(ConfigManager.APPLICATION_MODE);
-                HttpCookie remembered = Request.Cookies[RememberIdCookie];
-                if (remembered != null && remembered.Value.Length > 0)
+                string rememberedId = RememberedClientId(Request);
+                if (rememberedId.Length > 0)
                 {
-                    txtClientID.Value = remembered.Value;
+                    txtClientID.Value = rememberedId;
                     chkRememberMyId?.Checked = true;
                 }
                 SessionManager.RemoveSession(PendingUserKey);
@@ -357,7 +357,11 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
             string msgCode;
             string msgText;
             User user = Authentication.Authenticate(txtGroupID.Value, txtClientID.Value, txtPassword.Value, Session.SessionID, out msgCode, out msgText);
-            RememberClientId();
+            // The layout that has no "Remember My Id" box (LoginM) leaves the cookie as it is.
+            if (chkRememberMyId != null)
+            {
+                RememberClientId(Response, chkRememberMyId.Checked, txtClientID.Value);
+            }
             if (msgCode == "10000")
             {
                 PasswordAccepted(user);
@@ -590,18 +594,21 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     }
 
     /// <summary>
-    /// Keeps the client id in a cookie for a year when "Remember My Id" is ticked, forgets it when not; the cookie is
-    /// left as it is by the layout that has no such box (LoginM).
+    /// Keeps the client id in a cookie for a year when "Remember My Id" is ticked, forgets it when not (this page and
+    /// the login masters' box, LoginUC).
     /// </summary>
-    private void RememberClientId()
+    internal static void RememberClientId(HttpResponse response, bool remember, string clientId)
     {
-        if (chkRememberMyId == null)
-        {
-            return;
-        }
-        HttpCookie cookie = new HttpCookie(RememberIdCookie, chkRememberMyId.Checked ? txtClientID.Value.Trim() : string.Empty);
-        cookie.Expires = chkRememberMyId.Checked ? DateTime.Now.AddYears(1) : DateTime.Now.AddDays(-1);
-        Response.Cookies.Add(cookie);
+        HttpCookie cookie = new HttpCookie(RememberIdCookie, remember ? clientId.Trim() : string.Empty);
+        cookie.Expires = remember ? DateTime.Now.AddYears(1) : DateTime.Now.AddDays(-1);
+        response.Cookies.Add(cookie);
+    }
+
+    /// <summary>The client id kept by "Remember My Id"; empty when there is no such cookie.</summary>
+    internal static string RememberedClientId(HttpRequest request)
+    {
+        HttpCookie remembered = request.Cookies[RememberIdCookie];
+        return remembered == null ? string.Empty : remembered.Value;
     }
 
     /// <summary>
