@@ -414,7 +414,7 @@ public partial class ChangePwd : LORVETRO.BasePage
 
     /// <summary>
     /// Shows the second-level authentication (with its Submit) in place of the change form and its buttons, or the
-    /// other way round. The style text is rewritten whole, as the login page does (Mono's Style collection).
+    /// other way round.
     /// </summary>
     private void ShowSecondLevelAuth(bool show)
     {
@@ -424,6 +424,11 @@ public partial class ChangePwd : LORVETRO.BasePage
         SetDisplay(divAuthSubmit, show);
     }
 
+    /// <summary>
+    /// Sets the display of a part of the page in its style text, keeping the rest of the style (this page's and the
+    /// login page's steps). The style text is rewritten whole: Mono's Style collection joins an added property to a
+    /// style that lacks its closing ";" ("width: 745px") without one.
+    /// </summary>
     internal static void SetDisplay(HtmlControl control, bool shown)
     {
         string style = Regex.Replace(control.Attributes["style"] ?? string.Empty, @"display\s*:[^;]*;?", string.Empty).Trim();
@@ -438,17 +443,7 @@ public partial class ChangePwd : LORVETRO.BasePage
     internal static void NewCaptcha()
     {
         const string letters = "ABCDEFGHJKLMNPQRSTUVWXYZ23456789";
-        byte[] bytes = new byte[6];
-        using (System.Security.Cryptography.RandomNumberGenerator random = System.Security.Cryptography.RandomNumberGenerator.Create())
-        {
-            random.GetBytes(bytes);
-        }
-        char[] text = new char[bytes.Length];
-        for (int i = 0; i < bytes.Length; i++)
-        {
-            text[i] = letters[bytes[i] % letters.Length];
-        }
-        SessionManager.AddSession(CaptchaKey, new string(text));
+        SessionManager.AddSession(CaptchaKey, LORVETRO.GenericBL.Generic.GenerateCaptcha(6, letters));
     }
 
     /// <summary>Is the code typed the text of this session's captcha picture (in either case).</summary>
