@@ -18,7 +18,7 @@ insert into secret_questions (secret_ques) values
 
 -- A user's secret question and answer; the answer as the upper-case hex MD5 of the answer trimmed and upper-cased
 -- (Authentication.HashSecretAnswer), so that its case does not matter. Null: the user has set none. The e-mail
--- address is db/380_other_logins.sql's column, declared here the same way too as this file loads before that one.
+-- address (which db/380_other_logins.sql and db/701_mf_orderentry.sql use too) is declared here.
 alter table users
     add column if not exists email              varchar(100) not null default '',
     add column if not exists secret_question_id integer,

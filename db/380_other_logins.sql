@@ -1,11 +1,11 @@
 -- The other ways in (issue 39): the payment-gateway login master (104, box 301), the mutual-fund wallet's login (019)
 -- and the authentication endpoint of the other front-ends (003 AuthenticateDiet.aspx).
 
--- What the trading server's password check answers the endpoint beside the password (iNetNetAUTH.ClsNetNetUtility)
--- and the 3-in-1 account flag it reads (stp_WACheckUserThreeInOneAccount).
+-- What the trading server's password check answers the endpoint beside the password (iNetNetAUTH.ClsNetNetUtility;
+-- the e-mail address is db/340_forgot_password.sql's column) and the 3-in-1 account flag it reads
+-- (stp_WACheckUserThreeInOneAccount).
 alter table users
     add column if not exists pan                  varchar(10)  not null default '',
-    add column if not exists email                varchar(100) not null default '',
     add column if not exists three_in_one_account char(1)      not null default 'N';
 
 -- Seed client of the payment-gateway login, whose box takes passwords of up to 8 characters (letters and digits
@@ -15,9 +15,9 @@ insert into users (user_id, group_id, user_code, group_code, user_name, password
 values ('PGCLIENT1', 'HO', 'PGCLIENT1', 'HO', 'Gateway Client', '26B7C6842F85784BF100045F66EF5830', true, true,
         '1,2,3', '1,2,3', 'ABCDE1234F', 'pgclient1@localhost', 'Y');
 
--- The messages of the payment-gateway login box's checks (FTWeb validators, by key).
+-- The messages of the payment-gateway login box's checks (FTWeb validators, by key) that db/330_change_password.sql
+-- does not hold already.
 insert into tbl_Messages (sKind, sCode, sText) values
-    ('CAPTION', 'RFVMemberId', 'Please enter Member Id'),
     ('CAPTION', 'REVClientIDInvalid', 'Client Id contains invalid characters'),
     ('CAPTION', 'REVPasswordInvalid', 'Password contains invalid characters')
 on conflict do nothing;

@@ -232,10 +232,3 @@ end
 $$;
 
 create trigger trg_MandateNumber before insert on mf_mandates for each row execute function trg_MandateNumber();
-
-insert into tbl_Messages (sKind, sCode, sText) values
-    ('MSG', 'MF266', 'I-SIP: the client approves the mandate through internet banking.'),
-    ('MSG', 'MF267', 'X-SIP: the client signs a paper mandate, sent to the bank.'),
-    ('MSG', 'MF268', 'E-SIP: the client approves the mandate electronically.'),
-    ('MSG', 'WA287', 'The client id is not valid for the group.')
-on conflict do nothing;

@@ -2,10 +2,9 @@
 -- /DPGateway/DPHoldingViewM.aspx (073) and /DPGateway/DPHoldingViewAM.aspx (264), and e-DIS authorisations at the
 -- depository (293 EDISGatewayRequest, 313 EDISNSDLResponse, 142 PledgeNSDLShowResponse).
 
--- A user's PAN and mobile number (GenUtil.GetUserPan, GetUserMobileNumber): a DP account is the user's when its
--- PAN and user are the user's.
+-- A user's PAN and mobile number (GenUtil.GetUserPan, GetUserMobileNumber; the mobile number is
+-- db/701_mf_orderentry.sql's column): a DP account is the user's when its PAN and user are the user's.
 alter table users add column pan_no varchar(10) not null default '';
-alter table users add column if not exists mobile_no varchar(15) not null default '';
 
 -- Seed users of the demat pages (group HO; password column = upper-case hex MD5): DEMAT1/demat789 holds two DP
 -- accounts, DEMAT2/dematb789 one.
