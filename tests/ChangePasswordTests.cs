@@ -1,6 +1,4 @@
 using System.Net;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Site.Tests;
@@ -18,18 +16,8 @@ public class ChangePasswordTests(SiteHost site)
     const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string Changed = "Your password has been changed. Please log in with your new password.";
 
-    static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
-
-    /// <summary>A user of the test's own (group HO) with the given password.</summary>
-    string NewUser(string clientId, string password, string extra = "")
-    {
-        site.Sql($"delete from users where user_id = '{clientId}'; insert into users (user_id, group_id, user_code, group_code, user_name, password) " +
-                 $"values ('{clientId}', 'HO', '{clientId}', 'HO', 'Change password test user', '{Md5Hex(password)}'); {extra}");
-        return clientId;
-    }
-
     bool HasPassword(string clientId, string password) =>
-        site.Sql($"select password = '{Md5Hex(password)}' from users where user_id = '{clientId}'") == "t";
+        site.Sql($"select password = '{LoginTests.Md5Hex(password)}' from users where user_id = '{clientId}'") == "t";
 
     /// <summary>
     /// The code of this session's captcha picture. The picture (~/JpegImage.aspx) draws the text the session keeps, so a
@@ -105,7 +93,7 @@ public class ChangePasswordTests(SiteHost site)
     [InlineData("other789", "other789", "WRONG1", "The code does not match the picture. Please type the letters shown.")]
     public void ChangeAgainstAPageRuleShowsItsMessageAndChangesNothing(string newPassword, string confirm, string code, string message)
     {
-        var user = NewUser("RULES1", "rules789");
+        var user = LoginTests.NewUser(site, "RULES1", "rules789");
         var b = Form(site.Browser().Get("/ChangePassword.aspx"), user, "rules789", newPassword, confirm, code);
         Assert.Equal(200, b.Status);
         Assert.Contains(message, WebUtility.HtmlDecode(b.Html));
@@ -116,7 +104,7 @@ public class ChangePasswordTests(SiteHost site)
     [Fact]
     public void WrongOldPasswordCountsAsAWrongLoginAndEmptyClientIdIsStoppedByTheValidators()
     {
-        var user = NewUser("WRONGCP1", "wrongcp789");
+        var user = LoginTests.NewUser(site, "WRONGCP1", "wrongcp789");
         var b = Form(site.Browser().Get("/ChangePassword.aspx"), user, "notmine789", "newcp789", "newcp789");
         Assert.Equal("Incorrect Client ID or Password. Attempts left before the login is locked: 2.", LogonMessage(b));
         Assert.Equal("1", site.Sql($"select failed_attempts from users where user_id = '{user}'"));
@@ -130,7 +118,7 @@ public class ChangePasswordTests(SiteHost site)
     [Fact]
     public void UserWhoseRecordAsksForItGivesTheOneTimePasswordBeforeTheChangeIsStored()
     {
-        var user = NewUser("OTPCP1", "otpcp789", "update users set second_level_auth = true where user_id = 'OTPCP1'; " +
+        var user = LoginTests.NewUser(site, "OTPCP1", "otpcp789", "update users set second_level_auth = true where user_id = 'OTPCP1'; " +
                                                 "delete from second_level_auth_otp where user_id = 'OTPCP1'; insert into second_level_auth_otp values ('OTPCP1', 'HO', '730164');");
         var b = Form(site.Browser().Get("/ChangePassword.aspx"), user, "otpcp789", "otpnew789", "otpnew789");
         Assert.Equal(200, b.Status);
@@ -167,7 +155,7 @@ public class ChangePasswordTests(SiteHost site)
     [Fact]
     public void PhoneChangesThePasswordOnChangePasswordMFromTheMenuAndItLinksToThePolicy()
     {
-        var user = NewUser("PHONECP1", "phonecp789");
+        var user = LoginTests.NewUser(site, "PHONECP1", "phonecp789");
         var b = LoginTests.PostLogin(LoginTests.OpenLoginPage(site).As(Phone), user, "phonecp789").Get("/Menu.aspx?MenuId=4");
         b.Get(Regex.Match(b.Html, "href=\"([^\"]*)\">Change Password</a>").Groups[1].Value);
         Assert.Equal("/ChangePasswordM.aspx", new Uri(b.Url).AbsolutePath);
@@ -192,7 +180,7 @@ public class ChangePasswordTests(SiteHost site)
     [Fact]
     public void ChangePasswordBoxChangesThePasswordThroughItsHostPage()
     {
-        var user = NewUser("BOXCP1", "boxcp789");
+        var user = LoginTests.NewUser(site, "BOXCP1", "boxcp789");
         var b = site.Browser().Get("/ChangePwdUC.aspx");
         (string, string)[] Fields(string old) =>
             [("ChangePwdUC$txtClientID", user), ("ChangePwdUC$txtPassword", old), ("ChangePwdUC$txtNewPwd", "boxnew789"), ("ChangePwdUC$txtConfirmPwd", "boxnew789")];
@@ -209,7 +197,7 @@ public class ChangePasswordTests(SiteHost site)
     [Fact]
     public void TabletPasswordNoticeShowsTheUsersLoginMessageAndContinuesToTheTabletWindow()
     {
-        var b = LoginTests.LogIn(site, NewUser("TABCP1", "tabcp789"), "tabcp789").As(Tablet).Get("/Tablet/PasswordPolicyTablet.aspx");
+        var b = LoginTests.LogIn(site, LoginTests.NewUser(site, "TABCP1", "tabcp789"), "tabcp789").As(Tablet).Get("/Tablet/PasswordPolicyTablet.aspx");
         Assert.Equal(200, b.Status);
         Assert.Contains("<span id=\"lblPwdPolicy\" class=\"tcR\">Logon success</span>", b.Html);
         b.PostBack("btnContinue");

@@ -1,6 +1,4 @@
 using System.Net;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Site.Tests;
@@ -13,16 +11,11 @@ namespace Site.Tests;
 [Collection("site")]
 public class ForgotPasswordTests(SiteHost site)
 {
-    static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
-
     /// <summary>A client of the test's own (group HO) with the given password, e-mail and, where given, secret question 1 and its answer.</summary>
     string NewUser(string clientId, string password, string email, string answer = null)
     {
-        string qa = answer == null ? "null, null" : $"1, '{Md5Hex(answer.ToUpperInvariant())}'";
-        site.Sql($"delete from users where user_id = '{clientId}'; insert into users (user_id, group_id, user_code, group_code, user_name, password, " +
-                 $"email, secret_question_id, secret_answer) values ('{clientId}', 'HO', '{clientId}', 'HO', 'Forgot password test user', " +
-                 $"'{Md5Hex(password)}', '{email}', {qa});");
-        return clientId;
+        string qa = answer == null ? "" : $", secret_question_id = 1, secret_answer = '{LoginTests.Md5Hex(answer.ToUpperInvariant())}'";
+        return LoginTests.NewUser(site, clientId, password, $"update users set email = '{email}'{qa} where user_id = '{clientId}';");
     }
 
     /// <summary>The code of this session's captcha picture, which a page of the test's own reads from the session.</summary>
@@ -160,11 +153,11 @@ public class ForgotPasswordTests(SiteHost site)
             ("hidSubmit", "Submit"), ("txtPassword", password), ("ddlSecretQuest", "3"), ("txtSecretAns", "Smith"));
         Submit("lettersonly");
         Assert.Contains("Password Invalid", Cell(b, "tdMsg"));
-        Assert.Equal(Md5Hex("pwset789"), site.Sql("select password from users where user_id = 'PWSET1'"));
+        Assert.Equal(LoginTests.Md5Hex("pwset789"), site.Sql("select password from users where user_id = 'PWSET1'"));
 
         Submit("settings789");
         Assert.Equal("/EndUser/frmLogin.aspx?msg=Success", b.Location);
-        Assert.Equal($"{Md5Hex("settings789")}|3|{Md5Hex("SMITH")}", site.Sql("select password || '|' || secret_question_id || '|' || secret_answer from users where user_id = 'PWSET1'"));
+        Assert.Equal($"{LoginTests.Md5Hex("settings789")}|3|{LoginTests.Md5Hex("SMITH")}", site.Sql("select password || '|' || secret_question_id || '|' || secret_answer from users where user_id = 'PWSET1'"));
         Assert.Equal("/SessionExpire.aspx?SessionExpired=1", b.Get("/EndUser/frmPWDSettings.aspx").Location);
         LoginTests.LogIn(site, "PWSET1", "settings789");
     }

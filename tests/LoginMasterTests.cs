@@ -1,6 +1,4 @@
 using System.Net;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Site.Tests;
@@ -29,15 +27,6 @@ public class LoginMasterTests(SiteHost site)
 
     static string LogonMessage(Browser b) =>
         WebUtility.HtmlDecode(Regex.Match(b.Html, "<span id=\"ctl00_LoginUC1_lblLogonMsg\"[^>]*>([^<]*)</span>").Groups[1].Value);
-
-    static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
-
-    string NewUser(string clientId, string password, string extra = "")
-    {
-        site.Sql($"delete from users where user_id = '{clientId}'; insert into users (user_id, group_id, user_code, group_code, user_name, password) " +
-                 $"values ('{clientId}', 'HO', '{clientId}', 'HO', 'Test user', '{Md5Hex(password)}'); {extra}");
-        return clientId;
-    }
 
     /// <summary>Logs in on a master; answers Yes when the user is still logged in from another browser (an earlier test's).</summary>
     Browser LogIn(string page, string clientId, string password)
@@ -78,7 +67,7 @@ public class LoginMasterTests(SiteHost site)
     [InlineData(Master3)]
     public void WrongPasswordShowsTheMessageAndCountsTheAttempt(string page)
     {
-        var user = NewUser("LMWRONG" + page[^6], "right789");
+        var user = LoginTests.NewUser(site, "LMWRONG" + page[^6], "right789");
         var b = PostLogin(site.Browser().Get(page), user, "wrong789");
         Assert.Equal("Incorrect Client ID or Password. Attempts left before the login is locked: 2.", LogonMessage(b));
         Assert.DoesNotContain("OpenWindow(", b.Html);
@@ -109,7 +98,7 @@ public class LoginMasterTests(SiteHost site)
     [InlineData("LMLOCK1", "right789", "Your login is locked after too many incorrect passwords. Please contact your broker.")]
     public void RefusedLoginsShowTheAuthenticationMessage(string clientId, string password, string message)
     {
-        NewUser("LMLOCK1", "right789", "update users set locked = true where user_id = 'LMLOCK1';");
+        LoginTests.NewUser(site, "LMLOCK1", "right789", "update users set locked = true where user_id = 'LMLOCK1';");
         var b = PostLogin(site.Browser().Get(Master1), clientId, password);
         Assert.Equal(message, LogonMessage(b));
         Assert.DoesNotContain("OpenWindow(", b.Html);
@@ -118,7 +107,7 @@ public class LoginMasterTests(SiteHost site)
     [Fact]
     public void SecondLoginAsksWhetherToLogInAgainAndYesLogsInHere()
     {
-        var user = NewUser("LMTWICE1", "twice789");
+        var user = LoginTests.NewUser(site, "LMTWICE1", "twice789");
         LogIn(Master1, user, "twice789");
         string sessionBefore = site.Sql($"select login_session from users where user_id = '{user}'");
 
@@ -139,7 +128,7 @@ public class LoginMasterTests(SiteHost site)
     [Fact]
     public void NoToTheForceLoginQuestionGoesBackToTheStartPage()
     {
-        var user = NewUser("LMNO1", "noforce789");
+        var user = LoginTests.NewUser(site, "LMNO1", "noforce789");
         LogIn(Master1, user, "noforce789");
         var b = PostLogin(site.Browser().Get(Master1), user, "noforce789");
 
@@ -152,7 +141,7 @@ public class LoginMasterTests(SiteHost site)
     [Fact]
     public void UserWhoseRecordAsksForItGivesAOneTimePasswordBeforeThePagesOpen()
     {
-        var user = NewUser("LMOTP1", "otp78901", "update users set second_level_auth = true where user_id = 'LMOTP1'; " +
+        var user = LoginTests.NewUser(site, "LMOTP1", "otp78901", "update users set second_level_auth = true where user_id = 'LMOTP1'; " +
                                                 "insert into second_level_auth_otp values ('LMOTP1', 'HO', '573910');");
         var b = PostLogin(site.Browser().Get(Master1), user, "otp78901");
         Assert.Equal("divSecondLevelAuth", Step(b));
@@ -175,7 +164,7 @@ public class LoginMasterTests(SiteHost site)
     [Fact]
     public void PhoneLogsInWithoutTheOneTimePasswordAndGoesToThePhonePages()
     {
-        var user = NewUser("LMPHONE1", "phone789", "update users set second_level_auth = true where user_id = 'LMPHONE1';");
+        var user = LoginTests.NewUser(site, "LMPHONE1", "phone789", "update users set second_level_auth = true where user_id = 'LMPHONE1';");
         var b = site.Browser().As("Mozilla/5.0 (iPhone; CPU iPhone OS 17_0 like Mac OS X) Mobile/15E148").Get(Master1);
         b = PostLogin(b, user, "phone789");
         Assert.Equal(302, b.Status);

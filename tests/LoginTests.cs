@@ -48,7 +48,7 @@ public class LoginTests(SiteHost site)
 
     internal static string LogonMessage(Browser b) => WebUtility.HtmlDecode(Regex.Match(b.Html, "<span id=\"lblLogonMsg\"[^>]*>([^<]*)</span>").Groups[1].Value);
 
-    static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
+    internal static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
 
     /// <summary>A user of its own for a test that changes a user's login state: client id, group HO, the given password.</summary>
     string NewUser(string clientId, string password, string extra = "") => NewUser(site, clientId, password, extra);

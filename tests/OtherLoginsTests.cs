@@ -17,15 +17,6 @@ public class OtherLoginsTests(SiteHost site)
     const string PGMaster = "/PGLoginMaster.aspx";
     const string Wallet = "/EndUser/frmLogin.aspx";
 
-    static string Md5Hex(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
-
-    string NewUser(string clientId, string password)
-    {
-        site.Sql($"delete from users where user_id = '{clientId}'; insert into users (user_id, group_id, user_code, group_code, user_name, password) " +
-                 $"values ('{clientId}', 'HO', '{clientId}', 'HO', 'Test user', '{Md5Hex(password)}');");
-        return clientId;
-    }
-
     // ---- the payment-gateway login master ----
 
     static Browser PGLogin(Browser b, string clientId, string password) =>
@@ -50,7 +41,7 @@ public class OtherLoginsTests(SiteHost site)
     [Fact]
     public void WrongPasswordOnThePaymentGatewayMasterShowsTheMessage()
     {
-        var user = NewUser("PGWRONG1", "right789");
+        var user = LoginTests.NewUser(site, "PGWRONG1", "right789");
         var b = PGLogin(site.Browser().Get(PGMaster), user, "wrong789");
         Assert.Equal("Incorrect Client ID or Password. Attempts left before the login is locked: 2.", PGMessage(b));
         Assert.DoesNotContain("OpenWindow(", b.Html);
@@ -69,7 +60,7 @@ public class OtherLoginsTests(SiteHost site)
     [Fact]
     public void SecondLoginOnThePaymentGatewayMasterAsksAndNoAndYesAnswer()
     {
-        var user = NewUser("PGTWICE1", "twice789");
+        var user = LoginTests.NewUser(site, "PGTWICE1", "twice789");
         PGLogin(site.Browser().Get(PGMaster), user, "twice789");
 
         var b = PGLogin(site.Browser().Get(PGMaster), user, "twice789");
@@ -129,7 +120,7 @@ public class OtherLoginsTests(SiteHost site)
     [Fact]
     public void WalletLoginFromASecondSessionTellsHomeTheFirstIsLoggedOut()
     {
-        site.Sql("insert into UserManagement (CLIENTID, PASSWORD) values ('WALLET2', '" + Md5Hex("TWICE789") + "')");
+        site.Sql("insert into UserManagement (CLIENTID, PASSWORD) values ('WALLET2', '" + LoginTests.Md5Hex("TWICE789") + "')");
         WalletLogin(site.Browser().Get(Wallet), "WALLET2", "twice789");
         var b = WalletLogin(site.Browser().Get(Wallet), "WALLET2", "twice789");
         Assert.Equal("/EndUser/frmHome.aspx?Status=Logout", b.Location);
