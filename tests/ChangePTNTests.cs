@@ -26,17 +26,11 @@ public class ChangePTNTests(SiteHost site)
     {
         var form = b.HiddenFields();
         var page = b.Url;
-        site.AddTestPage("TestFixtures/Captcha.aspx", """
-            <%@ Page Language="C#" EnableSessionState="True" %>
-            <script runat="server">
-                void Page_Load(object sender, EventArgs e) { Response.Write(Session["CaptchaImageText"]); }
-            </script>
-            """);
         form["btnSubmit"] = "Submit";
         form["ChangePTNUC$txtPTN"] = ptn;
         form["ChangePTNUC$txtNewPTN"] = newPtn;
         form["ChangePTNUC$txtConfirmPTN"] = confirm;
-        form["ChangePTNUC$txtCode"] = code ?? b.Get("/TestFixtures/Captcha.aspx").Html;
+        form["ChangePTNUC$txtCode"] = code ?? site.Captcha(b);
         return b.Post(page, form);
     }
 

@@ -20,21 +20,6 @@ public class ChangePasswordTests(SiteHost site)
         site.Sql($"select password = '{LoginTests.Md5Hex(password)}' from users where user_id = '{clientId}'") == "t";
 
     /// <summary>
-    /// The code of this session's captcha picture. The picture (~/JpegImage.aspx) draws the text the session keeps, so a
-    /// page of the test's own reads it from there.
-    /// </summary>
-    string Captcha(Browser b)
-    {
-        site.AddTestPage("TestFixtures/Captcha.aspx", """
-            <%@ Page Language="C#" EnableSessionState="True" %>
-            <script runat="server">
-                void Page_Load(object sender, EventArgs e) { Response.Write(Session["CaptchaImageText"]); }
-            </script>
-            """);
-        return b.Get("/TestFixtures/Captcha.aspx").Html;
-    }
-
-    /// <summary>
     /// Posts the change form now shown with the button, the fields typed and (unless the test types its own) the code
     /// of the captcha picture, read while the page waits, as a person reads it. The form posts to the page itself.
     /// </summary>
@@ -44,7 +29,7 @@ public class ChangePasswordTests(SiteHost site)
         var page = b.Url;
         form[button] = b.Value(button) ?? button;
         foreach (var (name, value) in fields) form[name] = value;
-        if (!form.ContainsKey(codeField)) form[codeField] = Captcha(b);
+        if (!form.ContainsKey(codeField)) form[codeField] = site.Captcha(b);
         return b.Post(page, form);
     }
 
@@ -141,11 +126,11 @@ public class ChangePasswordTests(SiteHost site)
     public void RefreshDrawsANewCaptchaAndBackReturnsToTheLogin()
     {
         var b = site.Browser().Get("/ChangePassword.aspx");
-        string first = Captcha(b);
+        string first = site.Captcha(b);
         b.Get("/ChangePassword.aspx");
         Submit(b, "btnRefresh", "txtCode", ("txtCode", ""));
         Assert.Equal(200, b.Status);
-        Assert.NotEqual(first, Captcha(b));
+        Assert.NotEqual(first, site.Captcha(b));
 
         b.Get("/ChangePassword.aspx").PostBack("btnBack");
         Assert.Equal(302, b.Status);

@@ -18,18 +18,6 @@ public class ForgotPasswordTests(SiteHost site)
         return LoginTests.NewUser(site, clientId, password, $"update users set email = '{email}'{qa} where user_id = '{clientId}';");
     }
 
-    /// <summary>The code of this session's captcha picture, which a page of the test's own reads from the session.</summary>
-    string Captcha(Browser b)
-    {
-        site.AddTestPage("TestFixtures/Captcha.aspx", """
-            <%@ Page Language="C#" EnableSessionState="True" %>
-            <script runat="server">
-                void Page_Load(object sender, EventArgs e) { Response.Write(Session["CaptchaImageText"]); }
-            </script>
-            """);
-        return b.Get("/TestFixtures/Captcha.aspx").Html;
-    }
-
     /// <summary>Posts the forgot-password form now shown with the captcha's code, read while the page waits (unless the test gives its own).</summary>
     Browser Forgot(Browser b, string clientId, string code = null, string question = null, string answer = null)
     {
@@ -42,7 +30,7 @@ public class ForgotPasswordTests(SiteHost site)
             form["ddlSecretQuest"] = question;
             form["txtSecretAns"] = answer;
         }
-        form["txtCode"] = code ?? Captcha(b);
+        form["txtCode"] = code ?? site.Captcha(b);
         return b.Post(action, form);
     }
 
