@@ -228,12 +228,9 @@ public class PayInResultTests3(SiteHost site)
 
 
 
-    Browser Payu(params (string name, string value)[] fields) =>
-        site.Browser().Post("/PaymentGateway/ResultPayu.aspx", fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
+    Browser Payu(params (string name, string value)[] fields) => site.Reply("ResultPayu.aspx", true, fields);
 
-    Browser Federal(bool post, string encresp) => post
-        ? site.Browser().Post("/PaymentGateway/ResultFederal.aspx", [new("encresp", encresp)])
-        : site.Browser().Get("/PaymentGateway/ResultFederal.aspx?encresp=" + WebUtility.UrlEncode(encresp));
+    Browser Federal(bool post, string encresp) => site.Reply("ResultFederal.aspx", post, ("encresp", encresp));
 
     // The bank's reply as the page reads it once decrypted; RESP_HASH is HMAC-SHA256 (hex) of PID|PRN|ITC|AMT|BID|PAID
     // under the bank's key in tbl_PGBankProductMapping.

@@ -157,9 +157,7 @@ public class PayInResultTests4(SiteHost site)
         return WebUtility.UrlEncode(Convert.ToBase64String(aes.EncryptEcb(Encoding.UTF8.GetBytes(fields), PaddingMode.PKCS7)));
     }
 
-    Browser RazorPay(params (string name, string value)[] fields) =>
-        site.Browser().Post("/PaymentGateway/ResponseUPIRazorPay.aspx", fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
+    Browser RazorPay(params (string name, string value)[] fields) => site.Reply("ResponseUPIRazorPay.aspx", true, fields);
 
-    Browser BackOffice(string xml) =>
-        site.Browser().Post("/PaymentGateway/BackofficeResult.aspx", [new("XML", xml)]);
+    Browser BackOffice(string xml) => site.Reply("BackofficeResult.aspx", true, ("XML", xml));
 }
