@@ -103,3 +103,14 @@ public sealed class Browser
         return this;
     }
 }
+
+/// <summary>Text read off a page's HTML, for the tests that share these readings.</summary>
+static class PageText
+{
+    /// <summary>The text of the span with this id, as the page printed it.</summary>
+    internal static string Label(Browser b, string id) => Regex.Match(b.Html, "<span id=\"" + id + "\"[^>]*>([^<]*)</span>").Groups[1].Value;
+
+    /// <summary>The text of the element with this id up to its first tag, decoded and trimmed.</summary>
+    internal static string Text(string html, string id) =>
+        WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + id + "\"[^>]*>([^<]*)<").Groups[1].Value).Trim();
+}

@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.PageText;
 
 namespace Site.Tests;
 
@@ -41,9 +42,6 @@ public class LookupChartTests(SiteHost site)
         foreach (var (name, value) in fields) form[name] = value;
         return Rows(b.PostBack("LookupUC$btnGO", form.Select(f => ("LookupUC$" + f.Key, f.Value)).ToArray()).Html, "LookupUC_ftgLookup");
     }
-
-    static string Text(string html, string id) =>
-        WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + id + "\"[^>]*>([^<]*)<").Groups[1].Value).Trim();
 
     [Fact]
     public void PhoneLookupGoListsTheMatchingScripsAndNoMatchShowsTheEmptyText()

@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.PageText;
 
 namespace Site.Tests;
 
@@ -11,8 +12,6 @@ public class MailBoxTests(SiteHost site)
     static string[] Mails(Browser b) =>
         Regex.Matches(b.Html, "<tr class=\"grd(?:Alt)?Rows stTxt\">(.*?)</tr>", RegexOptions.Singleline)
             .Select(m => Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(m.Groups[1].Value, "<[^>]+>", " ")), "\\s+", " ").Trim()).ToArray();
-
-    static string Label(Browser b, string id) => Regex.Match(b.Html, "<span id=\"" + id + "\"[^>]*>([^<]*)</span>").Groups[1].Value;
 
     [Fact]
     public void SeedClientsMailsAreListedTenAPageAndNarrowedBySubjectAndDates()

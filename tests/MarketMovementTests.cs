@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.PageText;
 
 namespace Site.Tests;
 
@@ -28,9 +29,6 @@ public class MarketMovementTests(SiteHost site)
                 .Select(c => WebUtility.HtmlDecode(c.Groups[1].Value).Trim()).ToArray())
             .Where(c => c.Length > 1)
             .ToList();
-
-    static string Text(string html, string id) =>
-        WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + id + "\"[^>]*>([^<]*)<").Groups[1].Value).Trim();
 
     // ---- the feed (164) ----
 

@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using static Site.Tests.PageText;
 
 namespace Site.Tests;
 
@@ -11,8 +12,6 @@ public class MyInfoTests(SiteHost site)
 {
     static Browser Tab(Browser b, string index) =>
         b.PostBack(null, ("__EVENTTARGET", "MnuMyInfo"), ("__EVENTARGUMENT", index));
-
-    static string Label(Browser b, string id) => Regex.Match(b.Html, "<span id=\"" + id + "\"[^>]*>([^<]*)</span>").Groups[1].Value;
 
     static string[] Cells(Browser b, string grid) =>
         Regex.Matches(Regex.Match(b.Html, "<table[^>]*id=\"" + grid + "\".*?</table>", RegexOptions.Singleline).Value, "<td[^>]*>([^<]*)</td>")

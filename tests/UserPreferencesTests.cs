@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using static Site.Tests.PageText;
 
 namespace Site.Tests;
 
@@ -26,8 +27,6 @@ public class UserPreferencesTests(SiteHost site)
     static string[] Options(Browser b, string name) =>
         Regex.Matches(Regex.Match(b.Html, "<select[^>]*name=\"" + name + "\".*?</select>", RegexOptions.Singleline).Value, "<option[^>]*>([^<]*)</option>")
             .Select(m => m.Groups[1].Value).ToArray();
-
-    static string Label(Browser b, string id) => Regex.Match(b.Html, "<span id=\"" + id + "\"[^>]*>([^<]*)</span>").Groups[1].Value;
 
     string Kept(string clientId, string column) =>
         site.Sql($"select p.{column} from user_preferences p join users u on u.id = p.user_id where u.user_id = '{clientId}'");
