@@ -221,7 +221,7 @@ namespace LORVETRO.PaymentGateway
         /// <summary>An active bank's row: name, request page, hand-over and whether it holds funds; null for none.</summary>
         private static DataRow Bank(string bankId)
         {
-            DataTable table = Query("select sBankName, sRequestPage, sHandOver, bHoldFunds from tbl_PGBankMaster where sBankId = @bank and bActive",
+            DataTable table = PGData.Query("select sBankName, sRequestPage, sHandOver, bHoldFunds from tbl_PGBankMaster where sBankId = @bank and bActive",
                 new NpgsqlParameter("bank", bankId));
             return table.Rows.Count > 0 ? table.Rows[0] : null;
         }
@@ -229,37 +229,21 @@ namespace LORVETRO.PaymentGateway
         /// <summary>The client's active accounts with their bank's name (only the one account when accountNo is given).</summary>
         private static DataTable Accounts(string clientId, string accountNo)
         {
-            return Query("select u.*, b.sBankName from user_bank_master u join tbl_PGBankMaster b on b.sBankId = u.bank_id "
+            return PGData.Query("select u.*, b.sBankName from user_bank_master u join tbl_PGBankMaster b on b.sBankId = u.bank_id "
                 + "where upper(u.cid1) = upper(@client) and u.active and (@account::text is null or u.bank_account_no = @account::text) order by u.id",
-                new NpgsqlParameter("client", clientId), new NpgsqlParameter("account", (object)accountNo ?? DBNull.Value));
+                new NpgsqlParameter("client", clientId), PGData.Param("account", accountNo));
         }
 
         /// <summary>Records the pending request and gives its reference.</summary>
         private string RecordRequest(string bankId, User user, string account, decimal amount, string currency)
         {
-            DataTable table = Query("insert into tbl_PGBankRequest (sTxnRefNo, sBankId, sProductId, sGroupId, sFromCustId, sFromAccountNo, nAmount, sCurrency) "
+            DataTable table = PGData.Query("insert into tbl_PGBankRequest (sTxnRefNo, sBankId, sProductId, sGroupId, sFromCustId, sFromAccountNo, nAmount, sCurrency) "
                 + "values ('PG' || nextval('seq_PGTxnRefNo'), @bank, @product, @group, @client, @account, @amount, @currency) returning sTxnRefNo",
                 new NpgsqlParameter("bank", bankId), new NpgsqlParameter("product", hdProduct.Value),
                 new NpgsqlParameter("group", user.GroupId), new NpgsqlParameter("client", user.UserId),
                 new NpgsqlParameter("account", account), new NpgsqlParameter("amount", amount),
                 new NpgsqlParameter("currency", currency));
             return Convert.ToString(table.Rows[0][0]);
-        }
-
-        private static DataTable Query(string sql, params NpgsqlParameter[] parameters)
-        {
-            DataTable table = new DataTable();
-            using (NpgsqlConnection connection = new NpgsqlConnection(GenericConfigManager.PG_CONN_STRING))
-            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
-            {
-                command.Parameters.AddRange(parameters);
-                connection.Open();
-                using (NpgsqlDataReader reader = command.ExecuteReader())
-                {
-                    table.Load(reader);
-                }
-            }
-            return table;
         }
     }
 }
