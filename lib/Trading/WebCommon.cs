@@ -1,8 +1,8 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.Text;
+using LORVETRO.TradingBL;
 using Npgsql;
 
 namespace Trading
@@ -71,7 +71,7 @@ namespace Trading
         /// <summary>Is the text the token of a scrip of the BSE cash segment (a BSE scrip code).</summary>
         public static bool IsBseSymbol(string strToken)
         {
-            DataTable table = Read("select 1 from scrip_master s join market_segments m using (segment_id) "
+            DataTable table = DBUtils.Table("select 1 from scrip_master s join market_segments m using (segment_id) "
                 + "where m.exchange = 'BSE' and s.token::text = @token limit 1", new NpgsqlParameter("token", strToken ?? string.Empty));
             return table.Rows.Count > 0;
         }
@@ -82,7 +82,7 @@ namespace Trading
         /// </summary>
         public static DataTable getExchangeTableColumnVisibility(int iExchange)
         {
-            DataTable rows = Read("select column_name, visible from bestfive_columns where mapped_segment_id = @exchange order by column_name",
+            DataTable rows = DBUtils.Table("select column_name, visible from bestfive_columns where mapped_segment_id = @exchange order by column_name",
                 new NpgsqlParameter("exchange", iExchange));
             DataTable permissions = new DataTable();
             foreach (DataRow row in rows.Rows)
@@ -100,20 +100,7 @@ namespace Trading
                 iToken = -1;
             }
             NpgsqlParameter token = new NpgsqlParameter("token", iToken);
-            return Read(QuoteSql, token, new NpgsqlParameter("segment", iSegmentId));
-        }
-
-        private static DataTable Read(string strSql, params NpgsqlParameter[] parameters)
-        {
-            DataTable table = new DataTable();
-            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
-            using (NpgsqlCommand command = new NpgsqlCommand(strSql, connection))
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
-            {
-                command.Parameters.AddRange(parameters);
-                adapter.Fill(table);
-            }
-            return table;
+            return DBUtils.Table(QuoteSql, token, new NpgsqlParameter("segment", iSegmentId));
         }
     }
 }
