@@ -23,8 +23,7 @@ namespace LORVETRO.GenericBL.BusinessLogic
         /// </summary>
         public DataSet GetUserMailPreference(int intUserID)
         {
-            Execute(EnsureRow, intUserID);
-            return Fill(
+            return Fill(EnsureRow +
                 "select mail_preference as \"CMMailPreference\" from user_preferences where user_id = @user; " +
                 "select email as \"EMail\" from users where id = @user; " +
                 "select user_id as \"UserId\", user_name as \"UserName\" from users where id = @user",
@@ -78,8 +77,7 @@ namespace LORVETRO.GenericBL.BusinessLogic
         /// </summary>
         public DataSet GetUserProductTypeList(int intUserID, int intTemplateId)
         {
-            Execute(EnsureRow, intUserID);
-            string sql = "select cash_product, fo_product, report_product, segment_code, banner from user_preferences where user_id = @user";
+            string sql = EnsureRow + "select cash_product, fo_product, report_product, segment_code, banner from user_preferences where user_id = @user";
             for (int list = 1; list <= 7; list++)
             {
                 sql += "; select description as \"Description\", symbol as \"Symbol\" from product_types where list_no = " + list + " order by position";
@@ -117,8 +115,7 @@ namespace LORVETRO.GenericBL.BusinessLogic
         /// <summary>Table 0 the exchange smart order routing prefers for the user (SOREligible: NSE or BSE).</summary>
         public DataSet GetUserSORPreference(int intUserID, int intTemplateId)
         {
-            Execute(EnsureRow, intUserID);
-            return Fill("select sor_eligible as \"SOREligible\" from user_preferences where user_id = @user", intUserID);
+            return Fill(EnsureRow + "select sor_eligible as \"SOREligible\" from user_preferences where user_id = @user", intUserID);
         }
 
         public void UpdateUserSORPreference(int intUserID, string strSOREligible, int intTemplateId)
@@ -150,8 +147,7 @@ namespace LORVETRO.GenericBL.BusinessLogic
         /// </summary>
         public DataRow GetUserPreferences(int intUserID)
         {
-            Execute(EnsureRow, intUserID);
-            return Fill(
+            return Fill(EnsureRow +
                 "select p.two_side_column, p.banned_scrip_alert, p.online_msg_mode, u.info_page_prefered, " +
                 "coalesce(s.segment_id, 0) as segment_id, coalesce(s.exchange, '') as exchange " +
                 "from user_preferences p join users u on u.id = p.user_id " +
