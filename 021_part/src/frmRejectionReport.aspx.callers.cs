@@ -20,11 +20,6 @@ public partial class IPO_frmRejectionReport
             return;
         }
         DataTable dtReport = dsReport.Tables[0];
-        string[] columns = new string[dtReport.Columns.Count];
-        for (int i = 0; i < columns.Length; i++)
-        {
-            columns[i] = dtReport.Columns[i].ColumnName;
-        }
-        clsExceltoPDF.WriteTableToExcel(dtReport, Response, Convert.ToString(Session["FileName"]), columns);
+        clsExceltoPDF.WriteTableToExcel(dtReport, Response, Convert.ToString(Session["FileName"]));
     }
 }

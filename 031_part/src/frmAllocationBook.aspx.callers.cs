@@ -87,11 +87,6 @@ public partial class IPO_frmAllocationBook
             return;
         }
         DataTable dtRows = dv.ToTable();
-        string[] columns = new string[dtRows.Columns.Count];
-        for (int i = 0; i < columns.Length; i++)
-        {
-            columns[i] = dtRows.Columns[i].ColumnName;
-        }
-        clsExceltoPDF.WriteTableToExcel(dtRows, Response, "IPOAllocationBook.xls", columns);
+        clsExceltoPDF.WriteTableToExcel(dtRows, Response, "IPOAllocationBook.xls");
     }
 }

@@ -11,6 +11,17 @@ namespace LORVETRO.GenericBL
     /// <summary>Sends a table's columns to the browser as an Excel (tab-separated text) or PDF download.</summary>
     public static class clsExceltoPDF
     {
+        /// <summary>All the table's columns, in their order, as the overload below writes them.</summary>
+        public static void WriteTableToExcel(DataTable table, HttpResponse response, string strFileName)
+        {
+            string[] columns = new string[table.Columns.Count];
+            for (int i = 0; i < columns.Length; i++)
+            {
+                columns[i] = table.Columns[i].ColumnName;
+            }
+            WriteTableToExcel(table, response, strFileName, columns);
+        }
+
         /// <summary>The columns named, in that order: their names on the first line, then a line a row.</summary>
         public static void WriteTableToExcel(DataTable table, HttpResponse response, string strFileName, string[] columns)
         {
