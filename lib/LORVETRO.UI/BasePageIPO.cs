@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text;
 using System.Web.UI.WebControls;
 using FT.CRUFKL.BL;
 using LORVETRO.GenericBL;
@@ -60,29 +59,11 @@ namespace LORVETRO.UI
 
         /// <summary>
         /// Sends the rows to the browser as an Excel sheet (tab-separated text, a line of column names first) named
-        /// after the title, and ends the page; blnInline shows it in the browser instead of saving it.
+        /// after the title, and ends the page. The sheet is always an attachment: every caller passes blnInline false.
         /// </summary>
         protected void ExportToExcel(DataTable dtData, bool blnInline, string strTitle)
         {
-            StringBuilder text = new StringBuilder();
-            for (int i = 0; i < dtData.Columns.Count; i++)
-            {
-                text.Append(i == 0 ? string.Empty : "\t").Append(dtData.Columns[i].ColumnName);
-            }
-            text.Append("\r\n");
-            foreach (DataRow row in dtData.Rows)
-            {
-                for (int i = 0; i < dtData.Columns.Count; i++)
-                {
-                    text.Append(i == 0 ? string.Empty : "\t").Append(Convert.ToString(row[i]));
-                }
-                text.Append("\r\n");
-            }
-            Response.Clear();
-            Response.ContentType = "application/vnd.ms-excel";
-            Response.AddHeader("Content-Disposition", (blnInline ? "inline" : "attachment") + "; filename=" + strTitle.Replace(' ', '_') + ".xls");
-            Response.BinaryWrite(Encoding.UTF8.GetBytes(text.ToString()));
-            Response.End();
+            clsExceltoPDF.WriteTableToExcel(dtData, Response, strTitle.Replace(' ', '_') + ".xls");
         }
     }
 }
