@@ -563,10 +563,12 @@ public partial class MF_frmOrderEntry
         ctlBox.Style["display"] = strDisplay;
     }
 
-    /// <summary>The exchanges kept (mf_exchanges): nExchangeCode, sExchangeName.</summary>
+    /// <summary>The exchanges kept (mf_exchanges), read once a request: nExchangeCode, sExchangeName.</summary>
+    private DataTable m_dtExchanges;
+
     private DataTable Exchanges()
     {
-        return MFManager.GetSchemeFilters(0, string.Empty, ConString).Tables[0];
+        return m_dtExchanges ?? (m_dtExchanges = MFManager.GetSchemeFilters(0, string.Empty, ConString).Tables[0]);
     }
 
     /// <summary>The code of the exchange of that name; 0 when there is none.</summary>
