@@ -11,8 +11,7 @@ namespace MFTransactionEngineBL
         public SearchSchemeORS GetSearchSchemes(SearchSchemeOM objSearchSchemeOM)
         {
             SearchSchemeORS objORS = new SearchSchemeORS();
-            int intCount = MFManager.GetRecordCount(null, null, null, null, null, null, null, 1, 0, 2, null, null, null, null, null, 0, 0, 0);
-            objORS.Merge(MFManager.SearchSchemes(null, null, null, null, null, null, null, 1, 0, 2, null, null, null, null, null, 0, 0, 0, 0, intCount));
+            objORS.Merge(MFManager.SearchSchemes(null, null, null, null, null, null, null, 1, 0, 2, null, null, null, null, null, 0, 0, 0, 0, int.MaxValue));
             return objORS;
         }
 
