@@ -33,7 +33,7 @@ public partial class UserControls_SmartOrderRoutingUC : BaseUserControl
             selOrder.Items.Insert(1, new ListItem("Sell", ""));
             BindProductTypes();
             ITimerServer iTimer = getRemoteObject();
-            string sResult = iTimer.GetImmediateSmartRoutingDetails(GetUserId());
+            string sResult = ImmediateSmartRoutingDetails;
             DataSet ds = new DataSet();
             // "FAILURE" is the reply the timer service gives in place of routing details; on it
             // every label keeps its markup value.

@@ -5,7 +5,15 @@ public partial class UserControls_SmartOrderRoutingUC
     /// <summary>How the user's orders are routed, for the script: IMMEDIATE when the user has an immediate routing window, else DELAYED.</summary>
     protected string strSORPReference
     {
-        get { return getRemoteObject().GetImmediateSmartRoutingDetails(GetUserId()).Split(',')[2] != "0" ? "IMMEDIATE" : "DELAYED"; }
+        get { return ImmediateSmartRoutingDetails.Split(',')[2] != "0" ? "IMMEDIATE" : "DELAYED"; }
+    }
+
+    private string m_strImmediateSmartRoutingDetails;
+
+    /// <summary>The routing timer's reply for the user (GetImmediateSmartRoutingDetails), asked once a request: Page_Load and the markup read it.</summary>
+    protected string ImmediateSmartRoutingDetails
+    {
+        get { return m_strImmediateSmartRoutingDetails ?? (m_strImmediateSmartRoutingDetails = getRemoteObject().GetImmediateSmartRoutingDetails(GetUserId())); }
     }
 
     protected global::System.Web.UI.HtmlControls.HtmlTableCell BuyExch;
