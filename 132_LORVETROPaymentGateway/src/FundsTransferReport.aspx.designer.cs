@@ -49,7 +49,8 @@ namespace LORVETRO.PaymentGateway
             Request.ValidateInput();
         }
 
-        private void BuildControlTree()
+        /// <summary>The page's tree; a page of another layout on this class (262's FundsTransferReportA) builds its own instead.</summary>
+        protected virtual void BuildControlTree()
         {
             Controls.Add(new LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
             Controls.Add(BuildHead());

@@ -14,25 +14,12 @@ namespace ASP
     /// </summary>
     public class paymentgateway_fundstransferreporta_aspx : LORVETRO.PaymentGateway.FundsTransferReport
     {
-        #region "Page Events"
-        /// <summary>
-        /// The tree has to exist before Page_Load runs, because the base class touches these
-        /// controls on the first request.
-        /// </summary>
-        protected override void FrameworkInitialize()
-        {
-            base.FrameworkInitialize();
-            // The base (132's FundsTransferReport) builds its own page's tree; this page's tree takes its place.
-            Controls.Clear();
-            BuildControlTree();
-            // Request validation is switched on here, so later reads of Form, QueryString or
-            // Cookies throw if they carry markup-like input.
-            Request.ValidateInput();
-        }
-        #endregion
-
         #region Layout
-        private void BuildControlTree()
+        /// <summary>
+        /// Built in place of 132's tree by the base's FrameworkInitialize (before Page_Load runs, because the base class
+        /// touches these controls on the first request), which then switches request validation on.
+        /// </summary>
+        protected override void BuildControlTree()
         {
             // Theme may only be set up to PreInit, and FrameworkInitialize runs before that.
             // Moving this later throws. The grid's SkinID "PGFTCustGrid" is looked up in this
