@@ -9,7 +9,9 @@ FCGI_PORT=${FCGI_PORT:-9000}
 RUN_DIR=${RUN_DIR:-/tmp/site-run}
 export MONO_IOMAP=all
 "$top/host/db.sh"
-sed -i "s/Host=127.0.0.1;Port=[0-9]*;/Host=127.0.0.1;Port=${PG_PORT:-5433};/" "$SITE_DIR/web.config"
+# The database settings name PG_PORT, and the site's own addresses (its stand-ins, simulators, hand-overs) SITE_PORT.
+sed -i -e "s/Host=127.0.0.1;Port=[0-9]*;/Host=127.0.0.1;Port=${PG_PORT:-5433};/" \
+    -e "s/127\.0\.0\.1\([:^]\)[0-9][0-9]*/127.0.0.1\1$SITE_PORT/g" "$SITE_DIR/web.config"
 mkdir -p "$RUN_DIR" "$SITE_DIR/Logs"
 "$top/host/stop.sh" >/dev/null 2>&1 || true
 nohup fastcgi-mono-server4 --applications=/:"$SITE_DIR" --socket=tcp:127.0.0.1:"$FCGI_PORT" \

@@ -29,9 +29,7 @@ public sealed class SiteHost : IDisposable
         BaseUrl = $"http://127.0.0.1:{port}";
         string site = Path.Combine(dir, "site");
         Copy(Environment.GetEnvironmentVariable("SITE_BUILD") ?? Path.Combine(Root, "site"), site);
-        string config = Path.Combine(site, "web.config");
-        // host/start.sh points the database settings at PG_PORT itself.
-        File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1:8080", $"127.0.0.1:{port}"));
+        // host/start.sh points the copy's web.config at PG_PORT and SITE_PORT itself.
         env = new()
         {
             ["SITE_DIR"] = site, ["SITE_PORT"] = port.ToString(), ["FCGI_PORT"] = fcgi.ToString(),
