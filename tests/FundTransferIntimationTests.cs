@@ -24,6 +24,7 @@ public class FundTransferIntimationTests(SiteHost site)
         var b = Submit(client);
         Assert.Equal(200, b.Status);
         Assert.Equal(Setting("FundTransSuccessMsg1"), Shown(b, "lblSuccessMsg"));
+        Assert.Contains("<div id=\"SuccessDiv\" class=\"box pA2\" style=\"display:block;\">", b.Html);
         Assert.Equal("2|SUBMIT|INS|CWS", site.Sql($"select mode || '|' || param2 || '|' || trancode || '|' || source from tbl_FundTransIntimation where client_id = '{client}'"));
 
         b = Submit(client);
@@ -39,5 +40,6 @@ public class FundTransferIntimationTests(SiteHost site)
         var b = Submit(clientId);
         Assert.Equal(Setting("FundTransErrMsg1"), Shown(b, "lblErrMsg"));
         Assert.Equal("", Shown(b, "lblSuccessMsg"));
+        Assert.Contains("<div id=\"SuccessDiv\" class=\"box pA2\" style=\"display:none\">", b.Html);
     }
 }

@@ -119,6 +119,7 @@ public partial class OfflineFundTrans : System.Web.UI.Page
                 {
                     lblSuccessMsg.Text = configReader.ReadConfig("system", "FundTransSuccessMsg1");
                     lblSuccessMsg.Visible = true;
+                    SuccessDiv.Style.Add("display", "block");
                 }
                 else if (objFundData.ErrorCode.Substring(0,5) == "ER002")
                 {

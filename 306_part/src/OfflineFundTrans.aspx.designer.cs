@@ -9,4 +9,5 @@ public partial class OfflineFundTrans
     protected global::System.Web.UI.WebControls.Label lblErrMsg;
     protected global::System.Web.UI.WebControls.Label lblSuccessMsg;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divValidations;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl SuccessDiv;
 }
