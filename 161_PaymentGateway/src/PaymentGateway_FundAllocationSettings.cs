@@ -114,6 +114,7 @@ public partial class PaymentGateway_FundAllocationSettings : LORVETRO.PaymentGat
         {
             FundTransfers.FundAllocationSetting_UpdMoveUp(selectedIndex);
         }
+        hidUpdFunSettings.Value = hidUpdKeys.Value = "Y";
 
         IxbeTor.PaymentGateway.FundAllocationSettingsService objSettings = new IxbeTor.PaymentGateway.FundAllocationSettingsService();
 
