@@ -72,22 +72,28 @@ public class PaymentGatewayAdminTests(SiteHost site)
         Assert.Contains(lines, l => l.StartsWith("CLIENT1\tEquity Cash\t1000.00\tPGA0001\tHDFCS2S\tPay In\t0\t"));
     }
 
-    [Fact]
-    public void TransferReportDateSearchWithAnEmptyDateShowsItsMessage()
+    [Theory]
+    [InlineData("FundsTransferReport.aspx", "rdoSearch", "rdoSearch_1")]
+    [InlineData("FundsTransferReportA.aspx", "ddlType", "D")]
+    public void TransferReportDateSearchWithAnEmptyDateShowsItsMessage(string page, string search, string byDate)
     {
-        var b = Admin("FundsTransferReport.aspx").PostBack("btnSubmit", ("rdoSearch", "rdoSearch_1"), ("rdoStatus", "2"),
-            ("txtFromDate$txtDate", ""), ("txtToDate$txtDate", Day(0)));
+        var b = Admin(page).PostBack("btnSubmit", (search, byDate), ("txtFromDate$txtDate", ""), ("txtToDate$txtDate", Day(0)));
         Assert.Matches("<span id=\"lblErrorMsg\"[^>]*>Please enter the From and To dates.</span>", b.Html);
     }
 
     [Fact]
-    public void TransferReportOnTheOtherLayoutListsTheSuccessfulTransfers()
+    public void TransferReportOnTheOtherLayoutSearchesByItsTypeDatesAndStatus()
     {
         var b = Admin("FundsTransferReportA.aspx");
         Assert.Contains("Funds Transfer Report');", b.Html);
-        var rows = Grid(b.PostBack("btnSubmit", ("ddlType", "A"), ("ddlTrxnType", "2")), "dgfundstransferreport");
+        string[] Refs(params (string, string)[] fields) => Grid(b.PostBack("btnSubmit", fields), "dgfundstransferreport").Select(r => r[3]).ToArray();
+        (string, string)[] twoDays = [("ddlType", "D"), ("txtFromDate$txtDate", Day(-8)), ("txtToDate$txtDate", Day(-7))];
+        Assert.Equal(["PGA0003", "PGA0002"], Refs([.. twoDays, ("ddlTrxnType", "2")]));
+        Assert.Equal(["PGA0002"], Refs([.. twoDays, ("ddlTrxnType", "1")]));
+
+        var rows = Grid(b.PostBack("btnSubmit", ("ddlType", "A"), ("ddlTrxnType", "1")), "dgfundstransferreport");
         Assert.NotEmpty(rows);
-        Assert.All(rows, r => Assert.Equal("Success", r[7]));
+        Assert.All(rows, r => Assert.Equal("Failure", r[7]));
     }
 
     [Fact]
@@ -101,17 +107,19 @@ public class PaymentGatewayAdminTests(SiteHost site)
 
         b.PostBack(null, ("gvFASettings$ctl02$imgMoveDown.x", "1"), ("gvFASettings$ctl02$imgMoveDown.y", "1"));
         Assert.Equal(["Equity Cash", "Equity Derivatives", "Currency Derivatives"], Products());
-        b.PostBack(null, ("gvFASettings$ctl03$imgMoveUp.x", "1"), ("gvFASettings$ctl03$imgMoveUp.y", "1"));
-        Assert.Equal(["Equity Derivatives", "Equity Cash", "Currency Derivatives"], Products());
+        b.PostBack(null, ("gvFASettings$ctl04$imgMoveUp.x", "1"), ("gvFASettings$ctl04$imgMoveUp.y", "1"));
+        Assert.Equal(["Equity Cash", "Currency Derivatives", "Equity Derivatives"], Products());
 
-        b.PostBack("btnSubmit", ("hidUpdFunSettings", "Y"), ("hidUpdKeys", "Y"), ("hFAUserID", "FA1"), ("hdIPAddress", "127.0.0.9"),
+        b.PostBack("btnSubmit", ("hFAUserID", "FA1"), ("hdIPAddress", "127.0.0.9"),
             ("gvFASettings$ctl02$txtFromEpin", "1001"), ("gvFASettings$ctl02$txtToEpin", "1999"), ("gvFASettings$ctl02$chkActive", "on"),
             ("gvFASettings$ctl03$chkActive", "on"));
         Assert.Contains(">Record Updated Successfully</td>", b.Html);
-        Assert.Equal("2|1001|1999|t|ADMIN1|127.0.0.9\n1|||t|ADMIN1|127.0.0.9\n3|||f|ADMIN1|127.0.0.9",
+        Assert.Equal("1|1001|1999|t|ADMIN1|127.0.0.9\n3|||t|ADMIN1|127.0.0.9\n2|||f|ADMIN1|127.0.0.9",
             site.Sql("select s.nProductCode || '|' || sFromEpin || '|' || sToEpin || '|' || bActive::char || '|' || sModifiedBy || '|' || sModifiedIP " +
                      "from tbl_PGFundAllocationSettings s join users u on u.id = s.nUserId where u.user_id = 'ADMIN1' order by nPriority"));
         Assert.Equal("_25000.0000000|FA1", site.Sql("select sBalanceKey || '|' || sFAUserId from tbl_PGFundAllocationSettings where nProductCode = 2"));
+        b.Get("/PaymentGateway/FundAllocationSettings.aspx");
+        Assert.Equal(["Equity Cash", "Currency Derivatives", "Equity Derivatives"], Products());
     }
 
     [Fact]

@@ -36,6 +36,18 @@ namespace ASP
             Controls.Add(new LiteralControl("\r\n</body>\r\n</html>\r\n"));
         }
 
+        /// <summary>
+        /// The base's handlers search by its hidden radios: before they run, these take the type (All "A", Date "D")
+        /// and the status (ddlTrxnType's values are rdoStatus's) that this layout shows.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            rdoSearch_0.Checked = ddlType.SelectedValue == "A";
+            rdoSearch_1.Checked = !rdoSearch_0.Checked;
+            rdoStatus.SelectedValue = ddlTrxnType.SelectedValue;
+            base.OnLoad(e);
+        }
+
         private HtmlHead BuildHead()
         {
             HtmlHead head = new HtmlHead("head");
