@@ -86,11 +86,28 @@ public class LoginTests(SiteHost site)
         Assert.Contains("name=\"hidEncryptPwd\"", b.Html);
     }
 
+    /// <summary>Opens the menu page that the other products' window (/NetNetAllied.aspx) now shown frames.</summary>
+    static Browser MenuFrame(Browser b, string src)
+    {
+        Assert.Equal(src, WebUtility.HtmlDecode(Regex.Match(b.Html, "<iframe id=\"fraMenu\"[^>]*src=\"([^\"]*)\"").Groups[1].Value));
+        return b.Get(src);
+    }
+
     [Fact]
-    public void UserOfTheOtherProductsOnlyGetsTheirWindow()
+    public void UserOfTheOtherProductsOnlyGetsTheirWindowWhereIPODietOpensTheIPOMenu()
     {
         var b = LogIn(site, "ALLIED1", "allied789");
         Assert.Contains("OpenWindow('/NetNetAllied.aspx','hMainALLIED1')", b.Html);
+        MenuFrame(b.Get("/NetNetAllied.aspx"), "/Menu.aspx?Allied=Y");
+        Assert.Contains("var strNetNetAllied = 'Y';", b.Html);
+
+        b.Get("/IPO/IPODiet.aspx?FromSL=1").Follow();
+        MenuFrame(b, "/Menu.aspx?Allied=Y&MenuId=201&SubMenuId=MenuUC1_DivLvl2_557&FromSL=1");
+        Assert.Contains("var strMenuId = '201';", b.Html);
+        Assert.Contains("<div id=\"MenuUC1_DivLvl1_201\" class=\"lvl1 sel\"><span>IPO</span><div id=\"MenuUC1_DivLvl2_557\" class=\"lvl2\">" +
+                        "<a class=\"lnkTxt\" href=\"/IPO/frmBondList.aspx\">Bond List</a>", b.Html);
+        b.Get("/IPO/frmBondList.aspx");
+        Assert.Contains("NHAIB1", PaymentGatewayAdminTests.Grid(b, "grdBond").Single());
     }
 
     [Fact]
