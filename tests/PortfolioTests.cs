@@ -7,7 +7,7 @@ namespace Site.Tests;
 /// The personal portfolio (issue 38): transactions added on 195's /PMS/frmAddTransaction.aspx (served too as
 /// /PMS/frmAddTrade.aspx, where the holding summary's link leads) and the holdings of 256's /PMS/frmHoldingSummary.aspx,
 /// both on ~/PMS/PMSMaster.master (db/750_pms.sql; today's NSE RELIANCE last price 2945.50, TCS 4120.00); and the
-/// template preview of 095's /Trading/TemplateView.aspx.
+/// template preview of 095's /Trading/TemplateView.aspx, shown by /Trading/PreviewDisplay.aspx.
 /// </summary>
 [Collection("site")]
 public class PortfolioTests(SiteHost site)
@@ -122,21 +122,17 @@ public class PortfolioTests(SiteHost site)
     // ---- template preview ----
 
     [Fact]
-    public void RefreshWithTheHiddenFieldsBuildsThePreviewAndGoesToPreviewDisplay()
+    public void RefreshWithTheHiddenFieldsBuildsThePreviewThatPreviewDisplayShows()
     {
-        site.AddTestPage("TestFixtures/TemplatePreview.aspx", """
-            <%@ Page Language="C#" %>
-            <script runat="server">void Page_Load(object s, EventArgs e) { Response.Write(Session["PrevNo"] + "|" + Session["templateView"]); }</script>
-            """);
         var b = site.Browser().Get("/Trading/TemplateView.aspx");
         b.PostBack("btnRefresh", ("hidScripDet", "RELIANCE^EQ^1^2885"), ("hidProfName", "Default"), ("hidProfId", "1"), ("hidTempName", "Equity"));
         Assert.Equal(302, b.Status);
         Assert.Equal("/Trading/PreviewDisplay.aspx", b.Location);
-        var preview = b.Get("/TestFixtures/TemplatePreview.aspx").Html;
-        Assert.StartsWith("1|<STYLE>", preview);
+        var preview = Regex.Match(b.Follow().Html, "<div id=\"divPreview\">(.*)</div>", RegexOptions.Singleline).Groups[1].Value;
+        Assert.StartsWith("<STYLE>.prv1 ", preview);
         Assert.Contains("<CAPTION>Equity</CAPTION>", preview);
         Assert.Contains("<TD>RELIANCE</TD><TD>EQ</TD><TD>2885</TD><TD>2945.50</TD>", preview);
-        Assert.DoesNotContain("\r\n", preview);
+        Assert.DoesNotContain("\n", preview);
 
         // Scrip details without their parts build nothing.
         b.Get("/Trading/TemplateView.aspx").PostBack("btnRefresh", ("hidScripDet", "RELIANCE"), ("hidTempName", "Equity"));
