@@ -5,7 +5,8 @@ namespace Site.Tests;
 
 /// <summary>
 /// The messages and notices a client reads (issue 38): the exchanges' messages (165 /Reports/ExchangeMessages.aspx), the
-/// broker's messages (190 /Tablet/BrokerMessagesTablet.aspx) and the addendum notice popup (321 /Reports/NoticeDisplay.aspx).
+/// broker's messages (190 /Tablet/BrokerMessagesTablet.aspx, and /Reports/BrokerMessages.aspx, the trading window's tab)
+/// and the addendum notice popup (321 /Reports/NoticeDisplay.aspx).
 /// Seeds: db/750_messages_notices.sql (NSE messages 1, 3 and 30 hours old, one MCX message 10 hours old; three broker
 /// messages, one of them CLIENT1's; two active notices). CLIENT1 may see NSE, NSEFO, BSE, MCX, NSE-OTS and NSECDS.
 /// </summary>
@@ -86,6 +87,18 @@ public class MessagesNoticesTests(SiteHost site)
         // Page 2: the user's oldest two and the two to every user; not CLIENT1's own.
         b.PostBack(null, ("__EVENTTARGET", "FTReportGridUC1$gvReport"), ("__EVENTARGUMENT", "Page$2"));
         Assert.Equal("Message 10|Message 11|Our dealing desk is open from 09:00 to 15:45.|" +
+            "The trading site will be down for maintenance on Sunday from 08:00 to 12:00.", Messages(b));
+    }
+
+    [Fact]
+    public void TheTradingWindowsBrokerMessageTabListsTheUsersAndEveryonesMessages()
+    {
+        var b = Client().Get("/Trading/NetNet.aspx");
+        var tab = Regex.Match(b.Html, "id=\"aBrokerMessage\"[^>]*LoadMessages\\('([^']*)'\\)").Groups[1].Value;
+        b.Get(new Uri(new Uri(b.Url), tab).ToString());
+        Assert.Equal(200, b.Status);
+        Assert.Equal(new[] { "Time", "Subject", "Message" }, Grid(b)[0]);
+        Assert.Equal("Your margin is below the required level; please add funds.|Our dealing desk is open from 09:00 to 15:45.|" +
             "The trading site will be down for maintenance on Sunday from 08:00 to 12:00.", Messages(b));
     }
 
