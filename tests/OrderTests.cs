@@ -70,9 +70,10 @@ public class OrderTests(SiteHost site)
         Assert.Contains($"name=\"chkOrder\" value=\"{open}\"", b.Html);         // only open orders can be picked
         Assert.DoesNotContain($"name=\"chkOrder\" value=\"{traded}\"", b.Html);
 
-        site.AddTestPage("Tests/TradeBookHost.aspx", "<%@ Page Language=\"C#\" %><%@ Register Src=\"~/UserControls/TradeBookUC.ascx\" "
-            + "TagName=\"TradeBookUC\" TagPrefix=\"uc\" %><html><body><form runat=\"server\"><uc:TradeBookUC ID=\"TB\" runat=\"server\" /></form></body></html>");
-        var trades = Text(b.Get("/Tests/TradeBookHost.aspx").Html);
+        // the navigator's Trade Book node opens the trade book
+        b.Get("/Navigator.aspx").PostBack(null, ("__EVENTTARGET", "Navigator1$tvsidemenu"), ("__EVENTARGUMENT", "sel|3"));
+        Assert.Equal("/Trading/TradeBook.aspx", b.Location);
+        var trades = Text(b.Follow().Html);
         Assert.Matches($"\\d+ {traded} NSE SBIN Buy 10 812.6000", trades);
         Assert.DoesNotContain($" {open} ", trades);
     }

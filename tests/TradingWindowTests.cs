@@ -104,12 +104,18 @@ public class TradingWindowTests(SiteHost site)
     [Fact]
     public void SelectingANodeOpensItsPageAndANodeWithoutOneStays()
     {
-        var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get("/Navigator.aspx");
-        b.PostBack(null, ("__EVENTTARGET", "Navigator1$tvsidemenu"), ("__EVENTARGUMENT", "sel|5_0"));
-        Assert.Equal(302, b.Status);
-        Assert.Equal("/Reports/OrderMessages.aspx", b.Location);
+        var b = LoginTests.LogIn(site, "CLIENT1", "client789");
+        // by the nodes' places in the tree: Messages > Order Messages, MarketWatch, Profile, Reports > Limits Set, Funds View
+        foreach (var (node, page) in new[] { ("5_0", "/Reports/OrderMessages.aspx"), ("1", "/Trading/MarketWatch.aspx"),
+            ("4", "/Trading/ProfileMain.aspx"), ("7_0", "/Reports/LimitsSet.aspx"), ("7_3", "/Reports/FundsView.aspx") })
+        {
+            b.Get("/Navigator.aspx").PostBack(null, ("__EVENTTARGET", "Navigator1$tvsidemenu"), ("__EVENTARGUMENT", "sel|" + node));
+            Assert.Equal(302, b.Status);
+            Assert.Equal(page, b.Location);
+        }
 
-        b.Get("/Navigator.aspx").PostBack(null, ("__EVENTTARGET", "Navigator1$tvsidemenu"), ("__EVENTARGUMENT", "sel|1"));
+        // Reports > Net Position
+        b.Get("/Navigator.aspx").PostBack(null, ("__EVENTTARGET", "Navigator1$tvsidemenu"), ("__EVENTARGUMENT", "sel|7_1"));
         Assert.Equal(200, b.Status);
         Assert.Contains("Navigator1_tblMktStatus", b.Html);
     }

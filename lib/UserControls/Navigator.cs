@@ -22,12 +22,17 @@ public class UserControls_Navigator : System.Web.UI.UserControl
     private static readonly Dictionary<string, string> NodePages = new Dictionary<string, string>
     {
         { "1", "~/Trading/OrderEntry.aspx" },
+        { "2", "~/Trading/MarketWatch.aspx" },
         { "3", "~/Trading/OrderBook.aspx" },
+        { "4", "~/Trading/TradeBook.aspx" },
+        { "5", "~/Trading/ProfileMain.aspx" },
         { "Order Messages", "~/Reports/OrderMessages.aspx" },
         { "Exchange Messages", "~/Reports/ExchangeMessages.aspx" },
         { "Market Movement", "~/Trading/MarketMovement.aspx" },
         { "Graph", "~/Chart/HTMLChart.aspx" },
         { "Security Info", "~/Trading/SecurityInfo.aspx" },
+        { "Limits Set", "~/Reports/LimitsSet.aspx" },
+        { "Funds View", "~/Reports/FundsView.aspx" },
         { "Options Calculator", "~/Trading/OptionValueCalculator.aspx" },
         { "My Preferences", "~/Trading/UserPreferences.aspx" }
     };
