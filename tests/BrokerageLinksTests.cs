@@ -8,7 +8,7 @@ namespace Site.Tests;
 /// <summary>
 /// An order's brokerage and charges (151 /BrokerageDetails.aspx through stp_CalculateBrokerageAndStatutoryCharges and
 /// the rates of db/750_brokerage.sql), the useful links per device (051 /Trading/Links.aspx), the tablet's membership
-/// page (231), the message page (237 /Message.aspx) and the limit bar control (069 ~/UserControls/TLimit.ascx).
+/// page (231), the message page (237 /Message.aspx) and the limit bar (069 TLimit.ascx on /Reports/LimitBar.aspx).
 /// NSE delivery: brokerage 0.3 %, STT 0.1 % both ways, transaction 0.00297 %, SEBI 10 a crore, stamp 0.015 % on buys,
 /// DP 15.93 on sells, GST 18 %.
 /// </summary>
@@ -128,30 +128,18 @@ public class BrokerageLinksTests(SiteHost site)
     [Fact]
     public void TheLimitBarIsToScaleOfItsCell()
     {
-        site.AddTestPage("TestFixtures/TLimit.aspx", """
-            <%@ Page Language="C#" %>
-            <%@ Register Src="~/UserControls/TLimit.ascx" TagName="TLimit" TagPrefix="uc" %>
-            <script runat="server">
-                void Page_Load(object s, EventArgs e)
-                {
-                    T1.Limit = double.Parse(Request.QueryString["l"]);
-                    T1.TotalLimit = double.Parse(Request.QueryString["t"]);
-                    T1.DisplayText = "Used";
-                    T1.Show();
-                }
-            </script>
-            <html><body><form runat="server"><uc:TLimit ID="T1" runat="server" /></form></body></html>
-            """);
+        var b = LoginTests.LogIn(site, "CLIENT1", "client789");
         string Bar(string limit, string total)
         {
-            var b = site.Browser().Get($"/TestFixtures/TLimit.aspx?l={limit}&t={total}");
-            Assert.Contains("<span id=\"T1_lText\">Used</span>", b.Html);
-            return Regex.Match(b.Html, "id=\"T1_pnl\" style=\"[^\"]*width:([^;\"]*)").Groups[1].Value + " " +
-                Regex.Match(b.Html, "<span id=\"T1_LLimitText\">([^<]*)</span>").Groups[1].Value;
+            b.Get($"/Reports/LimitBar.aspx?Limit={limit}&TotalLimit={total}&DisplayText=Used");
+            Assert.Contains("<span id=\"TLimit1_lText\">Used</span>", b.Html);
+            return Regex.Match(b.Html, "id=\"TLimit1_pnl\" style=\"[^\"]*width:([^;\"]*)").Groups[1].Value + " " +
+                Regex.Match(b.Html, "<span id=\"TLimit1_LLimitText\">([^<]*)</span>").Groups[1].Value;
         }
         Assert.Equal("18px 30 of 200", Bar("30", "200"));
         Assert.Equal("5px 5 of 200", Bar("5", "200"));
         Assert.Equal("120px 300 of 200", Bar("300", "200"));
         Assert.Equal("0px 0 of 1", Bar("-4", "0"));
+        Assert.Equal("0px 0 of 200", Bar("3O", "200"));       // a limit that is no number counts as 0
     }
 }
