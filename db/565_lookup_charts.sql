@@ -25,3 +25,8 @@ create table user_indices
 insert into user_indices (user_code, mapped_segment_id, index_token)
 values ('CLIENT1', 1, 26000),
        ('CLIENT1', 3, 1);
+
+-- The caption of the lookups' symbol check (the key REVSymbolFormat of 188's and 039's markup), as the phone's
+-- lookup (235) and the order boxes (150, 210) word it.
+insert into tbl_Messages (sKind, sCode, sText) values
+    ('CAPTION', 'REVSymbolFormat', 'Please enter Symbol in proper format.Only alphabets, numbers, characters ''&'', ''*'' and ''-'' allowed');

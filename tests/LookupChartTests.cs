@@ -5,10 +5,11 @@ using static Site.Tests.PageText;
 namespace Site.Tests;
 
 /// <summary>
-/// Scrip lookups (the phone's /LBS/LookupM.aspx on LookupMUC, 100 and 235; the desktop LookupUC, 188; the tablet
-/// LookupUCTablet, 039), the charts (/LBS/ChartM.aspx with the chart server's stand-in, 326; /Chart/HTMLChart.aspx, 302;
-/// /Trading/RetracementParam.aspx, 310), the index picker (/Trading/ExchangeList.aspx, 241 and 137), the scrip search
-/// and quick quote boxes (243, 221) and the streaming client's pages (/SLCommunicator.aspx 266, /Trading/TestBCast.aspx
+/// Scrip lookups (the phone's /LBS/LookupM.aspx on LookupMUC, 100 and 235; the desktop /Trading/Lookup.aspx on LookupUC,
+/// 188; the tablet LookupUCTablet, 039, on the order screen), the charts (/LBS/ChartM.aspx with the chart server's
+/// stand-in, 326; /Chart/HTMLChart.aspx, 302; /Trading/RetracementParam.aspx, 310), the index picker
+/// (/Trading/ExchangeList.aspx, 241 and 137), the scrip search (243, on the DP holdings) and quick quote box (221,
+/// /Trading/GetQuote.aspx) and the streaming client's pages (/SLCommunicator.aspx 266, /Trading/TestBCast.aspx
 /// 041, /Trading/Diagnostics.aspx 295). CLIENT1 follows NIFTY 50 and SENSEX (db/565_lookup_charts.sql).
 /// </summary>
 [Collection("site")]
@@ -87,58 +88,57 @@ public class LookupChartTests(SiteHost site)
         Assert.Equal("", string.Join(",", Lookup(b, ("DDLMarket", "2"), ("txtExpdate", "31FEB2027")).Where(r => r.Length > 1).Select(r => r[2])));
     }
 
-    /// <summary>A page that embeds the lookups, the scrip search and the quick quote box, which no joined page embeds.</summary>
-    string HostPage()
+    [Fact]
+    public void DesktopLookupListsAQuoteSymbolClearHidesTheResultAndABadSymbolIsRefused()
     {
-        site.AddTestPage("TestFixtures/LookupHosts.aspx", """
-            <%@ Page Language="C#" %>
-            <%@ Register Src="~/UserControls/LookupUC.ascx" TagName="Lookup" TagPrefix="uc" %>
-            <%@ Register Src="~/UserControls/LookupUCTablet.ascx" TagName="LookupTablet" TagPrefix="uc" %>
-            <%@ Register Src="~/UserControls/ScripSearchUC.ascx" TagName="ScripSearch" TagPrefix="uc" %>
-            <%@ Register Src="~/UserControls/GetQuote.ascx" TagName="GetQuote" TagPrefix="uc" %>
-            <html><body><form id="frmHosts" runat="server">
-            <uc:Lookup ID="Desk" runat="server" /><uc:LookupTablet ID="Tab" runat="server" />
-            <uc:ScripSearch ID="Search" runat="server" /><uc:GetQuote ID="Quote" runat="server" />
-            </form></body></html>
-            """);
-        return "/TestFixtures/LookupHosts.aspx";
+        var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get("/Trading/Lookup.aspx?quoteSymbol=sbin");
+        Assert.Equal(200, b.Status);
+        Assert.Contains("<option value=\"3\">BSE</option>", b.Html);
+        Assert.Equal(new[] { "NSE", "SBIN", "3045" }, Assert.Single(Rows(b.Html, "LookupUC_ftgLookup"))[..3]);
+
+        b.PostBack("LookupUC$btnClear");
+        Assert.DoesNotContain("id=\"LookupUC_divResult\"", b.Html);
+        Assert.Equal("", b.Value("LookupUC$txtSymbol"));
+
+        b.PostBack("LookupUC$btnGO", ("LookupUC$txtSymbol", "R$"));
+        Assert.Contains("Please enter Symbol in proper format", b.Html);
     }
 
     [Fact]
-    public void DesktopAndTabletLookupsRenderAndTheTabletsClearHidesTheResult()
+    public void TheOrderScreensTabletLookupClearHidesTheResult()
     {
-        var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get(HostPage());
+        var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get("/Trading/OrderEntry.aspx");
+        Assert.Contains("id=\"LookupUC_divResult\"", b.Html);
+        b.PostBack("LookupUC$btnClear");
         Assert.Equal(200, b.Status);
-        Assert.Contains("id=\"Desk_txtSymbol\"", b.Html);
-        Assert.Contains("id=\"Desk_divResult\"", b.Html);
-        Assert.Contains("id=\"Tab_divResult\"", b.Html);
-
-        b.PostBack("Tab$btnClear");
-        Assert.Equal(200, b.Status);
-        Assert.DoesNotContain("id=\"Tab_divResult\"", b.Html);
-        Assert.Contains("id=\"Desk_divResult\"", b.Html);
+        Assert.DoesNotContain("id=\"LookupUC_divResult\"", b.Html);
     }
 
     [Fact]
-    public void ScripSearchSwitchesBetweenSymbolAndIsinAndGetQuoteListsTheExchanges()
+    public void ScripSearchSwitchesBetweenSymbolAndIsin()
     {
-        var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get(HostPage());
-        Assert.Equal("1", b.Value("Search$hidflag"));
+        var b = LoginTests.LogIn(site, "DEMAT1", "demat789").Get("/DPGateway/DPHoldingViewM.aspx");
+        Assert.Equal("1", b.Value("ScripSearchUC$hidflag"));
+        b.PostBack(null, ("__EVENTTARGET", "ScripSearchUC$rdSelection"), ("ScripSearchUC$rdSelection", "ISIN"));
+        Assert.Equal("2", b.Value("ScripSearchUC$hidflag"));
+        b.PostBack(null, ("__EVENTTARGET", "ScripSearchUC$rdSelection"), ("ScripSearchUC$rdSelection", "SYS"));
+        Assert.Equal("1", b.Value("ScripSearchUC$hidflag"));
+    }
+
+    [Fact]
+    public void GetQuoteListsTheExchangesKeepsTheChoiceAndItsOrderButtonGoesToOrderEntry()
+    {
+        var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get("/Trading/GetQuote.aspx");
         Assert.Equal(new[] { "Select", "NSE", "BSE", "MCX", "NCDEX" },
-            Regex.Matches(Regex.Match(b.Html, "name=\"Quote\\$selExchange\".*?</select>", RegexOptions.Singleline).Value, ">([^<]+)</option>")
+            Regex.Matches(Regex.Match(b.Html, "name=\"GetQuote\\$selExchange\".*?</select>", RegexOptions.Singleline).Value, ">([^<]+)</option>")
                 .Select(m => m.Groups[1].Value));
 
-        b.PostBack(null, ("__EVENTTARGET", "Search$rdSelection"), ("Search$rdSelection", "ISIN"));
-        Assert.Equal("2", b.Value("Search$hidflag"));
-        b.PostBack(null, ("__EVENTTARGET", "Search$rdSelection"), ("Search$rdSelection", "SYS"));
-        Assert.Equal("1", b.Value("Search$hidflag"));
-
         // the exchange list posts back on a change and keeps the choice; the order button goes to order entry
-        b.PostBack(null, ("__EVENTTARGET", "Quote$selExchange"), ("Quote$selExchange", "3"));
+        b.PostBack(null, ("__EVENTTARGET", "GetQuote$selExchange"), ("GetQuote$selExchange", "3"));
         Assert.Contains("<option selected=\"selected\" value=\"3\">MCX</option>", b.Html);
-        b.PostBack(null, ("Quote$ImageButton1.x", "1"), ("Quote$ImageButton1.y", "1"));
+        b.PostBack(null, ("GetQuote$ImageButton1.x", "1"), ("GetQuote$ImageButton1.y", "1"));
         Assert.Equal(302, b.Status);
-        Assert.EndsWith("/TestFixtures/OrderEntry.aspx", b.Location);
+        Assert.Equal("/Trading/OrderEntry.aspx", b.Location);
     }
 
     [Fact]

@@ -7,7 +7,7 @@ public class _Lookup : LORVETRO.BasePage
 {
     protected ASP.usercontrols_headermuc_ascx HUC;
     protected System.Web.UI.WebControls.ValidationSummary vsLookup;
-    protected ASP.usercontrols_lookupmuc_ascx LookupUC;
+    protected UserControls_LookupUC LookupUC;
     protected ASP.usercontrols_pagemenumuc_ascx PMUC;
     protected ASP.usercontrols_footermuc_ascx FUC;
     protected System.Web.UI.HtmlControls.HtmlInputHidden hidSelToken;
