@@ -165,13 +165,36 @@ public class OrderTests(SiteHost site)
         b.PostBack("btnYes");
         Assert.Contains($"Order {first} cancelled", Text(b.Html));
         Assert.Equal("Cancelled|Open", Order(first, "status") + "|" + Order(second, "status"));
-        Assert.Matches($"{first} \\d+ NSE SBIN EQ Buy LIMIT .* Cancelled", Text(b.Html));
+        Assert.Matches($"{first} \\d+ NSE SBIN EQ Buy LIMIT DELIVERY 1 0 0 780.0000 .* Cancelled", Text(b.Html));   // nothing pending
 
         // the filters: the open orders only
         b.PostBack("btnSubmit", ("cmbExchange", "NSE"), ("txtSymbol", "sbin"), ("cmbStatus", "Open"), ("cmbProductType", ""),
             ("txtExchOrdNo", ""), ("cmbOrderType", "LIMIT"));
         Assert.Contains($" {second} ", Text(b.Html));
         Assert.DoesNotContain($" {first} ", Text(b.Html));
+    }
+
+    [Fact]
+    public void AnotherUsersCancelOrModifyLeavesTheOrderAndItsBookAlone()
+    {
+        var b = Client();
+        long orderNo = OrderNo(Place(b, Order("NSE", "SBIN", "B", "LIMIT", "7", "790")));
+        const string columns = "quantity, pending_qty, price, status, reject_reason, updated_at";
+        string before = Order(orderNo, columns);
+
+        var other = LoginTests.LogIn(site, LoginTests.NewUser(site, "ORDERS2", "orders789",
+            "update users set login_allowed = '1,2,3', exchanges_allowed = '1,2,3,5' where user_id = 'ORDERS2';"), "orders789");
+        other.Get("/Trading/OrderBook.aspx").PostBack("btnCancelOrders", ("chkOrder", orderNo.ToString()));
+        other.PostBack("btnYes");
+        Assert.Contains($"Order {orderNo}: No such order: {orderNo}", Text(other.Html));
+        other.Get(Entry + "?OrderNo=" + orderNo).PostBack("btnModify", ("hidOrderNo", orderNo.ToString()), ("txtModQty", "14"),
+            ("txtModPrice", "791"), ("txtModTrigPrice", "0"), ("txtModDiscQty", "0"));
+        Assert.Contains($"No such order: {orderNo}", Text(other.Html));
+
+        Assert.Equal(before, Order(orderNo, columns));
+        var book = Text(b.Get("/Trading/OrderBook.aspx").Html);
+        Assert.Matches($"{orderNo} \\d+ NSE SBIN EQ Buy LIMIT DELIVERY 7 7 0 790.0000 .* Open", book);
+        Assert.DoesNotContain("No such order", book);
     }
 
     [Fact]

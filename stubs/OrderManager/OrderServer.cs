@@ -94,7 +94,7 @@ namespace OrderManager
                 }
                 if (reason.Length > 0)
                 {
-                    return Refuse(connection, orderNo, reason);
+                    return Refuse(connection, user, orderNo, reason);
                 }
                 AddMessage(connection, orderNo, user.UserId, "Order modified", Open);
                 return new OrderResult { Accepted = true, OrderNo = orderNo, Status = Match(connection, orderNo, scrip) };
@@ -108,11 +108,11 @@ namespace OrderManager
             {
                 string orderType;
                 string reason = FindOrder(connection, user, orderNo, out orderType) == null ? "No such order: " + orderNo
-                    : Update(connection, orderNo, "update orders set status = 'Cancelled', reject_reason = '', updated_at = now() "
+                    : Update(connection, orderNo, "update orders set status = 'Cancelled', pending_qty = 0, reject_reason = '', updated_at = now() "
                         + "where order_no = @no and status = 'Open'");
                 if (reason.Length > 0)
                 {
-                    return Refuse(connection, orderNo, reason);
+                    return Refuse(connection, user, orderNo, reason);
                 }
                 AddMessage(connection, orderNo, user.UserId, "Order cancelled", Cancelled);
                 return new OrderResult { Accepted = true, OrderNo = orderNo, Status = Cancelled };
@@ -368,14 +368,15 @@ namespace OrderManager
             }
         }
 
-        /// <summary>Keeps why a modify or cancel of an order was refused on the order, and answers it.</summary>
-        private static OrderResult Refuse(NpgsqlConnection connection, long orderNo, string reason)
+        /// <summary>Keeps why a modify or cancel of an order was refused on the order, when it is the user's own, and answers it.</summary>
+        private static OrderResult Refuse(NpgsqlConnection connection, User user, long orderNo, string reason)
         {
             using (NpgsqlCommand command = new NpgsqlCommand("update orders set reject_reason = @reason where order_no = @no "
-                + "returning status", connection))
+                + "and upper(user_id) = upper(@user) returning status", connection))
             {
                 command.Parameters.AddWithValue("reason", reason.Length > 200 ? reason.Substring(0, 200) : reason);
                 command.Parameters.AddWithValue("no", orderNo);
+                command.Parameters.AddWithValue("user", user.UserId);
                 return new OrderResult { OrderNo = orderNo, Status = Convert.ToString(command.ExecuteScalar()), Reason = reason };
             }
         }
