@@ -282,6 +282,14 @@ public class MarketWatchProfileTests(SiteHost site)
     }
 
     [Fact]
+    public void TheTickerNamesTheDefaultProfile()
+    {
+        var b = Client().Get("/Ticker.aspx");
+        Assert.Contains("var strDefaultProfId = '2';", b.Html);
+        Assert.Contains("var strDefaultProfileName = 'Tech';", b.Html);
+    }
+
+    [Fact]
     public void TheDesktopMarketWatchSendsAUserWhoDoesNotStreamHome()
     {
         // The market watch's code keeps it for streaming logins (LOGIN_MODE 2); the site refreshes (LOGIN_MODE 1).

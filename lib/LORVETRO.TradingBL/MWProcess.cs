@@ -10,10 +10,10 @@ namespace LORVETRO.TradingBL
     /// <summary>The market watch's work for the controls beside it (296 TickerUC) and in it (UserControls_MarketWatchUC).</summary>
     public static class MWProcess
     {
-        /// <summary>The user's market-watch profiles (User.GetProfileList: ProfileName, ProfileId, TemplateName); null for no user.</summary>
+        /// <summary>The user's market-watch profiles (User.GetProfileList: ProfileName, ProfileId, TemplateName), the default one first; null for no user.</summary>
         public static DataTable getMarketWatchProfiles(User user)
         {
-            return user == null ? null : user.GetProfileList();
+            return user == null ? null : user.GetProfileList(true);
         }
 
         /// <summary>

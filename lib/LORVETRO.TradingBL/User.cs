@@ -151,15 +151,15 @@ namespace LORVETRO.TradingBL
 
         /// <summary>
         /// The user's market-watch profiles (tbl_MWProfile of UserInfo.OCProfileDBConString) in the order of their
-        /// ids: ProfileName, ProfileId, TemplateName ("-1": the default template).
+        /// ids, with bDefaultFirst the default one first: ProfileName, ProfileId, TemplateName ("-1": the default template).
         /// </summary>
-        public DataTable GetProfileList()
+        public DataTable GetProfileList(bool bDefaultFirst = false)
         {
             DataTable table = new DataTable();
             using (NpgsqlConnection connection = new NpgsqlConnection(UserInfo.OCProfileDBConString))
             using (NpgsqlCommand command = new NpgsqlCommand("select sProfileName as \"ProfileName\", "
                 + "nProfileId::varchar as \"ProfileId\", sTemplateName as \"TemplateName\" from tbl_MWProfile "
-                + "where upper(sUserCode) = upper(@userCode) order by nProfileId", connection))
+                + "where upper(sUserCode) = upper(@userCode) order by " + (bDefaultFirst ? "bDefault desc, " : "") + "nProfileId", connection))
             using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
             {
                 command.Parameters.AddWithValue("userCode", UserCode);
