@@ -100,11 +100,9 @@ public class MarketWatchProfileTests(SiteHost site)
         b.PostBack("btnSave", ("ProfileUC$txtProfName", "Metals"), ("ProfileUC$hidScripDet", "1|2885,2|35001,9|999"),
             ("ProfileUC$ddlTemplate", "Compact"));
         Assert.Equal(new[] { "Banks|1|-1", "Tech|2|Intraday", "Metals|3|Compact" }, Profiles(b.Html));
+        Assert.Single(Regex.Matches(b.Html, "<form "));     // the list alone, after the transfer
         Assert.Equal("1:2885,2:35001", Scrips(3));    // a scrip the master lacks is left out
 
-        // Pages that go on from a Server.Transfer caught by their own catch (Exception) are asked for afresh: on a newly
-        // started site Mono at times loses the abort that ends the transferring page, which then renders its own form
-        // after the next page's, and a post back from there would carry both pages' fields.
         b.Get(List).PostBack(null, ("__EVENTTARGET", "grdProfileMain$ctl03$lnkEdit"), ("__EVENTARGUMENT", ""));
         Assert.Equal("2", b.Value("ProfileUC$hidProfId"));
         Assert.Equal("Tech", b.Value("ProfileUC$txtProfName"));
@@ -119,6 +117,18 @@ public class MarketWatchProfileTests(SiteHost site)
         Assert.Equal(new[] { "Banks|1|-1", "Tech2|2|-1", "Metals|3|Compact" }, Profiles(b.Html));
         Assert.Equal("3:532540,1:1594", Scrips(2));
         Assert.Equal("2", Stored("select nProfileId from tbl_MWProfile where sUserCode = 'MWATCH1' and bDefault"));
+    }
+
+    [Fact]
+    public void TenEditsInARowEachAnswerTheProfilePageAlone()
+    {
+        var b = Client();
+        for (int i = 0; i < 10; i++)       // Server.Transfer in the list's catch (Exception): the list renders nothing after
+        {
+            b.Get(List).PostBack(null, ("__EVENTTARGET", "grdProfileMain$ctl03$lnkEdit"), ("__EVENTARGUMENT", ""));
+            Assert.Equal("Tech", b.Value("ProfileUC$txtProfName"));
+            Assert.Single(Regex.Matches(b.Html, "<form "));
+        }
     }
 
     [Fact]
