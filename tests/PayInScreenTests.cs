@@ -83,15 +83,15 @@ public class PayInScreenTests(SiteHost site)
     }
 
     [Theory]
-    [InlineData("rdLien", "Hold till ")]
+    [InlineData("rdLien", "Hold till 31-12-2030")]
     [InlineData("rdUnlien", "Release")]
-    public void HoldBankAccountShowsHoldOrReleaseAndLandsOnS2SHoldRequest(string mode, string description)
+    public void HoldBankAccountShowsHoldOrReleaseAndLandsOnS2SHoldRequestWithTheExpiryChosen(string mode, string description)
     {
         var b = Screen().PostBack(null, Choice("HDFCS2S", HdfcAccount, "", ("__EVENTTARGET", "ddlBankacct")));
         Assert.Contains("id=\"trLienUnLien\"", b.Html);
         Assert.Contains("id=\"trExpiryDate\"", b.Html);
 
-        b.PostBack("btnAdd", Choice("HDFCS2S", HdfcAccount, "2500", ("HoldRelease", mode)));
+        b.PostBack("btnAdd", Choice("HDFCS2S", HdfcAccount, "2500", ("HoldRelease", mode), ("DateTimePickerUC1$txtDate", "31-12-2030")));
         Assert.Equal("/PaymentGateway/S2SHoldRequest.aspx", b.Location);
         b.Follow();
         string txn = b.Value("TXNREFNO");
@@ -102,7 +102,7 @@ public class PayInScreenTests(SiteHost site)
         Assert.Equal(txn, b.Value("TRANSACTIONID"));
         Assert.Equal("CLIENT1", b.Value("HOLDCUSTID"));
         Assert.Equal(HdfcAccount, b.Value("HOLDACCTNO"));
-        Assert.StartsWith(description, b.Value("HOLDDESC"));
+        Assert.Equal(description, b.Value("HOLDDESC"));
         Assert.Equal("2500", b.Value("AMOUNT"));
         Assert.Equal("INR", b.Value("CURRENCY"));
     }

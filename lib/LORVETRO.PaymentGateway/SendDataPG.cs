@@ -164,7 +164,7 @@ namespace LORVETRO.PaymentGateway
                 request.FromCustomerId = user.UserId;
                 request.FromAccountNo = account;
                 request.Description = (bool)bank["bHoldFunds"]
-                    ? (rdLien.Checked ? "Hold till " + DateTime.Today.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture) : "Release")
+                    ? (rdLien.Checked ? "Hold till " + DateTimePickerUC1.Text : "Release")
                     : "Pay-in " + txnRefNo;
                 request.Amount = amount;
                 request.Currency = currency;
