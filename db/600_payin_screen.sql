@@ -8,7 +8,10 @@
 --   (null: the screen does not hand a request to the bank, and says so); sHandOver: how the page gets the request:
 --   BANKREQUEST = a LORVETRO.PG.SendRequest.BankRequest in Session["bankrequest"] (172 ProcessBillDesk, 240
 --   S2SHoldRequest), SESSION = the session keys 202 RequestTechAdv reads (CRN, OrderAmount, PRN, cname, addr1, addr2,
---   city, pin, state, country, mail, phone, mobile, txtudf1-3, checksum); bHoldFunds: the bank holds (liens) the funds
+--   city, pin, state, country, mail, phone, mobile, txtudf1-3, checksum), QUERY = the query string sQuery, in which
+--   the screen puts for each {NAME} the request's value (TXN reference, AMOUNT, CURRENCY, CLIENT id, ACCOUNT, PRODUCT,
+--   VPA the UPI address checked, DATE now as dd/MM/yyyy HH:mm:ss), else the setting PG_<sBankId>_<NAME>, URL-encoded
+--   (%26 in sQuery is an & inside a value); bHoldFunds: the bank holds (liens) the funds
 --   in the client's account, so the screen asks hold or release and shows the hold's expiry.
 --   The bank's address, return address, application and agency ids are the settings PG_<sBankId>_URL,
 --   PG_<sBankId>_RETURN_URL, PG_<sBankId>_APPID and PG_<sBankId>_AGENCYID (web.config).
@@ -21,13 +24,47 @@
 
 alter table tbl_PGBankMaster
     add column sRequestPage varchar(100),
-    add column sHandOver    varchar(12) check (sHandOver in ('BANKREQUEST', 'SESSION')),
+    add column sHandOver    varchar(12) check (sHandOver in ('BANKREQUEST', 'SESSION', 'QUERY')),
+    add column sQuery       varchar(500),
     add column bHoldFunds   boolean not null default false;
 
 update tbl_PGBankMaster set sRequestPage = 'ProcessBillDesk.aspx', sHandOver = 'BANKREQUEST' where sBankId = 'BILL';
 update tbl_PGBankMaster set sRequestPage = 'S2SHoldRequest.aspx', sHandOver = 'BANKREQUEST', bHoldFunds = true
  where sBankId = 'HDFCS2S';
 update tbl_PGBankMaster set sRequestPage = 'RequestTechAdv.aspx', sHandOver = 'SESSION' where sBankId = 'TechView';
+
+-- The request pages of issues 8 and 15 that read the query string, each with the fields its code reads (merchant id
+-- NETNETPG; Atom's UPI login is its test merchant's, as in db/610_atom.sql). The banks' flags (MD P, CG Y, USER_LANG_ID
+-- 001, UserType 1, AppType corporate, STATFLG and REQTYPE H, Atom's ttype and txnStage) are those the pages' tests give;
+-- Kotak's EncData, IOB's reqjson and CBI's param, which code that no part holds would seal, carry the fields plain.
+-- Atom's token (316 looks it up by tempTxnId) comes from a call to Atom that no part makes: a new request has none.
+update tbl_PGBankMaster b set sRequestPage = q.page, sHandOver = 'QUERY', sQuery = q.query
+  from (values
+    ('INDUSIND', 'RequestIndusInd.aspx', 'IndusIndUrl={URL}&BankId=INDUSIND&MD=P&PID=NETNETPG&ITC={CLIENT}&PRN={TXN}&AMT={AMOUNT}'
+        || '&CRN={CURRENCY}&RU={RETURN_URL}&CG=Y&USER_LANG_ID=001&UserType=1&AppType=corporate'),
+    ('TMB', 'RequestTMB.aspx', 'TMBUrl={URL}&MD=P&PID=NETNETPG&AMT={AMOUNT}&ITC={CLIENT}&CRN={CURRENCY}&PRN={TXN}&CG=Y'
+        || '&USER_LANG_ID=001&UserType=1&AppType=corporate&RU={RETURN_URL}'),
+    ('AXIS', 'RequestAxis.aspx', 'AxisUrl={URL}&RU={RETURN_URL}&qs=PID=NETNETPG%26PRN={TXN}%26ITC={CLIENT}%26AMT={AMOUNT}%26CRN={CURRENCY}'),
+    ('CORP', 'RequestCorporation.aspx', 'CORPURL={URL}&MerCD=NETNETPG&CustID={CLIENT}&OTC={TXN}&AMT={AMOUNT}&MD=P&TT=1'),
+    ('UCOHOLDSYNC', 'RequestUCOHoldSync.aspx', 'BankId=UCO&USER_LANG_ID=001&AppType=corporate&UserType=1&CG=Y&MD=P&PID=NETNETPG'
+        || '&ITC={CLIENT}&PRN={TXN}&AMT={AMOUNT}&DMT={AMOUNT}&ACT={ACCOUNT}&ClientCode={CLIENT}&CRN={CURRENCY}&RU={RETURN_URL}&REQTYPE=H'),
+    ('PNBDIRECT', 'RequestPNBDirect.aspx', 'BankUrl={URL}&RU={RETURN_URL}&ProductId={PRODUCT}'
+        || '&QS=PID=NETNETPG%26PRN={TXN}%26ITC={CLIENT}%26AMT={AMOUNT}%26CRN={CURRENCY}'),
+    ('KOTAK', 'RequestKotak.aspx', 'KotakUrl={URL}&MerchantId=NETNETPG'
+        || '&EncData=PRN={TXN}%26ITC={CLIENT}%26AMT={AMOUNT}%26CRN={CURRENCY}%26RU={RETURN_URL}'),
+    ('FED', 'RequestFederal.aspx', 'BankURL={URL}&ProductId={PRODUCT}&BankId=FED&MD=P&PID=NETNETPG&PRN={TXN}&ITC={CLIENT}'
+        || '&AMT={AMOUNT}&CRN={CURRENCY}&USER_LANG_ID=001&STATFLG=H&UserType=1&AppType=corporate&CG=Y&RU={RETURN_URL}'),
+    ('UPIATOM', 'RequestUPIATOM.aspx', 'atomurl={URL}&login=197&pass=Test@123&ttype=NBFundTransfer&prodid=NSE&amt={AMOUNT}'
+        || '&txncurr={CURRENCY}&txnscamt=0&clientcode={CLIENT}&txnid={TXN}&date={DATE}&custacc={VPA}&mdd=UP&ru={RETURN_URL}'),
+    ('YES', 'RequestYES.aspx', 'YesBankUrl={URL}&fldClientCode={CLIENT}&fldMerchCode=NETNETPG&fldClientAcctNo={ACCOUNT}'
+        || '&fldTxnCurr={CURRENCY}&fldTxnAmt={AMOUNT}&fldTxnScAmt=0.00&fldMerchRefNbr={TXN}&fldDatTimeTxn={DATE}&MD=P&RU={RETURN_URL}'),
+    ('IOB', 'RequestIOB.aspx', 'ioburl={URL}&reqjson={"merchantId":"NETNETPG","txnRefNo":"{TXN}","amount":"{AMOUNT}",'
+        || '"clientCode":"{CLIENT}","returnUrl":"{RETURN_URL}"}'),
+    ('CBIHOLD', 'RequestCBI.aspx', 'CBIBankUrl={URL}&param=PID=NETNETPG%26PRN={TXN}%26ITC={CLIENT}%26AMT={AMOUNT}%26CRN={CURRENCY}'
+        || '%26RU={RETURN_URL}'),
+    ('ATOM', 'RequestAtom.aspx', 'atomurl={URL}&ttype=NBFundTransfer&tempTxnId={TXN}&txnStage=1'))
+    as q (bank, page, query)
+ where b.sBankId = q.bank;
 
 create sequence seq_PGTxnRefNo start 10000001;
 
@@ -57,6 +94,16 @@ insert into user_bank_master (cid1, bank_id, bank_account_no, holder_name, addre
      'Maharashtra', 'India', 'client1@example.com', '02222000000', '9800000001'),
     ('CLIENT1', 'ICI', '000401234567', 'Trading Client', '1 Market Road', 'Fort', 'Mumbai', '400001',
      'Maharashtra', 'India', 'client1@example.com', '02222000000', '9800000001');
+
+-- PAYIN1 (password payin789), a client with accounts at YES Bank and UCO Bank, whose simulators (258 TestYES,
+-- 181 DPGateway/TEST) the request pages post to.
+insert into users (user_id, group_id, user_code, group_code, user_name, password, is_admin, login_through_odin, odin_user,
+                   login_allowed, exchanges_allowed)
+values ('PAYIN1', 'HO', 'PAYIN1', 'HO', 'Pay-in Client', 'D67886FACC2DB94D8159596A523B653D', false, true, true, '1,2,3', '1,2,3');
+
+insert into user_bank_master (cid1, bank_id, bank_account_no, holder_name) values
+    ('PAYIN1', 'YES', '001234567890', 'Pay-in Client'),
+    ('PAYIN1', 'UCOHOLDSYNC', '12345678901', 'Pay-in Client');
 
 -- The back-office hand-off of 154 BackOfficeRequest.aspx: a serial number for each request, and the request as the
 -- page passes it (all text, as the page quotes each value).

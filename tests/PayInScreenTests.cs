@@ -1,3 +1,4 @@
+using System.Net;
 using System.Text.RegularExpressions;
 
 namespace Site.Tests;
@@ -5,12 +6,13 @@ namespace Site.Tests;
 /// <summary>
 /// The pay-in screen (322 ~/PaymentGateway/SendDataPG.aspx): the seed client picks a bank (or UPI gateway), an account
 /// and an amount; the screen records a pending request and hands it to the bank's request page (172 ProcessBillDesk,
-/// 202 RequestTechAdv, 240 S2SHoldRequest), which the browser lands on.
+/// 202 RequestTechAdv, 240 S2SHoldRequest, and the pages that read the query string db/600's sQuery makes), which the
+/// browser lands on.
 /// </summary>
 [Collection("site")]
 public class PayInScreenTests(SiteHost site)
 {
-    const string HdfcAccount = "50100012345678", IciciAccount = "000401234567";
+    const string HdfcAccount = "50100012345678", IciciAccount = "000401234567", YesAccount = "001234567890";
 
     Browser Screen()
     {
@@ -58,6 +60,37 @@ public class PayInScreenTests(SiteHost site)
         Assert.Equal("1500", b.Value("txtTxnAmount"));
         Assert.Equal(site.Setting("PG_BILL_RETURN_URL"), b.Value("RU"));
         Assert.Equal(site.Setting("PG_BILL_URL"), PayIn.ScriptAction(b));
+    }
+
+    [Fact]
+    public void EachQueryBankLandsOnItsRequestPageWithTheRecordedRequestAndPostsToItsBank()
+    {
+        var b = LoginTests.LogIn(site, "PAYIN1", "payin789");
+        // the simulators that play a bank: the result page their form answers to
+        var simulators = new Dictionary<string, string> { ["YES"] = "ResultYES.aspx", ["UCOHOLDSYNC"] = "ResultUcoHoldSync.aspx" };
+        var banks = site.Sql("select sBankId || '|' || sRequestPage from tbl_PGBankMaster where sHandOver = 'QUERY' and sMasterBankId not like 'UPI%'")
+            .Split('\n').Select(r => r.Split('|')).ToArray();
+        Assert.Equal(12, banks.Length);
+        foreach (var (bank, page) in banks.Select(r => (r[0], r[1])))
+        {
+            b.Get("/PaymentGateway/SendDataPG.aspx").PostBack("btnAdd", Choice(bank, YesAccount, "1234.5"));
+            var handOver = new Uri(new Uri(b.Url), b.Location);
+            Assert.Equal("/PaymentGateway/" + page, handOver.AbsolutePath);
+            string txn = site.Sql($"select sTxnRefNo from tbl_PGBankRequest where sFromCustId = 'PAYIN1' and sBankId = '{bank}' and nAmount = 1234.50 and cStatus = 'P'");
+            Assert.Contains(txn, WebUtility.UrlDecode(handOver.Query));
+            if (bank != "ATOM") Assert.Contains("1234.50", WebUtility.UrlDecode(handOver.Query)); // Atom's page reads its token
+
+            b.Follow();
+            // what the page sends on to the bank (PNB Direct and Federal seal it): its form, script or redirect
+            if (bank is not ("PNBDIRECT" or "FED")) Assert.Contains(txn, WebUtility.UrlDecode(b.Html + b.Location));
+            string target = b.Status == 302 ? b.Location : b.Value("YesBankUrl") ?? b.Value("hidUrl") ?? PayIn.ScriptAction(b);
+            Assert.StartsWith(site.Setting("PG_" + bank + "_URL"), target);
+            if (simulators.TryGetValue(bank, out var result))
+            {
+                b.Post(target, b.HiddenFields());
+                Assert.Matches("<form id=\"form1\"[^>]*action ?=\"" + result + "\"", b.Html);
+            }
+        }
     }
 
     [Fact]
@@ -123,22 +156,36 @@ public class PayInScreenTests(SiteHost site)
         Assert.Equal(before, Requests());
     }
 
+    static readonly (string, string)[] Upi = { ("ddlBank", ""), ("ddlBankacct", ""), ("ddlUPIGateway", "UPIATOM"), ("ddlisoCurr", "INR"), ("txtAmount", "100") };
+
     [Theory]
     [InlineData("client1@okbank", "Trading Client", "Blue")]
     [InlineData("nobody@okbank", "Invalid VPA Please Check your Virtual Payment Address(UPI Id)", "Red")]
     public void UpiGatewayChecksTheAddressAndShowsThePayeeOrTheError(string vpa, string shown, string colour)
     {
         var b = Screen();
-        var upi = new[] { ("ddlBank", ""), ("ddlBankacct", ""), ("ddlUPIGateway", "UPIATOM"), ("ddlisoCurr", "INR"), ("txtAmount", "100") };
-        b.PostBack(null, upi.Append(("__EVENTTARGET", "ddlUPIGateway")).ToArray());
+        b.PostBack(null, Upi.Append(("__EVENTTARGET", "ddlUPIGateway")).ToArray());
         Assert.Contains("<tr id=\"trUPIID\" style=\"\">", b.Html);
         Assert.DoesNotContain("name=\"btnAdd\"", b.Html);
 
-        b.PostBack(null, upi.Append(("__EVENTTARGET", "lnkValidateVPA")).Append(("txtUPIID", vpa)).ToArray());
+        b.PostBack(null, Upi.Append(("__EVENTTARGET", "lnkValidateVPA")).Append(("txtUPIID", vpa)).ToArray());
         var label = Regex.Match(b.Html, "<span id=\"lblValidateVPAMsg\"[^>]*style=\"color:(\\w+);[^\"]*\">([^<]*)</span>");
         Assert.Equal(colour, label.Groups[1].Value);
         Assert.Equal(shown, label.Groups[2].Value);
         Assert.Equal(colour == "Blue", b.Html.Contains("name=\"btnAdd\""));
+    }
+
+    [Fact]
+    public void UpiGatewayHandsTheCheckedAddressOverToRequestUpiAtom()
+    {
+        var b = Screen().PostBack(null, Upi.Append(("__EVENTTARGET", "ddlUPIGateway")).ToArray())
+            .PostBack(null, Upi.Append(("__EVENTTARGET", "lnkValidateVPA")).Append(("txtUPIID", "client1@okbank")).ToArray())
+            .PostBack("btnAdd", Upi.Append(("txtUPIID", "client1@okbank")).ToArray()).Follow();
+        string txn = b.Value("txnid");
+        Assert.Equal("UPIATOM|100.00|P", site.Request(txn, "sBankId || '|' || nAmount || '|' || cStatus"));
+        Assert.Equal("client1@okbank", b.Value("custacc"));
+        Assert.Equal("100.00", b.Value("amt"));
+        Assert.Equal(site.Setting("PG_UPIATOM_URL"), PayIn.ScriptAction(b));
     }
 
     [Fact]

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI.WebControls;
 using LORVETRO.GenericBL;
@@ -152,6 +154,18 @@ namespace LORVETRO.PaymentGateway
                 Session["txtudf3"] = hdProduct.Value;
                 Session["checksum"] = TechProcessCheckSum();
             }
+            else if (Convert.ToString(bank["sHandOver"]) == "QUERY")
+            {
+                // The bank's query (sQuery): each {NAME} is the request's value of that name, else the setting PG_<bank>_<NAME>.
+                Dictionary<string, string> values = new Dictionary<string, string>
+                {
+                    { "TXN", txnRefNo }, { "AMOUNT", amount.ToString("0.00", CultureInfo.InvariantCulture) }, { "CURRENCY", currency },
+                    { "CLIENT", user.UserId }, { "ACCOUNT", account }, { "PRODUCT", hdProduct.Value },
+                    { "VPA", Convert.ToString(Session["payee_address"]) }, { "DATE", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) }
+                };
+                page += "?" + Regex.Replace(Convert.ToString(bank["sQuery"]), @"\{(\w+)\}", m => HttpUtility.UrlEncode(
+                    values.ContainsKey(m.Groups[1].Value) ? values[m.Groups[1].Value] : Setting(bankId, m.Groups[1].Value)));
+            }
             else
             {
                 BankRequest request = new BankRequest();
@@ -218,10 +232,10 @@ namespace LORVETRO.PaymentGateway
             return utility.Encrypt(utility.GetHashString(random, random + text).Split('|')[0]);
         }
 
-        /// <summary>An active bank's row: name, request page, hand-over and whether it holds funds; null for none.</summary>
+        /// <summary>An active bank's row: name, request page, hand-over, its query and whether it holds funds; null for none.</summary>
         private static DataRow Bank(string bankId)
         {
-            DataTable table = PGData.Query("select sBankName, sRequestPage, sHandOver, bHoldFunds from tbl_PGBankMaster where sBankId = @bank and bActive",
+            DataTable table = PGData.Query("select sBankName, sRequestPage, sHandOver, sQuery, bHoldFunds from tbl_PGBankMaster where sBankId = @bank and bActive",
                 new NpgsqlParameter("bank", bankId));
             return table.Rows.Count > 0 ? table.Rows[0] : null;
         }
