@@ -10,8 +10,9 @@ namespace ASP
     /// in 094_ASP/src/ASP lack: constructor, FrameworkInitialize, the tree root, the page inspector's method, and the
     /// builders no piece ships, in their plainest form: the side, segment, instrument, symbol and series fields of its
     /// markup fragment (with the handlers the fragment wires), the quantity, price, expiry and option type boxes its
-    /// validators check, the stop-loss leg's controls in divsLegOrder, and the page token, captcha and end date its
-    /// code-behind sets. The tree has no render method: the children render in the order added.
+    /// validators check, the stop-loss leg's controls in divsLegOrder, the page token, captcha and end date its
+    /// code-behind sets, and the hidden fields its handlers set (the segment, the scrip's token, lot and tick). The tree
+    /// has no render method: the children render in the order added.
     /// </summary>
     public partial class usercontrols_orderentrymuc_ascx
     {
@@ -98,6 +99,8 @@ namespace ASP
                 __BuildControltdCOL(), __BuildControl__control95(),
                 this.hidPageToken = Named(new HtmlInputHidden(), "hidPageToken"),
                 this.hidBuySell = Named(new HtmlInputHidden(), "hidBuySell"),
+                this.hidExchange = Named(new HtmlInputHidden(), "hidExchange"), this.hidToken = Named(new HtmlInputHidden(), "hidToken"),
+                this.hidMktLot = Named(new HtmlInputHidden(), "hidMktLot"), this.hidPriceTick = Named(new HtmlInputHidden(), "hidPriceTick"),
                 this.CaptchaText = Named(new Literal(), "CaptchaText"), this.CaptchaField = Named(new Literal(), "CaptchaField"),
                 this.txtEndDate = Named(new TextBox { Visible = false }, "txtEndDate")
             };

@@ -4,14 +4,17 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Web.UI.WebControls;
 using LORVETRO;
 using LORVETRO.TradingBL;
+using OrderManager;
 
 /// <summary>
 /// The rest of UserControls_OrderEntryUC, the order entry box (desktop 150, phone 094, tablet 210): the names its pieces
 /// compare with (C_*, the flags; 094's other screen class UserControls_WebNScPlusOEScreenUC meant these), what the
 /// generated classes write into the box's script (the user's segments and instruments, product types, validities and
-/// order types, client id, login mode, ...), the phone box's wired handlers, and what the bulk order page (170) calls.
+/// order types, client id, login mode, ...), the phone box's wired handlers, and what the bulk order page (170) and the
+/// phone and tablet order pages call.
 /// </summary>
 public partial class UserControls_OrderEntryUC
 {
@@ -116,10 +119,14 @@ public partial class UserControls_OrderEntryUC
         }
     }
 
-    /// <summary>The product type picked, kept for the box's next start.</summary>
+    /// <summary>
+    /// The product type picked, kept for the box's next start by its place in the list: the start (094's OnLoad) reads the
+    /// key as a number (the trading server's product code; 19542 shows the margin-plus disclaimer), and this site's product
+    /// types are known by name, which it could not read.
+    /// </summary>
     protected void selProdType_SelectedIndexChnage(object sender, EventArgs e)
     {
-        Session[C_OE_PRDTYP] = selProdType.SelectedValue;
+        Session[C_OE_PRDTYP] = selProdType.SelectedIndex;
     }
 
     #endregion
@@ -190,6 +197,65 @@ public partial class UserControls_OrderEntryUC
         return Array.ConvertAll(new System.Web.UI.Control[] { selEx, cboInstName, txtSymbol, selSeries, selExpDate, selStrPrice,
             selOptType, selProdType, selOrder, selOrdType, txtQty, txtPrice, txtDiscQty, txtTrigPrice, selVal, txtDays },
             control => (Request.Form[control.UniqueID] ?? string.Empty).Trim());
+    }
+
+    #endregion
+
+    #region What the phone and tablet order pages call
+
+    /// <summary>
+    /// Fills the phone box's lists, which post back to its handlers: the side, the user's segments (the exchange as the
+    /// text, its segment id as the value, as the handlers read them) with the first one's instruments, the product types
+    /// and the validities. The desktop and tablet boxes get their lists from their script.
+    /// </summary>
+    public void BindLists()
+    {
+        rblBS.Items.Add(new ListItem("Buy", "B"));
+        rblBS.Items.Add(new ListItem("Sell", "S"));
+        rblBS.SelectedIndex = 0;
+        selEx.DataSource = CommonMethods.GetExchangeswithNormalSegmentId(LoggedInUser.LoginAllowed, false, false);
+        selEx.DataTextField = "Exchange";
+        selEx.DataValueField = "SegmentId";
+        selEx.DataBind();
+        selEx_SelectedIndexChanged(selEx, EventArgs.Empty);
+        selProdType.DataSource = CommonMethods.GetProductType(LoggedInUser.ManagerVersion);
+        selProdType.DataTextField = "Text";
+        selProdType.DataValueField = "Text";
+        selProdType.DataBind();
+        foreach (string strValidity in strValidityAllowed.Split(','))
+        {
+            selVal.Items.Add(strValidity);
+        }
+    }
+
+    /// <summary>
+    /// Sends the order entered in the phone or the tablet box to the trading server (source WEB) and gives its number and
+    /// status, or the reason it was refused. The fields are read as posted, by their ids in the box: the phone box's side
+    /// list and series and contract boxes, or the tablet box's side, series and order type lists (filled by its script).
+    /// The phone box has no order type: its orders are limit orders.
+    /// </summary>
+    public string PlaceOrder()
+    {
+        decimal decPrice, decTriggerPrice;
+        decimal.TryParse(Posted("txtPrice"), NumberStyles.Number, CultureInfo.InvariantCulture, out decPrice);
+        decimal.TryParse(Posted("txtTrigPrice"), NumberStyles.Number, CultureInfo.InvariantCulture, out decTriggerPrice);
+        OrderResult result = OrderServer.Place(LoggedInUser, new OrderRequest
+        {
+            Exchange = selEx.SelectedItem != null ? selEx.SelectedItem.Text : Posted("selEx"), Instrument = Posted("cboInstName"),
+            Symbol = Posted("txtSymbol"), Series = Posted("txtSeries", "selSeries"), ExpiryDate = Posted("txtExpDate", "selExpDate"),
+            StrikePrice = Posted("txtStrPrice", "selStrPrice"), OptionType = Posted("txtOptType", "selOptType"),
+            BuySell = Posted("rblBS", "selOrder").ToUpperInvariant().StartsWith("S", StringComparison.Ordinal) ? "S" : "B",
+            OrderType = Posted("selOrdType").Length > 0 ? Posted("selOrdType") : "LIMIT", ProductType = Posted("selProdType"),
+            Validity = Posted("selVal"), Quantity = ParseToInt(Posted("txtQty")), DisclosedQty = ParseToInt(Posted("txtDiscQty")),
+            Price = decPrice, TriggerPrice = decTriggerPrice, Source = "WEB"
+        });
+        return result.Accepted ? "Order No: " + result.OrderNo + " Status: " + result.Status : result.Reason;
+    }
+
+    /// <summary>The first of these fields of the box that was posted with a value (trimmed), or empty.</summary>
+    private string Posted(params string[] ids)
+    {
+        return ids.Select(id => (Request.Form[UniqueID + "$" + id] ?? string.Empty).Trim()).FirstOrDefault(value => value.Length > 0) ?? string.Empty;
     }
 
     #endregion
