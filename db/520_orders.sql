@@ -139,3 +139,9 @@ values ('CLIENT1', 1, true, 0, '09:15', '15:30'),
 insert into users (user_id, group_id, user_code, group_code, user_name, password, is_admin, login_through_odin, odin_user,
                    login_allowed, exchanges_allowed)
 values ('ORDERS1', 'HO', 'ORDERS1', 'HO', 'Orders Client', '9689748F04FF37CC3B6AAC75341648CD', false, true, true, '1,2,3', '1,2,3,5');
+
+-- The phone's order pages in its page menus (tbl_PageMenu, db/410_controls_header.sql): Place Order with the market
+-- watch's links, Order Book with the reports'.
+insert into tbl_PageMenu (sPageName, iOrder, sCaption, sUrl) values
+    ('MarketWatch', 4, 'Place Order', '~/LBS/OrderEntryM.aspx'),
+    ('Reports',     3, 'Order Book',  '~/LBS/OrderBookM.aspx');
