@@ -105,24 +105,20 @@ public class BulkOrderTests(SiteHost site)
     }
 
     [Fact]
-    public void ThePhoneBoxShowsItsFieldsInItsHost()
+    public void ThePhoneBoxShowsItsFieldsOnItsPage()
     {
-        site.AddTestPage("Tests/OrderEntryMUCHost.aspx", "<%@ Page Language=\"C#\" %><%@ Register Src=\"~/UserControls/OrderEntryMUC.ascx\" "
-            + "TagName=\"UC\" TagPrefix=\"uc\" %><html><body><form runat=\"server\"><uc:UC ID=\"OE\" runat=\"server\" /></form></body></html>");
-        var b = Client().Get("/Tests/OrderEntryMUCHost.aspx");
+        var b = Client().Get("/LBS/OrderEntryM.aspx");
         Assert.Matches("Ord. Side.*Exch..*Instru..*Sym..*Ser.", Text(b.Html));
-        Assert.Matches("name=\"OE\\$hidPageToken\" [^>]*value=\"[0-9a-f-]{36}\"", b.Html);   // the box's OnPreRender ran
-        Assert.Contains("name=\"OE$txtQty\"", b.Html);
+        Assert.Matches("name=\"OEUC\\$hidPageToken\" [^>]*value=\"[0-9a-f-]{36}\"", b.Html);   // the box's OnPreRender ran
+        Assert.Contains("name=\"OEUC$txtQty\"", b.Html);
     }
 
     [Fact]
-    public void TheTabletBoxShowsItsFieldsAndTheUsersSegmentsInItsHost()
+    public void TheTabletBoxShowsItsFieldsAndTheUsersSegmentsOnItsPage()
     {
-        site.AddTestPage("Tests/OrderEntryTabletUCHost.aspx", "<%@ Page Language=\"C#\" %><%@ Register Src=\"~/UserControls/OrderEntryTabletUC.ascx\" "
-            + "TagName=\"UC\" TagPrefix=\"uc\" %><html><body><form runat=\"server\"><uc:UC ID=\"OE\" runat=\"server\" /></form></body></html>");
-        var b = Client().Get("/Tests/OrderEntryTabletUCHost.aspx");
+        var b = Client().Get("/Tablet/OrderEntryTablet.aspx");
         Assert.Matches("Select .*Symbol .*Order Type .*Qty. .*Price .*Disc Qty. .*Product Type .*Validity .*Day .*COL", Text(b.Html));
-        Assert.Matches("(?s)id=\"OE_selOrder\".*id=\"OE_txtSymbol\".*id=\"OE_selOrdType\".*id=\"OE_txtQty\".*id=\"OE_txtPrice\"", b.Html);
+        Assert.Matches("(?s)id=\"OEUC_selOrder\".*id=\"OEUC_txtSymbol\".*id=\"OEUC_selOrdType\".*id=\"OEUC_txtQty\".*id=\"OEUC_txtPrice\"", b.Html);
         Assert.Contains("CONST_EX_ALLOWED = 'NSE:EQUITIES|NSEFO:FUTIDX|NSEFO:FUTSTK|NSEFO:OPTIDX|NSEFO:OPTSTK|BSE:EQUITIES|BSE:DEBT|';", b.Html);
         Assert.Contains("CONST_PRODUCTSALLOWED = 'DELIVERY,INTRADAY,", b.Html);
         Assert.Contains("sClientID = 'BULK1'", b.Html);

@@ -7,7 +7,8 @@ namespace Site.Tests;
 /// <summary>
 /// The pages around the watch screens (issue 29): a scrip's market movement (/Trading/MarketMovement.aspx, 050, and the
 /// tablet's /Tablet/MarketMovementTablet.aspx, 060) and its feed for other programs (/FrontEnd/MarketMovement.aspx, 164);
-/// the index strip (~/UserControls/IndexM.ascx, 224, and ~/UserControls/IndexTablet.ascx, 145, on a test page); the
+/// the index strip (~/UserControls/IndexM.ascx, 224, on the phone's main page /LBS/NetNetM.aspx, and
+/// ~/UserControls/IndexTablet.ascx, 145, on /Tablet/IndicesTablet.aspx); the
 /// ticker (/Ticker.aspx, 209, with 296's TickerUC); the combined depth (/Trading/CombinedDepth.aspx, 131, and
 /// /Tablet/CombinedDepthTablet.aspx, 065). The seeded price history (db/500_market.sql): ten one-minute bars of RELIANCE
 /// (NSE 2885) from 09:15 today, bar n opening at 2920 + 0.2n, high +0.3, low -0.15, closing at 2920 + 0.2(n+1), volume
@@ -17,6 +18,8 @@ namespace Site.Tests;
 public class MarketMovementTests(SiteHost site)
 {
     const string Feed = "/FrontEnd/MarketMovement.aspx";
+    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
+    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     static readonly string Today = DateTime.Today.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
     Browser Client() => LoginTests.LogIn(site, "MKTMOV1", "mktmov789");
@@ -123,25 +126,15 @@ public class MarketMovementTests(SiteHost site)
 
     // ---- the index strip (224, 145) ----
 
-    /// <summary>Each strip's tiles with text: (control, name, value).</summary>
-    List<(string control, string name, string value)> Tiles(Browser b)
-    {
-        site.AddTestPage("TestFixtures/IndexStrips.aspx", """
-            <%@ Page Language="C#" Inherits="LORVETRO.BasePage" %>
-            <%@ Register Src="~/UserControls/IndexM.ascx" TagName="IndexM" TagPrefix="uc" %>
-            <%@ Register Src="~/UserControls/IndexTablet.ascx" TagName="IndexTablet" TagPrefix="uc" %>
-            <html><body><form id="frmIndex" runat="server">
-            <uc:IndexM ID="IUC" runat="server" />
-            <uc:IndexTablet ID="ITUC" runat="server" />
-            </form></body></html>
-            """);
-        b.Get("/TestFixtures/IndexStrips.aspx");
-        Assert.Equal(200, b.Status);
-        return Enumerable.Range(0, 12).SelectMany(i => new[] { "IUC", "ITUC" }.Select(c =>
-                (c, Text(b.Html, c + "_tdEx" + i + "Text"), Text(b.Html, c + "_tdEx" + i + "Value"))))
-            .Where(t => t.Item2.Length > 0 && t.Item2 != "&nbsp;" && t.Item2 != "\u00a0")
-            .OrderBy(t => t.c).ToList();
-    }
+    /// <summary>Each strip's tiles with text, the phone's on its main page, the tablet's on its page: (control, name, value).</summary>
+    static List<(string control, string name, string value)> Tiles(Browser b) =>
+        new[] { ("/LBS/NetNetM.aspx", "IUC", Phone), ("/Tablet/IndicesTablet.aspx", "ITUC", Tablet) }.SelectMany(p =>
+        {
+            b.As(p.Item3).Get(p.Item1);
+            Assert.Equal(200, b.Status);
+            return Enumerable.Range(0, 12).Select(i => (p.Item2, Text(b.Html, p.Item2 + "_tdEx" + i + "Text"), Text(b.Html, p.Item2 + "_tdEx" + i + "Value")))
+                .Where(t => t.Item2.Length > 0 && t.Item2 != "&nbsp;" && t.Item2 != "\u00a0").ToList();
+        }).ToList();
 
     [Fact]
     public void BothIndexStripsShowTheClientsExchangesIndices()

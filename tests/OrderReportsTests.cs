@@ -6,7 +6,8 @@ namespace Site.Tests;
 /// The order reports of issue 26 as POSITIONS1 sees them (db/530_positions.sql): the order messages
 /// /Reports/OrderMessages.aspx (144) and /Tablet/OrderMessagesTablet.aspx (222), the order history
 /// /Reports/OrderBookHistory.aspx (047), the trade history /Tablet/TradeHistoryTablet.aspx (284), the smart-order log
-/// /Reports/SmartOrderLog.aspx (194), and the online message boxes (128, 249's tablet markup) in test hosts.
+/// /Reports/SmartOrderLog.aspx (194), and the online message boxes (128 on the trading window /Trading/NetNet.aspx, 249's
+/// tablet markup on /Tablet/OnlineMessagesTablet.aspx).
 /// </summary>
 [Collection("site")]
 public class OrderReportsTests(SiteHost site)
@@ -97,22 +98,18 @@ public class OrderReportsTests(SiteHost site)
     [Fact]
     public void TheOnlineMessageBoxesBindTheirOneStreamingBlock()
     {
-        site.AddTestPage("Tests/OnlineMessageHost.aspx", "<%@ Page Language=\"C#\" Inherits=\"LORVETRO.BasePage\" %><%@ Register "
-            + "Src=\"~/UserControls/OnlineMessageUC.ascx\" TagName=\"OnlineMessageUC\" TagPrefix=\"uc\" %><html><body><form runat=\"server\">"
-            + "<uc:OnlineMessageUC ID=\"OM\" runat=\"server\" /></form></body></html>");
-        site.AddTestPage("Tests/OnlineMessageTabletHost.aspx", "<%@ Page Language=\"C#\" Inherits=\"LORVETRO.BasePage\" %><%@ Register "
-            + "Src=\"~/UserControls/OnlineMessageTabletUC.ascx\" TagName=\"OnlineMessageTabletUC\" TagPrefix=\"uc\" %><html><body>"
-            + "<form runat=\"server\"><uc:OnlineMessageTabletUC ID=\"OMT\" runat=\"server\" /></form></body></html>");
         var b = Client();
-        foreach (var (page, id) in new[] { ("/Tests/OnlineMessageHost.aspx", "OM_ocDiv"), ("/Tests/OnlineMessageTabletHost.aspx", "OMT_ocDiv") })
+        Assert.Contains("<span id=\"ctl00_CP1_OnlineMessageUC1_lblOnlineMessage\"", b.Get("/Trading/NetNet.aspx").Html);
+        foreach (var (page, id, tablet) in new[] { ("/Trading/NetNet.aspx", "ctl00_CP1_OnlineMessageUC1_ocDiv", "False"),
+            ("/Tablet/OnlineMessagesTablet.aspx", "OMUC_ocDiv", "True") })
         {
-            b.Get(page);
+            b.As(tablet == "True" ? "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)" : "Mozilla/5.0 (X11; Linux x86_64)").Get(page);
+            Assert.Matches("[sb]Tablet = \"" + tablet + "\";", b.Html);                        // the box tells a tablet apart
             Assert.Equal(200, b.Status);
             Assert.Equal(new[] { id }, Regex.Matches(b.Html, "id=\"([^\"]*ocDiv)\"").Select(m => m.Groups[1].Value));
             Assert.Equal(16, Regex.Matches(b.Html, "\\$\\('#" + id + "'\\)\\.bind\\(").Count);
             Assert.Matches("iOnlineMessageLength = \"?50\"?;", b.Html);
             Assert.Matches("if ?\\('1' == 1\\)\\s*UpdateMarketStatus\\(true, 1\\);", b.Html);        // the refresh mode (LOGIN_MODE 1)
         }
-        Assert.Contains("<span id=\"OM_lblOnlineMessage\"", b.Get("/Tests/OnlineMessageHost.aspx").Html);
     }
 }

@@ -6,14 +6,17 @@ namespace Site.Tests;
 /// <summary>
 /// Orders (issue 25) as ORDERS1 (trades on NSE, NSEFO and BSE; sees MCX) places them: the order screen
 /// /Trading/OrderEntry.aspx (292, on clsOrderEntry), the trading server's stand-in (stubs/OrderManager) and its rules, the
-/// order book /Trading/OrderBook.aspx (247 with OrderBookUC), the trade book (015's TradeBookUC) and the phone and tablet
-/// books (176, 163, 285) in test hosts. SBIN on NSE last traded at 812.60 (previous close 798.40, tick 0.05); NIFTY
-/// futures have a lot of 75.
+/// order book /Trading/OrderBook.aspx (247 with OrderBookUC), the trade book (015's TradeBookUC), and the phone's and the
+/// tablet's order entry (094, 210) and books (176, 285, 163) on /LBS/OrderEntryM.aspx, /LBS/OrderBookM.aspx,
+/// /Tablet/OrderEntryTablet.aspx, /Tablet/OrderBookTablet.aspx and /Tablet/TradeBookTablet.aspx. SBIN on NSE last traded
+/// at 812.60 (previous close 798.40, tick 0.05); NIFTY futures have a lot of 75.
 /// </summary>
 [Collection("site")]
 public class OrderTests(SiteHost site)
 {
     const string Entry = "/Trading/OrderEntry.aspx";
+    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
+    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
 
     Browser Client() => LoginTests.LogIn(site, "ORDERS1", "orders789");
 
@@ -174,25 +177,44 @@ public class OrderTests(SiteHost site)
         Assert.DoesNotContain($" {first} ", Text(b.Html));
     }
 
+    /// <summary>Follows the page's link of this caption.</summary>
+    static Browser Follow(Browser b, string caption) =>
+        b.Get(new Uri(new Uri(b.Url), WebUtility.HtmlDecode(Regex.Match(b.Html, "href=\"([^\"]*)\">" + caption + "</a>").Groups[1].Value)).ToString());
+
     [Fact]
-    public void ThePhoneAndTabletBooksShowTheUsersOrdersAndTrades()
+    public void ThePhoneAndTabletOrderBoxesPlaceOrdersThatTheirBooksList()
     {
-        var b = Client();
-        long open = OrderNo(Place(b, Order("NSE", "SBIN", "B", "LIMIT", "3", "790")));
-        long traded = OrderNo(Place(b, Order("NSE", "SBIN", "B", "MARKET", "4", "")));
-        foreach (var (name, path) in new[] { ("OrderBookMUC", "OrderBookMUC"), ("OrderBookUCTablet", "OrderBookUCTablet"), ("TradeBookTabletUC", "TradeBookTabletUC") })
-        {
-            site.AddTestPage($"Tests/{name}Host.aspx", "<%@ Page Language=\"C#\" %><%@ Register Src=\"~/UserControls/" + path
-                + ".ascx\" TagName=\"UC\" TagPrefix=\"uc\" %><html><body><form runat=\"server\"><uc:UC ID=\"UC1\" runat=\"server\" /></form></body></html>");
-        }
-        var phone = Text(b.Get("/Tests/OrderBookMUCHost.aspx").Html);
-        Assert.Contains("M-Modify C-Cancel V-View", phone);
-        Assert.Matches($"{open} \\d+ NSE SBIN EQ Buy LIMIT DELIVERY 3 3 0 790.0000", phone);
+        // the phone: Place Order in the market watch's page menu, Order Book in the reports'
+        var b = Client().As(Phone);
+        Follow(b.Get("/LBS/NetNetM.aspx?MenuId=1&Page=MarketWatch"), "Place Order");
+        Assert.Equal(new[] { "NSE", "NSEFO", "BSE" }, Regex.Matches(Regex.Match(b.Html, "<select name=\"OEUC\\$selEx\".*?</select>",
+            RegexOptions.Singleline).Value, ">([^<]+)</option>").Select(m => m.Groups[1].Value));
+        (string, string)[] PhoneOrder(string qty) => new[] { ("OEUC$rblBS", "B"), ("OEUC$selEx", "1"), ("OEUC$cboInstName", "EQUITIES"),
+            ("OEUC$txtSymbol", "SBIN"), ("OEUC$txtQty", qty), ("OEUC$txtPrice", "790"), ("OEUC$selProdType", "DELIVERY"), ("OEUC$selVal", "DAY") };
+        b.PostBack("btnPlace", PhoneOrder("3"));
+        Assert.Contains("Status: Open", Text(b.Html));
+        long open = OrderNo(b);
+        var book = Text(Follow(b.Get("/LBS/NetNetM.aspx?MenuId=506&Page=Reports"), "Order Book").Html);
+        Assert.Contains("M-Modify C-Cancel V-View", book);
+        Assert.Matches($"{open} \\d+ NSE SBIN EQ Buy LIMIT DELIVERY 3 3 0 790.0000", book);
 
-        var tablet = b.Get("/Tests/OrderBookUCTabletHost.aspx").Html;             // open orders only
-        Assert.Contains(site.Sql($"select exch_order_no from orders where order_no = {open}"), tablet);
-        Assert.DoesNotContain(site.Sql($"select exch_order_no from orders where order_no = {traded}"), tablet);
+        int before = int.Parse(site.Sql("select count(*) from orders"));                 // a mistyped quantity: the reason, no order
+        b.Get("/LBS/OrderEntryM.aspx").PostBack("btnPlace", PhoneOrder("3O"));
+        Assert.Contains("Quantity should be in multiples of market lot 1", Text(b.Html));
+        Assert.Equal(before, int.Parse(site.Sql("select count(*) from orders")));
 
-        Assert.Matches($"\\d+ {traded} NSE SBIN Buy 4 812.6000", Text(b.Get("/Tests/TradeBookTabletUCHost.aspx").Html));
+        // the tablet: its pages in its links; the box's lists come from its script, so the test posts what they would
+        b.As(Tablet);
+        Follow(b.Get("/Trading/Links.aspx"), "Place Order").PostBack("btnPlace", ("OEUC$selOrder", "BUY"), ("OEUC$selEx", "NSE"),
+            ("OEUC$cboInstName", "EQUITIES"), ("OEUC$txtSymbol", "SBIN"), ("OEUC$selSeries", "EQ"), ("OEUC$selOrdType", "MARKET"),
+            ("OEUC$txtQty", "4"), ("OEUC$selProdType", "INTRADAY"), ("OEUC$selVal", "DAY"));
+        Assert.Contains("Status: Traded", Text(b.Html));
+        long traded = OrderNo(b);
+        Assert.Equal("B|MARKET|INTRADAY|4", Order(traded, "buy_sell, order_type, product_type, traded_qty").Replace('\t', '|'));
+
+        var orders = Follow(b.Get("/Trading/Links.aspx"), "Order Book").Html;                            // open orders only
+        Assert.Contains(Order(open, "exch_order_no"), orders);
+        Assert.DoesNotContain(Order(traded, "exch_order_no"), orders);
+        Assert.Matches($"\\d+ {traded} NSE SBIN Buy 4 812.6000", Text(Follow(b.Get("/Trading/Links.aspx"), "Trade Book").Html));
     }
 }
