@@ -67,11 +67,12 @@ public partial class UserControls_Index : System.Web.UI.UserControl
     protected override void FrameworkInitialize()
     {
         base.FrameworkInitialize();
-        // The resource is read once and kept in static fields for every later instance of this
-        // control.
+        // The resource is read once, from this class's assembly (a markup compiled on the class,
+        // IndexTablet.ascx, has none of its own), and kept in static fields for every later instance
+        // of this control.
         if (!stringResourceLoaded)
         {
-            stringResource = ReadStringResource();
+            stringResource = ReadStringResource(typeof(UserControls_Index));
             stringResourceLoaded = true;
         }
         // Must run before rendering, because WriteUTF8ResourceString reads its offsets from this
