@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -11,8 +12,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class BestFiveTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string Bond = "FaceValue=1000&Coupon=7.5&Frequency=2&Redumption=R&LastinPayDT=01-01-2026&NextinPayDT=01-07-2026"
                         + "&sSettelmentDt=02-01-2026&MYear=2030&DYear=4&Period=6";
 

@@ -2,6 +2,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -15,8 +16,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class BrokerageLinksTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string Order = "MarketSegmentId=1&Series=EQ&ProductType=DELIVERY&TransactionType=1&Quantity=10&Price=2945.50&Instrument=EQUITIES";
 
     /// <summary>The labels of the page, by id.</summary>

@@ -9,6 +9,10 @@ namespace Site.Tests;
 /// </summary>
 public sealed class Browser
 {
+    /// <summary>The User-Agents of a phone and of a tablet, for the pages that tell devices apart.</summary>
+    public const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
+    public const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
+
     readonly HttpClient http;
     public string BaseUrl { get; }
     public HttpResponseMessage Last { get; private set; }

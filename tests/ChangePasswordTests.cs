@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -12,8 +13,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class ChangePasswordTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string Changed = "Your password has been changed. Please log in with your new password.";
 
     bool HasPassword(string clientId, string password) =>

@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -14,8 +15,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class ControlHostTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string ConnectionInfo = "/Tablet/ConnectionInfoTablet.aspx";
     const string Menu = "/Menu.aspx";
     const string Profiles = "/Tablet/ProfilesTablet.aspx";

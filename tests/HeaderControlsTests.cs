@@ -1,5 +1,6 @@
 using System.Security.Cryptography;
 using System.Text;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -12,8 +13,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class HeaderControlsTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string Password = "header789";
 
     /// <summary>A user of this test class's own (group HO), logged in from the start page with the given browser.</summary>

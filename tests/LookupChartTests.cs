@@ -1,6 +1,7 @@
 using System.Net;
 using System.Text.RegularExpressions;
 using static Site.Tests.PageText;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -15,7 +16,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class LookupChartTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
     const string LookupM = "/LBS/LookupM.aspx";
 
     /// <summary>CLIENT1 logged in from a phone (the login keeps the device in the session).</summary>

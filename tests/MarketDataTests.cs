@@ -2,6 +2,7 @@ using System.Net;
 using System.Text;
 using System.Text.Json;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -16,8 +17,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class MarketDataTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string TopGainers = "/Reports/TopGainersLosers.aspx";
 
     /// <summary>The options (value, text) of the select with this name.</summary>

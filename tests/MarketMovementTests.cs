@@ -1,6 +1,7 @@
 using System.Net;
 using System.Text.RegularExpressions;
 using static Site.Tests.PageText;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -18,8 +19,6 @@ namespace Site.Tests;
 public class MarketMovementTests(SiteHost site)
 {
     const string Feed = "/FrontEnd/MarketMovement.aspx";
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     static readonly string Today = DateTime.Today.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
     Browser Client() => LoginTests.LogIn(site, "MKTMOV1", "mktmov789");

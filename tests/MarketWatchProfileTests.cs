@@ -1,6 +1,7 @@
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -17,8 +18,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class MarketWatchProfileTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
     const string List = "/Trading/ProfileMain.aspx";
     const string Templates = "/Trading/TemplateList.aspx";
     const string TemplatePage = "/Trading/TemplateDetails.aspx";

@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -103,7 +104,7 @@ public class OrderReportsTests(SiteHost site)
         foreach (var (page, id, tablet) in new[] { ("/Trading/NetNet.aspx", "ctl00_CP1_OnlineMessageUC1_ocDiv", "False"),
             ("/Tablet/OnlineMessagesTablet.aspx", "OMUC_ocDiv", "True") })
         {
-            b.As(tablet == "True" ? "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)" : "Mozilla/5.0 (X11; Linux x86_64)").Get(page);
+            b.As(tablet == "True" ? Tablet : "Mozilla/5.0 (X11; Linux x86_64)").Get(page);
             Assert.Matches("[sb]Tablet = \"" + tablet + "\";", b.Html);                        // the box tells a tablet apart
             Assert.Equal(200, b.Status);
             Assert.Equal(new[] { id }, Regex.Matches(b.Html, "id=\"([^\"]*ocDiv)\"").Select(m => m.Groups[1].Value));

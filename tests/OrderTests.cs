@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -15,8 +16,6 @@ namespace Site.Tests;
 public class OrderTests(SiteHost site)
 {
     const string Entry = "/Trading/OrderEntry.aspx";
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
-    const string Tablet = "Mozilla/5.0 (iPad; CPU OS 16_0 like Mac OS X)";
 
     Browser Client() => LoginTests.LogIn(site, "ORDERS1", "orders789");
 

@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -13,7 +14,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class PositionTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
     const string NetPositions = "/LBS/NetPositionM.aspx";
     const string Grid = "npUserControl_FTReportGridUC1_gvReport";
     const string Convert = "/Reports/PositionConversion.aspx?ScripDet=NSE,3045,1&Product=DELIVERY";

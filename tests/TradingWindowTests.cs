@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using static Site.Tests.Browser;
 
 namespace Site.Tests;
 
@@ -11,7 +12,6 @@ namespace Site.Tests;
 [Collection("site")]
 public class TradingWindowTests(SiteHost site)
 {
-    const string Phone = "Mozilla/5.0 (iPhone; CPU iPhone OS 16_0 like Mac OS X) Mobile/15E148";
 
     Browser PhoneLogIn(string clientId)
     {
