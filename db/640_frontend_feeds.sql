@@ -10,8 +10,10 @@
 --
 -- Added to orders (db/520_orders.sql): dealer_id, the dealer who placed the order for the client ('' the client
 -- itself); gtd_order_id, the good-till-date order (gtd_orders) whose day's order it is.
--- previous_trades_fetch    the trades the last stp_FetchPreviousTrades picked (trade_no), which
---                          stp_LoadAllPreviousTrades gives back, as the terminal calls them one after the other.
+-- previous_trades_fetch    the trades the last stp_FetchPreviousTrades of a caller picked (trade_no), which that
+--                          caller's stp_LoadAllPreviousTrades gives back and clears, as the terminal calls them one after
+--                          the other; caller is the setting site.caller (the Enterprise Library stand-in's Database
+--                          object), so that callers at the same time each get their own.
 -- gtd_orders               one row a good-till-date order: gtd_order_id, user_id, group_id, segment_id, token,
 --                          buy_sell, quantity, price, pro_cli (1 client, 2 pro), good_till_date, status ('Active',
 --                          'Completed', 'Expired', 'Cancelled'), placed_at. Each trading day until it is done the
@@ -109,7 +111,9 @@ values (900001, 900001, 'FEED1', 1, 2885, 'RELIANCE', 'B', 10, 2940, current_dat
 -- placed the order (the dealer, else the client), the client, the order, the side (1 buy, 2 sell) and the time range.
 create table previous_trades_fetch
 (
-    trade_no bigint primary key
+    caller text,
+    trade_no bigint,
+    primary key (caller, trade_no)
 );
 
 create view previous_trade_rows as
@@ -151,9 +155,9 @@ create function stp_FetchPreviousTrades(
     p_cmeopt int, p_acefut int, p_mcxsxfim int, p_bsecdsfut int, p_bsecdsopt int, p_mcxopt int, p_ndxopt int,
     p_bsecommopt int) returns void language sql
 as $$
-delete from previous_trades_fetch;
-insert into previous_trades_fetch (trade_no)
-select t.trade_no
+delete from previous_trades_fetch where caller = coalesce(current_setting('site.caller', true), '');
+insert into previous_trades_fetch (caller, trade_no)
+select coalesce(current_setting('site.caller', true), ''), t.trade_no
 from trades t join orders o using (order_no)
 where exists (select 1
               from (values (p_nseeq, 1, '%'), (p_nsefut, 2, 'FUT%'), (p_nseopt, 2, 'OPT%'), (p_bseeq, 3, '%'),
@@ -169,7 +173,10 @@ where exists (select 1
 $$;
 
 create function stp_LoadAllPreviousTrades() returns setof previous_trade_rows language sql
-as $$ select r.* from previous_trade_rows r join previous_trades_fetch f using (trade_no) order by r.trade_no $$;
+as $$
+with f as (delete from previous_trades_fetch where caller = coalesce(current_setting('site.caller', true), '') returning trade_no)
+select r.* from previous_trade_rows r join f using (trade_no) order by r.trade_no
+$$;
 
 -- 072 GTDOrderDetails: the good-till-date order book (cmd 1), an order's days (cmd 2) and the events of its orders on
 -- a day (cmd 3), a page of cnt rows at a time (pg from 1; empty: all), each row with the count of all and its number.

@@ -135,6 +135,12 @@ public class AlertsStatusSecurityTests(SiteHost site)
 
     static (string callAuction, string callAuction2) Auction(Browser b) => (Cell(b, "tdNSEAUCStatus"), Cell(b, "tdNSESPOSStatus"));
 
+    /// <summary>What the page's own script (its AuctionStatusView.js, run in Node) leaves in hidExch once this exchange is chosen in selEx.</summary>
+    string ScriptsExchange(Browser b, string exchange) => NodeScript.Run(
+        "var f = { selEx: { value: 'NSE' }, hidExch: { value: '' } }, window = {}, document = { getElementById: function (id) { return f[id]; } };\n"
+        + site.Browser().Get(Regex.Match(b.Html, "src=\"([^\"]*AuctionStatusView\\.js)\"").Groups[1].Value).Html
+        + "\nwindow.onload(); f.selEx.value = '" + exchange + "'; f.selEx.onchange(); console.log(f.hidExch.value);");
+
     [Fact]
     public void AuctionStatusShowsTheExchangesBlockAuctionStates()
     {
@@ -144,11 +150,11 @@ public class AlertsStatusSecurityTests(SiteHost site)
             Regex.Matches(b.Html, "<option[^>]*value=\"([^\"]*)\"").Select(m => m.Groups[1].Value));
         Assert.Matches("id=\"PopupHeader1_spnHeader\"[^>]*>Auction Status</span>", b.Html);
 
-        b.PostBack("btnSubmit", ("selEx", "NSE"), ("hidExch", "NSE"));     // as the page's script copies the choice
+        b.PostBack("btnSubmit", ("selEx", "NSE"), ("hidExch", ScriptsExchange(b, "NSE")));
         Assert.Equal("Open", Auction(b).callAuction);                       // NSE: its block auction
-        b.PostBack("btnSubmit", ("selEx", "BSE"), ("hidExch", "BSE"));
+        b.PostBack("btnSubmit", ("selEx", "BSE"), ("hidExch", ScriptsExchange(b, "BSE")));
         Assert.Equal(("Open", "Open"), Auction(b));                         // elsewhere: the call auction, in both rows
-        b.PostBack("btnSubmit", ("selEx", "MCX"), ("hidExch", "MCX"));
+        b.PostBack("btnSubmit", ("selEx", "MCX"), ("hidExch", ScriptsExchange(b, "MCX")));
         Assert.Equal(("Close", "Close"), Auction(b));
         Assert.DoesNotContain("dvCommodity", b.Html);
     }

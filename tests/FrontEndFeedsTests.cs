@@ -50,6 +50,16 @@ public class FrontEndFeedsTests(SiteHost site)
     }
 
     [Fact]
+    public async Task PreviousTradesOfTwoClientsCalledTogetherStayEachTheirOwn()
+    {
+        string feed1 = PreviousTrades(""), positions1 = PreviousTrades("sClient1=POSITIONS1");
+        Assert.Contains("|POSITIONS1|", positions1);
+        var calls = Enumerable.Range(0, 16).Select(i => Task.Run(() => (i, PreviousTrades(i % 2 == 0 ? "" : "sClient1=POSITIONS1"))));
+        foreach (var (i, trades) in await Task.WhenAll(calls))
+            Assert.Equal(i % 2 == 0 ? feed1 : positions1, trades);
+    }
+
+    [Fact]
     public void GtdOrderDetailsGiveTheBookAnOrdersDaysAndItsEvents()
     {
         string gtd = "/FrontEnd/GTDOrderDetails.aspx?" + Db;

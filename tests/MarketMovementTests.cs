@@ -181,10 +181,15 @@ public class MarketMovementTests(SiteHost site)
     {
         var b = Client().Get("/Trading/CombinedDepth.aspx?SD=2|40003|RELIANCE&ScripDescription=RELIANCE%20OPTSTK%202900%20CE");
         Assert.Equal(200, b.Status);
-        // the scrip's own frame (its script's start is in the page's lost text)
-        Assert.Contains(" 2|40003|RELIANCE' + \"&ScripDescription=\" + 'RELIANCE OPTSTK 2900 CE'", b.Html);
-        Assert.Equal(("2|35002|RELIANCE", "1|2885|RELIANCE"), Underlyings(b));
-        Assert.Contains("'RELIANCE FUTSTK 28Jan2027'", b.Html);
+        // every script tag is closed, and the ready script (after the page) parses and points the three frames
+        Assert.Equal(Regex.Matches(b.Html, "<script").Count, Regex.Matches(b.Html, "</script>").Count);
+        string ready = Regex.Match(b.Html, "</html>\\s*<script[^>]*>(.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
+        Assert.Equal("BestFive.aspx?SD=2|40003|RELIANCE&ScripDescription=RELIANCE OPTSTK 2900 CE&IS_COMBINED_DEPTH=1\n"
+            + "BestFive.aspx?SD=2|35002|RELIANCE&ScripDescription=RELIANCE FUTSTK 28Jan2027&IS_COMBINED_DEPTH=1\n"
+            + "BestFive.aspx?SD=1|2885|RELIANCE&ScripDescription=RELIANCE EQ EQUITIES&IS_COMBINED_DEPTH=1",
+            NodeScript.Run("var frames = {}, document = { getElementById: function (id) { return frames[id] = frames[id] || {}; } };\n"
+                + "function $(x) { return { ready: function (f) { f(); } }; }\n" + ready
+                + "\nconsole.log(['frmB5Actual', 'frmB5Underlying', 'frmB5Underlying2'].map(function (id) { return frames[id].src; }).join('\\n'));"));
         Assert.Contains("id=\"divBest5Underlying\"", b.Html);
         Assert.Contains("id=\"divBest5Underlying2\"", b.Html);
 

@@ -124,6 +124,8 @@ public class NewsTests(SiteHost site)
         Assert.Equal("https://127.0.0.1/news/?uid=CLIENT1&sid=S1&Mode=1",
             Frame("BackOfficeUrl=" + WebUtility.UrlEncode("https://127.0.0.1/news/") + "&uid=CLIENT1&sid=S1&Mode=1"));
         Assert.Equal("News/Home.aspx?uid=CLIENT1&sid=S1&Mode=2", Frame("BackOfficeUrl=News/Home.aspx&uid=CLIENT1&sid=S1&Mode=2"));
+        Assert.Equal("/News/a.aspx?uid=CLIENT1&sid=S1&Mode=2", Frame("BackOfficeUrl=/News/a.aspx&uid=CLIENT1&sid=S1&Mode=2"));   // root-relative
+        Assert.Null(Frame("BackOfficeUrl=//127.0.0.1/news&uid=CLIENT1&sid=S1&Mode=1"));   // a file share's address, as .NET reads it
         Assert.Equal("http://127.0.0.1/news/", Frame("BackOfficeUrl=http://127.0.0.1/news/&uid=0&sid=S1&Mode=1"));   // uid 0: bare
         Assert.Null(Frame("BackOfficeUrl=" + WebUtility.UrlEncode("javascript:alert(1)") + "&uid=CLIENT1&sid=S1&Mode=1"));
         Assert.Null(Frame("BackOfficeUrl=" + WebUtility.UrlEncode("ftp://127.0.0.1/news") + "&uid=CLIENT1&sid=S1&Mode=1"));

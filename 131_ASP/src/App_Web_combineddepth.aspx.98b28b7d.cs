@@ -7,7 +7,7 @@ namespace ASP {
     /// trading_combineddepth_aspx
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class trading_combineddepth_aspx : global::CombinedDepth, System.Web.IHttpHandler {
+    public partial class trading_combineddepth_aspx : global::CombinedDepth, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

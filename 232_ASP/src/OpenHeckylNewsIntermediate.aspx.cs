@@ -40,7 +40,8 @@ public class OpenHeckylNewsIntermediate : LORVETRO.BasePageUI, System.Web.Sessio
         }
 
         Uri uri;
-        if (Uri.TryCreate(url, UriKind.Absolute, out uri))
+        // Mono takes a root-relative address ("/News/a.aspx") for an absolute file: address, where .NET does not
+        if ((url[0] != '/' || url.StartsWith("//")) && Uri.TryCreate(url, UriKind.Absolute, out uri))
         {
             return uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps;
         }

@@ -11,6 +11,9 @@
 // void function gives no table, as a procedure that selects nothing.
 // ExecuteNonQuery gives the integer the function returns (the rows it changed), else -1, as SQL Server gives
 // for a procedure that counts nothing.
+// Each call runs on a connection of its own from the pool, so a function that keeps rows for a later call of the
+// same caller (stp_FetchPreviousTrades for stp_LoadAllPreviousTrades) keys them by the setting site.caller, which
+// holds one value per Database object during each of its calls.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,6 +31,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private static readonly Regex PlainName = new Regex(@"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?$");
 
         private readonly string connectionString;
+
+        private readonly string caller = Guid.NewGuid().ToString("N");
 
         internal Database(string connectionString)
         {
@@ -85,8 +90,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             {
                 connection.Open();
                 using (NpgsqlTransaction transaction = connection.BeginTransaction())
+                using (NpgsqlCommand setCaller = new NpgsqlCommand("SELECT set_config('site.caller', @caller, true)", connection, transaction))
                 using (call)
                 {
+                    setCaller.Parameters.AddWithValue("caller", caller);
+                    setCaller.ExecuteNonQuery();
                     call.Connection = connection;
                     call.Transaction = transaction;
                     T result = read(call);
