@@ -23,9 +23,9 @@ public class FundsReportsTests(SiteHost site)
 
     static List<string[]> Rows(Browser b, string grid) => PositionTests.Rows(b.Html, grid);
 
-    static string[] Headers(Browser b, string grid) =>
+    internal static string[] Headers(Browser b, string grid) =>
         Regex.Matches(Regex.Match(b.Html, "<table[^>]*id=\"" + grid + "\".*?</tr>", RegexOptions.Singleline).Value, "<th[^>]*>(.*?)</th>")
-            .Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToArray();
+            .Select(m => WebUtility.HtmlDecode(Regex.Replace(m.Groups[1].Value, "<[^>]*>", ""))).ToArray();
 
     static decimal D(string s) => decimal.Parse(s, CultureInfo.InvariantCulture);
 
@@ -136,8 +136,9 @@ public class FundsReportsTests(SiteHost site)
     {
         var b = Client().Get("/Reports/ConsolidatedNetPosition.aspx");
         Assert.Equal(new[] { "Commodity", "Delivery Period", "ORG1", "ORG2", "Total" }, Headers(b, Grid2));
-        Assert.Equal(new[] { "CRUDEOIL|JAN2027|300.00|75.00|375.00", "GOLD|FEB2027|120.00|-20.00|100.00", "Total||420.00|55.00|" },
-            Rows(b, Grid2).Take(3).Select(r => string.Join("|", r)));
+        Assert.Equal(new[] { "CRUDEOIL|JAN2027|300.00|75.00|375.00", "GOLD|FEB2027|120.00|-20.00|100.00", "Total||420.00|55.00|",
+                "TOTAL||420.00|55.00|475.00" },                                 // the footer sums the periods, not the page's Total row again
+            Rows(b, Grid2).Select(r => string.Join("|", r)));
         Assert.StartsWith("User: CLIENT1 ", PositionTests.Span(b.Html, "lblMessage"));
 
         site.Sql("insert into commodity_party_positions values ('CLIENT1', 'ORG2', 'GOLD', 'FEB2027', 5)");
