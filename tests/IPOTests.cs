@@ -197,6 +197,9 @@ public class IPOTests(SiteHost site)
     {
         var b = Client("/IPO/frmAllocationBook.aspx").PostBack("btnSubmit");
         Assert.Equal(new[] { "1004" }, PaymentGatewayAdminTests.Grid(b, "grdAllocationBook").Select(r => r[3]));
+        // Every column shows its caption, the sorted one its arrow; the columns that cannot be sorted too.
+        Assert.Equal(new[] { "\u00A0", "Offer Code \u25B2", "Offer Name", "Application No", "Exchange", "Client ID", "Client Name", "Applied Qty", "Allocated Qty",
+            "Allocated Price", "Refundable Amount", "Allocation Date", "Status", "ASBA Bank", "ASBA Branch" }, FundsReportsTests.Headers(b, "grdAllocationBook"));
 
         b = Admin("/IPO/frmAllocationBook.aspx").PostBack("btnSubmit", ("txtApplnNo", "999"));
         Assert.Equal("No records to display.", Summary(b, "vsTransaction"));

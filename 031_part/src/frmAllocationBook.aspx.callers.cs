@@ -53,7 +53,7 @@ public partial class IPO_frmAllocationBook
         }
     }
 
-    /// <summary>Marks the column sorted in the grid's header, and names it in the header table above the grid.</summary>
+    /// <summary>Marks the column sorted in the grid's header (among the sortable ones), and names it in the header table above the grid.</summary>
     protected void SetSortImageForHeader(GridView grdView, HtmlTable tblHeader)
     {
         string strArrow = GetSortDirection() == "ASC" ? " \u25B2" : " \u25BC";
@@ -61,6 +61,8 @@ public partial class IPO_frmAllocationBook
         {
             for (int i = 0; i < grdView.Columns.Count; i++)
             {
+                // A column that cannot be sorted shows its caption as the cell's text, which a control added to it would hide.
+                if (string.IsNullOrEmpty(grdView.Columns[i].SortExpression)) continue;
                 Label lblArrow = grdView.HeaderRow.Cells[i].FindControl("lblSortArrow" + i) as Label;
                 if (lblArrow == null)
                 {
