@@ -89,6 +89,10 @@ public class PortfolioTests(SiteHost site)
         Assert.StartsWith("<?xml version='1.0' encoding='UTF-8'?><?mso-application progid='Excel.Sheet'?><Workbook", sheet);
         Assert.Contains("<Worksheet ss:Name='Equity Summary'>", sheet);
         Assert.Contains("<Data ss:Type='String'>RELIANCE</Data>", sheet);
+        // The header row, both holdings and the grand total.
+        Assert.Equal(4, Regex.Matches(sheet, "<Row>").Count);
+        Assert.Contains("<Data ss:Type='String'>TCS</Data>", sheet);
+        Assert.Contains("<Data ss:Type='String'>&lt;b&gt;Grand Total&lt;/b&gt;</Data>", sheet);
     }
 
     [Fact]

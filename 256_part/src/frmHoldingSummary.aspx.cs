@@ -166,11 +166,9 @@ public partial class PMS_frmHoldingSummary : System.Web.UI.Page
 
         #region "Data"
 
-        // The loop starts at 1 to pass over the inserted header row. The row at index
-        // iTotalRecords - 1 is not written.
-        for (int row = 1; row < iTotalRecords; row++)
+        // The loop starts at 1 to pass over the inserted header row, which moved every row down by one.
+        for (int row = 1; row <= iTotalRecords; row++)
         {
-            if (row != iTotalRecords - 1)
             {
                 XMLWriter.Write("<Row>");
 
