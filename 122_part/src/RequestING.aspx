@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="RequestING.aspx.cs" Inherits="PaymentGateway_RequestING"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="RequestING.aspx.cs" Inherits="PaymentGateway_RequestING"
     Theme="Blue" %>
 
 

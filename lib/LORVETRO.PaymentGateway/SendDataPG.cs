@@ -154,17 +154,20 @@ namespace LORVETRO.PaymentGateway
                 Session["txtudf3"] = hdProduct.Value;
                 Session["checksum"] = TechProcessCheckSum();
             }
-            else if (Convert.ToString(bank["sHandOver"]) == "QUERY")
+            else if (Convert.ToString(bank["sHandOver"]).EndsWith("QUERY"))
             {
-                // The bank's query (sQuery): each {NAME} is the request's value of that name, else the setting PG_<bank>_<NAME>.
+                // The bank's query (sQuery): each {NAME} is the request's value of that name, else the setting PG_<bank>_<NAME>;
+                // PASSQUERY seals each value under the pass phrase (122 RequestING reads them so).
+                bool seal = Convert.ToString(bank["sHandOver"]) == "PASSQUERY";
                 Dictionary<string, string> values = new Dictionary<string, string>
                 {
                     { "TXN", txnRefNo }, { "AMOUNT", amount.ToString("0.00", CultureInfo.InvariantCulture) }, { "CURRENCY", currency },
                     { "CLIENT", user.UserId }, { "ACCOUNT", account }, { "PRODUCT", hdProduct.Value },
-                    { "VPA", Convert.ToString(Session["payee_address"]) }, { "DATE", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) }
+                    { "VPA", Convert.ToString(Session["payee_address"]) }, { "DATE", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) },
+                    { "BANK", bankId }, { "EXPIRY", DateTimePickerUC1.Text }
                 };
-                page += "?" + Regex.Replace(Convert.ToString(bank["sQuery"]), @"\{(\w+)\}", m => HttpUtility.UrlEncode(
-                    values.ContainsKey(m.Groups[1].Value) ? values[m.Groups[1].Value] : Setting(bankId, m.Groups[1].Value)));
+                page += "?" + Regex.Replace(Convert.ToString(bank["sQuery"]), @"\{(\w+)\}", m => HttpUtility.UrlEncode(Seal(seal,
+                    values.ContainsKey(m.Groups[1].Value) ? values[m.Groups[1].Value] : Setting(bankId, m.Groups[1].Value))));
             }
             else
             {
@@ -203,6 +206,11 @@ namespace LORVETRO.PaymentGateway
         private static string Setting(string bankId, string name)
         {
             return ConfigurationManager.AppSettings["PG_" + bankId + "_" + name] ?? string.Empty;
+        }
+
+        private static string Seal(bool seal, string value)
+        {
+            return seal ? global::PaymentGateway_RequestING.Encrypt(value, Constants.PassPhrase) : value;
         }
 
         private static string Detail(DataRow holder, string column)
