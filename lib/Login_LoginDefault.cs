@@ -399,7 +399,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     /// <summary>The password is right (and any other login of the user given up): the OTP next, or the login is done.</summary>
     private void PasswordAccepted(User user)
     {
-        if (user.SecondLevelAuth && !bMobileDevice)
+        if (user.SecondLevelAuth)
         {
             SessionManager.AddSession(PendingUserKey, user);
             loginheader?.Text = ConfigManager.LOGIN_HEADER_TEXT_AUTH;

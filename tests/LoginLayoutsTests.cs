@@ -132,13 +132,20 @@ public class LoginLayoutsTests(SiteHost site)
     }
 
     [Fact]
-    public void StartPageShowsPhonesThePhoneLayoutWhoseLoginGoesToThePhonePages()
+    public void StartPageShowsPhonesThePhoneLayoutWhoseLoginTakesTheOtpStepAndGoesToThePhonePages()
     {
-        var user = LoginTests.NewUser(site, "LAYPHONE", "phone789");
+        var user = LoginTests.NewUser(site, "LAYPHONE", "phone789", "update users set second_level_auth = true where user_id = 'LAYPHONE'; " +
+                                                                  "insert into second_level_auth_otp values ('LAYPHONE', 'HO', '264810');");
         var b = site.Browser().As(Phone).Get("/Login.aspx?Mobile=Y");
         Assert.Contains("logoM.gif", b.Html);
 
         b = LoginTests.PostLogin(b, user, "phone789");
+        Assert.Equal("divSecondLevelAuth", LoginTests.Step(b));
+        b.PostBack("btnAuthenticate", ("txtOtp1", "111111"));
+        Assert.Contains(">Invalid OTP</span>", b.Html);
+        Assert.Equal("divSecondLevelAuth", LoginTests.Step(b));
+
+        b.PostBack("btnAuthenticate", ("txtOtp1", "264810"));
         Assert.Equal(302, b.Status);
         Assert.Equal("/LBS/NetNetM.aspx", b.Location);
         b.Get("/Communicator.aspx");
