@@ -179,13 +179,14 @@ public class OtherLoginsTests(SiteHost site)
     }
 
     [Fact]
-    public void CompressedParamIsReadAsThePlainQuery()
+    public void CompressedParamIsReadAsThePlainQueryThePasswordsBase64PaddingSplitOff()
     {
+        Assert.EndsWith("=", Base64("pgate789"));
         var zlib = new MemoryStream();
         using (var z = new ZLibStream(zlib, CompressionLevel.Optimal, true))
-            z.Write(Encoding.UTF8.GetBytes("UserId=CLIENT1&Password=" + Base64("client789") + "&GroupID=HO"));
+            z.Write(Encoding.UTF8.GetBytes("UserId=PGCLIENT1&Password=" + Base64("pgate789") + "&GroupID=HO"));
         string xml = site.Browser().Get("/AuthenticateDiet.aspx?param=" + WebUtility.UrlEncode(Convert.ToBase64String(zlib.ToArray()))).Html;
         Assert.Equal("10000", Tag(xml, "Code"));
-        Assert.Equal("CLIENT1", Decrypt(Tag(xml, "EnUserId")));
+        Assert.Equal("PGCLIENT1", Decrypt(Tag(xml, "EnUserId")));
     }
 }
