@@ -177,10 +177,14 @@ public partial class ChangePwdUC : LORVETRO.BaseUC
         }
     }
 
-    /// <summary>The captcha's code, where it is asked (a new picture is drawn for the next try either way).</summary>
+    /// <summary>
+    /// The captcha's code, where it is asked (a new picture is drawn for the next try either way); a refusal of an
+    /// earlier change, which view state keeps, is not said again.
+    /// </summary>
     protected void ValidateChangePassword(object source, ServerValidateEventArgs args)
     {
         changeValidated = true;
+        cvCompareChangePassword.ErrorMessage = string.Empty;
         if (strCaptcha == "ON" && strFtReserved == "0")
         {
             args.IsValid = ChangePwd.CaptchaMatches(txtCode.Text);

@@ -173,6 +173,12 @@ public class ChangePasswordTests(SiteHost site)
         Assert.Contains("<li>Incorrect Client ID or Password. Attempts left before the login is locked: 2.</li>", b.Html);
         Assert.True(HasPassword(user, "boxcp789"));
 
+        // a wrong code then says only that, not the refusal before
+        Submit(b, "btnSubmit", "ChangePwdUC$txtCode", [.. Fields("boxcp789"), ("ChangePwdUC$txtCode", "WRONG1")]);
+        Assert.Contains("The code does not match the picture. Please type the letters shown.", b.Html);
+        Assert.DoesNotContain("Incorrect Client ID", b.Html);
+        Assert.True(HasPassword(user, "boxcp789"));
+
         Submit(b, "btnSubmit", "ChangePwdUC$txtCode", Fields("boxcp789"));
         Assert.Equal("/Login/LoginPage6.aspx?Message=CP4", b.Location);
         Assert.True(HasPassword(user, "boxnew789"));
