@@ -12,7 +12,7 @@ create table tbl_Messages
 
 insert into tbl_Messages (sKind, sCode, sText) values
     ('MSG', '0', '0'),
-    ('MSG', '15000', '15000'),
+    ('MSG', '15000', 'Your password must be changed before you log in. Please change it with Change Password.'),
     ('MSG', 'CONI1', 'CONI1'),
     ('MSG', 'FL1', 'You are already logged in. Do you want to log in again?'),
     ('MSG', 'IPO23', 'No response was received from the bank.'),

@@ -404,12 +404,12 @@ public partial class ChangePwd : LORVETRO.BasePage
         }
     }
 
-    /// <summary>The new password is stored; the user logs in with it, the login page saying so.</summary>
+    /// <summary>The new password is stored; the user logs in with it, the login page (a phone's own) saying so.</summary>
     private void Changed(User user, string newPassword)
     {
         Authentication.ChangePassword(user, newPassword);
         SessionManager.RemoveSession(PendingChangeKey);
-        Redirect("~/" + ConfigManager.LOGIN_MASTERPAGE_NAME + "?Message=CP4");
+        Redirect((bMobileDevice ? "~/Login/LoginM.aspx" : "~/" + ConfigManager.LOGIN_MASTERPAGE_NAME) + "?Message=CP4");
     }
 
     /// <summary>

@@ -313,7 +313,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
             if (!IsPostBack)
             {
                 ForgotPassword?.NavigateUrl = "~/" + ConfigManager.FORGOT_PWD_URL;
-                ChangePassword?.NavigateUrl = "~/ChangePassword.aspx?Message=";
+                ChangePassword?.NavigateUrl = bMobileDevice ? "~/ChangePasswordM.aspx?Message=" : "~/ChangePassword.aspx?Message=";
                 if (bMobileDevice)
                 {
                     LoginFAQ?.NavigateUrl = "~/LBS/LoginFailureM.aspx";

@@ -147,8 +147,25 @@ public class ChangePasswordTests(SiteHost site)
         Assert.Contains("<a id=\"PasswordPolicy\" tabindex=\"17\" class=\"lnkTxtB pL4 txtbd\" href=\"PwdPolicyM.aspx\">Password Policy</a>", b.Html);
 
         Form(b, user, "phonecp789", "phonenew789", "phonenew789");
-        Assert.Equal("/Login/LoginPage6.aspx?Message=CP4", b.Location);
+        Assert.Equal("/Login/LoginM.aspx?Message=CP4", b.Location);
         LoginTests.LogIn(site, user, "phonenew789");
+    }
+
+    [Fact]
+    public void PhoneWhosePasswordMustChangeIsToldSoOnLoginMAndChangesItOnChangePasswordM()
+    {
+        var user = LoginTests.NewUser(site, "PHFIRST1", "phfirst789", "update users set first_login = true where user_id = 'PHFIRST1';");
+        var b = LoginTests.PostLogin(site.Browser().As(Phone).Get("/Login.aspx?Mobile=Y"), user, "phfirst789");
+        Assert.Equal("Your password must be changed before you log in. Please change it with Change Password.", LogonMessage(b));
+
+        b.Get(new Uri(new Uri(b.Url), WebUtility.HtmlDecode(Regex.Match(b.Html, "<a id=\"ChangePassword\"[^>]*href=\"([^\"]*)\"").Groups[1].Value)).ToString());
+        Assert.Equal("/ChangePasswordM.aspx", new Uri(b.Url).AbsolutePath);
+        Form(b, user, "phfirst789", "phnew789", "phnew789");
+        Assert.Equal("/Login/LoginM.aspx?Message=CP4", b.Location);
+        b.Follow();
+        Assert.Equal(Changed, LogonMessage(b));
+        LoginTests.PostLogin(b, user, "phnew789");
+        Assert.Equal("/LBS/NetNetM.aspx", b.Location);
     }
 
     [Fact]
