@@ -91,29 +91,30 @@ public partial class LoginUC
         get { return LoginValidationSummary; }
     }
 
+    /// <summary>The proxy settings; none in the payment-gateway box (PGLoginUC), which has no proxy fields.</summary>
     public bool IsProxyEnabled
     {
-        get { return chkUseProxy.Checked; }
+        get { return chkUseProxy != null && chkUseProxy.Checked; }
     }
 
     public string ProxyIP
     {
-        get { return txtProxyIP.Value; }
+        get { return txtProxyIP?.Value; }
     }
 
     public string ProxyPort
     {
-        get { return txtProxyPort.Value; }
+        get { return txtProxyPort?.Value; }
     }
 
     public string ProxyUid
     {
-        get { return txtProxyUid.Value; }
+        get { return txtProxyUid?.Value; }
     }
 
     public string ProxyPwd
     {
-        get { return txtProxyPwd.Value; }
+        get { return txtProxyPwd?.Value; }
     }
 
     #endregion

@@ -32,7 +32,7 @@ public class OtherLoginsTests(SiteHost site)
     {
         var b = PGLogin(site.Browser().Get(PGMaster), "PGCLIENT1", "pgate789");
         if (AsksToForceLogin(b)) b.PostBack("ctl00$btnYes");
-        Assert.Contains("OpenWindow('./Trading/NetNet.aspx','hMainPGCLIENT1')", b.Html);
+        Assert.Contains("OpenWindow('./Trading/NetNet.aspx?ProxyIP=&ProxyPort=&ProxyUid=&ProxyPwd=&ProxyEnabled=false','hMainPGCLIENT1')", b.Html);
         b.Get("/Communicator.aspx");
         Assert.Equal(200, b.Status);
         Assert.Contains("strUserId='PGCLIENT1'", b.Html);
@@ -73,7 +73,7 @@ public class OtherLoginsTests(SiteHost site)
         b = PGLogin(site.Browser().Get(PGMaster), user, "twice789");
         string sessionBefore = site.Sql($"select login_session from users where user_id = '{user}'");
         b.PostBack("ctl00$btnYes");
-        Assert.Contains($"OpenWindow('./Trading/NetNet.aspx','hMain{user}')", b.Html);
+        Assert.Contains($"OpenWindow('./Trading/NetNet.aspx?ProxyIP=&ProxyPort=&ProxyUid=&ProxyPwd=&ProxyEnabled=false','hMain{user}')", b.Html);
         Assert.NotEqual(sessionBefore, site.Sql($"select login_session from users where user_id = '{user}'"));
         b.Get("/Communicator.aspx");
         Assert.Contains($"strUserId='{user}'", b.Html);

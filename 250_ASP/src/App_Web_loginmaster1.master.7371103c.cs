@@ -5,9 +5,9 @@ public class LoginMaster : LORVETRO.BaseMaster
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea2;
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea2a;
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea2b;
-    protected ASP.usercontrols_loginuc_ascx LoginUC1;
-    protected FTWebControl.FTWebButton btnLogon;
-    protected FTWebControl.FTWebButton btnClear;
+    protected LoginUC LoginUC1;
+    protected System.Web.UI.WebControls.Button btnLogon;
+    protected System.Web.UI.WebControls.Button btnClear;
     protected System.Web.UI.HtmlControls.HtmlGenericControl divLoginButtons;
     protected System.Web.UI.WebControls.HyperLink ChangePassword;
     protected System.Web.UI.WebControls.HyperLink ForgotPassword;
@@ -16,8 +16,8 @@ public class LoginMaster : LORVETRO.BaseMaster
     protected ASP.usercontrols_vkuc_ascx VKUC2;
     protected System.Web.UI.HtmlControls.HtmlGenericControl CustArea3;
     protected System.Web.UI.HtmlControls.HtmlGenericControl divLogin;
-    protected FTWebControl.FTWebButton btnYes;
-    protected FTWebControl.FTWebButton btnNo;
+    protected System.Web.UI.WebControls.Button btnYes;
+    protected System.Web.UI.WebControls.Button btnNo;
     protected System.Web.UI.HtmlControls.HtmlGenericControl divForceLogin;
     protected System.Web.UI.HtmlControls.HtmlGenericControl lblOtp1;
     protected System.Web.UI.HtmlControls.HtmlInputText txtOtp1;
@@ -158,16 +158,26 @@ public class LoginMaster : LORVETRO.BaseMaster
             LORVETRO.GenericBL.ErrorLog.WriteLog("LoginMaster.master", "Page_Load", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
+    /// <summary>The message line and the validation summary of the login: the box's (a master that has its own, PGLoginMaster, gives those).</summary>
+    protected virtual string LogonMsgText
+    {
+        get { return this.LoginUC1.lblLogonMsgText; }
+        set { this.LoginUC1.lblLogonMsgText = value; }
+    }
+    protected virtual System.Web.UI.WebControls.ValidationSummary LogonSummary
+    {
+        get { return this.LoginUC1.LoginValidationSummaryText; }
+    }
     protected void btnLogon_Click(object sender, System.EventArgs e)
     {
-        this.LoginUC1.LoginValidationSummaryText.ShowSummary = true;
+        this.LogonSummary.ShowSummary = true;
         this.Logon(false);
     }
     private void Logon(bool bForceLogin)
     {
         try
         {
-            this.LoginUC1.lblLogonMsgText = "";
+            this.LogonMsgText = "";
             if ((this.Page.IsValid == true || bForceLogin == true))
             {
                 string msgCode = string.Empty;
@@ -189,7 +199,12 @@ public class LoginMaster : LORVETRO.BaseMaster
                     else
                     {
                         bool secondLevelAuthStatus = LORVETRO.Utility.CheckSeconLevelAuthStatus(AppId, SEBIRegNo, true);
-                        if (secondLevelAuthStatus)
+                        if (secondLevelAuthStatus && this.divSecondLevelAuth == null)
+                        {
+                            // a master that builds no one-time-password step (PGLoginMaster): the login stays incomplete
+                            this.LogonMsgText = this.strOtpMsg;
+                        }
+                        else if (secondLevelAuthStatus)
                         {
                             this.strLoginHeaderText = LORVETRO.GenericBL.ConfigManager.LOGIN_HEADER_TEXT_AUTH;
                             this.divLogin.Style.Add("display", "none");
@@ -210,7 +225,7 @@ public class LoginMaster : LORVETRO.BaseMaster
                     {
                         if ((this.IsMobileRequest == true))
                         {
-                            this.LoginUC1.lblLogonMsgText = LORVETRO.GenericBL.MsgManager.GetMsgCodeValue("15000");
+                            this.LogonMsgText = LORVETRO.GenericBL.MsgManager.GetMsgCodeValue("15000");
                         }
                         else
                         {
@@ -227,7 +242,7 @@ public class LoginMaster : LORVETRO.BaseMaster
                         }
                         else
                         {
-                            this.LoginUC1.lblLogonMsgText = msgText;
+                            this.LogonMsgText = msgText;
                         }
                     }
                 }
@@ -235,7 +250,7 @@ public class LoginMaster : LORVETRO.BaseMaster
         }
         catch (System.Exception ex)
         {
-            this.LoginUC1.lblLogonMsgText = LORVETRO.GenericBL.MsgManager.GetMsgCodeValue("0");
+            this.LogonMsgText = LORVETRO.GenericBL.MsgManager.GetMsgCodeValue("0");
             LORVETRO.GenericBL.ErrorLog.WriteLog("Login.aspx", "btnLogon_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
@@ -317,8 +332,8 @@ public class LoginMaster : LORVETRO.BaseMaster
                 this.strForceLogoutMsg = sessionId;
                 this.divLogin.Style.Add("display", "block");
                 this.divForceLogin.Style.Add("display", "none");
-                this.LoginUC1.lblLogonMsgText = this.strForceLogoutMsg;
-                this.LoginUC1.LoginValidationSummaryText.ShowSummary = false;
+                this.LogonMsgText = this.strForceLogoutMsg;
+                this.LogonSummary.ShowSummary = false;
             }
         }
         catch (System.Exception ex)
