@@ -313,7 +313,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
             if (!IsPostBack)
             {
                 ForgotPassword?.NavigateUrl = "~/" + ConfigManager.FORGOT_PWD_URL;
-                ChangePassword?.NavigateUrl = "~/ChangePassword.aspx?Message=";
+                ChangePassword?.NavigateUrl = bMobileDevice ? "~/ChangePasswordM.aspx?Message=" : "~/ChangePassword.aspx?Message=";
                 if (bMobileDevice)
                 {
                     LoginFAQ?.NavigateUrl = "~/LBS/LoginFailureM.aspx";
@@ -399,7 +399,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
     /// <summary>The password is right (and any other login of the user given up): the OTP next, or the login is done.</summary>
     private void PasswordAccepted(User user)
     {
-        if (user.SecondLevelAuth && !bMobileDevice)
+        if (user.SecondLevelAuth)
         {
             SessionManager.AddSession(PendingUserKey, user);
             loginheader?.Text = ConfigManager.LOGIN_HEADER_TEXT_AUTH;

@@ -32,7 +32,7 @@ public class OtherLoginsTests(SiteHost site)
     {
         var b = PGLogin(site.Browser().Get(PGMaster), "PGCLIENT1", "pgate789");
         if (AsksToForceLogin(b)) b.PostBack("ctl00$btnYes");
-        Assert.Contains("OpenWindow('./Trading/NetNet.aspx','hMainPGCLIENT1')", b.Html);
+        Assert.Contains("OpenWindow('./Trading/NetNet.aspx?ProxyIP=&ProxyPort=&ProxyUid=&ProxyPwd=&ProxyEnabled=false','hMainPGCLIENT1')", b.Html);
         b.Get("/Communicator.aspx");
         Assert.Equal(200, b.Status);
         Assert.Contains("strUserId='PGCLIENT1'", b.Html);
@@ -73,7 +73,7 @@ public class OtherLoginsTests(SiteHost site)
         b = PGLogin(site.Browser().Get(PGMaster), user, "twice789");
         string sessionBefore = site.Sql($"select login_session from users where user_id = '{user}'");
         b.PostBack("ctl00$btnYes");
-        Assert.Contains($"OpenWindow('./Trading/NetNet.aspx','hMain{user}')", b.Html);
+        Assert.Contains($"OpenWindow('./Trading/NetNet.aspx?ProxyIP=&ProxyPort=&ProxyUid=&ProxyPwd=&ProxyEnabled=false','hMain{user}')", b.Html);
         Assert.NotEqual(sessionBefore, site.Sql($"select login_session from users where user_id = '{user}'"));
         b.Get("/Communicator.aspx");
         Assert.Contains($"strUserId='{user}'", b.Html);
@@ -179,13 +179,14 @@ public class OtherLoginsTests(SiteHost site)
     }
 
     [Fact]
-    public void CompressedParamIsReadAsThePlainQuery()
+    public void CompressedParamIsReadAsThePlainQueryThePasswordsBase64PaddingSplitOff()
     {
+        Assert.EndsWith("=", Base64("pgate789"));
         var zlib = new MemoryStream();
         using (var z = new ZLibStream(zlib, CompressionLevel.Optimal, true))
-            z.Write(Encoding.UTF8.GetBytes("UserId=CLIENT1&Password=" + Base64("client789") + "&GroupID=HO"));
+            z.Write(Encoding.UTF8.GetBytes("UserId=PGCLIENT1&Password=" + Base64("pgate789") + "&GroupID=HO"));
         string xml = site.Browser().Get("/AuthenticateDiet.aspx?param=" + WebUtility.UrlEncode(Convert.ToBase64String(zlib.ToArray()))).Html;
         Assert.Equal("10000", Tag(xml, "Code"));
-        Assert.Equal("CLIENT1", Decrypt(Tag(xml, "EnUserId")));
+        Assert.Equal("PGCLIENT1", Decrypt(Tag(xml, "EnUserId")));
     }
 }
