@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 
 
 using Newtonsoft.Json;
-using PaymentGateway;
 using System.Data.SqlClient;
 using PaymentGatewayBLL;
 using PaymentGatewayBLL.Vendors;
@@ -45,6 +44,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
                     Bindddlproduct();
 
                     GetFundAllocation();
+                    BindPeriodLists();
 
                 }
             }
@@ -142,6 +142,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 
     protected void btnSubmitPeriodicity_Click(object sender, EventArgs e)
     {
+        btnSubmitPeriod_Click(sender, e);
     }
 
     #region Move From:

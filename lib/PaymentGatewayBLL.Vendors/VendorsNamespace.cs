@@ -1,0 +1,8 @@
+// The namespace PaymentGatewayBLL.Vendors: 220's PaymentGateway_FundAllocation.aspx.cs names it in a using line and
+// calls nothing from it. This empty type only makes the namespace exist.
+namespace PaymentGatewayBLL.Vendors
+{
+    internal static class VendorsNamespace
+    {
+    }
+}
