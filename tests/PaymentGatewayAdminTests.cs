@@ -38,8 +38,11 @@ public class PaymentGatewayAdminTests(SiteHost site)
         Regex.Matches(Regex.Match(b.Html, "<select name=\"" + Regex.Escape(name) + "\".*?</select>", RegexOptions.Singleline).Value,
             "<option[^>]*value=\"([^\"]*)\"").Select(m => m.Groups[1].Value).ToArray();
 
-    static void AssertMenu(Browser b) =>
+    static void AssertMenu(Browser b)
+    {
         Assert.Contains("<li id=\"pgMenu5\"><a href=\"/PaymentGateway/TransferToClientAccount.aspx\">Transfer to Client Account</a></li>", b.Html);
+        Assert.Contains("<li id=\"pgMenu6\"><a href=\"/PaymentGateway/FundAllocationAM.aspx\">Fund Allocation</a></li>", b.Html);
+    }
 
     [Fact]
     public void TransferReportListsTheSeedRequestsWithTheirStatusTextsPagesAndExports()

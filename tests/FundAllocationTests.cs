@@ -1,0 +1,84 @@
+using System.Text.RegularExpressions;
+
+namespace Site.Tests;
+
+/// <summary>
+/// The fund allocation page (220 ~/PaymentGateway/FundAllocationAM.aspx): a client with funds in two products moves an
+/// amount from one product/period to another in the period view, and withdraws to one of its bank accounts. Each test
+/// has a client of its own with funds of 50000 (equity cash, monthly) and 20000 (equity derivatives, monthly) and an
+/// account at HDFC Bank. Seed data: db/645_fund_allocation.sql.
+/// </summary>
+[Collection("site")]
+public class FundAllocationTests(SiteHost site)
+{
+    const string Cash = "Equity Cash - Monthly", Derivatives = "Equity Derivatives - Monthly";
+
+    Browser Open(string clientId)
+    {
+        LoginTests.NewUser(site, clientId, "funds789",
+            $"insert into tbl_PGProductPeriodicity (nUserId, nProductId, sPeriodicity, nBalance) select id, p, 'Monthly', b from users, " +
+            $"(values (1, 50000), (2, 20000)) v (p, b) where user_id = '{clientId}'; " +
+            $"insert into user_bank_master (cid1, bank_id, bank_account_no) values ('{clientId}', 'HDFCS2S', '50100077770001');");
+        var b = LoginTests.LogIn(site, clientId, "funds789").Get("/PaymentGateway/FundAllocationAM.aspx");
+        Assert.Equal(200, b.Status);
+        return b;
+    }
+
+    static string Option(Browser b, string list, string text) =>
+        Regex.Match(Regex.Match(b.Html, "<select name=\"" + list + "\".*?</select>", RegexOptions.Singleline).Value,
+            "<option[^>]*value=\"([^\"]*)\">" + Regex.Escape(text) + "</option>").Groups[1].Value;
+
+    static Browser Pick(Browser b, string list, string text) => b.PostBack(null, ("__EVENTTARGET", list), (list, Option(b, list, text)));
+
+    /// <summary>The period view with the cash fund picked to move from and the derivatives fund to move to.</summary>
+    static Browser PeriodView(Browser b)
+    {
+        b.PostBack(null, ("__EVENTTARGET", "mnuProdPeriod"), ("__EVENTARGUMENT", "1"));
+        return Pick(Pick(b, "ddlMoveFromPeriod", Cash), "ddlMoveToPeriod", Derivatives);
+    }
+
+    static string[][] Movements(Browser b) => PaymentGatewayAdminTests.Grid(b, "gvfundallocation").Select(r => r[2..]).ToArray();
+
+    [Fact]
+    public void MovingAnAmountBetweenProductPeriodsChangesBothBalancesAndListsTheTransfer()
+    {
+        var b = PeriodView(Open("FA49MOVE"));
+        Assert.Equal("50000.00", PageText.Label(b, "lblFromBalancePeriod"));
+        Assert.Equal("20000.00", PageText.Label(b, "lblToBalancePeriod"));
+
+        b.PostBack("btnSubmitPeriod", ("txtPeriodAmount", "1000"));
+        Assert.Equal("", PageText.Label(b, "lblMessage"));
+        b.PostBack("btnRefreshPeriod");
+        Assert.Equal([["Transfer", Cash, Derivatives, "1000.00"]], Movements(b));
+        PeriodView(b.Get("/PaymentGateway/FundAllocationAM.aspx"));
+        Assert.Equal("49000.00", PageText.Label(b, "lblFromBalancePeriod"));
+        Assert.Equal("21000.00", PageText.Label(b, "lblToBalancePeriod"));
+    }
+
+    [Fact]
+    public void AnAmountAboveTheBalanceOrNoAmountIsRefusedWithItsMessage()
+    {
+        var b = PeriodView(Open("FA49RULE"));
+        Assert.Equal("Sorry! Invalid amount. Please enter amount upto 50000.00",
+            PageText.Label(b.PostBack("btnSubmitPeriod", ("txtPeriodAmount", "50000.01")), "lblMessage"));
+        Assert.Equal("Sorry! You have entered invalid amount", PageText.Label(b.PostBack("btnSubmitPeriod", ("txtPeriodAmount", "")), "lblMessage"));
+        Assert.Equal("50000.00|20000.00", site.Sql("select string_agg(nBalance::text, '|' order by nProductId) from tbl_PGProductPeriodicity f " +
+                                                   "join users u on u.id = f.nUserId where u.user_id = 'FA49RULE'"));
+        Assert.Empty(Movements(b.PostBack("btnRefreshPeriod")));
+    }
+
+    [Fact]
+    public void AWithdrawalToTheClientsBankAccountIsRecorded()
+    {
+        var b = Pick(Open("FA49WD"), "ddlWDFrom", Cash);
+        Assert.Equal("50000.00", PageText.Label(b, "lblWDBalance"));
+        b = Pick(b, "cmbBankSelection", "HDFC Bank (S2S)");
+        // The withdrawal's submit button posts its hidden twin (the page's lost script, WithdrawSubmit, clicks it).
+        b.PostBack("btnWDSubmitTemp", ("txtWDAmount", "2500"), ("ddlBankacct", "50100077770001"));
+        Assert.Equal("47500.00", PageText.Label(b, "lblWDBalance"));
+        Assert.Equal([["Withdrawal", Cash, "", "-2500.00"]], Movements(b));
+        Assert.Equal("1|2500.00|HDFCS2S|50100077770001|P",
+            site.Sql("select nProductId || '|' || nAmount || '|' || sBankId || '|' || sBankAccountNo || '|' || cStatus " +
+                     "from tbl_PGWithdrawalRequest where sClientId = 'FA49WD'"));
+    }
+}
