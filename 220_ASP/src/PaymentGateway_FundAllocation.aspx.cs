@@ -385,11 +385,11 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         if (ddlMoveToperiodMerchant.SelectedItem.Value == "-1")
         {
             ddlMoveToperiodMerchant.SelectedValue = ddlMoveFromperiodMerchant.SelectedItem.Value;
-            lblFromBalanceMerchant.Text = lblToBalancePeriod.Text;
+            lblToBalanceMerchant.Text = lblFromBalanceMerchant.Text;
         }
         else if (hdnMoveFromMerchantBalancePeriod.Value == hdnMoveToMerchantBalancePeriod.Value)
         {
-            lblFromBalanceMerchant.Text = lblToBalancePeriod.Text;
+            lblToBalanceMerchant.Text = lblFromBalanceMerchant.Text;
         }
 
         lblMessage.Text = "";

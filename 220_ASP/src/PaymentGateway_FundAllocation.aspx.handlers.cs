@@ -90,7 +90,7 @@ public partial class PaymentGateway_FundAllocation
         int bankId;
         int.TryParse(cmbBankSelection.SelectedValue, out bankId);
         ddlBankacct.Items.Clear();
-        ddlBankacct.DataSource = new PGUserBankDetails().GetPGUserBankDetailsByFilter(" user_bank_master.cid1=" + Convert.ToInt32(Session["userid"])
+        ddlBankacct.DataSource = new PGUserBankDetails().GetPGUserBankDetailsByFilter(" user_bank_master.cid1=" + LORVETRO.SessionManager.GetLoggedinUser.UserID
             + " and user_bank_master.bank_id =" + bankId.ToString()).Tables[0];
         ddlBankacct.DataValueField = "BANK_ACCOUNT_NO";
         ddlBankacct.DataTextField = "BANK_ACCOUNT_NO";

@@ -313,9 +313,9 @@ namespace LORVETRO.TradingBL
             HttpContext.Current.Session["Date_Time"] = DateTime.Now.ToString("dd MMM yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
             HttpContext.Current.Session["session_userid"] = user.UserID;                         // the bulk order page's (170) names
             HttpContext.Current.Session["Session_LogInMode"] = BasePage.Setting("LOGIN_MODE");
-            // The fund allocation page's (220) names, and the cookie it looks for: the login id and the user's number.
+            // The fund allocation page's (220) login name (its userid and username are the UserID and UserName above, as
+            // session names match in any case), and the cookie it looks for.
             HttpContext.Current.Session["userlogin"] = user.UserId;
-            HttpContext.Current.Session["userid"] = user.UserID;
             HttpContext.Current.Response.Cookies.Add(new HttpCookie("UserSecurityInfo", HttpContext.Current.Session.SessionID));
             // The change-request pages' names (029 EndUser_ModifyUserDetails, 236 frmModifyRequest, 265 ContactDetails): the
             // login id, the user with its role, the lead the contact details are of (the user's row) and its company (the

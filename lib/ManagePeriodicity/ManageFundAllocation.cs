@@ -6,7 +6,7 @@ using LORVETRO.PaymentGateway;
 namespace ManagePeriodicity
 {
     /// <summary>
-    /// The funds of the client logged in (Session["userid"], the user's number) per product and period
+    /// The funds of the client logged in (Session["userid"], the client id the login keeps as UserID) per product and period
     /// (tbl_PGProductPeriodicity, db/645_fund_allocation.sql), and its movements (tbl_PGFundAllocation): 220's fund
     /// allocation page. A periodicity id is a tbl_PGProductPeriodicity row of the client; the merchant-wise lists pick
     /// the same rows by their merchant.
@@ -17,18 +17,19 @@ namespace ManagePeriodicity
             "select f.nPeriodicityId as \"ID\", f.nProductId as \"ProductID\", f.sMerchantName as \"MerchantName\","
             + " p.PRODUCT_NAME || ' - ' || f.sPeriodicity as \"Periodicity\", f.nBalance as \"Balance\""
             + " from tbl_PGProductPeriodicity f join Products p on p.PRODUCT_ID = f.nProductId"
-            + " where f.nUserId = @user";
+            + " where f.nUserId = (select id from users where user_id = @user)";
 
-        private static int Client
+        private static string Client
         {
-            get { return Convert.ToInt32(HttpContext.Current.Session["userid"]); }
+            get { return Convert.ToString(HttpContext.Current.Session["userid"]); }
         }
 
         /// <summary>The funds the client holds in the product, all periods together ("0.00").</summary>
         public string GetFundAllocationData(int MID)
         {
             return Convert.ToDecimal(PGData.Query(
-                "select coalesce(sum(nBalance), 0) from tbl_PGProductPeriodicity where nUserId = @user and nProductId = @product",
+                "select coalesce(sum(nBalance), 0) from tbl_PGProductPeriodicity"
+                + " where nUserId = (select id from users where user_id = @user) and nProductId = @product",
                 PGData.Param("user", Client), PGData.Param("product", MID)).Rows[0][0]).ToString("0.00");
         }
 
@@ -68,14 +69,15 @@ namespace ManagePeriodicity
                 + " from tbl_PGFundAllocation a"
                 + " left join tbl_PGProductPeriodicity f on f.nPeriodicityId = a.nFromPeriodicity left join Products fp on fp.PRODUCT_ID = f.nProductId"
                 + " left join tbl_PGProductPeriodicity t on t.nPeriodicityId = a.nToPeriodicity left join Products tp on tp.PRODUCT_ID = t.nProductId"
-                + " where a.nUserId = @user order by a.dtModifiedDate desc, a.nAllocationId desc",
+                + " where a.nUserId = (select id from users where user_id = @user) order by a.dtModifiedDate desc, a.nAllocationId desc",
                 PGData.Param("user", Client));
         }
 
         /// <summary>Takes the amount from (bRemove) or adds it to one of the client's funds; the number of funds changed.</summary>
         public int AddRemoveBalance(int nPeriodicityId, bool bRemove, decimal nAmount)
         {
-            return PGData.Execute("update tbl_PGProductPeriodicity set nBalance = nBalance + @amount where nPeriodicityId = @id and nUserId = @user",
+            return PGData.Execute("update tbl_PGProductPeriodicity set nBalance = nBalance + @amount"
+                + " where nPeriodicityId = @id and nUserId = (select id from users where user_id = @user)",
                 PGData.Param("amount", bRemove ? -nAmount : nAmount), PGData.Param("id", nPeriodicityId), PGData.Param("user", Client));
         }
 
@@ -84,16 +86,17 @@ namespace ManagePeriodicity
             return AddRemoveBalance(nMerchantId, bRemove, nAmount);
         }
 
-        /// <summary>Records a transfer between two of the client's funds, by the user given.</summary>
+        /// <summary>Records a transfer between two of the client's funds (the client id given), by the user given.</summary>
         public int InserFundTransfer(int nFromId, int nToId, decimal nAmount, string strUserId, string strUserName)
         {
             return PGData.Execute(
                 "insert into tbl_PGFundAllocation (nUserId, cTxnType, nFromProduct, nToProduct, nImpactedProduct, nAmount, sTxnRefNo,"
                 + " nFromPeriodicity, nToPeriodicity, sModifiedBy)"
-                + " select @user, 'A', f.nProductId, t.nProductId, t.nProductId, @amount, 'FA' || nextval('seq_PGFundAllocationRef'),"
+                + " select f.nUserId, 'A', f.nProductId, t.nProductId, t.nProductId, @amount, 'FA' || nextval('seq_PGFundAllocationRef'),"
                 + " f.nPeriodicityId, t.nPeriodicityId, @by"
-                + " from tbl_PGProductPeriodicity f, tbl_PGProductPeriodicity t where f.nPeriodicityId = @from and t.nPeriodicityId = @to",
-                PGData.Param("user", Convert.ToInt32(strUserId)), PGData.Param("amount", nAmount), PGData.Param("by", strUserName),
+                + " from tbl_PGProductPeriodicity f, tbl_PGProductPeriodicity t where f.nPeriodicityId = @from and t.nPeriodicityId = @to"
+                + " and f.nUserId = (select id from users where user_id = @user) and t.nUserId = f.nUserId",
+                PGData.Param("user", strUserId), PGData.Param("amount", nAmount), PGData.Param("by", strUserName),
                 PGData.Param("from", nFromId), PGData.Param("to", nToId));
         }
 
@@ -103,8 +106,8 @@ namespace ManagePeriodicity
         }
 
         /// <summary>
-        /// Records a withdrawal from one of the client's funds to the client's account at the bank (tbl_PGBankMaster's
-        /// number): a pending request and a movement of the negative amount.
+        /// Records a withdrawal from one of the client's funds to the client's (the client id given) account at the bank
+        /// (tbl_PGBankMaster's number): a pending request and a movement of the negative amount, by the user given.
         /// </summary>
         public int InsertWithdrawal(int nFromId, decimal nAmount, int nBankId, string strAccountNo, string strUserId, string strUserName)
         {
@@ -113,15 +116,14 @@ namespace ManagePeriodicity
                 "insert into tbl_PGWithdrawalRequest (sTxnRefNo, sClientId, nProductId, nAmount, sBankId, sBankAccountNo)"
                 + " select @ref, @login, f.nProductId, @amount, b.sBankId, @account"
                 + " from tbl_PGProductPeriodicity f, tbl_PGBankMaster b where f.nPeriodicityId = @from and b.nBankId = @bank",
-                PGData.Param("ref", reference), PGData.Param("login", strUserName), PGData.Param("amount", nAmount),
+                PGData.Param("ref", reference), PGData.Param("login", strUserId), PGData.Param("amount", nAmount),
                 PGData.Param("account", strAccountNo), PGData.Param("from", nFromId), PGData.Param("bank", nBankId));
             return PGData.Execute(
                 "insert into tbl_PGFundAllocation (nUserId, cTxnType, nFromProduct, nImpactedProduct, nAmount, sTxnRefNo,"
                 + " nFromPeriodicity, sModifiedBy)"
-                + " select @user, 'W', nProductId, nProductId, -@amount, @ref, nPeriodicityId, @by"
+                + " select nUserId, 'W', nProductId, nProductId, -@amount, @ref, nPeriodicityId, @by"
                 + " from tbl_PGProductPeriodicity where nPeriodicityId = @from",
-                PGData.Param("user", Convert.ToInt32(strUserId)), PGData.Param("amount", nAmount), PGData.Param("ref", reference),
-                PGData.Param("by", strUserName), PGData.Param("from", nFromId));
+                PGData.Param("amount", nAmount), PGData.Param("ref", reference), PGData.Param("by", strUserName), PGData.Param("from", nFromId));
         }
     }
 }
