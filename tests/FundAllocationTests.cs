@@ -73,7 +73,9 @@ public class FundAllocationTests(SiteHost site)
         var b = Pick(Open("FA49WD"), "ddlWDFrom", Cash);
         Assert.Equal("50000.00", PageText.Label(b, "lblWDBalance"));
         b = Pick(b, "cmbBankSelection", "HDFC Bank (S2S)");
-        // The withdrawal's submit button posts its hidden twin (the page's lost script, WithdrawSubmit, clicks it).
+        // The withdrawal's submit button posts its hidden twin: the page's script WithdrawSubmit clicks it.
+        Assert.Equal("btnWDSubmitTemp", NodeScript.Run(Regex.Match(b.Html, "function WithdrawSubmit.*?</script>").Value[..^9] +
+            "\nvar document = { getElementById: id => ({ click: () => console.log(id) }) };\nWithdrawSubmit();"));
         b.PostBack("btnWDSubmitTemp", ("txtWDAmount", "2500"), ("ddlBankacct", "50100077770001"));
         Assert.Equal("47500.00", PageText.Label(b, "lblWDBalance"));
         Assert.Equal([["Withdrawal", Cash, "", "-2500.00"]], Movements(b));

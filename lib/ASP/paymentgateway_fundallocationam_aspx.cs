@@ -240,6 +240,10 @@ namespace ASP
                 cell.Controls[i].RenderControl(w);
             }
             w.Write("</td></tr>\r\n</table>\r\n");
+            // The lost script of the Submit button (type button, onclick WithdrawSubmit()): it posts the hidden twin
+            // that runs btnWDSubmit_Click.
+            w.Write("<script type=\"text/javascript\">function WithdrawSubmit() { document.getElementById('" +
+                this.btnWDSubmitTemp.ClientID + "').click(); return false; }</script>\r\n");
         }
 
         private LiteralControl @__BuildControl__control31()
