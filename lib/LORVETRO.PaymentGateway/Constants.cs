@@ -42,8 +42,15 @@ namespace LORVETRO.PaymentGateway
         public const string DESTINATIONNACTIVE = "I";
         public const string QCNOTEXIST = "QCNOTEXIST";
 
-        /// <summary>The gateway's own login, with which the hold request authenticates a hold.</summary>
-        public const string CLS_USERNAME = "PGCLIENT1";
-        public const string CLS_PASSWORD = "pgate789";
+        /// <summary>The gateway's own login, with which the hold request authenticates a hold (settings PG_ING_USERNAME, PG_ING_PASSWORD).</summary>
+        public static string CLS_USERNAME
+        {
+            get { return ConfigurationManager.AppSettings["PG_ING_USERNAME"]; }
+        }
+
+        public static string CLS_PASSWORD
+        {
+            get { return ConfigurationManager.AppSettings["PG_ING_PASSWORD"]; }
+        }
     }
 }
