@@ -65,11 +65,6 @@ namespace ASP
             Trace(@__PageInspector_EndRenderTracingMethod, parameters);
         }
 
-        private static LiteralControl Space()
-        {
-            return new LiteralControl("\r\n");
-        }
-
         private static T Named<T>(T control, string id) where T : Control
         {
             control.ID = id;
@@ -176,8 +171,8 @@ namespace ASP
             this.dvAllocateFund = row;
             row.TemplateControl = this;
             this.ddlMoveTo = this.List("ddlMoveTo", this.ddlMoveTo_SelectedIndexChanged);
-            HtmlTableCell cell = Cell(this.@__BuildControllblAMC(), Space(), this.@__BuildControlddlMoveFrom(), Space(),
-                Caption("Move To"), Space(), this.ddlMoveTo);
+            HtmlTableCell cell = Cell(this.@__BuildControllblAMC(), Markup("\r\n"), this.@__BuildControlddlMoveFrom(), Markup("\r\n"),
+                Caption("Move To"), Markup("\r\n"), this.ddlMoveTo);
             foreach (HtmlInputHidden hidden in new[] {
                 this.hdnFromPeriodID = this.NewHiddenField("hdnFromPeriodID", null),
                 this.hdnMoveFromBalance = this.NewHiddenField("hdnMoveFromBalance", null),
@@ -369,7 +364,7 @@ namespace ASP
             {
                 hidden.Visible = false;
             }
-            return Row(Caption("Product"), Space(), this.ddlProduct, Space(), Caption("Balance (Rs.)"), Space(), this.TextBox2, Space(),
+            return Row(Caption("Product"), Markup("\r\n"), this.ddlProduct, Markup("\r\n"), Caption("Balance (Rs.)"), Markup("\r\n"), this.TextBox2, Markup("\r\n"),
                 this.ddlMerchantName, this.rbType, this.lblBalanceMsg, this.ddlCredentialsstatus, this.btnSubmit);
         }
 
@@ -387,12 +382,12 @@ namespace ASP
             this.btnSubmitMerchantt = this.Button("btnSubmitMerchantt", "Submit", this.btnSubmitMerchantt_Click);
             this.btnClearMerchant = this.Button("btnClearMerchant", "Clear", this.btnClearMerchant_Click);
             this.btnRefreshMerchant = this.Button("btnRefreshMerchant", "Refresh", this.btnRefreshMerchant_Click);
-            cells.Add(Cell(Caption("Move From Merchant"), Space(), this.ddlMoveFromMerchant, Space(), this.ddlMoveFromperiodMerchant,
-                Space(), Caption("Balance (Rs.)"), Space(), this.lblFromBalanceMerchant, new LiteralControl("<br />\r\n"),
-                Caption("Move To Merchant"), Space(), this.ddlMoveToMerchant, Space(), this.ddlMoveToperiodMerchant, Space(),
-                Caption("Balance (Rs.)"), Space(), this.lblToBalanceMerchant, new LiteralControl("<br />\r\n"),
-                Caption("Amount (Rs.)"), Space(), this.txtMerchantByFT, Space(), this.btnSubmitMerchantt, Space(), this.btnClearMerchant,
-                Space(), this.btnRefreshMerchant));
+            cells.Add(Cell(Caption("Move From Merchant"), Markup("\r\n"), this.ddlMoveFromMerchant, Markup("\r\n"), this.ddlMoveFromperiodMerchant,
+                Markup("\r\n"), Caption("Balance (Rs.)"), Markup("\r\n"), this.lblFromBalanceMerchant, new LiteralControl("<br />\r\n"),
+                Caption("Move To Merchant"), Markup("\r\n"), this.ddlMoveToMerchant, Markup("\r\n"), this.ddlMoveToperiodMerchant, Markup("\r\n"),
+                Caption("Balance (Rs.)"), Markup("\r\n"), this.lblToBalanceMerchant, new LiteralControl("<br />\r\n"),
+                Caption("Amount (Rs.)"), Markup("\r\n"), this.txtMerchantByFT, Markup("\r\n"), this.btnSubmitMerchantt, Markup("\r\n"), this.btnClearMerchant,
+                Markup("\r\n"), this.btnRefreshMerchant));
         }
 
         private LiteralControl @__BuildControl__control71()

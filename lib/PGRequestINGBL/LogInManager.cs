@@ -1,7 +1,6 @@
 using System;
 using System.Data;
-using System.Security.Cryptography;
-using System.Text;
+using System.Web.Security;
 using LORVETRO.GenericBL;
 using Npgsql;
 
@@ -16,11 +15,7 @@ namespace PGRequestINGBL
         /// </summary>
         public static bool Login(string userName, string password, string remoteAddress)
         {
-            string hash;
-            using (MD5 md5 = MD5.Create())
-            {
-                hash = BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(password))).Replace("-", string.Empty);
-            }
+            string hash = FormsAuthentication.HashPasswordForStoringInConfigFile(password, "md5");
             using (NpgsqlConnection connection = new NpgsqlConnection(GenericConfigManager.PG_CONN_STRING))
             using (NpgsqlCommand command = new NpgsqlCommand("select count(*) from users where user_id = @user and password = @password", connection))
             {
