@@ -26,7 +26,7 @@ insert into tbl_Messages (sKind, sCode, sText) values
     ('MSG', 'MF266', 'MF266'),
     ('MSG', 'MF267', 'MF267'),
     ('MSG', 'MF268', 'MF268'),
-    ('MSG', 'OTP1', 'OTP1'),
+    ('MSG', 'OTP1', 'Your user ID needs a one-time password (OTP) from your token as well as the password.'),
     ('MSG', 'OTP4', 'OTP4'),
     ('MSG', 'PR1', 'The profile could not be saved.'),
     ('MSG', 'PR4', 'A profile must keep at least one instrument.'),

@@ -245,13 +245,14 @@ select u.user_id, s.segment_id, s.token, 1000 * s.lot_size, 1000 * s.lot_size, 5
 from scrip_master s
 join (values ('CLIENT1', 1), ('CLIENT1', 2), ('CLIENT1', 3), ('FUNDS1', 1)) u (user_id, segment_id) using (segment_id);
 
--- Commodity parties and positions: CLIENT1 trades for two companies, FUNDS1 for one.
+-- Commodity parties and positions: CLIENT1 trades for two companies, FUNDS1 for one (also in a commodity named Total).
 insert into commodity_parties (user_id, organisation_code, organisation_name, display_order)
 values ('CLIENT1', 'ORG1', 'Alpha Metals', 1), ('CLIENT1', 'ORG2', 'Beta Agro', 2), ('FUNDS1', 'ORG9', 'Gamma Oils', 1);
 insert into commodity_party_positions (user_id, organisation_code, commodity, delivery_period, position)
 values ('CLIENT1', 'ORG1', 'GOLD', 'FEB2027', 120), ('CLIENT1', 'ORG2', 'GOLD', 'FEB2027', -20),
        ('CLIENT1', 'ORG1', 'CRUDEOIL', 'JAN2027', 300), ('CLIENT1', 'ORG2', 'CRUDEOIL', 'JAN2027', 50),
-       ('CLIENT1', 'ORG2', 'CRUDEOIL', 'JAN2027', 25), ('FUNDS1', 'ORG9', 'GOLD', 'FEB2027', 10);
+       ('CLIENT1', 'ORG2', 'CRUDEOIL', 'JAN2027', 25), ('FUNDS1', 'ORG9', 'GOLD', 'FEB2027', 10),
+       ('FUNDS1', 'ORG9', 'Total', 'MAR2027', 5);
 
 -- The menu entries that open these reports (tbl_Menu, db/410_controls_header.sql; the margin report is 508 already).
 insert into tbl_Menu (iMenuId, iParentId, sCaption, sUrl, sPageName, sDevices, iOrder) values

@@ -357,11 +357,11 @@ public partial class ChangePwd : LORVETRO.BasePage
         lblMsg.Text = string.Empty;
     }
 
-    /// <summary>Back: to the login page, the change given up.</summary>
+    /// <summary>Back: to the login page (a phone's own), the change given up.</summary>
     protected void btnBack_Click(object sender, EventArgs e)
     {
         SessionManager.RemoveSession(PendingChangeKey);
-        Redirect("~/" + ConfigManager.LOGIN_MASTERPAGE_NAME);
+        Redirect(bMobileDevice ? "~/Login/LoginM.aspx" : "~/" + ConfigManager.LOGIN_MASTERPAGE_NAME);
     }
 
     /// <summary>The terms check box (the phone page's): Submit is offered once the terms are accepted.</summary>

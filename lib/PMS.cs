@@ -18,7 +18,9 @@ internal class PMS
     /// quantity at the average price), nLTP (today's last price), nCurrentCost (the net quantity at the last price),
     /// nRealisedGainValue (sales less their quantity at the average price), nUnRealisedGainValue (current value less
     /// cost), nTotalReturnValue (realised plus unrealised), and the totals over all rows on each row: nTotalNetQuantity,
-    /// nTotalCurrentCost, nTotalRealisedGain, nTotalUnRealisedGain. No tables without a user.
+    /// nTotalCurrentCost, nTotalRealisedGain, nTotalUnRealisedGain. Each column's caption (the page's Excel export writes
+    /// them) is its header in the page's grid; the totals' are the grid's Grand Total and the header they show under.
+    /// No tables without a user.
     /// </summary>
     public DataSet GetHoldingSummary(ref SessionInfo sessionInfo, ref SqlConnection connection)
     {
@@ -56,6 +58,13 @@ internal class PMS
                    (sum(current_value - cost) over ())::text as ""nTotalUnRealisedGain""
             from g order by portfolio_name, scrip_desc, segment_id, token",
             new NpgsqlParameter("user_id", sessionInfo.UserId), new NpgsqlParameter("group_id", sessionInfo.GroupId));
+        string[] captions = { "Portfolio Name", "Scrip Desc", "Total Quantity", "Average Price (Rs.)", "Total Cost (Rs.)",
+            "Market Price (LTP)", "Current Value (Rs.)", "Realised Gains Rs. (%)", "UnRealised Gains Rs. (%)", "Total Return",
+            "Grand Total Quantity", "Grand Total Current Value (Rs.)", "Grand Total Realised Gains Rs. (%)", "Grand Total UnRealised Gains Rs. (%)" };
+        for (int i = 0; i < captions.Length; i++)
+        {
+            holdings.Tables[0].Columns[i].Caption = captions[i];
+        }
         return holdings;
     }
 

@@ -169,13 +169,15 @@ public class ChangePasswordTests(SiteHost site)
     }
 
     [Fact]
-    public void PhonePolicyPageShowsThePolicyFileAndGoesBackToChangePasswordM()
+    public void PhonePolicyPageShowsThePolicyFileAndGoesBackToChangePasswordMWhoseBackGoesToThePhoneLogin()
     {
         var b = site.Browser().As(Phone).Get("/PwdPolicyM.aspx");
         Assert.Equal(200, b.Status);
         Assert.Contains("<li>It is not made of letters only, nor of digits only.</li>", b.Html);
         b.PostBack("btnBack");
         Assert.Equal("/ChangePasswordM.aspx?Message=", b.Location);
+        b.Follow().PostBack("btnBack");
+        Assert.Equal("/Login/LoginM.aspx", b.Location);
     }
 
     [Fact]

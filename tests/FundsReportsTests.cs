@@ -153,7 +153,10 @@ public class FundsReportsTests(SiteHost site)
             site.Sql("delete from commodity_party_positions where user_id = 'CLIENT1' and position = 5");
         }
 
-        Assert.Equal(new[] { "Commodity", "Delivery Period", "ORG9", "Total" }, Headers(Funds().Get("/Reports/ConsolidatedNetPosition.aspx"), Grid2));
+        b = Funds().Get("/Reports/ConsolidatedNetPosition.aspx");
+        Assert.Equal(new[] { "Commodity", "Delivery Period", "ORG9", "Total" }, Headers(b, Grid2));
+        Assert.Equal(new[] { "GOLD|FEB2027|10.00|10.00", "Total|MAR2027|5.00|5.00", "Total||15.00|", "TOTAL||15.00|15.00" },   // a commodity named Total counts
+            Rows(b, Grid2).Select(r => string.Join("|", r)));
     }
 
     /// <summary>The funds view's lines: description and the Trading, IPO, MF and Total amounts.</summary>

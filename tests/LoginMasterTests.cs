@@ -145,6 +145,7 @@ public class LoginMasterTests(SiteHost site)
                                                 "insert into second_level_auth_otp values ('LMOTP1', 'HO', '573910');");
         var b = PostLogin(site.Browser().Get(Master1), user, "otp78901");
         Assert.Equal("divSecondLevelAuth", Step(b));
+        Assert.Contains("<span class=\"txtbd lnkTxtB\"> Your user ID needs a one-time password (OTP) from your token as well as the password. </span>", b.Html);
         Assert.DoesNotContain("OpenWindow(", b.Html);
         Assert.Equal(302, b.Get("/Communicator.aspx").Status);
         Assert.Equal("t", site.Sql($"select login_session is null from users where user_id = '{user}'"));

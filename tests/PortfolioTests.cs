@@ -81,6 +81,7 @@ public class PortfolioTests(SiteHost site)
             "Long Term|TCS|5|4000.00|20000.00|4120.00|20600.00|0.00|600.00|600.00",
             "<b>Grand Total</b>||11||37403.00||38273.00|398.00|870.00|1268.00",
         }, Holdings(b).Select(r => string.Join("|", r)));
+        var headers = Holdings(b)[0];
 
         b.PostBack(null, (P + "imgExcel.x", "4"), (P + "imgExcel.y", "4"));
         Assert.Matches("^attachment; filename=Holding_Summary\\d{2}[A-Za-z]{3}\\d{10}\\.xls;$", string.Join("", b.Last.Content.Headers.GetValues("Content-Disposition")));
@@ -89,8 +90,10 @@ public class PortfolioTests(SiteHost site)
         Assert.StartsWith("<?xml version='1.0' encoding='UTF-8'?><?mso-application progid='Excel.Sheet'?><Workbook", sheet);
         Assert.Contains("<Worksheet ss:Name='Equity Summary'>", sheet);
         Assert.Contains("<Data ss:Type='String'>RELIANCE</Data>", sheet);
-        // The header row, both holdings and the grand total.
+        // The header row, both holdings and the grand total; the header row has the grid's headers.
         Assert.Equal(4, Regex.Matches(sheet, "<Row>").Count);
+        Assert.Equal(headers.Concat(new[] { "Grand Total Quantity", "Grand Total Current Value (Rs.)", "Grand Total Realised Gains Rs. (%)", "Grand Total UnRealised Gains Rs. (%)" }),
+            Regex.Matches(Regex.Match(sheet, "<Row>.*?</Row>").Value, "<Data ss:Type='String'>([^<]*)</Data>").Select(m => m.Groups[1].Value));
         Assert.Contains("<Data ss:Type='String'>TCS</Data>", sheet);
         Assert.Contains("<Data ss:Type='String'>&lt;b&gt;Grand Total&lt;/b&gt;</Data>", sheet);
     }

@@ -659,7 +659,7 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
         }
     }
 
-    /// <summary>The sum of a column's values over the rows bound, leaving out a total row of the page's own (its first cell reads Total), which sums them already.</summary>
+    /// <summary>The sum of a column's values over the rows bound, leaving out a total row of the page's own (the last row bound, its first cell reading Total), which sums them already.</summary>
     private string ColumnTotal(int iColumnIndex)
     {
         DataTable dtData = KeptRows;
@@ -678,7 +678,7 @@ public class FTReportGridUC : LORVETRO.BaseUC, IPostBackEventHandler
             foreach (DataRow row in dtData.Rows)
             {
                 decimal value;
-                if (!string.Equals(Convert.ToString(row[0], CultureInfo.InvariantCulture), "Total", StringComparison.OrdinalIgnoreCase)
+                if (!(row == dtData.Rows[dtData.Rows.Count - 1] && string.Equals(Convert.ToString(row[0], CultureInfo.InvariantCulture), "Total", StringComparison.OrdinalIgnoreCase))
                     && decimal.TryParse(Convert.ToString(row[strField], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out value))
                 {
                     total += value;
