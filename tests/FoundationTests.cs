@@ -12,6 +12,17 @@ public class FoundationTests(SiteHost site)
     }
 
     [Fact]
+    public void JQueryAnswersAtTheNamesThePagesLoad()
+    {
+        var b = site.Browser();
+        foreach (var name in new[] { "Scripts/jquery.js", "Scripts/jquery-1.5.1.js", "Scripts/jquery.min.js", "Scripts/jquery-1.12.3.min.js",
+                     "Scripts/jquery-1.7.2.min.js", "Scripts/jquery.2.1.1.min.js", "scripts/jquery.js" })
+        {
+            Assert.Equal((200, true), (b.Get("/" + name).Status, b.Html.Contains("jQuery JavaScript Library")));
+        }
+    }
+
+    [Fact]
     public void TestBankResponseSendsTheBrowserToTheTypedAddress()
     {
         var b = site.Browser().Get("/PaymentGateway/TestBankResponse.aspx");

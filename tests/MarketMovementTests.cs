@@ -181,17 +181,22 @@ public class MarketMovementTests(SiteHost site)
     {
         var b = Client().Get("/Trading/CombinedDepth.aspx?SD=2|40003|RELIANCE&ScripDescription=RELIANCE%20OPTSTK%202900%20CE");
         Assert.Equal(200, b.Status);
-        // every script tag is closed, and the ready script (after the page) parses and points the three frames
+        // every script tag is closed, and the ready script (after the page) runs on the jQuery the page loads from the
+        // site, in a document of just what jQuery reads at load, and points the three frames
         Assert.Equal(Regex.Matches(b.Html, "<script").Count, Regex.Matches(b.Html, "</script>").Count);
         string ready = Regex.Match(b.Html, "</html>\\s*<script[^>]*>(.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
+        Assert.Contains("id=\"divBest5Underlying\"", b.Html);
+        Assert.Contains("id=\"divBest5Underlying2\"", b.Html);
+        string jquery = b.Get(Regex.Match(b.Html, "<script[^>]*src=\"([^\"]*/jquery\\.js)\"").Groups[1].Value).Html;
         Assert.Equal("BestFive.aspx?SD=2|40003|RELIANCE&ScripDescription=RELIANCE OPTSTK 2900 CE&IS_COMBINED_DEPTH=1\n"
             + "BestFive.aspx?SD=2|35002|RELIANCE&ScripDescription=RELIANCE FUTSTK 28Jan2027&IS_COMBINED_DEPTH=1\n"
             + "BestFive.aspx?SD=1|2885|RELIANCE&ScripDescription=RELIANCE EQ EQUITIES&IS_COMBINED_DEPTH=1",
-            NodeScript.Run("var frames = {}, document = { getElementById: function (id) { return frames[id] = frames[id] || {}; } };\n"
-                + "function $(x) { return { ready: function (f) { f(); } }; }\n" + ready
-                + "\nconsole.log(['frmB5Actual', 'frmB5Underlying', 'frmB5Underlying2'].map(function (id) { return frames[id].src; }).join('\\n'));"));
-        Assert.Contains("id=\"divBest5Underlying\"", b.Html);
-        Assert.Contains("id=\"divBest5Underlying2\"", b.Html);
+            NodeScript.Run("var frames = {}, window = globalThis, location = {}, document = { nodeType: 9, documentElement: {},\n"
+                + "  createElement: node, createDocumentFragment: node, implementation: { createHTMLDocument: function () { return { body: node() }; } },\n"
+                + "  getElementById: function (id) { return frames[id] = frames[id] || {}; } };\n"
+                + "function node() { var e = { style: {}, childNodes: [], setAttribute: function () {}, appendChild: function (c) { return e.lastChild = c; }, cloneNode: function () { return e; } }; return e; }\n"
+                + "(function (module) {\n" + jquery + "\n})();\n" + ready   // a browser has no module: jQuery sets window.$
+                + "\n$(function () { console.log(['frmB5Actual', 'frmB5Underlying', 'frmB5Underlying2'].map(function (id) { return frames[id].src; }).join('\\n')); });"));
 
         b.Get("/Tablet/CombinedDepthTablet.aspx?SD=2|40003|RELIANCE&ScripDescription=RELIANCE%20OPTSTK");
         Assert.Equal(200, b.Status);
