@@ -89,12 +89,15 @@ public class LookupChartTests(SiteHost site)
     }
 
     [Fact]
-    public void DesktopLookupListsAQuoteSymbolClearHidesTheResultAndABadSymbolIsRefused()
+    public void DesktopLookupListsAQuoteSymbolSubmitSearchesClearHidesTheResultAndABadSymbolIsRefused()
     {
         var b = LoginTests.LogIn(site, "CLIENT1", "client789").Get("/Trading/Lookup.aspx?quoteSymbol=sbin");
         Assert.Equal(200, b.Status);
         Assert.Contains("<option value=\"3\">BSE</option>", b.Html);
         Assert.Equal(new[] { "NSE", "SBIN", "3045" }, Assert.Single(Rows(b.Html, "LookupUC_ftgLookup"))[..3]);
+
+        b.PostBack("LookupUC$btnGO", ("LookupUC$DDLMarket", "1"), ("LookupUC$txtSymbol", "inf"));
+        Assert.Equal(new[] { "NSE", "INFY", "1594" }, Assert.Single(Rows(b.Html, "LookupUC_ftgLookup"))[..3]);
 
         b.PostBack("LookupUC$btnClear");
         Assert.DoesNotContain("id=\"LookupUC_divResult\"", b.Html);
@@ -102,6 +105,7 @@ public class LookupChartTests(SiteHost site)
 
         b.PostBack("LookupUC$btnGO", ("LookupUC$txtSymbol", "R$"));
         Assert.Contains("Please enter Symbol in proper format", b.Html);
+        Assert.Empty(Rows(b.Html, "LookupUC_ftgLookup"));
     }
 
     [Fact]

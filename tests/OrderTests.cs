@@ -76,6 +76,8 @@ public class OrderTests(SiteHost site)
         b.Get("/Navigator.aspx").PostBack(null, ("__EVENTTARGET", "Navigator1$tvsidemenu"), ("__EVENTARGUMENT", "sel|3"));
         Assert.Equal("/Trading/TradeBook.aspx", b.Location);
         var trades = Text(b.Follow().Html);
+        // the book's script stands in a script element, not shown as text above the grid
+        Assert.DoesNotContain("style.height", Text(Regex.Replace(b.Html, "<script.*?</script>", "", RegexOptions.Singleline)));
         Assert.Matches($"\\d+ {traded} NSE SBIN Buy 10 812.6000", trades);
         Assert.DoesNotContain($" {open} ", trades);
     }

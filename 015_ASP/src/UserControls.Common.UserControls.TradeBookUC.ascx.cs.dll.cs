@@ -14,7 +14,7 @@ namespace ASP
     ///usercontrols_tradebookuc_ascx 的 ASP.NET 应用程序
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class usercontrols_tradebookuc_ascx : global::UserControls_TradeBookUC {
+    public partial class usercontrols_tradebookuc_ascx : global::UserControls_TradeBookUC {
         
         private static bool @__initialized;
         

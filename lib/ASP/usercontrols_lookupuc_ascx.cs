@@ -149,6 +149,7 @@ namespace ASP {
             this.btnGO.Text = "Submit";
             this.btnGO.TabIndex = 9;
             this.btnGO.OnClientClick = "javascript:return GetLookupResults();";
+            this.btnGO.Click += new System.EventHandler(this.btnGO_Click);
             add(this.btnGO);
             add("   \r\n                    ");
             this.btnClear = new global::FTWebControl.FTWebButton();
