@@ -1,6 +1,7 @@
 #!/bin/sh
 # Makes sure a PostgreSQL 15 server runs on 127.0.0.1:$PG_PORT with its data under $PG_DIR, and that the
-# site's database $PG_DB exists, loaded from db/*.sql when it is new. Runs the server as the postgres user when
+# site's database $PG_DB exists, loaded from db/*.sql when it is new; the site's own addresses in its rows follow
+# SITE_PORT at each start, as start.sh points web.config's at it. Runs the server as the postgres user when
 # started by root.
 set -e
 top=$(cd "$(dirname "$0")/.." && pwd)
@@ -28,3 +29,10 @@ if [ -z "$($psql -tAc "select 1 from pg_database where datname='$PG_DB'")" ]; th
         if [ -f "$f" ]; then $psql -U site -d "$PG_DB" -f "$f" >/dev/null; fi
     done
 fi
+$psql -U site -d "$PG_DB" -v port="${SITE_PORT:-8080}" <<'EOF'
+update frontend_configuration
+set sAuthenticateDietURL = regexp_replace(sAuthenticateDietURL, '127\.0\.0\.1:[0-9]+', '127.0.0.1:' || :'port'),
+    sChartsURL = regexp_replace(sChartsURL, '127\.0\.0\.1:[0-9]+', '127.0.0.1:' || :'port'),
+    sForgotPwdURL = regexp_replace(sForgotPwdURL, '127\.0\.0\.1:[0-9]+', '127.0.0.1:' || :'port');
+update tbl_Property set root_url = regexp_replace(root_url, '127\.0\.0\.1:[0-9]+', '127.0.0.1:' || :'port');
+EOF

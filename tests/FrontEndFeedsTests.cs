@@ -246,7 +246,9 @@ public class FrontEndFeedsTests(SiteHost site)
         Assert.Equal("ON", diet[67]);
         var plain = Get(config).Split('|');
         Assert.Equal(51 + 1, plain.Length);
-        Assert.Equal("http://127.0.0.1:8080/AuthenticateDiet.aspx", plain[26]);
+        // the site's own addresses, on the port this site runs on
+        Assert.Equal(new[] { "/AuthenticateDiet.aspx", "/LBS/ChartM.aspx", "/ForgotPwd.aspx" }.Select(p => site.BaseUrl + p),
+            new[] { plain[26], plain[31], plain[32] });
 
         // a front end type: its own row, here the web terminal's UDP broadcast
         var web = Get(config + "&bDynamicMenuOnOff=1&nFrontEndType=2").Split('|');
