@@ -29,7 +29,7 @@ if [ -z "$($psql -tAc "select 1 from pg_database where datname='$PG_DB'")" ]; th
         if [ -f "$f" ]; then $psql -U site -d "$PG_DB" -f "$f" >/dev/null; fi
     done
 fi
-$psql -U site -d "$PG_DB" -v port="${SITE_PORT:-8080}" <<'EOF'
+$psql -U site -d "$PG_DB" -v port="${SITE_PORT:-8080}" >/dev/null <<'EOF'
 update frontend_configuration
 set sAuthenticateDietURL = regexp_replace(sAuthenticateDietURL, '127\.0\.0\.1:[0-9]+', '127.0.0.1:' || :'port'),
     sChartsURL = regexp_replace(sChartsURL, '127\.0\.0\.1:[0-9]+', '127.0.0.1:' || :'port'),
