@@ -207,7 +207,7 @@ public class OrderTests(SiteHost site)
     [Fact]
     public void ThePhoneAndTabletOrderBoxesPlaceOrdersThatTheirBooksList()
     {
-        // the phone: Place Order in the market watch's page menu, Order Book in the reports'
+        // the phone: Place Order in the market watch's page menu, Order Book in the reports'; each leads back to the menu
         var b = Client().As(Phone);
         Follow(b.Get("/LBS/NetNetM.aspx?MenuId=1&Page=MarketWatch"), "Place Order");
         Assert.Equal(new[] { "NSE", "NSEFO", "BSE" }, Regex.Matches(Regex.Match(b.Html, "<select name=\"OEUC\\$selEx\".*?</select>",
@@ -217,26 +217,42 @@ public class OrderTests(SiteHost site)
         b.PostBack("btnPlace", PhoneOrder("3"));
         Assert.Contains("Status: Open", Text(b.Html));
         long open = OrderNo(b);
-        var book = Text(Follow(b.Get("/LBS/NetNetM.aspx?MenuId=506&Page=Reports"), "Order Book").Html);
-        Assert.Contains("M-Modify C-Cancel V-View", book);
-        Assert.Matches($"{open} \\d+ NSE SBIN EQ Buy LIMIT DELIVERY 3 3 0 790.0000", book);
+        var book = Follow(b.Get("/LBS/NetNetM.aspx?MenuId=506&Page=Reports"), "Order Book");
+        Assert.Contains("M-Modify C-Cancel V-View", Text(book.Html));
+        Assert.Matches($"{open} \\d+ NSE SBIN EQ Buy LIMIT DELIVERY 3 3 0 790.0000", Text(book.Html));
+        Assert.Contains("Market Reports My Account", Text(Follow(book, "Main Menu").Html));       // back to the main menu
 
         int before = int.Parse(site.Sql("select count(*) from orders"));                 // a mistyped quantity: the reason, no order
         b.Get("/LBS/OrderEntryM.aspx").PostBack("btnPlace", PhoneOrder("3O"));
         Assert.Contains("Quantity should be in multiples of market lot 1", Text(b.Html));
         Assert.Equal(before, int.Parse(site.Sql("select count(*) from orders")));
+        Assert.Contains("Market Reports My Account", Text(Follow(b, "Main Menu").Html));
 
-        // the tablet: its pages in its links; the box's lists come from its script, so the test posts what they would
+        // the tablet: its pages in its links; an order typed into the box's lists (filled by the page, the box not read as
+        // script), a price off the tick refused with the order server's reason
         b.As(Tablet);
-        Follow(b.Get("/Trading/Links.aspx"), "Place Order").PostBack("btnPlace", ("OEUC$selOrder", "BUY"), ("OEUC$selEx", "NSE"),
-            ("OEUC$cboInstName", "EQUITIES"), ("OEUC$txtSymbol", "SBIN"), ("OEUC$selSeries", "EQ"), ("OEUC$selOrdType", "MARKET"),
-            ("OEUC$txtQty", "4"), ("OEUC$selProdType", "INTRADAY"), ("OEUC$selVal", "DAY"));
+        Follow(b.Get("/Trading/Links.aspx"), "Place Order");
+        Assert.DoesNotMatch("<script[^>]*>((?!</script>).)*name=\"OEUC\\$selOrder\"", b.Html.Replace("\n", " "));
+        string[] Options(string list) => Regex.Matches(Regex.Match(b.Html, "<select name=\"OEUC\\$" + list + "\".*?</select>",
+            RegexOptions.Singleline).Value, "<option[^>]*>([^<]+)</option>").Select(m => m.Groups[1].Value).ToArray();
+        Assert.Equal("BUY,SELL NSE,NSEFO,BSE EQ LIMIT,MARKET,SL,SL-M DAY,IOC", string.Join(" ",
+            new[] { "selOrder", "selEx", "cboInstName", "selOrdType", "selVal" }.Select(list => string.Join(",", Options(list)))));
+        Assert.Contains("INTRADAY", Options("selProdType"));
+        (string, string)[] TabletOrder(string type, string price) => new[] { ("OEUC$selOrder", "BUY"), ("OEUC$selEx", "1"),
+            ("OEUC$cboInstName", "EQUITIES"), ("OEUC$txtSymbol", "SBIN"), ("OEUC$selOrdType", type), ("OEUC$txtQty", "4"),
+            ("OEUC$txtPrice", price), ("OEUC$selProdType", "INTRADAY"), ("OEUC$selVal", "DAY") };
+        b.PostBack("btnPlace", TabletOrder("LIMIT", "796.03"));
+        Assert.Contains("Price should be in multiples of tick size 0.05", Text(b.Html));
+        b.PostBack("btnPlace", TabletOrder("LIMIT", "796"));
+        long tabletOpen = OrderNo(b);
+        b.PostBack("btnPlace", TabletOrder("MARKET", ""));
         Assert.Contains("Status: Traded", Text(b.Html));
         long traded = OrderNo(b);
         Assert.Equal("B|MARKET|INTRADAY|4", Order(traded, "buy_sell, order_type, product_type, traded_qty").Replace('\t', '|'));
 
         var orders = Follow(b.Get("/Trading/Links.aspx"), "Order Book").Html;                            // open orders only
         Assert.Contains(Order(open, "exch_order_no"), orders);
+        Assert.Matches($"SBIN EQ Pending Qty: 4 Price: 796.0000 Order No: {Order(tabletOpen, "exch_order_no")} Status: Open", Text(orders));
         Assert.DoesNotContain(Order(traded, "exch_order_no"), orders);
         Assert.Matches($"\\d+ {traded} NSE SBIN Buy 4 812.6000", Text(Follow(b.Get("/Trading/Links.aspx"), "Trade Book").Html));
     }

@@ -1,6 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="LBS_OrderEntryM" %>
 <%@ Register Src="~/UserControls/OrderEntryMUC.ascx" TagName="OrderEntryMUC" TagPrefix="uc" %>
-<%-- The phone's order entry: the phone order box (no part ships a page that embeds it) and its Place button. --%>
+<%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc" %>
+<%-- The phone's order entry: the phone order box (no part ships a page that embeds it), its Place button and the page
+     menu that leads back. --%>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head>
@@ -12,6 +14,7 @@
         <uc:OrderEntryMUC ID="OEUC" runat="server" />
         <asp:Button ID="btnPlace" runat="server" Text="Place" OnClick="btnPlace_Click" />
         <asp:Label ID="lblResult" runat="server" />
+        <uc:PageMenuMUC ID="PMUC" runat="server" />
     </form>
 </body>
 </html>

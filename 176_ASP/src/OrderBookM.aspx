@@ -1,6 +1,15 @@
 <%@ Page Language="C#" Inherits="LORVETRO.BasePage" %>
 <%@ Register Src="~/UserControls/OrderBookMUC.ascx" TagName="OrderBookMUC" TagPrefix="uc" %>
-<%-- The phone's order book: a page with no code of its own that shows the phone order book (no part ships a page that embeds it). --%>
+<%@ Register Src="~/UserControls/PageMenuMUC.ascx" TagName="PageMenuMUC" TagPrefix="uc" %>
+<%-- The phone's order book: the phone order book (no part ships a page that embeds it) and the page menu of the reports,
+     which list it, that leads back. --%>
+<script runat="server">
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+            PMUC.CreatePageMenu("Reports");
+    }
+</script>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head>
@@ -10,6 +19,7 @@
 <body>
     <form id="frmMOrderBook" runat="server">
         <uc:OrderBookMUC ID="OBUC" runat="server" />
+        <uc:PageMenuMUC ID="PMUC" runat="server" />
     </form>
 </body>
 </html>

@@ -1,7 +1,6 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Tablet_OrderEntryTablet" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Tablet_OrderEntryTablet" %>
 <%@ Register Src="~/UserControls/OrderEntryTabletUC.ascx" TagName="OrderEntryTabletUC" TagPrefix="uc" %>
-<%-- The tablet's order entry: the tablet order box (no part ships a page that embeds it; its lists come from its script,
-     so the page takes what they post) and its Place button. --%>
+<%-- The tablet's order entry: the tablet order box (no part ships a page that embeds it) and its Place button. --%>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head>

@@ -99,6 +99,12 @@ public partial class UserControls_OrderEntryUC
     protected void selEx_SelectedIndexChanged(object sender, EventArgs e)
     {
         hidExchange.Value = selEx.SelectedValue;
+        BindInstruments();
+    }
+
+    /// <summary>The instruments of the segment picked, in the instrument list.</summary>
+    private void BindInstruments()
+    {
         cboInstName.DataSource = CommonMethods.GetExchangeInstruments(selEx.SelectedValue, LoggedInUser.LoginAllowed, null, true);
         cboInstName.DataTextField = "Text";
         cboInstName.DataValueField = "Value";
@@ -201,23 +207,67 @@ public partial class UserControls_OrderEntryUC
 
     #endregion
 
+    #region The lost text of the desktop and tablet boxes
+
+    /// <summary>
+    /// The boxes' generated classes (150, 210) write their lost text through here. The slice at offset 0 held the end of
+    /// the box's first script, opened just before it ("$('#" and ocDiv's id): it gets the plainest text that closes it, as
+    /// the sibling tablet pages end theirs, so the box is not read as script. The other slices stay blank.
+    /// </summary>
+    protected new void WriteUTF8ResourceString(System.Web.UI.HtmlTextWriter output, int offset, int size, bool fAsciiOnly)
+    {
+        if (offset == 0)
+        {
+            output.Write("');\r\n    });\r\n</script>\r\n");
+            return;
+        }
+        base.WriteUTF8ResourceString(output, offset, size, fAsciiOnly);
+    }
+
+    #endregion
+
     #region What the phone and tablet order pages call
 
     /// <summary>
-    /// Fills the phone box's lists, which post back to its handlers: the side, the user's segments (the exchange as the
-    /// text, its segment id as the value, as the handlers read them) with the first one's instruments, the product types
-    /// and the validities. The desktop and tablet boxes get their lists from their script.
+    /// Fills the phone box's lists, which post back to its handlers: the side and the segment lists (BindSegmentLists).
+    /// The desktop box gets its lists from its script.
     /// </summary>
     public void BindLists()
     {
         rblBS.Items.Add(new ListItem("Buy", "B"));
         rblBS.Items.Add(new ListItem("Sell", "S"));
         rblBS.SelectedIndex = 0;
+        BindSegmentLists();
+        hidExchange.Value = selEx.SelectedValue;
+    }
+
+    /// <summary>
+    /// Fills the tablet box's lists, which its script's loaders (LoadBuySellDD, LoadExchange, LoadOrdTypeDD, LoadValidity,
+    /// LoadProductType) were to fill and no file defines: the side, the order types the box's script is given, and the
+    /// segment lists (BindSegmentLists). Its series list stays empty: any series of the symbol is taken.
+    /// </summary>
+    public void BindTabletLists()
+    {
+        selOrder.Items.Add("BUY");
+        selOrder.Items.Add("SELL");
+        foreach (string strOrderType in strOrderTypeAllowed.Split(','))
+        {
+            selOrdType.Items.Add(strOrderType);
+        }
+        BindSegmentLists();
+    }
+
+    /// <summary>
+    /// The user's segments (the exchange as the text, its segment id as the value, as the handlers read them) with the
+    /// first one's instruments, the product types and the validities.
+    /// </summary>
+    private void BindSegmentLists()
+    {
         selEx.DataSource = CommonMethods.GetExchangeswithNormalSegmentId(LoggedInUser.LoginAllowed, false, false);
         selEx.DataTextField = "Exchange";
         selEx.DataValueField = "SegmentId";
         selEx.DataBind();
-        selEx_SelectedIndexChanged(selEx, EventArgs.Empty);
+        BindInstruments();
         selProdType.DataSource = CommonMethods.GetProductType(LoggedInUser.ManagerVersion);
         selProdType.DataTextField = "Text";
         selProdType.DataValueField = "Text";
@@ -231,7 +281,7 @@ public partial class UserControls_OrderEntryUC
     /// <summary>
     /// Sends the order entered in the phone or the tablet box to the trading server (source WEB) and gives its number and
     /// status, or the reason it was refused. The fields are read as posted, by their ids in the box: the phone box's side
-    /// list and series and contract boxes, or the tablet box's side, series and order type lists (filled by its script).
+    /// list and series and contract boxes, or the tablet box's side, series and order type lists (BindTabletLists).
     /// The phone box has no order type: its orders are limit orders.
     /// </summary>
     public string PlaceOrder()
