@@ -123,6 +123,13 @@ public class PaymentGatewayAdminTests(SiteHost site)
         Assert.Equal("_25000.0000000|FA1", site.Sql("select sBalanceKey || '|' || sFAUserId from tbl_PGFundAllocationSettings where nProductCode = 2"));
         b.Get("/PaymentGateway/FundAllocationSettings.aspx");
         Assert.Equal(["Equity Cash", "Currency Derivatives", "Equity Derivatives"], Products());
+
+        // An e-PIN edit alone, the rest posted as shown, is stored too.
+        b.PostBack("btnSubmit", ("gvFASettings$ctl02$txtFromEpin", "1001"), ("gvFASettings$ctl02$txtToEpin", "1999"), ("gvFASettings$ctl02$chkActive", "on"),
+            ("gvFASettings$ctl03$txtFromEpin", "3001"), ("gvFASettings$ctl03$chkActive", "on"));
+        Assert.Contains(">Record Updated Successfully</td>", b.Html);
+        b.Get("/PaymentGateway/FundAllocationSettings.aspx");
+        Assert.Contains("value=\"3001\" name=\"gvFASettings$ctl03$txtFromEpin\"", b.Html);
     }
 
     [Fact]

@@ -122,6 +122,11 @@ public partial class PaymentGateway_FundAllocationSettings : LORVETRO.PaymentGat
         BindData(gvFASettings, objFundAllocationSettings);
     }
 
+    protected void gvFASettings_RowEdited(object sender, EventArgs e)
+    {
+        hidUpdFunSettings.Value = hidUpdKeys.Value = "Y";
+    }
+
     protected void gvFASettings_RowCreated(object sender, GridViewRowEventArgs e)
     {
     }

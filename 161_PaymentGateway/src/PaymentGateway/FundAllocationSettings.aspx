@@ -69,13 +69,13 @@
                                     <asp:BoundField HeaderText="ProductCode" Visible="False" DataField="nProductCode" />
                                     <asp:TemplateField HeaderText="From / To e-PIN">
                                         <ItemTemplate>
-                                            <asp:TextBox ID="txtFromEpin" runat="server" Text='<%# Eval("sFromEpin") %>' Width="60px" />
-                                            <asp:TextBox ID="txtToEpin" runat="server" Text='<%# Eval("sToEpin") %>' Width="60px" />
+                                            <asp:TextBox ID="txtFromEpin" runat="server" Text='<%# Eval("sFromEpin") %>' Width="60px" OnTextChanged="gvFASettings_RowEdited" />
+                                            <asp:TextBox ID="txtToEpin" runat="server" Text='<%# Eval("sToEpin") %>' Width="60px" OnTextChanged="gvFASettings_RowEdited" />
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField>
                                         <ItemTemplate>
-                                            <asp:CheckBox ID="chkActive" runat="server" Checked='<%# Eval("bActive") %>' />
+                                            <asp:CheckBox ID="chkActive" runat="server" Checked='<%# Eval("bActive") %>' OnCheckedChanged="gvFASettings_RowEdited" />
                                         </ItemTemplate>
                                         <ItemStyle HorizontalAlign="Center" />
                                     </asp:TemplateField>
