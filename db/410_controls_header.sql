@@ -93,4 +93,6 @@ insert into tbl_Menu (iMenuId, iParentId, sCaption, sUrl, sPageName, sDevices, i
     (34,  4,   'Connection Log',  '~/UserInfo/frmUserConnectionLog.aspx', '',            'W',   2),
     (36,  4,   'Mail Box',        '~/UserInfo/frmMyMailBox.aspx',          '',            'W',   3),
     (37,  4,   'Change Password', '~/ChangePasswordM.aspx',                '',            'M',   4),
-    (38,  4,   'Change PTN',      '~/Tablet/ChangePTNTablet.aspx',         '',            'T',   5);
+    (38,  4,   'Change PTN',      '~/Tablet/ChangePTNTablet.aspx',         '',            'T',   5),
+    (39,  4,   'Pay In',          '~/PaymentGateway/SendDataPG.aspx',      '',            'W',   6),
+    (40,  4,   'Fund Allocation', '~/PaymentGateway/FundAllocationAM.aspx', '',           'W',   7);

@@ -87,6 +87,8 @@ public class ControlHostTests(SiteHost site)
         Assert.Contains("<div id=\"MenuUC1_DivLvl1_1\" class=\"lvl1\"><span>Market</span><div id=\"MenuUC1_DivLvl2_11\" class=\"lvl2\">" +
                         "<a class=\"lnkTxt\" href=\"/Trading/MarketWatch.aspx\">Market Watch</a></div>", b.Html);
         Assert.Contains("id=\"MenuUC1_DivLvl2_34\"", b.Html);
+        Assert.Contains("<a class=\"lnkTxt\" href=\"/PaymentGateway/SendDataPG.aspx\">Pay In</a></div><div id=\"MenuUC1_DivLvl2_40\" class=\"lvl2\">" +
+                        "<a class=\"lnkTxt\" href=\"/PaymentGateway/FundAllocationAM.aspx\">Fund Allocation</a>", b.Html);
         Assert.DoesNotContain("MenuUC1_DivLvl2_13", b.Html);          // a phone-only submenu
         Assert.Contains("id=\"MenuUC1_divQuote\"", b.Html);
         Assert.Equal("1", Script(b, "strMenuId"));

@@ -40,6 +40,30 @@ public class FundAllocationTests(SiteHost site)
     static string[][] Movements(Browser b) => PaymentGatewayAdminTests.Grid(b, "gvfundallocation").Select(r => r[2..]).ToArray();
 
     [Fact]
+    public void TheClientsMenuOpensThePageWithItsBodyAndAScriptThatParses()
+    {
+        var b = Open("FA55MENU").Get("/Menu.aspx");
+        b.Get(Regex.Match(b.Html, "href=\"([^\"]*)\">Fund Allocation</a>").Groups[1].Value);
+        Assert.Contains("</head>\r\n<body onload=\"javascript:HidePopUpHeader('FundAllocationAM');\" class=\"bx18 p30 content\">", b.Html);
+        Assert.Equal("false,true,600,", NodeScript.Run("function IsAdminUser(v) { return v == 'True'; }\nvar IsLoginThroughOdin = IsAdminUser, " +
+            "C_V_ALLIED_REPORT_FRAME_HEIGHT = 600;\n" + Regex.Match(b.Html, "var bAdminUser.*?(?=</script>)", RegexOptions.Singleline).Value +
+            "\nconsole.log([bAdminUser, bLoginThroughOdin, SCREEN_HEIGHT, strMenuType].join());"));
+    }
+
+    [Fact]
+    public void TheMerchantListsNameEachMerchantOnce()
+    {
+        var b = Open("FA55MER");
+        site.Sql("update tbl_PGProductPeriodicity set sMerchantName = 'Broker Merchant' where nUserId = (select id from users where user_id = 'FA55MER')");
+        b.Get("/PaymentGateway/FundAllocationAM.aspx").PostBack(null, ("__EVENTTARGET", "mnuProdPeriod"), ("__EVENTARGUMENT", "0"));
+        foreach (string list in new[] { "ddlMoveFromMerchant", "ddlMoveFromperiodMerchant", "ddlMoveToMerchant", "ddlMoveToperiodMerchant" })
+        {
+            Assert.Equal(["Please Select", "Broker Merchant"], Regex.Matches(Regex.Match(b.Html, "<select name=\"" + list + "\".*?</select>",
+                RegexOptions.Singleline).Value, "<option[^>]*>([^<]*)</option>").Select(m => m.Groups[1].Value));
+        }
+    }
+
+    [Fact]
     public void MovingAnAmountBetweenProductPeriodsChangesBothBalancesAndListsTheTransfer()
     {
         var b = PeriodView(Open("FA49MOVE"));

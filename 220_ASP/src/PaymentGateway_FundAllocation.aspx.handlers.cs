@@ -40,14 +40,26 @@ public partial class PaymentGateway_FundAllocation
         ShowBalance(strMerchantId, lblBalance, bFrom);
     }
 
-    /// <summary>Lists the client's funds in the from/to lists: by product and period, and by merchant.</summary>
+    /// <summary>
+    /// Lists the client's funds in the from/to lists: by product and period, and by merchant, each merchant once (by its
+    /// first fund).
+    /// </summary>
     private void BindPeriodLists()
     {
         DataTable funds = new ManageFundAllocation().GetProduct_Periodicity(0);
+        DataTable merchants = funds.Clone();
+        System.Collections.Generic.HashSet<string> names = new System.Collections.Generic.HashSet<string>();
+        foreach (DataRow fund in funds.Rows)
+        {
+            if (names.Add(fund["MerchantName"].ToString()))
+            {
+                merchants.ImportRow(fund);
+            }
+        }
         foreach (DropDownList list in new[] { ddlMoveFrom, ddlMoveTo, ddlMoveFromPeriod, ddlMoveToPeriod, ddlWDFrom,
             ddlMoveFromMerchant, ddlMoveToMerchant, ddlMoveFromperiodMerchant, ddlMoveToperiodMerchant })
         {
-            list.DataSource = funds;
+            list.DataSource = list.ID.Contains("Merchant") ? merchants : funds;
             list.DataTextField = list.ID.Contains("Merchant") ? "MerchantName" : "Periodicity";
             list.DataValueField = "ID";
             list.DataBind();
