@@ -68,7 +68,7 @@ namespace ASP
         /// <summary>
         /// The slices of the lost string resource that leave a tag or the form's script open, written as the client pages
         /// with the same script have them (e.g. /UserInfo/frmUserConnectionLog.aspx): the script's login check and its
-        /// end, the openers of the tags the literal after the second-level authentication closes, and the body's opening.
+        /// end, and the body's opening. The other slices stay blank.
         /// </summary>
         private new void WriteUTF8ResourceString(HtmlTextWriter output, int offset, int size, bool fAsciiOnly)
         {
@@ -79,9 +79,6 @@ namespace ASP
                     break;
                 case 699:
                     output.Write("';\r\n                    }\r\n            </script>\r\n            ");
-                    break;
-                case 1333:
-                    output.Write("\r\n            <div><div><div><table><tr><td>\r\n");
                     break;
                 case 1666:
                     output.Write("\r\n<body onload=\"javascript:HidePopUpHeader('");
