@@ -28,7 +28,7 @@ public partial class AuthenticateDiet : LORVETRO.BasePageUI
     String strEmail = "";
     String str3In1Account = "N";
     String strDPAutoHoldMode = "";
-    static String strProduct = String.Empty;
+    String strProduct = String.Empty;
     int intProductId;
 
     protected void Page_Load(object sender, EventArgs e)
@@ -174,7 +174,7 @@ public partial class AuthenticateDiet : LORVETRO.BasePageUI
 
                     LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "Query - " + Qry);
                     DataFetcher db = new DataFetcher(LORVETRO.GenericBL.GenericConfigManager.WEBADMIN_CONN_STRING); ;
-                    LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "WebAdmin Connection - " + LORVETRO.GenericBL.GenericConfigManager.WEBADMIN_CONN_STRING);
+                    LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "WebAdmin Connection opened");
                     DataTable rsTemp = new DataTable();
                     rsTemp = db.ExecuteTable(Qry, ref iStatus, ref RetrunStatus, 0);
                     string strDatabaseIP = "";
@@ -224,6 +224,7 @@ public partial class AuthenticateDiet : LORVETRO.BasePageUI
                             strGroupId = GetAtrribute(sResponse, "GroupCode");
                             strGroupID = ODINGetGroupId(strUserID, strGroupId, strOdinConnection);
                         }
+                        this.strGroupId = strGroupId;
                         LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "Before creating sessionid");
                         String strRetSessionId = WASetSessionID(strUserID, strGroupID);
                         SetSessionID(strUserID, strRetSessionId);
@@ -265,7 +266,7 @@ public partial class AuthenticateDiet : LORVETRO.BasePageUI
             SqlConnection dbconn1 = new SqlConnection(LORVETRO.iNetNet.CommonMethods.SetUserInfo(suser.ToString()).OCProfileDBConString.ToString());
             dbconn1.Open();
 
-            LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "OdinConnect Connection - " + LORVETRO.iNetNet.CommonMethods.SetUserInfo(suser.ToString()).OCProfileDBConString.ToString());
+            LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "OdinConnect Connection opened");
             strSession = "Exec stp_ODINXPlazaInsert @UserId, @SessionId, ''";
             LogWriter.WriteLog("AuthenticateDiet.aspx", "Page_Load", "SessionId Query - " + strSession);
             SqlCommand dbcommand1 = new SqlCommand(strSession, dbconn1);
