@@ -1319,7 +1319,7 @@ namespace ASP {
             #line hidden
             
             #line 144 "..\..\UserRegistration\ModifyUserDetails.aspx"
-            @__ctrl.ValidationExpression = "^([0-9a-zA-Z]([-.\\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9})$";
+            @__ctrl.ValidationExpression = "^([0-9a-zA-Z]([-.\\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9})$";
             
             #line default
             #line hidden
