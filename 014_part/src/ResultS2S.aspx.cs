@@ -46,7 +46,7 @@ using System.Web.Compilation;
             // CODEGEN: This call is required by the ASP.NET Web Form Designer.
             //
             InitializeComponent();
-            
+            base.OnInit(e);
         }
 
         /// <summary>
