@@ -104,7 +104,11 @@ public partial class UserLogin : System.Web.UI.Page
                 {
                     string sNPA = phyUtil.ReturnStringValue(dtNPA.Tables[0].Rows[0]["NPA"]);
                     if (sNPA == "Y")
+                    {
                         Response.Redirect("frmDormantWeb.aspx", false);
+                        Context.ApplicationInstance.CompleteRequest();
+                        return;
+                    }
                 }
                 Session["CM_REFID"] = iRefID;
 
@@ -115,6 +119,8 @@ public partial class UserLogin : System.Web.UI.Page
                     {
                         Session["CheckIsAlreadyLoggedIn_Status"] = "MasterExportNotAllowed";
                         Response.Redirect("frmMessage.aspx", false);
+                        Context.ApplicationInstance.CompleteRequest();
+                        return;
                     }
                 }
 
