@@ -156,7 +156,7 @@ public partial class Reports_TopGainersLosers : LORVETRO.BasePage
 
         if (dsInstruments.Rows.Count == 1)
         {
-            strInstruments += "{ id: '" + dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"].ToString() + "', name: '" + dsInstruments.Rows[0]["SEC_SHORT_NAME"].ToString() + "', value: '" + dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"].ToString() + "', desc: '" + dsInstruments.Rows[0]["desc"].ToString() + "'}";
+            strInstruments += "{ id: '" + JsEscape(dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"]) + "', name: '" + JsEscape(dsInstruments.Rows[0]["SEC_SHORT_NAME"]) + "', value: '" + JsEscape(dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"]) + "', desc: '" + JsEscape(dsInstruments.Rows[0]["desc"]) + "'}";
         }
         else
         {
@@ -169,10 +169,10 @@ public partial class Reports_TopGainersLosers : LORVETRO.BasePage
                 // The counter only decides whether a comma goes before the entry.
                 if (count == 0)
                 {
-                    strInstruments += "{ id: '" + dr["SEM_INSTRUMENT_NAME"] + "', name: '" + dr["SEC_SHORT_NAME"] + "', value: '" + dr["SEM_INSTRUMENT_NAME"].ToString() + "', desc: '" + dr["desc"].ToString() + "'}";
+                    strInstruments += "{ id: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', name: '" + JsEscape(dr["SEC_SHORT_NAME"]) + "', value: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', desc: '" + JsEscape(dr["desc"]) + "'}";
                 }
                 else
-                    strInstruments += ",{ id: '" + dr["SEM_INSTRUMENT_NAME"] + "', name: '" + dr["SEC_SHORT_NAME"] + "', value: '" + dr["SEM_INSTRUMENT_NAME"].ToString() + "', desc: '" + dr["desc"].ToString() + "'}";
+                    strInstruments += ",{ id: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', name: '" + JsEscape(dr["SEC_SHORT_NAME"]) + "', value: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', desc: '" + JsEscape(dr["desc"]) + "'}";
 
                 count++;
             }
@@ -181,6 +181,11 @@ public partial class Reports_TopGainersLosers : LORVETRO.BasePage
         strInstruments += "]";
 
         return strInstruments;
+    }
+
+    private static string JsEscape(object value)
+    {
+        return value.ToString().Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
     }
 
     [System.Web.Services.WebMethod]
