@@ -61,7 +61,7 @@ public partial class ForgotPWD : System.Web.UI.Page
     public void PageLoadRetriveClientID()
     {
         System.Xml.XmlDocument objLogindoc = new System.Xml.XmlDocument();
-        objLogindoc.Load(Server.MapPath("XML8.xml"));
+        objLogindoc.LoadXml("<Error><ClientID>" + System.Security.SecurityElement.Escape(Convert.ToString(Session["ForgotPWD_ClientID"])) + "</ClientID></Error>");
         if (System.IO.File.Exists(Server.MapPath("XML7.xml")))
         {
             System.Xml.XmlDocument objFileDocument = new System.Xml.XmlDocument();
@@ -186,7 +186,7 @@ public partial class ForgotPWD : System.Web.UI.Page
                                 {
                                     NodeList.SelectSingleNode("ClientID").InnerText = Convert.ToBase64String(Encoding.UTF8.GetBytes(txtClientID.Text));
                                 }
-                                objLogindoc.Save(Server.MapPath("XML8.xml"));
+                                Session["ForgotPWD_ClientID"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(txtClientID.Text));
                                 #region Parma 
                                 oObjAppGBL.CLIENT_ID = txtClientID.Text;
                                 oCommonGBL.StrParameterTable = "APP_PARMS";
