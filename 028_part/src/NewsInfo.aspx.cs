@@ -81,7 +81,8 @@ public partial class Trading_NewsInfo : BasePageUI
         }
         catch (Exception lex)
         {
-            Response.Write(lex.ToString());
+            System.Diagnostics.Trace.TraceError(lex.ToString());
+            Response.Write("An error occurred while loading the page.");
         }
     }
 
