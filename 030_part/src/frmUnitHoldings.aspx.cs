@@ -285,7 +285,7 @@ public partial class MF_frmUnitHoldings : BasePage
                         lblScheme.Visible = false;
                         txtScheme.Visible = false;
 
-                        if (hidSchemeCode.Value.ToString().Trim()[0] == '-')
+                        if (hidSchemeCode.Value.ToString().Trim().StartsWith("-"))
                         {
                             hidSchemeCode.Value = "#" + hidSchemeCode.Value.ToString().Trim();
                         }
@@ -325,8 +325,8 @@ public partial class MF_frmUnitHoldings : BasePage
                         objUnitHoldings.intClientId = 0;
                     }
                     objUnitHoldings.guidRequestId = new Guid(Session.SessionID);
-                    objUnitHoldings.intGroupId = Convert.ToInt32(hidGroupId.Value);
-                    objUnitHoldings.intClientId = Convert.ToInt32(hidUserId.Value);
+                    objUnitHoldings.intGroupId = hidGroupId.Value == "" ? 0 : Convert.ToInt32(hidGroupId.Value);
+                    objUnitHoldings.intClientId = hidUserId.Value == "" ? 0 : Convert.ToInt32(hidUserId.Value);
                     objUnitHoldings.sAMCCode = hidAMCCode.Value;
                     objUnitHoldings.sFolioNo = hidFolioNo.Value;
 
@@ -334,7 +334,7 @@ public partial class MF_frmUnitHoldings : BasePage
                     pnlHoldingDetails.Visible = true;
 
                     ViewState["row"] = null;
-                    ViewState["row"] = row;
+                    ViewState["row"] = row.RowIndex;
 
 
                     objUnitHoldings.Populate();
@@ -348,8 +348,11 @@ public partial class MF_frmUnitHoldings : BasePage
 
                     }
 
-                    dsHoldings.Tables[0].Columns["sRemarks"].ColumnName = "Remarks";
-                    dsHoldings.Tables[0].Columns["nTotalDues"].ColumnName = "TotalDues";
+                    if (dsHoldings.Tables.Count > 0)
+                    {
+                        dsHoldings.Tables[0].Columns["sRemarks"].ColumnName = "Remarks";
+                        dsHoldings.Tables[0].Columns["nTotalDues"].ColumnName = "TotalDues";
+                    }
 
                     ddlColorCodeAll.SelectedIndex = 0;
 
@@ -588,9 +591,9 @@ public partial class MF_frmUnitHoldings : BasePage
         objUnitHoldings.strGroupName = hidGroupIdSearch.Value;
         objUnitHoldings.strSchemeName = hidSchemeNameSearch.Value;
         objUnitHoldings.strSchemeType = hidSchemeTypeSearch.Value;
-        objUnitHoldings.intGroupId = Convert.ToInt32(hidGroupId.Value);
+        objUnitHoldings.intGroupId = hidGroupId.Value == "" ? 0 : Convert.ToInt32(hidGroupId.Value);
         objUnitHoldings.guidRequestId = new Guid(Session.SessionID);
-        objUnitHoldings.intGroupId = Convert.ToInt32(hidGroupId.Value);
+        objUnitHoldings.intGroupId = hidGroupId.Value == "" ? 0 : Convert.ToInt32(hidGroupId.Value);
 
 
 
@@ -1373,7 +1376,7 @@ public partial class MF_frmUnitHoldings : BasePage
 
             objUnitHoldings.sAMCCode = hidAMCCode.Value;
             objUnitHoldings.sFolioNo = hidFolioNo.Value;
-            objUnitHoldings.intSchemeCode = Convert.ToInt32(hidSchemeCode.Value);
+            objUnitHoldings.intSchemeCode = intSchemeCode;
 
             objUnitHoldings.PopulateTransModeValue();
 
