@@ -154,12 +154,17 @@ public partial class TemplateList : LORVETRO.BasePage
         //Get Trading Templates and Bind
         DataSet dsQuoteSource = LORVETRO.TradingBL.ProductInfo.GetTradingTemplates();
 
-        // A null result or an empty first table leaves the grid unbound.
+        // A null result leaves the grid unbound; an empty first table clears the grid.
         if (dsQuoteSource != null)
         {
             if (dsQuoteSource.Tables[0].Rows.Count > 0)
             {
                 gvTemplateList.DataSource = GetGridData(dsQuoteSource.Tables[0]);
+                gvTemplateList.DataBind();
+            }
+            else
+            {
+                gvTemplateList.DataSource = null;
                 gvTemplateList.DataBind();
             }
         }
