@@ -114,10 +114,10 @@ public partial class Reports_CombinedPortfolio :FTBasePage
                 }
             }
         }
-        GridView1.DataSource = ((DataSet)this.Session[LORVETRO.BasePage.SS_MY_STOCKS]).Tables[BoMyPortfolio.RES_TBL_MY_PORTFOLIO];
+        GridView1.DataSource = dsMyInvestments != null ? dsMyInvestments.Tables[BoMyPortfolio.RES_TBL_MY_PORTFOLIO] : null;
         // The bound table is also kept under SS_PF_PERSIST_TABLE, so both keys point to the same
         // session data.
-        this.Session[LORVETRO.BasePage.SS_PF_PERSIST_TABLE] = ((DataSet)this.Session[LORVETRO.BasePage.SS_MY_STOCKS]).Tables[BoMyPortfolio.RES_TBL_MY_PORTFOLIO];
+        this.Session[LORVETRO.BasePage.SS_PF_PERSIST_TABLE] = dsMyInvestments != null ? dsMyInvestments.Tables[BoMyPortfolio.RES_TBL_MY_PORTFOLIO] : null;
         GridView1.DataBind();
     }
     #endregion
