@@ -1012,7 +1012,8 @@ namespace ASP {
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
             }
             this.@txtProxyPwd = @__ctrl;
-            @__ctrl.Attributes.Add("type", "text");
+            @__ctrl.Attributes.Add("type", "password");
+            @__ctrl.Attributes.Add("autocomplete", "off");
             @__ctrl.ID = "txtProxyPwd";
             @__ctrl.Attributes.Add("tabindex", "10");
             @__ctrl.MaxLength = 10;
