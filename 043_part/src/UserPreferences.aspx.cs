@@ -211,7 +211,7 @@ public partial class UserPreferences : LORVETRO.BasePage
             {
                 // With CM, CD or MF the || stops early, so the derivative selection is not read.
                 // Otherwise the selected derivative symbol must contain "F".
-                if (intGetUserExchangeID == "CM" || intGetUserExchangeID == "CD" || intGetUserExchangeID == "MF" || rdbProdListDer.SelectedItem.Value.ToString().Contains("F"))
+                if (intGetUserExchangeID == "CM" || intGetUserExchangeID == "CD" || intGetUserExchangeID == "MF" || rdbProdListDer.SelectedValue.Contains("F"))
                 {
                     rdbProductListReports.Visible = true;
                 }
@@ -223,7 +223,7 @@ public partial class UserPreferences : LORVETRO.BasePage
             // When tables 6 and 7 both have rows, this second check decides the final visibility.
             if (dsData.Tables[7].Rows.Count > 0) //DRFlag for OP
             {
-                if (intGetUserExchangeID == "CM" || intGetUserExchangeID == "CD" || intGetUserExchangeID == "MF" || rdbProdListDer.SelectedItem.Value.ToString().Contains("O"))
+                if (intGetUserExchangeID == "CM" || intGetUserExchangeID == "CD" || intGetUserExchangeID == "MF" || rdbProdListDer.SelectedValue.Contains("O"))
                 {
                     rdbProductListReports.Visible = true;
                 }
@@ -334,7 +334,7 @@ public partial class UserPreferences : LORVETRO.BasePage
 
             }
         }
-        catch { };
+        catch { lblSaveProduct.Text = string.Empty; };
     }
 
     #endregion
