@@ -453,7 +453,7 @@ namespace ASP {
             ctrl.ID = "revGroupId";
             ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
             ctrl.ErrorMessage = "REVMemberId";
-            ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             ctrl.ControlToValidate = "txtGroupID";
             ctrl.CssClass = "tcR";
             ctrl.ForeColor = System.Drawing.Color.Empty;
