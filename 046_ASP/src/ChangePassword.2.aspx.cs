@@ -97,7 +97,7 @@ public partial class ChangePwd : LORVETRO.BasePage {
         }
 
         if (Request["mid"] == null || Request["action"] != null) {
-            listUserAction.Add(new ListObj(txtNewPassword.Text, "ChgPwd"));
+            listUserAction.Add(new ListObj(string.Empty, "ChgPwd"));
             ViewState["UserAction"] = listUserAction;
             TradingUtils.AddLogEntry(LogEntry.ChangePassSuccess, sqlClientId);
             TradingUtils.SysAlert("notice.changed");
