@@ -29,6 +29,7 @@ public partial class OrderBookHistory : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
+            throw;
         }
     }
 }
