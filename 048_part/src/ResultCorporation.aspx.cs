@@ -19,7 +19,7 @@ public partial class PaymentGateway_ResultCorporation : LORVETRO.BasePageUI
             {
                 LORVETRO.LogWriter.WriteLog("ResultCorporation.aspx", "Page_Load", Convert.ToString(Request.UrlReferrer), "PG");
                 NameValueCollection nvcCollection = new NameValueCollection();
-                nvcCollection = (Request.Form != null) ? Request.Form : Request.QueryString;
+                nvcCollection = (Request.Form != null && Request.Form.Count > 0) ? Request.Form : Request.QueryString;
                 if (nvcCollection != null)
                 {
                     String strParameters = nvcCollection.ToString();
