@@ -413,6 +413,8 @@ public partial class FrontEnd_PreviousTrades : System.Web.UI.Page
                         }
                     }
                     strRes = ProcessDataTable(dtNew, Convert.ToString(colsep), Convert.ToString(rowsep));
+                    Response.ContentType = "text/plain";
+                    Response.AddHeader("X-Content-Type-Options", "nosniff");
                     Response.Write(strRes);
 
                     return true;
