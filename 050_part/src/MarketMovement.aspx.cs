@@ -90,9 +90,9 @@ public partial class MarketMovement : LORVETRO.BasePage
                 Session["MarketMovementScripCode"] = Request.QueryString["ScripCode"];
             if (Request.QueryString["DateTime"] != null)
                 Session["Date_Time"] = Request.QueryString["DateTime"];
+            CheckSession();
             hidSelToken.Value = GetServerDateTime();
             hidSelSegId.Value = "13";
-            CheckSession();
             //Iniailization procedure
             PopupHeader1.HeaderText = "Market Movement";
             FTReportGridUC1.CurrentGrid = FTEnums.GridNames.GridName.MarketMovement.ToString();
@@ -189,7 +189,7 @@ public partial class MarketMovement : LORVETRO.BasePage
             // aand added for ISIN changes
             selectionKey.AddFilters("dbo.fn_ScripMaster.int_CorporateISIN", "(" + strEndCondition + ")", " > ");
             //Adding EP to account for non-tradeable scrips in the post EP segment only
-            if (Request.QueryString["SegId"] != null || Request.QueryString["SegId"] != "")
+            if (Request.QueryString["SegId"] != null && Request.QueryString["SegId"] != "")
             {
                 selectionKey.AddFilters("ScripSegmentView.int_ScripSegmentId", "|'45'|'15'|'31'|'40'|'39'|'47'|", "in");
             }
@@ -227,8 +227,8 @@ public partial class MarketMovement : LORVETRO.BasePage
             objFilterData[3] = null;
 
             // Passing values in each filter control using object
-            string strSegId = dstGetBoardForSeg.Tables[0].Rows[0]["int_recid"].ToString();
-            DataSet dstSegData = objCommonBL.GetScripList(strSegId);
+            string strSegId = dstGetBoardForSeg.Tables[0].Rows.Count > 0 ? dstGetBoardForSeg.Tables[0].Rows[0]["int_recid"].ToString() : string.Empty;
+            DataSet dstSegData = dstGetBoardForSeg.Tables[0].Rows.Count > 0 ? objCommonBL.GetScripList(strSegId) : new DataSet();
 
             if (dstSegData.Tables.Count > 0)
             {
