@@ -558,7 +558,7 @@ public partial class UserControls_BestFiveUC : System.Web.UI.UserControl
                 tdLTTY.InnerText = tdLTT.InnerText = Convert.ToString(quoteDT.Rows[0]["LTT"]);
                 tdLTQY.InnerText = tdLTQ.InnerText = Convert.ToString(quoteDT.Rows[0]["LTQ"]);
                 tdCPY.InnerText = tdCP.InnerText = Decimal.Round(Convert.ToDecimal(quoteDT.Rows[0]["ClsPrc"]), Precision, MidpointRounding.AwayFromZero).ToString();
-                tdLPY.InnerText = tdLP.InnerText = Decimal.Round(Convert.ToDecimal(quoteDT.Rows[0]["LwrCktLmt"]), Precision, MidpointRounding.AwayFromZero).ToString();
+                tdLPY.InnerText = tdLP.InnerText = Decimal.Round(Convert.ToDecimal(quoteDT.Rows[0]["LwPrc"]), Precision, MidpointRounding.AwayFromZero).ToString();
                 tdATPY.InnerText = tdATP.InnerText = Decimal.Round(Convert.ToDecimal(quoteDT.Rows[0]["AvgTrdPrc"]), Precision, MidpointRounding.AwayFromZero).ToString();
                 tdTxtFiftyTwoLowY.InnerText = tdTxtFiftyTwoLow.InnerText = Decimal.Round(Convert.ToDecimal(quoteDT.Rows[0]["YrlyLwPrc"]), Precision, MidpointRounding.AwayFromZero).ToString();
                 tdLUTY.InnerText = tdLUT.InnerText = Convert.ToString(quoteDT.Rows[0]["LUT"]);

@@ -16,7 +16,7 @@ namespace Trading
     {
         /// <summary>
         /// One row: Token, SeqNo (the last trade's time in seconds), TickerSymbol, LTT and LUT (the last trade's time),
-        /// LTP, OpnPrc, HghPrc, ClsPrc (the previous close), LwrCktLmt (the day's low, which the control shows as Low),
+        /// LTP, OpnPrc, HghPrc, ClsPrc (the previous close), LwPrc (the day's low, which the control shows as Low),
         /// ChngPrc (per cent change from the close), YrlyHghPrc and YrlyLwPrc (over 52 weeks of price_history and
         /// today), LTQ, AvgTrdPrc, TrdVol, HghPrcRng/LwPrcRng and AlwdPrcRng/AlwdPrcLwRng (the day's price band,
         /// scrip_master.band_percent around the close), TotalBuyQt and TotalSellQt (the five levels' quantities),
@@ -30,7 +30,7 @@ namespace Trading
             StringBuilder sql = new StringBuilder("select q.token as \"Token\", extract(epoch from q.last_trade_time)::bigint as \"SeqNo\", "
                 + "s.symbol as \"TickerSymbol\", to_char(q.last_trade_time, 'DD Mon YYYY HH24:MI:SS') as \"LTT\", "
                 + "to_char(q.last_trade_time, 'DD Mon YYYY HH24:MI:SS') as \"LUT\", q.last_price as \"LTP\", q.open_price as \"OpnPrc\", "
-                + "q.high_price as \"HghPrc\", q.close_price as \"ClsPrc\", q.low_price as \"LwrCktLmt\", "
+                + "q.high_price as \"HghPrc\", q.close_price as \"ClsPrc\", q.low_price as \"LwPrc\", "
                 + "coalesce((q.last_price - q.close_price) * 100 / nullif(q.close_price, 0), 0) as \"ChngPrc\", "
                 + "greatest(q.high_price, (select max(h.high) from price_history h where h.segment_id = q.segment_id and h.token = q.token "
                 + "and h.bar_time > now() - interval '52 weeks')) as \"YrlyHghPrc\", "
