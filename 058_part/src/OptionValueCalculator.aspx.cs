@@ -150,7 +150,10 @@ public partial class OptionValueCalculator : System.Web.UI.Page
                 objOptCal.MarketValue = CommonFunction.ConvertToDouble(strMarketVal);
             }
 
-            success = objOptCal.CalOptionValue();
+            if (success == 0)
+            {
+                success = objOptCal.CalOptionValue();
+            }
 
             // Results are written only when CalOptionValue returns 0. On any other code the cells
             // keep what they showed before.
