@@ -48,7 +48,7 @@ public partial class PaymentGateway_PGBankMaster : LORVETRO.PaymentGateway.BaseP
             {
                 // Rows whose sMasterBankId starts with "UPI" are left out. Convert.ToString turns
                 // a null id into an empty string, so such rows are kept rather than throwing.
-                var res = from x in dsAllBanks.Tables[2].AsEnumerable() where (!Convert.ToString(x.Field<string>("sMasterBankId")).StartsWith("UPI")) select x;
+                var res = from x in dsAllBanks.Tables[2].AsEnumerable() where (!Convert.ToString((object)x.Field<string>("sMasterBankId")).StartsWith("UPI")) select x;
                 // CopyToDataTable throws on an empty sequence. If every row is UPI, the grid gets
                 // null and shows its EmptyDataText.
                 if (res.Any())
