@@ -15,7 +15,8 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
     #region "Variable Declaration"
     string sClientCode = string.Empty;
     string sUserId = string.Empty;
-    static string sNCTId = "";
+    string sNCTId = "";
+    bool bAccessDenied = false;
     DataSet ds;
     #endregion
     #region "PageLoad"
@@ -52,7 +53,8 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
             
             sNCTId = Convert.ToString(Page.Request.QueryString["id"]);
             hasAccessNCTMF();
-            fillNCTDetails();
+            if (!bAccessDenied)
+                fillNCTDetails();
             txtClIDAuthPAN.Text = "";
 
         }
@@ -120,7 +122,7 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
                     gvCheckList.DataBind();
                     foreach (GridViewRow gvrow in gvCheckList.Rows)
                     {
-                        if (gvrow.RowIndex == (ds.Tables[1].Rows.Count))
+                        if (gvrow.RowIndex == (ds.Tables[1].Rows.Count - 1))
                             ((Button)gvrow.FindControl("btAddPop")).Visible = true;
                     }
                 }
@@ -233,6 +235,7 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
             else
             {
                 lblmessage.Text = "Invalid access to view NCT details";
+                bAccessDenied = true;
                 return;
             }
         }
