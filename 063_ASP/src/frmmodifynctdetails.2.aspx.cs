@@ -14,7 +14,8 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
 {
     #region "Variable Declaration"
     string sClientCode = string.Empty;
-    static string sNCTId = "";
+    string sNCTId = "";
+    bool bNoAccess = false;
     DataSet ds;
     #endregion
     #region "PageLoad"
@@ -30,7 +31,8 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
             _MasterPageControl.ApplicationMode = "Modify"; 
             sNCTId = Convert.ToString(Page.Request.QueryString["id"]);
             hasAccessNCTMF();
-            fillNCTDetails();
+            if (!bNoAccess)
+                fillNCTDetails();
             txtClIDAuthPAN.Text = "";
             RequiredFieldValidator1.Visible = false;
             RequiredFieldValidator2.Visible = false;
@@ -215,6 +217,7 @@ public partial class frmModifyNCTDetails : System.Web.UI.Page
             else
             {
                 lblmessage.Text = "Invalid access to view NCT details";
+                bNoAccess = true;
                 return;
             }
         }
