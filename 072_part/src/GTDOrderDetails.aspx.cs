@@ -253,6 +253,8 @@ public partial class FrontEnd_GTDOrderDetails : System.Web.UI.Page
                     }
 
                 }
+                page.Response.ContentType = "text/plain";
+                page.Response.AddHeader("X-Content-Type-Options", "nosniff");
                 page.Response.Write(sHeaderString);
                 #region print_Response
                 if (dsRes != null && dsRes.Tables[0].Rows.Count > 0)
