@@ -406,6 +406,7 @@ public partial class DPGateway_DPHoldingView : FTWebControl.FTBasePage, System.W
                 // Every non-null verification result is logged here, whether it passed or failed,
                 // before the success branch.
                 new OtherBL().ManageLog(0, Constants.CONST_GATEWAY + Constants.CONST_VIEW_HOLDING, Constants.CONST_ENTRY_BY_0_ALPHA + Constants.CONST_VIEW_HOLDING_VALIDATE_OTP + Convert.ToString(Strings.Trim(Strings.UCase(cLogMesg))) + Constants.CONST_VIEW_HOLDING_BANKCODE + Convert.ToString(ddlDPBank.SelectedValue) + Constants.CONST_VIEW_HOLDING_DPID + dsClientDPAccHold.Tables[0].Rows[0]["DPID"].ToString() + "ddlAffiliateCode_SelectedIndexChanged, Affiliate Mapping Updation, Row Affected : " + Convert.ToString(Constants.CONST_QUANTITY_ONE), cErr, Convert.ToInt32(Constants.CONST_QUANTITY_ZERO), 0, 1, HttpContext.Current.Request.UserHostAddress, Constants.CONST_ZERO, GenUtil.GetUserPan(), GenUtil.GetUserWiseExchangeandPanDesc().ToString(), ref cResponse);
+                cResponse = Constants.CONST_QUANTITY_ZERO;
 
                 if (Strings.Trim(Strings.UCase(cMesg)) == Constants.CONST_SUCCESS)
                 {
@@ -557,7 +558,7 @@ public partial class DPGateway_DPHoldingView : FTWebControl.FTBasePage, System.W
                 }
             }
             // cResponse is CONST_SUCCESS only after a successful insert, because every other path
-            // leaves it at zero or at the log call's result.
+            // leaves it at zero.
             if (cResponse == Constants.CONST_SUCCESS)
             {
                 Response.Redirect(Constants.CONST_DPHOLDING + Constants.CONST_PAGE_EXTENTION + Constants.CONST_URL_MESSAGE + "Your Request submitted successfully",false);
