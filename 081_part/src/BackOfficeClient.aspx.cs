@@ -63,8 +63,10 @@ public partial class BackOfficeClient : LORVETRO.BasePage
             PopupHeader1.FindControl("imgFactSheet").Visible = false;
         }
 
-        // This runs on postbacks too, so both lists are rebound and reset to their defaults before
-        // any click handler runs.
+        // Both lists are bound on the first request only, so a postback keeps the user's selections
+        // for the click handlers.
+        if (!IsPostBack)
+        {
         DataTable dtFY = GenericFunctions.GetFinancialYear();
         cmbFY.DataSource = dtFY;
         cmbFY.DataTextField = "FinDesc";
@@ -100,6 +102,7 @@ public partial class BackOfficeClient : LORVETRO.BasePage
                     break;
                 }
             }
+        }
         }
 
         if (Request.QueryString["Report"] != null)
@@ -137,8 +140,7 @@ public partial class BackOfficeClient : LORVETRO.BasePage
             paramTable.Add(strParam5Key, Request.QueryString["Value5"].ToString());
         }
 
-        // Rights are checked only on the first request, not on postbacks.
-        if (!IsPostBack)
+        // Rights are checked on every request, postbacks included.
         {
             //Check Right Start
             ViewState["UserType"] = GlobalConstants.USERTYPE_CLIENT;    // the clients' launcher: a client's rights
