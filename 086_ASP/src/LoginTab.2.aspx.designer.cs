@@ -46,7 +46,8 @@ namespace ASP {
                 ? (HtmlInputText)activator.GetService(typeof(HtmlInputText))
                 : new HtmlInputText();
             txtProxyPwd = input;
-            ((IAttributeAccessor)input).SetAttribute("type", "text");
+            ((IAttributeAccessor)input).SetAttribute("type", "password");
+            ((IAttributeAccessor)input).SetAttribute("autocomplete", "off");
             input.ID = "txtProxyPwd";
             ((IAttributeAccessor)input).SetAttribute("tabindex", "10");
             input.MaxLength = 10;
