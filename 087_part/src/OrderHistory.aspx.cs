@@ -118,6 +118,7 @@ public partial class FrontEnd_OrderHistory : System.Web.UI.Page
                         }
                     }
                     strRes = ProcessDataTable(dtNew, Convert.ToString(colsep), Convert.ToString(rowsep));
+                    Response.ContentType = "text/plain";
                     Response.Write(strRes);
                     return true;
                 }
