@@ -754,7 +754,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
                         loginObj.Remote = "O";
                         loginObj.SessionID = HttpContext.Current.Session.SessionID;
                         sUser User = UserBL.GetUserByCodeAndUserType((char)0, loginObj.ClientCode, "C");
-                        if (User.EQUserType == "N"
+                        if (User != null && User.EQUserType == "N"
                             && User.PasswordStatus == "N")
                             BasePage.passwordstatus = 'N';
                         if (ErrorHandler.CheckError(sUtility.SensitiveData(hdnTerminalID.Value, Action.Decrypt)))
@@ -818,6 +818,10 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
                         {
                             ForceMsg = FTErrorMessage.GetErrorMessage(Constants.Login_Err_BioAccountLocked);
                             Response.Redirect("LoginPage3.aspx");
+                        }
+                        else
+                        {
+                            throw;
                         }
                     }
                     user.TerminalID = userinfo.TerminalID;
