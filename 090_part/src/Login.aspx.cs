@@ -51,6 +51,11 @@ public class LoginPage_ : LORVETRO.BasePage, System.Web.SessionState.IRequiresSe
                     // query is appended to the path explicitly.
                     Server.Transfer(strMlocation, false);
                 }
+                else
+                {
+                    LORVETRO.SessionManager.RemoveSession("IsMobileDevice");
+                    RedirectLogin(strSSOQueryString, bLoginUserBySSOToken);
+                }
             }
             else
             {
