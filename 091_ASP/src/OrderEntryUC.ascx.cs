@@ -98,9 +98,9 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
             litUnits.Text = isInputLoyalty ? "Points:" : "Units:";
 
             lblOrderIndexTitle.Text = CheckIfEmbed() ? "Fund Index" : "NAV Index";
-            txtNAVIndex.Enabled = bool.Parse(ViewState["INDEX_PERMIT"].ToString());
 
             getAccountAndEntityInfo();
+            txtNAVIndex.Enabled = ViewState["INDEX_PERMIT"] != null && bool.Parse(ViewState["INDEX_PERMIT"].ToString());
 
             if (gCmpRegInfo.DefaultCurrency.ToUpper().Equals("UP"))
             {
@@ -151,6 +151,8 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
         // A failed load sets boolError, and ControlEnableDisable then returns without changing any
         // control.
         boolError = (SetOrderDetails() == MessageConstants.FAILURE_MESSAGE);
+
+        getPermittedOrderType();
 
         ControlEnableDisable();
     }
@@ -234,6 +236,7 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
     /// </summary>
     private void getPermittedOrderType()
     {
+        string strSelectedType = ddlOrderType.SelectedValue;
         DataTable dbTable1 = new DataTable();
         PCommon pCommon = new PCommon();
 
@@ -244,7 +247,7 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
             ddlOrderType.DataTextField = "Value";
             ddlOrderType.DataValueField = "ID";
             ddlOrderType.DataBind();
-            ddlOrderType.SelectedValue = "SO_SUBR_US";
+            ddlOrderType.SelectedValue = (ddlOrderType.Items.FindByValue(strSelectedType) != null) ? strSelectedType : "SO_SUBR_US";
         }
 
         PAccount pAccount = new PAccount();
@@ -267,19 +270,19 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
                     if (item.Text.Contains("-"))
                     {
                         string[] strTemp = item.Text.Split('-');
-                        if (ListIndex(strPermittedOrderType, strTemp[0].Trim()))
+                        if (!ListIndex(strPermittedOrderType, strTemp[0].Trim()))
                         {
                             list.Add(item);
                         }
                     }
-                    else if (ListIndex(strPermittedOrderType, item.Text.Trim()))
+                    else if (!ListIndex(strPermittedOrderType, item.Text.Trim()))
                     {
                         list.Add(item);
                     }
                 }
 
-                // Matches are gathered first and removed here, because the Items collection cannot
-                // change while the loop above enumerates it.
+                // Items that do not match are gathered first and removed here, because the Items
+                // collection cannot change while the loop above enumerates it.
                 foreach (ListItem item in list)
                 {
                     if (ddlOrderType.SelectedValue == item.Value)
@@ -343,6 +346,7 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
     private void setDefaultSetting()
     {
         // Only -1 counts as a new order. A null id also shows "Amend existing Order".
+        initializeParameters();
         lblHeaderTitle.Text = (_intOrderEntryID == -1) ? "Add new Order" : "Amend existing Order";
         FillControlWithDetail();
         showHideTR();
@@ -411,7 +415,7 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
         // another read.
         if (isTrad == null) { initializeParameters(); }
 
-        if ((bool)this.isTrad)
+        if (this.isTrad == true)
         {
             hyp_SwitchInComp.Enabled = false;
             hyp_SwitchInFund.Enabled = false;
@@ -422,7 +426,7 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
             txtForFullTransfer.Enabled = true;
             btnWarningOverride.Visible = true;
 
-            if ((bool)this.isTransfer)
+            if (this.isTransfer == true)
             {
                 hyp_SwitchInComp.Enabled = true;
                 hyp_SwitchInFund.Enabled = true;
@@ -530,7 +534,8 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
     #region "Events Handles"
     protected void ddlOrderType_SelectedIndexChanged(object sender, EventArgs e)
     {
-        getPermittedOrderType();
+        // The call from getPermittedOrderType passes no event args and skips the refresh.
+        if (e != null) { getPermittedOrderType(); }
 
         // This local variable hides the isTransfer field. It follows only the SO_SUBR prefix of
         // the selected type.
@@ -683,7 +688,6 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
             if (dbTable.Rows.Count > 0)
             {
                 txtFundCode.Text = dbTable.Rows[0]["Fund_Code"].ToString();
-                FillControlWithDetail();
                 ControlEnableDisable();
                 showHideTR();
             }
