@@ -346,7 +346,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         }
     }
 
-    private static string strSelAmoPeriod;
+    private string strSelAmoPeriod;
     public string SelectedAMOPeriod
     {
         set
@@ -390,7 +390,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
 
     #endregion
 
-    private static string strCtmDfFlags;
+    private string strCtmDfFlags;
     public string CTMDfFlags
     {
         set
@@ -419,7 +419,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         }
     }
 
-    private static string strSelectedExpDt;
+    private string strSelectedExpDt;
     public string SelectedExpDt
     {
         set
@@ -432,7 +432,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         }
     }
 
-    private static string strSelectedInstName;
+    private string strSelectedInstName;
     public string SelectedInstName
     {
         set
@@ -445,7 +445,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         }
     }
 
-    private static string strSelectedOptTyp;
+    private string strSelectedOptTyp;
     public string SelectedOptTyp
     {
         set
@@ -458,7 +458,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         }
     }
 
-    private static string strSelectedStrkPrc;
+    private string strSelectedStrkPrc;
     public string SelectedStrkPrc
     {
         set
@@ -551,7 +551,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         }
     }
 
-    private static bool _blnIsScoOrder;
+    private bool _blnIsScoOrder;
     public bool IsScoOrder
     {
         set
