@@ -346,7 +346,7 @@ public partial class TemplateView : System.Web.UI.Page
                     dsTempCopy1.Tables.Add(dtCopy);
                     if (dsTempCopy1.Tables.Count > 0)
                         dsTempFullTrdAccc.Tables.Clear();
-                    dsTempFullTrdAccc.Tables.Add(dtCopy);
+                    dsTempFullTrdAccc.Tables.Add(dtCopy.Copy());
 
                     DataSet dstemp1 = new DataSet();
                     dstemp1.Tables.Add(dsTrdAccAllLevels.Tables[0].Copy());
@@ -364,7 +364,7 @@ public partial class TemplateView : System.Web.UI.Page
                     dsTempCopy11.Tables.Add(dtCopy1);
                     if (dsTempCopy11.Tables.Count > 0)
                         dsTrdAccAllLevels.Tables.Clear();
-                    dsTrdAccAllLevels.Tables.Add(dtCopy1);
+                    dsTrdAccAllLevels.Tables.Add(dtCopy1.Copy());
 
                     if (dsTrdAccAllLevels.Tables.Count > 0)
                     {
@@ -450,7 +450,7 @@ public partial class TemplateView : System.Web.UI.Page
                                 {
                                     if (dsXML.Tables[0].Columns.Contains("keyfield"))
                                     {
-                                        strKeyField = dsXML.Tables[0].Rows[Common.Parse_DataInt(drowCount[0]["NodeId"].ToString()) - 1]["keyfield"].ToString();
+                                        strKeyField = drowCount[0]["keyfield"].ToString();
                                         dsTrdAccAllLevels.Tables[0].Rows[k]["ParentId"] = strKeyField;
 
                                     }
@@ -462,9 +462,9 @@ public partial class TemplateView : System.Web.UI.Page
                             {
                                 if (hidReportType.Value == "2")
                                 {
-                                    drchk = dsXML.Tables[0].Select("keyfield='" + dsTempFullTrdAccc.Tables[0].Rows[i]["keyfield"].ToString() + "'", "keyfield").CopyToDataTable().Rows[0];
+                                    drchk = dsXML.Tables[0].Select("keyfield='" + dsTempFullTrdAccc.Tables[0].Rows[i]["keyfield"].ToString() + "'", "keyfield").FirstOrDefault();
 
-                                    if (IsNotNull(dsTempFullTrdAccc.Tables[0].Rows[i]["ParentId"].ToString()))
+                                    if (drchk != null && IsNotNull(dsTempFullTrdAccc.Tables[0].Rows[i]["ParentId"].ToString()))
                                     {
                                         drchk["ParentId"] = GetLeastParentId(dsTempFullTrdAccc, dsXML, drchk["ParentId"].ToString(), "keyfield");
                                         dsXML.Tables[0].AcceptChanges();
@@ -472,9 +472,9 @@ public partial class TemplateView : System.Web.UI.Page
                                 }
                                 else
                                 {
-                                    drchk = dsXML.Tables[0].Select("keyfield='" + dsTempFullTrdAccc.Tables[0].Rows[i]["keyfield"].ToString() + "'", "keyfield").CopyToDataTable().Rows[0];
+                                    drchk = dsXML.Tables[0].Select("keyfield='" + dsTempFullTrdAccc.Tables[0].Rows[i]["keyfield"].ToString() + "'", "keyfield").FirstOrDefault();
 
-                                    if (IsNotNull(dsTempFullTrdAccc.Tables[0].Rows[i]["ParentId"].ToString()))
+                                    if (drchk != null && IsNotNull(dsTempFullTrdAccc.Tables[0].Rows[i]["ParentId"].ToString()))
                                     {
                                         drchk["ParentId"] = GetLeastParentId(dsTempFullTrdAccc, dsXML, drchk["ParentId"].ToString(), "keyfield");
                                         dsXML.Tables[0].AcceptChanges();
@@ -499,7 +499,7 @@ public partial class TemplateView : System.Web.UI.Page
                                 drowCount = dsXML.Tables[0].Select("DisplayName='" + dtRemove[i]["keyfield"]+"'", "keyfield");
                                 if (drowCount.Length > 0)
                                 {
-                                    dsXML.Tables[0].Rows[i].Delete();
+                                    drowCount[0].Delete();
                                 }
                                     
                             }
@@ -567,7 +567,8 @@ public partial class TemplateView : System.Web.UI.Page
                         }
                     }
                     hidTrdAccAllLevels.Value = dsTrdAccAllLevels.GetXml();
-                    dsTempFullTrdAccc.Tables[0].Columns.Remove("keyfield");
+                    if (dsTempFullTrdAccc.Tables[0].Columns.Contains("keyfield"))
+                        dsTempFullTrdAccc.Tables[0].Columns.Remove("keyfield");
                     hidTrdAccAllLevelsNew.Value = dsTempFullTrdAccc.GetXml();
                     Literal literlControl = new Literal();
                     literlControl.ID = "literl" + e.Row.RowIndex;
