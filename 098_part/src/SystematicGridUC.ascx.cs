@@ -21,6 +21,15 @@ using MutualFund_BL;
 
 public partial class UserControls_SystematicGridUC : System.Web.UI.UserControl
 {
+    public UserControls_SystematicGridUC()
+    {
+        Page hostPage = HttpContext.Current.Handler as Page;
+        if (hostPage != null)
+        {
+            hostPage.PreInit += Page_PreInit;
+        }
+    }
+
     protected void Page_PreInit(object sender, EventArgs e)
     {
         // Page.Theme can be assigned only during the page's PreInit stage; a later assignment
