@@ -61,9 +61,11 @@ public class _Lookup : LORVETRO.BasePage
                 {
 
                     lblErrMsg.Text = HttpUtility.HtmlEncode(Request.QueryString["LOGINALLOWEDERROR"].ToString());
-                    // Requires MarketType in ViewState from a ReqMktSeg request; without it
-                    // ToString throws and the catch skips every later load step.
-                    LookupUC.RequestMarketSegment = ViewState["MarketType"].ToString();
+                    // Uses MarketType in ViewState from a ReqMktSeg request when it is present.
+                    if (ViewState["MarketType"] != null)
+                    {
+                        LookupUC.RequestMarketSegment = ViewState["MarketType"].ToString();
+                    }
 
                 }
                 else
