@@ -109,7 +109,7 @@ public class DateTimePicker : LORVETRO.BaseUC
                 {
                     // DateFormat is read at the moment this is set, so it must be assigned before
                     // TodayDate for the custom format to apply.
-                    if (txtDate.Attributes["DateFormat"].Length == 0)
+                    if (String.IsNullOrEmpty(txtDate.Attributes["DateFormat"]))
                     {
                         // Uses server local time with two-digit day, two-digit month and
                         // four-digit year joined by hyphens.
