@@ -166,7 +166,7 @@ public partial class MF_frmMFTriggers : System.Web.UI.Page
         // Visibility is set before the search, which shows the redeem grid again only when rows
         // are found.
         grdPurTrig.Visible = false;
-        grdRedeemTrig.Visible = true;
+        grdRedeemTrig.Visible = false;
         lblMessage.Text = "";
         btnRedeemSearch_Click(sender, e);
     }
@@ -226,6 +226,7 @@ public partial class MF_frmMFTriggers : System.Web.UI.Page
                 // The table is kept in Session so that BindGrid can rebind it without fetching
                 // again.
                 Session["DtPurTrigMaster"] = dtReturn;
+                grdPurTrig.Visible = true;
             }
             else
             {
