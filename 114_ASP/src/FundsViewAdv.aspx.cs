@@ -14,7 +14,7 @@ public partial class Reports_FundsViewAdv : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Request.QueryString["Code"] == null)
-            clientCode = Session[LORVETRO.CommonValues.SelectedClientCode].ToString();
+            clientCode = Convert.ToString(Session[LORVETRO.CommonValues.SelectedClientCode]);
         if (Request.QueryString["code"] != null)
         {
             clientCode = Request.QueryString["code"];
