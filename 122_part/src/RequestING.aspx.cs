@@ -77,14 +77,15 @@ public partial class PaymentGateway_RequestING : System.Web.UI.Page
             this.DateTimePickerUC1.DateFormat = strDateFormatString;
 
             //set default date to current date
-            if (!Page.IsPostBack)
+            if (!Page.IsPostBack && string.IsNullOrEmpty(DateTimePickerUC1.TxtDate.Text))
             {
                 DateTimePickerUC1.TxtDate.Text = DateTime.Now.ToString("dd-MM-yyyy");
             }
         }
         //To add html control dynamically
         DateTimePickerUC1.TxtDate.Attributes.Add("onblur", "isValidDate(this.value,'" + strDateFormatString + "',this.name);");
-        DateTimePickerUC1.TxtDate.Text = DateTime.Now.ToString("dd-MM-yyyy");
+        if (string.IsNullOrEmpty(DateTimePickerUC1.TxtDate.Text))
+            DateTimePickerUC1.TxtDate.Text = DateTime.Now.ToString("dd-MM-yyyy");
     }
     /// <summary>
     /// Event Handler - btnSubmit_Click
@@ -290,7 +291,7 @@ public partial class PaymentGateway_RequestING : System.Web.UI.Page
                     string queryStrRefNo = "&refno=" + strTempRefNo;
 
                     string[] ReceiptPage = ((string)ViewState["HoldReceiptPage"]).Split('?');
-                    Response.Redirect(ReceiptPage[0] + "?source=Hold" + ReceiptPage[1] + queryStrRefNo);
+                    Response.Redirect(ReceiptPage[0] + "?source=Hold" + (ReceiptPage.Length > 1 && ReceiptPage[1].Length > 0 ? "&" + ReceiptPage[1] : string.Empty) + queryStrRefNo);
                 }
                 // Incorrect OTAC and OTAC reach limit
                 else if(string.IsNullOrEmpty(ViewState["HoldReferenceNumber"]?.ToString()))
@@ -310,7 +311,7 @@ public partial class PaymentGateway_RequestING : System.Web.UI.Page
                     string queryStrRefNo = "&refno=" + strTempRefNo;
 
                     string[] ReceiptPage = ((string)ViewState["HoldReceiptPage"]).Split('?');
-                    Response.Redirect(ReceiptPage[0] + "?source=Hold" + ReceiptPage[1] + queryStrRefNo);
+                    Response.Redirect(ReceiptPage[0] + "?source=Hold" + (ReceiptPage.Length > 1 && ReceiptPage[1].Length > 0 ? "&" + ReceiptPage[1] : string.Empty) + queryStrRefNo);
                 }
             }
             /**
@@ -369,8 +370,8 @@ public partial class PaymentGateway_RequestING : System.Web.UI.Page
 
         using (RENBEMEX_PG_SP li = new RENBEMEX_PG_SP(ConnectionString))
         {
-            PGRequestINGDS.HoldRow holdRow = new PGRequestING.PGRequestINGDS().Hold.NewHoldRow();
             PGRequestING.PGRequestINGDS ds = new PGRequestING.PGRequestINGDS();
+            PGRequestINGDS.HoldRow holdRow = ds.Hold.NewHoldRow();
 
             holdRow[ds.Hold.RemitNoColumn.ColumnName] = pvstrPaymentNo;
             holdRow[ds.Hold.OneTimeAccessCodeColumn.ColumnName] = pvstrOTAC;
