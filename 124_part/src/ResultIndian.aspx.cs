@@ -49,6 +49,7 @@ public partial class ResultIndian :LORVETRO.BasePageUI
     {
         // CODEGEN: This call is required by the ASP.NET Web Form Designer.
         InitializeComponent();
+        base.OnInit(e);
     }
 
     /// <summary>
