@@ -91,10 +91,15 @@ public partial class Login_LoginDefault : BasePage
     private void ClearCookieLocalStorage()
     {
         Response.Cookies.Remove(StringConstant.FACE_CAPTURE);
+        Response.Cookies[StringConstant.FACE_CAPTURE].Expires = DateTime.Now.AddDays(-1);
         Response.Cookies.Remove(StringConstant.DEV_IP);
+        Response.Cookies[StringConstant.DEV_IP].Expires = DateTime.Now.AddDays(-1);
         Response.Cookies.Remove(StringConstant.MAC_ADDR);
+        Response.Cookies[StringConstant.MAC_ADDR].Expires = DateTime.Now.AddDays(-1);
         Response.Cookies.Remove(StringConstant.RANDOM_NUMBER);
+        Response.Cookies[StringConstant.RANDOM_NUMBER].Expires = DateTime.Now.AddDays(-1);
         Response.Cookies.Remove(StringConstant.DEVICE_AUTH_METH);
+        Response.Cookies[StringConstant.DEVICE_AUTH_METH].Expires = DateTime.Now.AddDays(-1);
     }
 
 
