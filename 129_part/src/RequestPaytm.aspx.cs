@@ -113,8 +113,11 @@ public partial class PaymentGateway_RequestPaytm : System.Web.UI.Page
                         #endregion
 
                         #region Corporate Membership
-                        ApplicationAssert.CheckCondition(pgr.WorkFlowType == (int)ConstantUtility.WorkFlowType.CorporateMembershipPaytmWorkFlow, "Invalid Paytm workflow for Corporate Memberships.");
-                        pgr.PGTransactionNo = string.IsNullOrEmpty(pgr.PGTransactionNo) ? Server.UrlDecode(Request.QueryString["PGTransNo"]).ToString() : pgr.PGTransactionNo;
+                        if (pgr.WorkFlowType == (int)ConstantUtility.WorkFlowType.CorporateMembershipPaytmWorkFlow)
+                        {
+                            ApplicationAssert.CheckCondition(pgr.WorkFlowType == (int)ConstantUtility.WorkFlowType.CorporateMembershipPaytmWorkFlow, "Invalid Paytm workflow for Corporate Memberships.");
+                            pgr.PGTransactionNo = string.IsNullOrEmpty(pgr.PGTransactionNo) ? Server.UrlDecode(Request.QueryString["PGTransNo"]).ToString() : pgr.PGTransactionNo;
+                        }
 
                         #endregion
                     }
