@@ -193,9 +193,9 @@ public partial class UserControls_SmartOrderRoutingUC : LORVETRO.BaseUC.TradingA
 
             string NSEQty = String.Empty, BSEQty = String.Empty;
             Dictionary<string, string> dtCircuitLutMap = new Dictionary<string, string>();
-            // NSEQty and BSEQty are filled only when no orders are selected. With a selection, the
-            // quantity goes into tdNSEFQTY or tdBSEFQTY instead, which is why those fields are
-            // read after this call.
+            // NSEQty or BSEQty gets the total when no orders are selected. With a selection, it
+            // gets the selected quantity, which also goes into tdNSEFQTY or tdBSEFQTY, which is
+            // why those fields are read after this call.
             dtCircuitLutMap = DisclosedOrderValidationSmartOrdUC(txtQty.Text, Qty, FTHiddenSmartLut.Value, ref NSEQty, ref BSEQty);
 
             // Nothing is built or sent unless validation passes. A failed check leaves its message
@@ -294,6 +294,7 @@ public partial class UserControls_SmartOrderRoutingUC : LORVETRO.BaseUC.TradingA
                         }
                         htinput.Add("GROUPID", groupid);
                         htinput.Add("ORDER_NO", "0");
+                        htinput.Add("CPNO", FTSOCPNo.InnerText);
                         htinput.Add("BUYERID", buyerId);
                         htinput.Add("CLIENTID", buyerId);
                         htinput.Add("MOD_TRD_ROLE", "BUYER");
@@ -575,10 +576,11 @@ public partial class UserControls_SmartOrderRoutingUC : LORVETRO.BaseUC.TradingA
 
                         htinput.Add("GROUPID", groupid);
                         htinput.Add("ORDER_NO", "0");
+                        htinput.Add("CPNO", FTSOCPNo.InnerText);
 
-                        htinput.Add("BUYERID", buyerId);
+                        htinput.Add("SELLERID", buyerId);
                         htinput.Add("CLIENTID", buyerId);
-                        htinput.Add("MOD_TRD_ROLE", "BUYER");
+                        htinput.Add("MOD_TRD_ROLE", "SELLER");
                         htinput.Add("BUYERB2BAPP", "FL");
                         htinput.Add("SELLERB2BAPP", "FL");
                         string NSE, BSE;
@@ -835,11 +837,11 @@ public partial class UserControls_SmartOrderRoutingUC : LORVETRO.BaseUC.TradingA
                     {
                         return true;
                     }
-                    else if (NSEValid == true && BSEValid == false && NSEFlag == "Y")
+                    else if (NSEValid == true && NSEFlag == "Y")
                     {
                         return true;
                     }
-                    else if (NSEValid == false && BSEValid == true && BSEFlag == "Y")
+                    else if (BSEValid == true && BSEFlag == "Y")
                     {
                         return true;
                     }
@@ -960,10 +962,12 @@ public partial class UserControls_SmartOrderRoutingUC : LORVETRO.BaseUC.TradingA
             if (divSelect.InnerText == "NSE" && dNSEQty >= 0)
             {
                 tdNSEFQTY.Value = Qty;
+                NSEQty = Qty;
             }
             else if (dBSEQty >= 0)
             {
                 tdBSEFQTY.Value = Qty;
+                BSEQty = Qty;
             }
         }
 
