@@ -90,6 +90,7 @@ public partial class EndUser_frmPWDSettings : LORVETRO.BasePage
         }
         catch (System.Exception)
         {
+            tdMsg.InnerHtml = "<font color='red'>" + ResourceManager.GetCultureSpecificNames("Password change failed") + "!</font><br>";
         }
     } 
     #endregion
