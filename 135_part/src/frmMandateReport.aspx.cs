@@ -75,8 +75,9 @@ public partial class Admin_MF_frmMandateReport : LORVETRO.BasePage
             oDoc.Close();
 
             System.IO.MemoryStream mytest = new System.IO.MemoryStream();
+            byte[] pdfBytes = System.IO.File.ReadAllBytes(sPath);
             iTextSharp.text.pdf.PdfReader oPdf = new iTextSharp.text.pdf.PdfReader(sPath);
-            mytest.Write(oPdf.GetPageContent(1), 0, oPdf.GetPageContent(1).Length);
+            mytest.Write(pdfBytes, 0, pdfBytes.Length);
 
             if (sPath != "")
             {
@@ -311,7 +312,7 @@ public partial class Admin_MF_frmMandateReport : LORVETRO.BasePage
         }
         else if (((LinkButton)sender).ID == "lnkDownloadExcel")
         {
-            sFilePath = Server.MapPath("~/MF/Item_Excel/" + hidExcelPath.Value);
+            sFilePath = hidExcelPath.Value != "" ? Server.MapPath("~/MF/Item_Excel/" + hidExcelPath.Value) : "";
             sBaseFolder = Server.MapPath("~/MF/Item_Excel/");
         }
         else if (((LinkButton)sender).ID == "lnkDownloadRemitt")
