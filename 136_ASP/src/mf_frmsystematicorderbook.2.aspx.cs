@@ -61,15 +61,18 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
         if (IsPopupClosed == true)
         {
 
-            // This runs on every request, including postbacks. It clears and rebinds ddlUserName
-            // each time.
-            GetBranchUsers();
+            // This runs on first load only. It clears and rebinds ddlUserName, so a postback keeps
+            // the user's selection.
+            if (IsPostBack == false)
+                GetBranchUsers();
 
-            // These dd-MM-yyyy dates are reset to today on every request. The split and order-file
-            // queries read txtFromDateGC and txtToDateGC, so those queries always use today's
-            // date.
-            txtFromDateGC.Text = DateTime.Now.ToString("dd-MM-yyyy");
-            txtToDateGC.Text = DateTime.Now.ToString("dd-MM-yyyy");
+            // These dd-MM-yyyy dates default to today on first load. The split and order-file
+            // queries read txtFromDateGC and txtToDateGC, so those queries use the entered range.
+            if (IsPostBack == false)
+            {
+                txtFromDateGC.Text = DateTime.Now.ToString("dd-MM-yyyy");
+                txtToDateGC.Text = DateTime.Now.ToString("dd-MM-yyyy");
+            }
             ErrCodeSessionInfo oSession = (ErrCodeSessionInfo)Session["UserInfo"];
 
 
@@ -598,11 +601,16 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
                         ddlPagination.SelectedIndex = ddlPagination.Items.Count - 1;
                         ddlPagination_SelectedIndexChanged(null, null);
 
+                        double nRowAmount = Convert.ToDouble(dstTempOrderDetailsForSplit.Tables[0].Rows[iCount][TransactionDetailsBO.Details.INVESTED_AMOUNT]);
+                        TransactionDetailsBO oRowScheme = new TransactionDetailsBO(Convert.ToInt32(dstTempOrderDetailsForSplit.Tables[0].Rows[iCount][TransactionDetailsBO.Details.SCHEME_ID]));
+                        if (nRowAmount >= Convert.ToDouble(oRowScheme.m_nMinimumAmount))
+                            continue;
+
                         string sTransactionID = dstTempOrderDetailsForSplit.Tables[0].Rows[iCount]["nTransactionId"].ToString();
                         dstTempOrderDetailsForSplit.Tables[0].Rows[iCount]["IsAMCFilesGenerated"] = 0;
                         dstTempOrderDetailsForSplit.Tables[0].Rows[iCount]["dESPResponseStatus"] = 0;
 
-                        // Each row is sent with both new flags set to 0, marked with the
+                        // Each row below its scheme minimum is sent with both new flags set to 0, marked with the
                         // below-minimum reason and the rejected, failed and awaiting-AMC codes.
                         oSysOrderBookManager.UpdateTransactionDetailsForSplit(CommonConstants.INVESTED_AMT_LESS_THAN_MIN_AMT, char.Parse(CommonConstants.REJECTED),
                                                                     sTransactionID, char.Parse(CommonConstants.FAILED),
@@ -611,8 +619,12 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
                 }
             }
         }
-        catch (Exception)
-        { }
+        catch (Exception ex)
+        {
+            ErrorLog objErrorLog = new ErrorLog(GetLogFilePath(), ((ErrCodeSessionInfo)Session["UserInfo"]).BranchId, 2, CommonConstants.g_nErrAppSizeVl, CommonConstants.g_sFileModeAppend);
+            objErrorLog.LogError(CommonConstants.FTI_IXBEREN + ex.StackTrace);
+            return;
+        }
 
         // The order data is fetched again after the updates and this call, so the child split
         // below starts from fresh rows.
@@ -828,8 +840,8 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
     #region - - - - - - - - - - - - - - Commom Method - - - - - - - - - - - - -
 
     /// <summary>
-    /// Same binding as BindCBAMC. Page_Load calls this on every request, and that clears any
-    /// earlier selection.
+    /// Same binding as BindCBAMC. Page_Load calls this on first load only, so a postback keeps
+    /// the earlier selection.
     /// </summary>
     private void GetBranchUsers()
     {
