@@ -74,8 +74,11 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
             if (recordCategories != null)
             {
                 resultDS = objParserUtil.ParseRecords(recordCategories, sbRecords.ToString());
-                resultDS.Tables[0].TableName = MFConstants.RECORD_CATEGORY_TRANS_FETCH_ORDERBOOK;
-                resultDS.Tables[1].TableName = MFConstants.RECORD_CATEGORY_TRANS_FETCH_ORDERBOOK_TRXType;
+                if (resultDS != null && resultDS.Tables.Count > 1)
+                {
+                    resultDS.Tables[0].TableName = MFConstants.RECORD_CATEGORY_TRANS_FETCH_ORDERBOOK;
+                    resultDS.Tables[1].TableName = MFConstants.RECORD_CATEGORY_TRANS_FETCH_ORDERBOOK_TRXType;
+                }
 
             }
             if (resultDS != null && resultDS.Tables.Count > 1)
@@ -137,11 +140,14 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
                 }
 
 
-                dsHosting.Tables[MFConstants.OB_MASTER_TABLE_NAME].Merge(dsFundSchemeDetails.Tables[0]);
+                dsFundSchemeDetails.Tables[0].TableName = MFConstants.OB_MASTER_TABLE_NAME;
+                dsHosting.Merge(dsFundSchemeDetails.Tables[0]);
                 if (dsFundSchemeDetails.Tables.Count > 1)
                 {
-                    dsHosting.Tables[MFConstants.OB_INVESTOR_TABLE_NAME].Merge(dsFundSchemeDetails.Tables[1]);
-                    dsHosting.Tables[MFConstants.OB_SCHEME_TABLE_NAME].Merge(dsFundSchemeDetails.Tables[2]);
+                    dsFundSchemeDetails.Tables[1].TableName = MFConstants.OB_INVESTOR_TABLE_NAME;
+                    dsFundSchemeDetails.Tables[2].TableName = MFConstants.OB_SCHEME_TABLE_NAME;
+                    dsHosting.Merge(dsFundSchemeDetails.Tables[1]);
+                    dsHosting.Merge(dsFundSchemeDetails.Tables[2]);
                 }
 
                 Session["ODBMASTER"] = dsHosting;
@@ -389,10 +395,11 @@ public partial class MF_frmSystematicOrderBook : System.Web.UI.Page
                 sb.Append(Utility.TrimConvertToString(dsBankDetails.Tables[0].Rows[rowCtr][BankDetails.BANK_ACCOUNT_NO_DASH]));
                 sb.Append("~");
                 sb.Append(Utility.TrimConvertToString(dsBankDetails.Tables[0].Rows[rowCtr][BankDetails.BANK_IFSC_CODE]));
-
-                resultSet = sb.ToString();
-                SetBankList(resultSet);
+                sb.Append(FixedWidthRecord.ListSeperator);
             }
+
+            resultSet = sb.ToString();
+            SetBankList(resultSet);
 
         }
     }
