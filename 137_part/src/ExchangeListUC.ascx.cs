@@ -57,7 +57,7 @@ public UserControls_ExchangeListUC()
                 int exIndex = CommonMethods.GetMappedMarketSegmentId(strExchange);
                 strFilter = strFilter + exIndex + ",";
             }
-            dvScripMaster.RowFilter = "nMarketSegmentId in (" + strFilter + ")";
+            dvScripMaster.RowFilter = "nMarketSegmentId in (" + strFilter.TrimEnd(',') + ")";
             if (dvScripMaster.Table.Rows.Count > 0)
             {
              FillTreeView(dvScripMaster);
@@ -85,7 +85,10 @@ public UserControls_ExchangeListUC()
             // tnExchanges, which is whichever parent node was created last.
             if (lstExchangeIndices.Contains(Convert.ToInt32(dt.Rows[i][0])))
             {
-                AddChildTreeViewNodes(dt.Rows[i][3].ToString(), dt.Rows[i][1].ToString(), dt.Rows[i][0].ToString());
+                if (Convert.ToInt32(dt.Rows[i][0]) != 256)
+                {
+                    AddChildTreeViewNodes(dt.Rows[i][3].ToString(), dt.Rows[i][1].ToString(), dt.Rows[i][0].ToString());
+                }
             }
             else
             {
