@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-public class OrderMessages : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState
+public partial class OrderMessages : LORVETRO.BasePage, System.Web.SessionState.IRequiresSessionState
 {
     protected ASP.usercontrols_popupheader_ascx PopupHeader1;
     protected FTWebControl.FTWebLinkButton lnkRefresh;
