@@ -543,16 +543,16 @@ public partial class UserControls_Index : System.Web.UI.UserControl
             foreach (XmlNode node in iduplicate)
             {
                 string strce = node.Attributes["exchCode"].Value;
-                string strse = node.Attributes["value"].Value;
+                string strse = node.Attributes["indexCode"].Value;
 
                 // Tile numbers come from row counts minus one. With 4 rows the tile is tdEx3.
                 int i = ds.Tables[0].Rows.Count;
                 int j = dsExchangeWise.Tables[0].Rows.Count;
 
-                if (dsExchangeWise.Tables.Count > 0 && dsExchangeWise.Tables[0].Select("I_INDEXCODE=" + strce + "AND I_EXCHNGCODE=" + strse + " ").Length > 0)
+                if (dsExchangeWise.Tables.Count > 0 && dsExchangeWise.Tables[0].Select("I_EXCHNGCODE=" + strce + " AND I_INDEXCODE=" + strse + " ").Length > 0)
                 {
 
-                    dsindex = j;
+                    dsindex = j = dsExchangeWise.Tables[0].Rows.IndexOf(dsExchangeWise.Tables[0].Select("I_EXCHNGCODE=" + strce + " AND I_INDEXCODE=" + strse + " ")[0]) + 1;
 
                     dsExchangeWise.Tables[0].Rows[dsindex - 1]["V_INDEXCHANGE"] = node.Attributes["indexChange"].Value;
                     dsExchangeWise.Tables[0].Rows[dsindex - 1]["V_INDEXPCTCHANGE"] = node.Attributes["indexPctChange"].Value;
@@ -628,7 +628,7 @@ public partial class UserControls_Index : System.Web.UI.UserControl
                             strJavaScript += " $('#" + this.ClientID + "').find('#tdEx" + (j - 1) + "Value').text('" + node.Attributes["value"].Value + "').css('color','" + colorforLtp + "');";
                         }
                         strJavaScript += " $('#" + this.ClientID + "').find('#tdEx" + (j - 1) + "').show();";
-                        strJavaScript += " $('#" + this.ClientID + "').find('#tdEx" + (j - 1) + "').attr('eInfy','" + strExch + "');";
+                        strJavaScript += " $('#" + this.ClientID + "').find('#tdEx" + (j - 1) + "').attr('eInfy','" + eInfy + "');";
                         strJavaScript += " $('#" + this.ClientID + "').find('#tdEx" + (j - 1) + "').attr('strExch','" + strExch + "');";
                         strJavaScript += " $('#" + this.ClientID + "').find('#tdEx" + (j - 1) + "').attr('onClick','loadIndexScrip_Tablet(this);');";
                         strIndexOnClientClickEvent = "loadIndexScrip_Tablet('" + this.ClientID + "');";
