@@ -279,7 +279,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
         // yields two messages. The same holds for rgvDiscQty and rgvDisclosedQty on txtDiscQty.
         rgvQty = CreateRegexValidator("rgvQty", "txtQty",
             "Quantity should be greater than zero and without decimal character",
-            "^\\d+$");
+            "^0*[1-9]\\d*$");
         return rgvQty;
     }
 
@@ -287,7 +287,7 @@ public partial class UserControls_OrderEntryUC : BaseUserControl
     {
         rgvDiscQty = CreateRegexValidator("rgvDiscQty", "txtDiscQty",
             "Disclosed Quantity should be greater than zero and without decimal character",
-            "^\\d+$");
+            "^0*[1-9]\\d*$");
         return rgvDiscQty;
     }
 }
