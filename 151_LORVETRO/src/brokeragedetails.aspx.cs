@@ -259,6 +259,7 @@ public partial class BrokerageDetails : System.Web.UI.Page
 
 
         lblBuyPrice.Text = Convert.ToString("0.0");
+        TotalOrderValue = TotalTurnOver;
         lblTurnOver.Text = TotalOrderValue.ToString();
 
     }
@@ -367,7 +368,7 @@ public partial class BrokerageDetails : System.Web.UI.Page
             MyDataTable.AcceptChanges();
         }
 
-        long Brokerage = 0;
+        decimal Brokerage = 0;
         decimal SERVICE_TAX = 0;
         decimal TRANSACTION_CHARGE = 0;
         decimal GST = 0;
@@ -376,10 +377,8 @@ public partial class BrokerageDetails : System.Web.UI.Page
 
         for (int i = 0; i < MyDataTable.Rows.Count; i++)
         {
-            // Each row's Brokerage is rounded to a whole number before it is added, because
-            // Convert.ToInt64 rounds half to even. Two rows of 10.6 therefore show as 22, not
-            // 21.2, and rows of 12.5 and 13.5 become 12 and 14.
-            Brokerage = Brokerage + Convert.ToInt64(MyDataTable.Rows[i]["Brokerage"]);
+            // Each row's Brokerage is added with its full decimal value.
+            Brokerage = Brokerage + Convert.ToDecimal(MyDataTable.Rows[i]["Brokerage"]);
             SERVICE_TAX = SERVICE_TAX + Convert.ToDecimal(MyDataTable.Rows[i]["SERVICE_TAX"]);
             TRANSACTION_CHARGE = TRANSACTION_CHARGE + Convert.ToDecimal(MyDataTable.Rows[i]["TRANSACTION_CHARGE"]);
             GST = GST + Convert.ToDecimal(MyDataTable.Rows[i]["GST"]);
@@ -398,6 +397,7 @@ public partial class BrokerageDetails : System.Web.UI.Page
         Decimal D_charge = 0;
         Decimal Clear_charges = 0;
         Decimal Total_Cost = 0;
+        Decimal TurnOver = 0;
 
         for (int i = 0; i < MyDataTable.Rows.Count; i++)
         {
@@ -405,6 +405,7 @@ public partial class BrokerageDetails : System.Web.UI.Page
             D_charge = D_charge + Convert.ToDecimal(MyDataTable.Rows[i]["D_charge"]);
             Clear_charges = Clear_charges + Convert.ToDecimal(MyDataTable.Rows[i]["Clear_charges"]);
             Total_Cost = Total_Cost + Convert.ToDecimal(MyDataTable.Rows[i]["Total_Cost"]);
+            TurnOver = TurnOver + Convert.ToDecimal(MyDataTable.Rows[i]["TurnOver"]);
         }
 
         // Only these three sums are rounded to two places, and only after adding. The brokerage,
@@ -412,10 +413,8 @@ public partial class BrokerageDetails : System.Web.UI.Page
         lblSEBICharge.Text = Math.Round(Sebi_Charges, 2).ToString();
         lblDPCharge.Text = Math.Round(D_charge, 2).ToString();
         lblClearingCharge.Text = Math.Round(Clear_charges, 2).ToString();
-        // The shown total is whatever lblTotalCostBuy holds at this moment plus the summed
-        // Total_Cost. Decimal.Parse throws FormatException when that label is empty or not a
-        // number.
-        Decimal total = Decimal.Add(Decimal.Parse(this.lblTotalCostBuy.Text), Total_Cost);
+        // The shown total is the summed TurnOver plus the summed Total_Cost.
+        Decimal total = Decimal.Add(TurnOver, Total_Cost);
         this.lblTotalCostTxt.Text = total.ToString();
 
         return MyDataTable;
