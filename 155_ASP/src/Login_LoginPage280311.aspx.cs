@@ -220,7 +220,7 @@ public partial class Login_LoginDefault : System.Web.UI.Page
 
                 string strStatus = "S";
                 string strApplicationId = "odin";
-                string strSqlFlush = "select CASE WHEN  'N' IN(select status from scheduledmaintenace with(nolock) where  ClientType = '" + SqlEscape(strClientType) + "' AND EndDateTime > convert(char(10), datediff(day, 0, getdate()), 103) + ' ' + convert(char(8), dateadd(ms, datediff(ms, convert(char(8), convert(datetime, getdate(), 108), 108), convert(datetime, getdate(), 108)), 0), 108)  AND StartDatetime < convert(char(10), datediff(day, 0, getdate()), 103) + ' ' + convert(char(8), dateadd(ms, datediff(ms, convert(char(8), convert(datetime, getdate(), 108), 108), convert(datetime, getdate(), 108)), 0), 108) ) THEN convert(varchar,1256,0) ELSE 'Null' END as Status";
+                string strSqlFlush = "select CASE WHEN  'N' IN(select status from scheduledmaintenace with(nolock) where  ClientType = '" + SqlEscape(strClientType) + "' AND EndDateTime > convert(char(10), getdate(), 120) + ' ' + convert(char(8), dateadd(ms, datediff(ms, convert(char(8), convert(datetime, getdate(), 108), 108), convert(datetime, getdate(), 108)), 0), 108)  AND StartDatetime < convert(char(10), getdate(), 120) + ' ' + convert(char(8), dateadd(ms, datediff(ms, convert(char(8), convert(datetime, getdate(), 108), 108), convert(datetime, getdate(), 108)), 0), 108) ) THEN convert(varchar,1256,0) ELSE 'Null' END as Status";
 
               objDBUtil = new ODINDBUtil.DBUtil();
               strMaintenanceMaintenanceMessage = objDBUtil.GetData(strStatus, strApplicationId, strSqlFlush, "2");
