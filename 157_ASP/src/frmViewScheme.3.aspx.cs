@@ -59,7 +59,7 @@ public partial class MF_frmViewScheme : System.Web.UI.Page
     {
         // This filter value forces the IPO offering type and locks the dropdown before details are
         // fetched.
-        if (rbtnSearchFilter.SelectedValue.Equals(ApplicationConstants.IGNORE_CASE))
+        if (rbtnSearchFilter.SelectedValue.Equals(ApplicationConstants.CONST_YES))
         {
             ddlOfferingType.Enabled = false;
 
