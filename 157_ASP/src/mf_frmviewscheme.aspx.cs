@@ -17,7 +17,7 @@ using MFUtilityBL;
 using Utility;
 
 
-public partial class MF_frmViewScheme : System.Web.UI.Page
+public partial class MF_frmViewScheme
  {    
     /// <summary>
     /// Closes a caption cell and opens a value cell. NextCell starts a second caption on the same
