@@ -423,7 +423,7 @@ public class BackOfficeforLanteTor : LORVETRO.BasePage, IRequiresSessionState
                 if ((aNormalQueryStringArr[iNormalQSCount] != string.Empty) && aNormalQueryStringArr[iNormalQSCount].Contains("="))
                 {
                     cSplit = new char[] { '=' };
-                    astrQSparams = aNormalQueryStringArr[iNormalQSCount].Split(cSplit);
+                    astrQSparams = aNormalQueryStringArr[iNormalQSCount].Split(cSplit, 2);
                     oNormalQueryStringArr.Add(astrQSparams[0], HttpUtility.UrlEncode(astrQSparams[1], System.Text.Encoding.Default));
                 }
             }
