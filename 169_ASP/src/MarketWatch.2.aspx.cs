@@ -225,8 +225,8 @@ public partial class MarketWatch : MarketWatchBasePage
 
             }
             // This runs after the block above on every postback, so it decides the final reload
-            // flag and replaces the "Y" set for a posted scrip.
-            if (hdnProfId.Text.Trim() != "" && hdnProfId.Text.Trim() != "R")
+            // flag and keeps the "Y" set for a posted scrip.
+            if ((hdnProfId.Text.Trim() != "" && hdnProfId.Text.Trim() != "R") || (this.inputreload.Value == "OnLoad" && hdScripWL.Text.Trim() != ""))
                 hdReloadScrip.Text = "Y";
             else
                 hdReloadScrip.Text = "N";
