@@ -29,7 +29,7 @@ public partial class iStream_eHastakshar : BasePageUI
             hidehastak.Value = "";
 
 
-            if (Request["UserId"] != null)
+            if (Request["UserId"] != null && Session["UserID"] != null && Request["UserId"].ToString() == Session["UserID"].ToString())
             {
                 hidUserId.Value = Request.QueryString["UserId"].ToString();
             }
