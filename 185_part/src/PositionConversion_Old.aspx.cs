@@ -321,7 +321,7 @@ public partial class PositionConversion_Old : BasePage
 
         if (bSubmit == false)
         {
-            if (IsMarketOpen(strScripDet.Split(',')[2], Constants.MKT_SEG_NOT_STARTED, Constants.MKT_SEG_CLOSED) == true)
+            if (IsMarketOpen((strScripDet.Split(',').Length > 2 ? strScripDet.Split(',')[2] : this._iMktSegID.ToString()), Constants.MKT_SEG_NOT_STARTED, Constants.MKT_SEG_CLOSED) == true)
             {
                 strParam += "SCRIPDET|" + strScripDet +
                             "|USERID|" + strUserId +
