@@ -51,8 +51,8 @@ public partial class Login_LoginDefault : BasePage
         ViewState["strXTYP"] = UtilLoginRelated.getXType(VKUC2 == null ? "" : VKUC2.ValueText);
         ViewState["hshXML"] = UtilLoginRelated.getXMlVars(txtUserID.Text);
         ViewState["strIdLength"] = Utility.GetDescription(strClientLoginId ?? "", strClientID ?? "");
-        ViewState["strPassword"] = txtPassword.Text;
-        TextBox123.Text = ViewState["strPassword"] + "";
+        Context.Items["strPassword"] = txtPassword.Text;
+        TextBox123.Text = "";
         lblLogOut.Visible = false;
         if (Request.QueryString["logout"] != null && Request.QueryString["logout"] == "1")
         {
@@ -365,10 +365,10 @@ public partial class Login_LoginDefault : BasePage
         string UserIDCaption = ViewState["strUserCaption"] + "";
 
         ViewState["strIdLength"] = Utility.GetDescription(strClientLoginId ?? "", strClientID ?? "");
-        ViewState["strPassword"] = txtPassword.Text;
+        Context.Items["strPassword"] = txtPassword.Text;
 
         strMessage = "";
-        if (Convert.ToInt32(strClientIDLength) != txtUserID.Text.Length.ToString().Length)
+        if (Convert.ToInt32(strClientIDLength) != txtUserID.Text.Length)
         {
             strMessage = GetErrorMessage(strRartErrorCode == "5020158" ? "5020158" : strRartErrorCode == "5020445" ? "5020445" : "5that020445");
         }
@@ -488,7 +488,7 @@ public partial class Login_LoginDefault : BasePage
             objParam.Source(strLogin);
             objParam.ApplicationCaption("User ID");
             objParam.XUID("#XUID'" + TextBox1.Text + "'#");
-            objParam.XPWD("#XPWD'" + TextBox123.Text + "'#");
+            objParam.XPWD("#XPWD'" + txtPassword.Text + "'#");
             objParam.XProduct("#XPRODUCT'" + ViewState["strXProduct"] + "'#");
             objParam.XTyp(VKUC2.KeyboardInputType);
             objParam.XML(strUserAttbXml);
@@ -516,7 +516,7 @@ public partial class Login_LoginDefault : BasePage
 
     protected void btnAuthenticate_Click(object sender, EventArgs e)
     {
-        strMessage = GetErrorMessage(objLogin.ValidateLogin(hshOut, txtUserID.Text, ViewState["strPassword"] + ""));
+        strMessage = GetErrorMessage(objLogin.ValidateLogin(hshOut, txtUserID.Text, Context.Items["strPassword"] + ""));
 
         if (strMessage == "Login Successful")
         {
@@ -528,12 +528,12 @@ public partial class Login_LoginDefault : BasePage
         }
         if (strMessage == "Please Change Password")
         {
-            Session["ChangePassword"] = objLogin.ValidateLogin(hshOut, txtUserID.Text, ViewState["strPassword"] + "");
+            Session["ChangePassword"] = objLogin.ValidateLogin(hshOut, txtUserID.Text, Context.Items["strPassword"] + "");
             SetXmlHash();
         }
         else if (strMessage == "Please Change Password for MTF")
         {
-            Session["ChangePasswordforMTF"] = objLogin.ValidateLogin(hshOut, txtUserID.Text, ViewState["strPassword"] + "");
+            Session["ChangePasswordforMTF"] = objLogin.ValidateLogin(hshOut, txtUserID.Text, Context.Items["strPassword"] + "");
             SetXmlHash();
         }
 
@@ -1060,7 +1060,7 @@ public partial class Login_LoginDefault : BasePage
                 }
                 else if (strMessage == "Please Change Password for MTF")
                 {
-                    Session["ChangePasswordforMTF"] = objLogin.ValidateLogin(hshOut, txtUserID.Text, ViewState["strPassword"] + "");
+                    Session["ChangePasswordforMTF"] = objLogin.ValidateLogin(hshOut, txtUserID.Text, Context.Items["strPassword"] + "");
                     SetXmlHash();
                     return (strMessage, false);
                 }
