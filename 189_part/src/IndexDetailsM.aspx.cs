@@ -108,7 +108,7 @@ public partial class IndexDetails : LORVETRO.BasePage
                     // Cell 9 holds the scaling divisor when the grid has ten or more cells.
                     // Without it the divisor stays 100. For example, a raw 1234567 becomes
                     // 12345.67 with 100, or 123.4567 with 10000.
-                    if (e.Row.Cells.Count >= 10 && e.Row.Cells[9].Text.ToString() != "")
+                    if (e.Row.Cells.Count >= 10 && e.Row.Cells[9].Text.Trim() != "" && e.Row.Cells[9].Text.Trim() != "&nbsp;")
                     {
                         ConversationFactor = Convert.ToInt32(e.Row.Cells[9].Text.ToString());
                     }
