@@ -265,7 +265,7 @@ public partial class UserControls_ClientIdSearchUC : UserControls_ClientIdUC
 
                 hftempclientid.Value = "";
                 hfinvname.Value = "";
-                this.SearchClientID = txtClientId.Text;
+                this.SearchClientID = hiddenclientid.Value;
 
                 if (OnItemSelectedClicked != null)
                     OnItemSelectedClicked(this, new FTUCArgs_eventArg(this.ReferrerData));
@@ -301,6 +301,10 @@ public partial class UserControls_ClientIdSearchUC : UserControls_ClientIdUC
                 System.Data.DataRow dr = op.GetMFInvestor_ClientID(clientidtext.Text, "InvName");
 
                 dsgroupid = FTBroker.GetDataSet(" select Code,COde +'-'+Description as GroupName from bGroup");
+                DdlGroupId.DataSource = dsgroupid.Tables[0];
+                DdlGroupId.DataTextField = "GroupName";
+                DdlGroupId.DataValueField = "Code";
+                DdlGroupId.DataBind();
                 if (dsgroupid.Tables[0].Rows.Count > 0)
                 {
                     // Session "RTA" gets the first bGroup code in the order the query returns
