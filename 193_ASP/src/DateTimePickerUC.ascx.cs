@@ -77,7 +77,7 @@ public partial class UserControls_datetimepickeruc : LORVETRO.ControlUserBase, U
         {
             viewstate_SetValue((BasePage)this.Page, "Readonly", value);
             
-            txtDate.Enabled = value;
+            txtDate.Enabled = !value;
             if (value == true)
             {
                 txtDate.CssClass = "dateTxtBx";
