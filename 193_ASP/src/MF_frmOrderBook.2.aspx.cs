@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 /// <summary>
 /// Summary description for OrderBook.
 /// </summary>
-public partial class MF_frmOrderBook : MF_BasePage
+public partial class MF_frmOrderBook : BasePage
 {
 
 	private static string Indent(int spaces)
