@@ -152,7 +152,7 @@ public partial class MF_frmOrderBook : BasePage
             sWriter.Write(sBuilder.ToString());
             sWriter.Close();
             sWriter = null;
-            string sScript = "<Script language='JavaScript' type='text' > window.open('" + sPath + "'); </Script>";
+            string sScript = "<Script language='JavaScript' type='text/javascript' > window.open('" + sPath + "'); </Script>";
             MessageFunctions.Messagefunctions objclose = new MessageFunctions.Messagefunctions();
             objclose.CloseMessage("export", Server);
             Page.RegisterStartupScript("Figures", sScript);
