@@ -78,8 +78,8 @@ public partial class UserControls_TimePickerUC : LORVETRO.ControlUserBase, UserC
         set
         {
             viewstate_SetValue((BasePage)this.Page, "Readonly", value);
-            ddlHours.Enabled = value;
-            ddlMinutes.Enabled = value;
+            ddlHours.Enabled = !value;
+            ddlMinutes.Enabled = !value;
         }
     }
 
