@@ -22,11 +22,11 @@ public partial class MF_frmOrderBook : System.Web.UI.Page
     /// <param name="e">this parameter hold an event</param>
     protected void Page_Load(object sender, EventArgs e)
     {
+        SetControlsEvents();
         if (!IsPostBack)
         {
             BindProperties();
             FillControlsData();
-            SetControlsEvents();
             PopulateOrderBookDetails(false);
             BindGrid();
             BindOrderBookSummary();
@@ -512,15 +512,15 @@ public partial class MF_frmOrderBook : System.Web.UI.Page
                         //Fatca new changes
                         string strSessionId = Session.SessionID;
                         string strPassword = ((clsTrading)Session["ZALVITROCurrentTrading"]).Password;
-                        TraceErrorLogs.WriteTrace("MFModifyCancelRequest", "StrCode", dsResult.Tables[0].Rows[0][24].ToString());
+                        TraceErrorLogs.WriteTrace("MFModifyCancelRequest", "StrCode", dsResult.Tables[0].Rows[dgi.DataItemIndex][24].ToString());
                         //Fatca changes
-                        string Request = "MFAPI|" + clsEncryption.Decrypt(strSessionId, EncryptionkeyMF) + "~" + clsEncryption.Encrypt(strPassword, EncryptionkeyMF) + "|" + cmbOrderType.SelectedValue + "| | | |" + clsEncryption.Encrypt(dsResult.Tables[0].Rows[0][24].ToString(), EncryptionkeyMF) + "||||| |||||||||";
+                        string Request = "MFAPI|" + clsEncryption.Decrypt(strSessionId, EncryptionkeyMF) + "~" + clsEncryption.Encrypt(strPassword, EncryptionkeyMF) + "|" + cmbOrderType.SelectedValue + "| | | |" + clsEncryption.Encrypt(dsResult.Tables[0].Rows[dgi.DataItemIndex][24].ToString(), EncryptionkeyMF) + "||||| |||||||||";
 
 
                         TraceErrorLogs.WriteTrace("MFModifyCancelRequest", "Inputs", Request);
-                        dsResult = BSEMFWebService.getMFWS().MFOrderCancelAdmin(Request);
+                        DataSet dsReply = BSEMFWebService.getMFWS().MFOrderCancelAdmin(Request);
 
-                        if (Utility.ErrorCheck(dsResult))
+                        if (Utility.ErrorCheck(dsReply))
                         {
                             ScriptManager.RegisterClientScriptBlock(Page, Page.GetType(), "IRRAlert", "alert('Failed to update Order')", true);
                         }
@@ -550,9 +550,9 @@ public partial class MF_frmOrderBook : System.Web.UI.Page
                         DataSet dsFilterResult = this.ViewState["dsOrderBookDetail"] as DataSet;
                         if (strDPId == "" || strDPId == null || (IPId.ToString() == "" || IPId.ToString() == null) || Convert.ToInt32(IPId) == 0)
                         {
-                            string strId = grdOrderBook.Rows[index].Cells[1].Text;
+                            string strId = dgi.Cells[1].Text;
                             //Fatca changes
-                            string Request = "MFAPI|" + strId + "| ||ZALVITRO" + grdOrderBook.Rows[index].Cells[13].Text.Trim() + grdOrderBook.Rows[index].Cells[14].Text.Trim() + grdOrderBook.Rows[index].Cells[2].Text.PadLeft(10, '0') + "||||||||||||||||||||||||";
+                            string Request = "MFAPI|" + strId + "| ||ZALVITRO" + dgi.Cells[13].Text.Trim() + dgi.Cells[14].Text.Trim() + dgi.Cells[2].Text.PadLeft(10, '0') + "||||||||||||||||||||||||";
 
 
                             TraceErrorLogs.WriteTrace("MFModifyCancelRequest", "Inputs", Request);
@@ -576,7 +576,7 @@ public partial class MF_frmOrderBook : System.Web.UI.Page
                         else
                         {
                             //Fatca new changes
-                            string Request = "Input~Order Cancel|" + IPId.ToString() + "|" + Common.GetMFMemberCode() + "|" + dsFilterResult.Tables[0].Rows[0][24].ToString() + "||||";
+                            string Request = "Input~Order Cancel|" + IPId.ToString() + "|" + Common.GetMFMemberCode() + "|" + dsFilterResult.Tables[0].Rows[dgi.DataItemIndex][24].ToString() + "||||";
 
                             TraceErrorLogs.WriteTrace("MFModifyCancelRequest", "Inputs", Request);
                             dsResult = BSEMFWebService.getMFWS().OrderCancellation(clsEncryption.Encrypt(Request, EncryptionkeyMF)); //Changed to add EncryptionkeyMF
@@ -952,11 +952,11 @@ public partial class MF_frmOrderBook : System.Web.UI.Page
             TraceErrorLogs.WriteTrace("PanTrace", "response", returnset.Tables[0].Rows[0]["field1"].ToString());
             string CheckError = returnset.Tables[0].Rows[0]["field1"].ToString();
             string IntCheckerror;
-            IntCheckerror = CheckError.Substring(0, 32);
+            IntCheckerror = CheckError.Substring(0, Math.Min(35, CheckError.Length));
             TraceErrorLogs.WriteTrace("PanTrace", "IntCheckerror", IntCheckerror);
             if (IntCheckerror == "Source is FOLIO SEARCH FIRST HOLDER")
             {
-                lblcdslbenaccnovalue.Text = CheckError.Substring(33);
+                lblcdslbenaccnovalue.Text = CheckError.Substring(36);
             }
             else
             {
@@ -977,11 +977,11 @@ public partial class MF_frmOrderBook : System.Web.UI.Page
             TraceErrorLogs.WriteTrace("PanTrace", "response", returnset.Tables[0].Rows[0]["field1"].ToString());
             string CheckError = returnset.Tables[0].Rows[0]["field1"].ToString();
             string IntCheckerror;
-            IntCheckerror = CheckError.Substring(0, 32);
+            IntCheckerror = CheckError.Substring(0, Math.Min(35, CheckError.Length));
             TraceErrorLogs.WriteTrace("PanTrace", "IntCheckerror", IntCheckerror);
             if (IntCheckerror == "Source is FOLIO SEARCH FIRST HOLDER")
             {
-                lblcdslbenaccnovalue.Text = CheckError.Substring(33);
+                lblcdslbenaccnovalue.Text = CheckError.Substring(36);
             }
             else
             {
