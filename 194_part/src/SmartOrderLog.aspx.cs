@@ -345,11 +345,12 @@ public partial class Reports_SmartOrderLog : ReportsBase
     #region Button Events
     
     /// <summary>
-    /// This asks the grid control to load again. src() is not called on postback, so the query is
-    /// not rebuilt here.
+    /// This sets the column indices through src() and asks the grid control to load again. The
+    /// query is not handed to the grid again here.
     /// </summary>
     protected void btnRefresh_Click(object sender, EventArgs e)
     {
+        src();
         FTReportGridUC1.OnLoadExecute();
     }
     #endregion
