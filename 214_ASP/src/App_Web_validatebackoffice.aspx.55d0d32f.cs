@@ -67,9 +67,8 @@ public class ValidateBackOffice : LORVETRO.BasePageUI, System.Web.SessionState.I
                     iNetNetAUTH.ClsNetNetUtility objSessionValidate = new iNetNetAUTH.ClsNetNetUtility(LORVETRO.iNetNet.CommonMethods.SetUserInfo(this.hidUserID.Value).OCProfileDBConString.ToString());
                     // All three ids are trimmed and passed in the order user, session, group.
                     responseString = objSessionValidate.SessionValidate(this.hidUserID.Value.Trim(), this.hidSessionID.Value.Trim(), this.hidGroupID.Value.Trim());
-                    // The validator's reply is written verbatim. Text from Response.Write comes
-                    // ahead of the page's rendered markup, so the body is this reply followed by
-                    // the page HTML.
+                    // The validator's reply is written verbatim. The page's markup is not rendered
+                    // after it, so the body is this reply alone.
                     base.Response.Write(responseString);
                 }
                 else {
@@ -82,6 +81,7 @@ public class ValidateBackOffice : LORVETRO.BasePageUI, System.Web.SessionState.I
                 // 10103 is returned when the request has no query-string parameters at all.
                 base.Response.Write("<Response><Code>10103</Code><Message>INVALID NO OF PARAMETERS</Message></Response>");
             }
+            this.Visible = false;
         }
         catch (System.Exception ex) {
             // Every failure is logged and swallowed, including a null config setting or an
