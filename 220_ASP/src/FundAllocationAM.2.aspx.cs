@@ -7,7 +7,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
+public partial class PaymentGateway_FundAllocation
 {
     /// <summary>
     /// Public wrapper so code outside the page can call protected LoadControl.
