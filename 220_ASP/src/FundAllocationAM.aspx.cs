@@ -18,7 +18,7 @@ using System.Xml;
 
 public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 {
-    Database objDatabase = null;
+    Database objDatabase = DatabaseFactory.CreateDatabase();
     DataTable dtMaster;
     string slmtExist;
     DataTable dt;
@@ -76,6 +76,15 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         // freedom balance use from following procedure
         try
         {
+            string strPANAmc = ((Label)this.Master.FindControl("ContentPlaceHolderMaster").FindControl("lblAMC")).Text;
+            DbCommand dbCmdPANFolio = db.GetStoredProcCommand("BSEGetFolioFromTPInvID");
+            db.AddInParameter(dbCmdPANFolio, "@pa_tpInvID", DbType.String, Session["TPUserID"]);
+            db.AddInParameter(dbCmdPANFolio, "@pa_Amc", DbType.String, strPANAmc);
+            dsGetFolioFromTPUserID = db.ExecuteDataSet(dbCmdPANFolio);
+            DbCommand dbCmdPANNo = db.GetStoredProcCommand("GetPANNoFromFolio");
+            db.AddInParameter(dbCmdPANNo, "@pa_ClientId", DbType.String, dsGetFolioFromTPUserID.Tables[0].Rows[0]["MFIIN_OldClient_Code"].ToString());
+            db.AddInParameter(dbCmdPANNo, "@pa_Amc", DbType.String, strPANAmc);
+            dsGetPANNoFolio = db.ExecuteDataSet(dbCmdPANNo);
             DataSet dsCheckAnyPendingTrxnForFreedom = new DataSet();
             DbCommand dbCmdFreedom = db.GetStoredProcCommand("BSECheckAnyPendingTrxnFreedom");
             db.AddInParameter(dbCmdFreedom, "@pa_tpInvID", DbType.String, Session["TPUserID"]);
@@ -85,6 +94,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             if (dsCheckAnyPendingTrxnForFreedom.Tables[0].Rows.Count > 0)
             {
                 objCommon.JavascriptAlertRedirect(Page, "Pending Trxn for Freedom is there in this folio", "FundAllocation.aspx");
+                return;
             }
         }
         catch (Exception errr)
@@ -113,7 +123,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
                 decimal.TryParse(lblFromBalance.Text.ToString(), out decavlfreedombalance);
                 decavlfreedombalance = BL_AppBalanceDetails.PFBalanceinAccount;
                 TestBalance = BL_AppBalanceDetails.PFSIPBalance;
-                if (decAllocAmt > decavlfreedombalance && decAllocAmt <= BL_AppBalanceDetails.PFSIPBalance)
+                if (decAllocAmt > decavlfreedombalance && decAllocAmt > BL_AppBalanceDetails.PFSIPBalance)
                 {
                     objCommon.JavascriptAlertRedirect(Page, "Insufficient Balance!", "FundAllocation.aspx");
                     return;
@@ -189,6 +199,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             }
             else
             {
+                decimal.TryParse(BL_AppBalanceDetails.PFBalanceinAccount.ToString(), out remainingamt);
                 if (decAllocAmt < remainingamt && (remainingamt - decAllocAmt) < 500)
                 {
                     objCommon.JavascriptAlertRedirect(Page, "The balance amount after switch is below minimum allowable balance for this folio.Please switch full amount", "FundAllocation.aspx");
@@ -832,6 +843,8 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
     {
         objConnection = new SqlConnection(objAppD.GetConnection());
         objConnection.Open();
+        try
+        {
 
         SqlParameter oPara;
 
@@ -873,9 +886,11 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             stringLoginTypeAndAMC = new HostedHelper().PFCodesExplicitOrder(Session["LoginID"].ToString());
             string[] schemelist = stringLoginTypeAndAMC.Split(';');
 
+            ds.Tables[0].PrimaryKey = new DataColumn[] { ds.Tables[0].Columns["PFCode"] };
             for (int i = 0; i < schemelist.Length - 1; i++)
             {
                 searchrow = ds.Tables[0].Rows.Find(schemelist[i]);
+                if (searchrow != null)
                 {
                     trow = dtcomparelist.NewRow();
                     trow["PFCode"] = searchrow["PFCode"].ToString();
@@ -908,8 +923,11 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             FillDropDown(ds.Tables[0], ddlMoveTo);
         }
         ds.Dispose();
-
-        objConnection.Close();
+        }
+        finally
+        {
+            objConnection.Close();
+        }
     }
 
     private void FillDropDown(System.Data.DataTable dt, DropDownList ddlControl)
@@ -928,6 +946,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         Boolean match = false;
 
         dt = (DataTable)objSession.Fetch("dtSIPSchemesForAMC");
+        Boolean fromFound = false, toFound = false;
 
 
         if (dt != null && dt.Rows.Count > 0)
@@ -936,7 +955,11 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             for (int i = 0; i < dt.Rows.Count; i++)
             {
 
-                if (dt.Rows[i]["tpbsemfentry_PFCatIndex"].ToString() == strMoveFrom && dt.Rows[i]["tpbsemfentry_PFCatIndex"].ToString() == strMoveTo)
+                if (dt.Rows[i]["tpbsemfentry_PFCatIndex"].ToString() == strMoveFrom)
+                    fromFound = true;
+                if (dt.Rows[i]["tpbsemfentry_PFCatIndex"].ToString() == strMoveTo)
+                    toFound = true;
+                if (fromFound && toFound)
                 {
                     match = true;
                     break;
