@@ -189,11 +189,11 @@ public partial class CollateralModification : System.Web.UI.Page
             " CASE WHEN ContractDate >= '" + haDate + "'" +
             " THEN Case When HolidayEligLevel = 0 Then   (EligibleQty + BlockedQty - BroughtQty)  Else (EligibleQty + BlockedQty) End ELSE 0 END AS WithOut," +
             "Case When HolidayEligLevel = 0 Then   (EligibleQty + BlockedQty - BroughtQty)  Else (EligibleQty + BlockedQty) End AS Total," +
-            " EligibleQty , BlockedQty from" +
+            " EligibleQty , BlockedQty, CompanyCode, ExchangeCode from" +
             "(SELECT distinct CompanymASTER.CMLONGNAME AS ScripName, ScripMaster.ISIN AS ISINCode,Tbl_Share_Balance.CompanyCode,Tbl_Share_Balance.ExchangeCode,HolidayEligLevel," +
             "Case When HolidayEligLevel = 0 Then Case When SUM(Tbl_Share_Balance.ShareQty) - SUM(BlockedQty) >= 0 then SUM(Tbl_Share_Balance.ShareQty) - SUM(BlockedQty) Else SUM(Tbl_Share_Balance.ShareQty) End Else SUM(Tbl_Share_Balance.ShareQty) End AS EligibleQty," +
             "SUM(BlockedQty) as BlockedQty,SUM(BroughtQty) as BroughtQty,dbo.T0_debtor.ContractDate  as ContractDate " +
-            "FROM Tbl_Share_Balance WITH (NOLOCK) INNER JOIN (SELECT DISTINCT SCRIPCD, MIN(COMPANYCODE) AS COMPANYCODE  FROM COMPANYMASTER WITH (NOLOCK) GROUP BY SCRIPCD) AS LMP ON Tbl_Share_Balance.ScripCode=LMP.SCRIPCD AND Tbl_Share_Balance.CompanyCode LIKE LMP.CompanyCode INNER JOIN LONGMAP WITH (NOLOCK) ON Tbl_Share_Balance.ScripCode = LONGMAP.BARTER_SCRIPCODE INNER JOIN dbo.ScripMaster WITH (NOLOCK) ON LONGMAP.MAIN_SCRIPCODE = dbo.ScripMaster.ScripCode & dbo.ScripMaster.EMI_OVERALL_LIMIT AND Tbl_Share_Balance.CompanyCode = dbo.ScripMaster.CompanyCode  INNER JOIN COMPANYMASTER WITH (NOLOCK) ON LMP.COMPANYCODE = CompanymASTER.COMPANYCODE " +
+            "FROM Tbl_Share_Balance WITH (NOLOCK) INNER JOIN (SELECT DISTINCT SCRIPCD, MIN(COMPANYCODE) AS COMPANYCODE  FROM COMPANYMASTER WITH (NOLOCK) GROUP BY SCRIPCD) AS LMP ON Tbl_Share_Balance.ScripCode=LMP.SCRIPCD AND Tbl_Share_Balance.CompanyCode LIKE LMP.CompanyCode INNER JOIN LONGMAP WITH (NOLOCK) ON Tbl_Share_Balance.ScripCode = LONGMAP.BARTER_SCRIPCODE INNER JOIN dbo.ScripMaster WITH (NOLOCK) ON LONGMAP.MAIN_SCRIPCODE = dbo.ScripMaster.ScripCode AND Tbl_Share_Balance.CompanyCode = dbo.ScripMaster.CompanyCode  INNER JOIN COMPANYMASTER WITH (NOLOCK) ON LMP.COMPANYCODE = CompanymASTER.COMPANYCODE " +
             "Where ShareDpType = 'CDSLHolding' AND \n" +
             "(ScripMaster.ISIN <> '' And ScripMaster.ISIN Is Not Null) AND \n" +
             "BOID + CashDematFlag + MarketType \n" +
@@ -205,7 +205,7 @@ public partial class CollateralModification : System.Web.UI.Page
             "SELECT distinct CompanymASTER.CMLONGNAME AS ScripName, ScripMaster.ISIN AS ISINCode,Tbl_Share_Balance.CompanyCode,Tbl_Share_Balance.ExchangeCode,HolidayEligLevel," +
             "Case When HolidayEligLevel = 0 Then Case When SUM(Tbl_Share_Balance.ShareQty) - SUM(BlockedQty) >= 0 then SUM(Tbl_Share_Balance.ShareQty) - SUM(BlockedQty) Else SUM(Tbl_Share_Balance.ShareQty) End  Else SUM(Tbl_Share_Balance.ShareQty) End AS EligibleQty ," +
             "SUM(BlockedQty) as BlockedQty,SUM(BroughtQty) as BroughtQty,dbo.T0_debtor.ContractDate as ContractDate " +
-            "FROM Tbl_Share_Balance WITH (NOLOCK) INNER JOIN (SELECT DISTINCT SCRIPCD, MIN(COMPANYCODE) AS COMPANYCODE  FROM COMPANYMASTER WITH (NOLOCK) GROUP BY SCRIPCD) AS LMP ON Tbl_Share_Balance.ScripCode=LMP.SCRIPCD AND Tbl_Share_Balance.CompanyCode LIKE LMP.CompanyCode INNER JOIN LONGMAP WITH (NOLOCK) ON Tbl_Share_Balance.ScripCode = LONGMAP.BARTER_SCRIPCODE INNER JOIN dbo.ScripMaster WITH (NOLOCK) ON LONGMAP.MAIN_SCRIPCODE = dbo.ScripMaster.ScripCode & dbo.ScripMaster.EMI_OVERALL_LIMIT AND Tbl_Share_Balance.CompanyCode = dbo.ScripMaster.CompanyCode  INNER JOIN COMPANYMASTER WITH (NOLOCK) ON LMP.COMPANYCODE = CompanymASTER.COMPANYCODE  " +
+            "FROM Tbl_Share_Balance WITH (NOLOCK) INNER JOIN (SELECT DISTINCT SCRIPCD, MIN(COMPANYCODE) AS COMPANYCODE  FROM COMPANYMASTER WITH (NOLOCK) GROUP BY SCRIPCD) AS LMP ON Tbl_Share_Balance.ScripCode=LMP.SCRIPCD AND Tbl_Share_Balance.CompanyCode LIKE LMP.CompanyCode INNER JOIN LONGMAP WITH (NOLOCK) ON Tbl_Share_Balance.ScripCode = LONGMAP.BARTER_SCRIPCODE INNER JOIN dbo.ScripMaster WITH (NOLOCK) ON LONGMAP.MAIN_SCRIPCODE = dbo.ScripMaster.ScripCode AND Tbl_Share_Balance.CompanyCode = dbo.ScripMaster.CompanyCode  INNER JOIN COMPANYMASTER WITH (NOLOCK) ON LMP.COMPANYCODE = CompanymASTER.COMPANYCODE  " +
             "Where ShareDpType = 'NSDLHolding' AND  " +
             "(ScripMaster.ISIN <> '' And ScripMaster.ISIN Is Not Null) AND  " +
             "BOID + CashDematFlag + MarketType   " +
@@ -301,9 +301,9 @@ public partial class CollateralModification : System.Web.UI.Page
         mhdoImodify.Attributes.Add("onclick", "collateralValidate('/" + CommonConstants.ProjectName + "/reports/collateralmodification.aspx');return false;");
         mhdoICmexchange.Attributes.Add("onclick", "collateralValidate('/" + CommonConstants.ProjectName + "/reports/collateralmodification.aspx');return false;");
 
-        // ModifyStatus is one more than the stored session value. A record is loaded for editing
-        // only when that sum is above zero.
-        ModifyStatus = FTSession.GetInt(CommonConstants.MODIFY_STATUS) + 1;
+        // ModifyStatus is the stored session value. A record is loaded for editing
+        // only when that value is above zero.
+        ModifyStatus = FTSession.GetInt(CommonConstants.MODIFY_STATUS);
         GlobalBranchCode = FTSession.GetString(CommonConstants.GLOBALBRANCHCODE);
 
         msgbox.ForeColor = Color.SteelBlue;
@@ -564,10 +564,12 @@ public partial class CollateralModification : System.Web.UI.Page
                 ISIN.DataTextField = "CMLONGNAME";
                 ISIN.DataBind();
 
+                string cmSelected = dlCmExchange.SelectedValue;
                 dlCmExchange.DataSource = ds.Tables[2];
                 dlCmExchange.DataValueField = "EXCHANGECODE";
                 dlCmExchange.DataTextField = "EXCHANGENAME";
                 dlCmExchange.DataBind();
+                dlCmExchange.SelectedValue = cmSelected;
             }
 
             if (dlCmExchange.SelectedValue == "1")
