@@ -339,8 +339,8 @@ public partial class PaymentGateway_RequestUPIRazorPay : System.Web.UI.Page
         {
             Log(String.Format("Error UPI: {0}", ex.ToString()));
             // Any failure above, including a short order string or a non-numeric field, ends here
-            // with the exception text in the response.
-            Response.Write("ERROR: " + ex);
+            // with a general error message in the response.
+            Response.Write("ERROR: [Unable to process the request.]");
         }
     }
 
