@@ -88,7 +88,8 @@ public partial class OpenBackOffice : LORVETRO.BasePageUI
             bid = Request.QueryString["Key"];
             LORVETRO.GenericBL.ErrorLog.WriteLog("OpenBackOffice","Params-Key-UrlParameter", string.IsNullOrEmpty(bid) ? "" : "****");
             hidDietSessionKey.Value = "";
-            hidOdinDB.Value = LORVETRO.iNetNet.CommonMethods.SetUserInfo(userId).OCProfileDBConString.Trim();
+            LORVETRO.iNetNet.CommonMethods.SetUserInfo(userId);
+            hidOdinDB.Value = "";
             stpOutPut = LORVETRO.iNetNet.CommonMethods.GetOCBackOfficeSessionId(userId, groupId, bid) ?? "";
             LORVETRO.GenericBL.ErrorLog.WriteLog("OpenBackOffice", "strKey-StpOutPut", string.IsNullOrEmpty(stpOutPut) ? "" : "****"); 
 
