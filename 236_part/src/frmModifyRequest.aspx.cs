@@ -69,6 +69,7 @@ public partial class ADMIN_frmModifyUser : System.Web.UI.Page
             GetModifyReqDetails();
             GetContactDetails();
             GetMFDetails();
+            GetModifyReqDetails();
 
             MVModifyUser.ActiveViewIndex = 0;
         }
@@ -85,10 +86,13 @@ public partial class ADMIN_frmModifyUser : System.Web.UI.Page
         sqlstr += "ADDRESS1,ADDRESS2,ADDRESS3,CITY,STATE,COUNTRY,ZIP,PHONE_RES ,SUBBROKER_CODE,";
         sqlstr += "ADDRESS_OFF1,ADDRESS_OFF2,ADDRESS_OFF3,CITY_OFF,STATE_OFF ,PHONE_OFF ,E_MAIL_COMM ,";
         sqlstr += "ADDRESS_MOB1,CITY_MOB,STATE_MOB ,PHONE_MOB ,E_MAIL_PERSONAL, status,odin_category ";
-        sqlstr += "FROM  MODIFY_REQUEST_CLIENT_DTLS WHERE TRADING_ID= '';";
+        sqlstr += "FROM  MODIFY_REQUEST_CLIENT_DTLS WHERE TRADING_ID= @TRADING_ID;";
         FormsSqlHelper objDBHelp = new FormsSqlHelper();
 
-        SqlDataReader drModifyUserDetails = objDBHelp.GetReader(l_UserMaintence, CommandType.Text, sqlstr, null);
+        SqlParameter[] paramReq = new SqlParameter[1];
+        paramReq[0] = new SqlParameter("@TRADING_ID", String.Format("{0}", Session["UserName"]));
+
+        SqlDataReader drModifyUserDetails = objDBHelp.GetReader(l_UserMaintence, CommandType.Text, sqlstr, paramReq);
         while (drModifyUserDetails.Read())
         {
 
@@ -120,6 +124,9 @@ public partial class ADMIN_frmModifyUser : System.Web.UI.Page
                 ddlState.SelectedValue = "MH";
             }
 
+            if (ddlState.SelectedItem != null)
+                GenerateCityCombo();
+
             if (Convert.ToString(drModifyUserDetails["CITY"]).ToLower().Trim() != "")
             {
                 if (ddlLocation.Items.FindByValue(Convert.ToString(drModifyUserDetails["CITY"])) != null)
@@ -133,7 +140,7 @@ public partial class ADMIN_frmModifyUser : System.Web.UI.Page
                 ddlLocation.SelectedValue = "0";
             }
 
-            Session["SoleAppId"] = Encryption.Encrypt(drModifyUserDetails["SOLE_APP_ID"].ToString());
+            Session["SoleAppId"] = drModifyUserDetails["SOLE_APP_ID"].ToString();
             Session["2ndAppId"] = Encryption.Encrypt(drModifyUserDetails["seco_app_Id"].ToString());
             Session["3rdAppId"] = Encryption.Encrypt(drModifyUserDetails["third_app_id"].ToString());
             hidBankBranchId.Value = drModifyUserDetails["BANK_BRANCH_ID"].ToString();
@@ -514,7 +521,8 @@ public partial class ADMIN_frmModifyUser : System.Web.UI.Page
         txtNomineeLName.Text = "";
         txtNomineeAddress.Text = "";
 
-        ddlState.SelectedValue = "M";
+        if (ddlState.Items.FindByValue("M") != null)
+            ddlState.SelectedValue = "M";
         ddlState_SelectedIndexChanged(this, new EventArgs());
         ddlLocation.SelectedValue = "0";
 
