@@ -376,7 +376,7 @@ public class LoginMaster : LORVETRO.BaseMaster
             this.Response.Write("<script language=\"javascript\" src=\"" + LORVETRO.BaseMaster.JSFolder + "Function.js\" type=\"text/javascript\"></script>");
             this.Response.Write("<script language=\"javascript\" src=\"" + LORVETRO.BaseMaster.JSFolder + "Login.js\" type=\"text/javascript\"></script>");
             string proxyQS;
-            proxyQS = ("?ProxyIP=" + this.LoginUC1.ProxyIP + "&ProxyPort=" + this.LoginUC1.ProxyPort + "&ProxyUid=" + this.LoginUC1.ProxyUid + "&ProxyPwd=" + this.LoginUC1.ProxyPwd);
+            proxyQS = ("?ProxyIP=" + System.Web.HttpUtility.UrlEncode(this.LoginUC1.ProxyIP) + "&ProxyPort=" + System.Web.HttpUtility.UrlEncode(this.LoginUC1.ProxyPort) + "&ProxyUid=" + System.Web.HttpUtility.UrlEncode(this.LoginUC1.ProxyUid) + "&ProxyPwd=" + System.Web.HttpUtility.UrlEncode(this.LoginUC1.ProxyPwd));
             if ((this.LoginUC1.IsProxyEnabled == true))
             {
                 proxyQS = (proxyQS + "&ProxyEnabled=true");
@@ -387,7 +387,7 @@ public class LoginMaster : LORVETRO.BaseMaster
             }
             if ((bLoginThroughOdin == true))
             {
-                this.Response.Write(("<script>OpenWindow(\'./Trading/NetNet.aspx" + (proxyQS + ("\',\'hMain" + (LORVETRO.SessionManager.GetLoggedinUser.UserCode + "\');</script>")))));
+                this.Response.Write(("<script>OpenWindow(\'./Trading/NetNet.aspx" + (System.Web.HttpUtility.JavaScriptStringEncode(proxyQS) + ("\',\'hMain" + (LORVETRO.SessionManager.GetLoggedinUser.UserCode + "\');</script>")))));
             }
             else
             {
