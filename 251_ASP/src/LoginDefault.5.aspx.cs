@@ -9,7 +9,7 @@ using FT.Common;
 using LORVETRO.GenericBL;
 using LORVETRO.TradingBL;
 
-public partial class Login_LoginDefault : System.Web.UI.Page
+public partial class Login_LoginDefault
 {
     protected void btnRedirectFP_Click(object sender, EventArgs e)
     {
