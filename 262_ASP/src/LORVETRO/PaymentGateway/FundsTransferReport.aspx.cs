@@ -71,10 +71,10 @@ namespace LORVETRO.PaymentGateway
                     IEFT objIEFT = new IEFT(DbConnectionString);
                     DataSet objDataSet = new DataSet();
 
-                    // AND binds tighter than OR, so rows with branch SR or DD match whatever their
-                    // group. Only the branch code is a parameter; the group list is inlined after
-                    // SQLSanitise.
-                    strsql = "SELECT * FROM Bank WHERE cBranchCode = @sSource AND nGroupId IN (" + objIEFT.SQLSanitise(WebCommon.getGroups()) + ") OR cBranchCode='SR' OR cBranchCode='DD'";
+                    // The branch alternatives are grouped, so rows with branch SR or DD must also
+                    // belong to the user's groups. Only the branch code is a parameter; the group
+                    // list is inlined after SQLSanitise.
+                    strsql = "SELECT * FROM Bank WHERE (cBranchCode = @sSource OR cBranchCode='SR' OR cBranchCode='DD') AND nGroupId IN (" + objIEFT.SQLSanitise(WebCommon.getGroups()) + ")";
 
                     objDataSet = objIEFT.GetDataSet(strsql, CommandType.Text, new IDataParameter[] { new SqlParameter("@sSource", strSource) });
 
