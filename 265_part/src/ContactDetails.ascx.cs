@@ -47,7 +47,7 @@ public partial class UserControls_ContactDetails : System.Web.UI.UserControl
 
         #region Email Validation when developers select the option 'Developer'
 
-        if (this.Page.GetType().ToString().Split('_')[0].ToString().Replace(".", "") == "ASPquotecustomerdetails_aspx")
+        if (this.Page.GetType().ToString().Replace(".", "") == "ASPquotecustomerdetails_aspx")
         {
             // Read straight from the posted form by its full naming-container key, so renaming the
             // content placeholder or this control's ID breaks the lookup. A non-numeric value
@@ -263,7 +263,8 @@ public partial class UserControls_ContactDetails : System.Web.UI.UserControl
                 if (Convert.ToInt32(Session["LeadId"]) > 0)
                 {
                     ViewState["MaxContactDetailId"] = 1;
-                    FillLeadFields(Convert.ToInt32(Session["LeadId"]));
+                    if (!Page.IsPostBack)
+                        FillLeadFields(Convert.ToInt32(Session["LeadId"]));
                     // Read-only by default. Only the INITIAL, LOST and OTHERS statuses reopen
                     // editing below.
                     MakeAsDisable();
@@ -309,7 +310,7 @@ public partial class UserControls_ContactDetails : System.Web.UI.UserControl
     {
         try
         {
-            if (this.Page.GetType().ToString().Split('_')[0].ToString().Replace(".", "") == "ASPaddcrm_aspx")
+            if (this.Page.GetType().ToString().Replace(".", "") == "ASPaddcrm_aspx")
             {
                 MakeAsEnable();
             }
