@@ -67,6 +67,8 @@ public partial class FrontEnd_DToCStatus : System.Web.UI.Page
                     colsep = Request.QueryString["colsep"].Trim();
                 if (Request.QueryString["rowsep"] != null)
                     rowsep = Request.QueryString["rowsep"].Trim();
+                this.Page.Response.ContentType = "text/plain";
+                this.Page.Response.AddHeader("X-Content-Type-Options", "nosniff");
 
 
 
