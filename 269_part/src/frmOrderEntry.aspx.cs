@@ -578,7 +578,7 @@ public partial class MF_frmOrderEntry : BasePage
         {
             if ((hidTransactionType.Value == MFConfigManager.MF_OTM_BUY) && (hidTransactionMode.Value == MFConfigManager.MF_OTM_MODE_BUY) && (Request.QueryString["ipo"] == "L" || Request.QueryString["SchemeCode"] != "" || Request.QueryString["identifier"] != "" || (Request.QueryString["SchemeCode"] != null)))
             {
-                if (hidBeneficiaryCode.Value != "" || hidBeneficiaryCode.Value != null)
+                if (!string.IsNullOrEmpty(hidBeneficiaryCode.Value) || Request.QueryString[C_S_BENEFICIARYCODE] != null)
                 {
                     if (Request.QueryString[C_S_BENEFICIARYCODE] != null)
                         oeBean.ApplicationNo = Request.QueryString[C_S_BENEFICIARYCODE].ToString();
@@ -587,11 +587,11 @@ public partial class MF_frmOrderEntry : BasePage
                 }
                 else
                 {
-                    oeBean.ApplicationNo = ddlFolioNo.SelectedItem.Value.ToString().Split('|')[1];
+                    oeBean.ApplicationNo = ddlFolioNo.SelectedValue.Contains("|") ? ddlFolioNo.SelectedValue.Split('|')[1] : "";
                 }
 
             }
-            _Logger.LogString("FolioNumber", ddlFolioNo.SelectedValue.Split('|')[1]);
+            _Logger.LogString("FolioNumber", ddlFolioNo.SelectedValue.Contains("|") ? ddlFolioNo.SelectedValue.Split('|')[1] : "");
             _Logger.LogString("Folio Number", ddlFolioNo.SelectedValue);
             _Logger.LogString("ApplicationNo", oeBean.ApplicationNo);
         }
@@ -609,7 +609,7 @@ public partial class MF_frmOrderEntry : BasePage
         if ((hidTransactionMode.Value == C_C_MODE_REDEEM) || (hidTransactionMode.Value == C_C_MODE_SWITCH))
         {
             oeBean.FolioNo = (ddlFolioNo.SelectedItem != null) ? ddlFolioNo.SelectedItem.Value : "";
-            oeBean.FolioNoDisplayText = ddlFolioNo.SelectedItem.Text;
+            oeBean.FolioNoDisplayText = (ddlFolioNo.SelectedItem != null) ? ddlFolioNo.SelectedItem.Text : "";
             oeBean.JointHolder1 = hidJointHolder1.Value;
             oeBean.JointHolder2 = hidJointHolder2.Value;
         }
@@ -721,6 +721,7 @@ public partial class MF_frmOrderEntry : BasePage
                     
                 }
 
+                int iHolding = 0;
                 for (int i = 1; i <= grdholding.Rows.Count; i++)
                 {
                 
@@ -729,16 +730,17 @@ public partial class MF_frmOrderEntry : BasePage
                     OperationsORS objholding = objOperationsBAL.OTMGetIPOClientHolding(om);
                     foreach (OperationsOM objIPOOM in objholding.OperationsOMList)
                     {
-                        if (Convert.ToInt32(objIPOOM.InvestedAmount) > Convert.ToInt32(MFConfigManager.MF_WINDOWMAX_INVESTMENTLIMIT))
+                        int iInvested;
+                        if (int.TryParse(objIPOOM.InvestedAmount, out iInvested) && iInvested > Convert.ToInt32(MFConfigManager.MF_WINDOWMAX_INVESTMENTLIMIT))
                         {
-                            sMaxPAN = sMaxPAN + Convert.ToInt32(objIPOOM.InvestedAmount) / Convert.ToInt32(MFConfigManager.MF_WINDOWMAX_INVESTMENTLIMIT);
+                            sMaxPAN = sMaxPAN + iInvested / Convert.ToInt32(MFConfigManager.MF_WINDOWMAX_INVESTMENTLIMIT);
                         }
 
                     }
 
                     sSchemeCode = grdholding.Rows[i - 1].Cells[4].Text;
                     if (sSchemeCode == Common.C_S_Scheme_Code)
-                        iTotalHolding = 0;
+                        iHolding = 0;
 
                     if ((grdholding.Rows[0].Cells[1].Text == grdholding.Rows[i - 1].Cells[1].Text) && grdholding.Rows[0].Cells[1].Text.Split('|')[3] == MFConfigManager.MF_WINDOWMANADATE & transcode.ID != Common.C_S_Transcode)
                     {
@@ -751,10 +753,10 @@ public partial class MF_frmOrderEntry : BasePage
                         }
                     }
 					
-                    iTotalHolding = iTotalHolding + Convert.ToInt32(grdholding.Rows[i - 1].Cells[2].Text);
+                    iHolding = iHolding + Convert.ToInt32(grdholding.Rows[i - 1].Cells[2].Text);
                 }
 
-                iTotalHolding = iTotalHolding / grdholding.Rows.Count;
+                iTotalHolding = iHolding / grdholding.Rows.Count;
 
             }
         }
@@ -1013,8 +1015,12 @@ public partial class MF_frmOrderEntry : BasePage
         {
             if(dt.Rows.Count > 0)
             {
-                ddlFolioNo.SelectedIndex =1;
-                ddlFolioNo.Items.FindByText(dt.Rows[0]["FolioNo"].ToString()).Selected = true;
+                ddlFolioNo.ClearSelection();
+                ListItem folioItem = ddlFolioNo.Items.FindByText(dt.Rows[0]["FolioNo"].ToString());
+                if (folioItem != null)
+                    folioItem.Selected = true;
+                else if (ddlFolioNo.Items.Count > 1)
+                    ddlFolioNo.SelectedIndex = 1;
             }
         }
        
