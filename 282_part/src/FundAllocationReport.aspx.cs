@@ -431,9 +431,14 @@ public partial class PaymentGateway_FundAllocationReport : LORVETRO.PaymentGatew
             // once the catch block ends.
             response.End();
         }
-        catch (Exception)
+        catch (Exception l_Exception)
         {
             GC.Collect();
+            if (!(l_Exception is System.Threading.ThreadAbortException))
+            {
+                Session["PageError"] = l_Exception;
+                Response.Redirect("~/UI/PageError.aspx");
+            }
         }
         finally
         {
