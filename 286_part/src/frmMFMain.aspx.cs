@@ -92,6 +92,10 @@ public partial class MF_frmMFMain : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
+            LORVETRO.Log.LogWrapper Log = LORVETRO.Log.LogWrapper.SetEntryLogContext(String.Format("{0}.MF_frmMFMain.aspx.cs", LORVETRO.GenericBL.GenericConfigManager.APPLICATION_NAME), MethodInfo.GetCurrentMethod());
+            Log.ErrorStackTrace = Log.SetBaseException(ex);
+            Log.Response = String.Format("Error loading page - {0}", ex.Message);
+            Log.Close();
         }
     }
 
