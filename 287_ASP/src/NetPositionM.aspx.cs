@@ -50,25 +50,26 @@ public partial class NetPosition : LORVETRO.BasePage
 
             if (Convert.ToString(Session["Product"]).ToUpper() == "DIET")
             {
+                User objLoggedInUser = objUser;
                 objUser = new User(Session["UserID"].ToString(), Session["GroupId"].ToString());
                 if (objUser.UserId == "")
                 {
-                    objUser.UserId = Request.QueryString["UserID"];
+                    objUser.UserId = objLoggedInUser.UserId;
                 }
 
                 if (objUser.GroupId == "")
                 {
-                    objUser.GroupId = Request.QueryString["GroupId"];
+                    objUser.GroupId = objLoggedInUser.GroupId;
                 }
 
                 if (objUser.UserCode == "")
                 {
-                    objUser.UserCode = Request.QueryString["DealerCode"];
+                    objUser.UserCode = objLoggedInUser.UserCode;
                 }
 
                 if (objUser.GroupCode == "")
                 {
-                    objUser.GroupCode = Request.QueryString["GroupCode"];
+                    objUser.GroupCode = objLoggedInUser.GroupCode;
                 }
             }
 
