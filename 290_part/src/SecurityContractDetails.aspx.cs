@@ -175,6 +175,8 @@ public class FrontEnd_SecurityContractDetails : System.Web.UI.Page
                     }
                     strRes = LORVETRO.FECommonMethod.ProcessDataTable(dtNew, Convert.ToString(colsep), Convert.ToString(rowsep));
                     HttpResponse Response = this.Page.Response;
+                    Response.ContentType = "text/plain";
+                    Response.AddHeader("X-Content-Type-Options", "nosniff");
                     Response.Write(strRes);
                   
                      return true;
