@@ -226,7 +226,7 @@ public partial class EDISGatewayRequest : System.Web.UI.Page
                 strLoing_maxTries = jsonObj["TransactionToken"]["MAXTRIES"].ToString();
 
 
-                strRequestTime = DateTime.Now.ToString("yyyy-MM-dd'T'hh:mm:ss", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                strRequestTime = DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.DateTimeFormatInfo.InvariantInfo);
 
                 strRequestXML = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><TransactionToken xmlns=\"http://www.ncdex.com/2009/ISIS\"><Path>" + SecurityElement.Escape(strRequesPath) + "</Path><VERSION>" + SecurityElement.Escape(strVersion) +
                     "</VERSION><USERID>" + SecurityElement.Escape(strUserId) + "</USERID><REQUESTORID></REQUESTORID><REQUESTTIME>" + strRequestTime + "</REQUESTTIME><REQUESTOR></REQUESTOR>" +
@@ -367,7 +367,7 @@ public partial class EDISGatewayRequest : System.Web.UI.Page
                                            "<ISIN>" + SecurityElement.Escape(strOrderISIN) + "</ISIN>" +
                                            "<DPID>" + SecurityElement.Escape(arrBoDetails[0]) + "</DPID>" + "<DPTYPE>" + SecurityElement.Escape(arrBoDetails[1]) + "</DPTYPE>" +
                                            "<DPTRANSID>" + SecurityElement.Escape(arrBoDetails[2]) + "</DPTRANSID>" +
-                                           "<UNITS>" + arrBuySellQty + "</UNITS>" +
+                                           "<UNITS>" + SecurityElement.Escape(string.Join("|", arrBuySellQty)) + "</UNITS>" +
                                            "</AMCRESPONSEMASTER>";
 
                     return;
