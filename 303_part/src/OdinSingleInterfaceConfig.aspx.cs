@@ -126,6 +126,8 @@ public partial class FrontEnd_OdinSingleInterfaceConfig : System.Web.UI.Page
                 {
                     rowsep = Request.QueryString["rowsep"].Trim();
                 }
+                this.Page.Response.ContentType = "text/plain";
+                this.Page.Response.AddHeader("X-Content-Type-Options", "nosniff");
 
                 if (NewsSInterface != "0" && Product == "Diet")
                 {
