@@ -140,7 +140,7 @@ public partial class MF_frmNFO : FTWeb_BasePage
         objmf.AppSession = this.AppSession;
         objmf.ExploreMF = this.ExploreMFSession;
 
-        DataTable dt = objmf.GetNFOCurrent(0, 0);
+        DataTable dt = objmf.GetNFOCurrent(Convert.ToInt32(ddlAMCName.SelectedItem.Value), Convert.ToInt32(ddlExchange.SelectedItem.Value));
         // The new page index must be set before DataBind, or the old page is shown again.
         grdSchemeMaster.PageIndex = e.NewPageIndex;
         grdSchemeMaster.DataSource = dt;
@@ -259,7 +259,10 @@ public partial class MF_frmNFO : FTWeb_BasePage
     {
         BL2_MF objmf = new BL2_MF();
         
-        DataTable dt = objmf.GetFCNFO(0, 0);
+        objmf.AppSession = this.AppSession;
+        objmf.ExploreMF = this.ExploreMFSession;
+
+        DataTable dt = objmf.GetFCNFO(Convert.ToInt32(ddlAMCName.SelectedItem.Value), Convert.ToInt32(ddlExchange.SelectedItem.Value));
         grdFCNFO.PageIndex = e.NewPageIndex;
         grdFCNFO.DataSource = dt;
         grdFCNFO.DataBind();
