@@ -119,7 +119,7 @@ public partial class NoticeDisplay : LORVETRO.BasePage
                 case Constants.DataSourceSuccess:
                     if (noOfNotice <= 0 && xdoc.Element("Result").Element("ResultSet").Element("Execution").Element("errorCode").Value == "10006")
                     {
-                        if (response != string.Empty || response != null)
+                        if (!string.IsNullOrEmpty(response))
                             hdfldresponse.Value = response;
 
                         if (!string.IsNullOrEmpty(hdfldresponse.Value))
