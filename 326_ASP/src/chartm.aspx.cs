@@ -121,6 +121,7 @@ public partial class ChartM : BasePage
 
                 // Set the URL in the Image Control.
                 imgChart.ImageUrl = strImageURL;
+                imgChart.Visible = true;
             }
             else
             {
