@@ -81,6 +81,8 @@ public partial class ResultBOB : LORVETRO.BasePageUI
 
                         if (bResponseRecd == true)
                             break;
+                        if (i == count)
+                            dsBOBBankResponse = null;
                     }
                     System.Threading.Thread.Sleep(PGConfigManager.PG_BOB_REQUEST_SLEEP_INTERVAL);
                 }
