@@ -468,11 +468,11 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
 
                                 // Referrer tests are case-sensitive substring matches on the whole
                                 // referrer URL, so "ChangePassword" anywhere in it, query
-                                // included, counts. This routing expects both a referrer and a
-                                // CurrDeviceType session value.
+                                // included, counts. This routing expects a referrer; without a
+                                // CurrDeviceType session value the user is routed as a desktop user.
                                 if (Request.UrlReferrer.ToString().Contains("ChangePassword"))
                                 {
-                                    if (Session["CurrDeviceType"].ToString().ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
+                                    if (Convert.ToString(Session["CurrDeviceType"]).ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
                                     {
                                         if (GlobalCache.ApplicationSettingShowUpdateNotificationPopups || GlobalCache.ApplicationSettingShowUpdateNotificationPopupsMobile)
                                         {
@@ -501,7 +501,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
                                 }
                                 else
                                 {
-                                    if (Session["CurrDeviceType"].ToString().ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
+                                    if (Convert.ToString(Session["CurrDeviceType"]).ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
                                     {
                                         if (GlobalCache.ApplicationSettingShowUpdateNotificationPopups || GlobalCache.ApplicationSettingShowUpdateNotificationPopupsMobile)
                                         {
@@ -896,7 +896,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
 
                             if (Request.UrlReferrer.ToString().Contains("ChangePassword"))
                             {
-                                if (Session["CurrDeviceType"].ToString().ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
+                                if (Convert.ToString(Session["CurrDeviceType"]).ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
                                 {
                                     if (GlobalCache.ApplicationSettingShowUpdateNotificationPopups || GlobalCache.ApplicationSettingShowUpdateNotificationPopupsMobile)
                                     {
@@ -922,7 +922,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
                             }
                             else
                             {
-                                if (Session["CurrDeviceType"].ToString().ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
+                                if (Convert.ToString(Session["CurrDeviceType"]).ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
                                 {
                                     if (GlobalCache.ApplicationSettingShowUpdateNotificationPopups || GlobalCache.ApplicationSettingShowUpdateNotificationPopupsMobile)
                                     {
@@ -1189,7 +1189,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
 
                                     if (Request.UrlReferrer.ToString().Contains("ChangePassword"))
                                     {
-                                        if (Session["CurrDeviceType"].ToString().ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
+                                        if (Convert.ToString(Session["CurrDeviceType"]).ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
                                         {
                                             if (GlobalCache.ApplicationSettingShowUpdateNotificationPopups || GlobalCache.ApplicationSettingShowUpdateNotificationPopupsMobile)
                                             {
@@ -1215,7 +1215,7 @@ public partial class Login_LoginDefault : PageBase, IApplicationSettingObserver
                                     }
                                     else
                                     {
-                                        if (Session["CurrDeviceType"].ToString().ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
+                                        if (Convert.ToString(Session["CurrDeviceType"]).ToUpper() == CommonApp.DeviceType.Mobile.ToUpper())
                                         {
                                             if (GlobalCache.ApplicationSettingShowUpdateNotificationPopups || GlobalCache.ApplicationSettingShowUpdateNotificationPopupsMobile)
                                             {
