@@ -16,7 +16,7 @@ using BL_AngelMF;
     {
         #region NCLAT-Work.
         private static string _page = "frmMFMandateRegistration.aspx";
-        static DataSet dsValidations = null;
+        DataSet dsValidations = null;
         static int headerIndex = 0;
         public static int default_SelectedIndex = -1;
         #endregion
@@ -499,7 +499,17 @@ using BL_AngelMF;
                 btnGeneratePdf.Visible = false;
                 ClearAll();
                 FillAddDetails();
-                ValidateAllDetails();
+                string strValidation = ValidateAllDetails();
+                if (strValidation != "Success")
+                {
+                    MessageFrame.ShowMessage(strValidation, MessageFrame.messageType.Error, MessageFrame.messageButton.OK, MessageFrame.messageIcon.Alert, this.Page, _page);
+                    pnlMandateAdd.Visible = true;
+                    pnlMandateView.Visible = false;
+                    btnConfirm.Visible = false;
+                    btnsave.Visible = true;
+                    btnClear.Visible = true;
+                    return;
+                }
 
                 if (ddlAccountNo.SelectedIndex <= 0)
                 {
