@@ -120,14 +120,14 @@ public partial class Admin_MF_frmMFMandateRegistration : BasePage, System.Web.Se
             // An empty bank id asks for all of the client's banks.
             DataSet dsaccounts = MFManager.GetUserBankDetails(strClientId, strGroupId, "");
 
-                // With no rows the previous bank list is left as it was.
+                // With no rows only the "Select" entry is left.
+                ddlBank.Items.Clear();
+                // AppendDataBoundItems keeps the "Select" entry (value "0") in front of the
+                // bound banks.
+                ddlBank.AppendDataBoundItems = true;
+                ddlBank.Items.Add(new ListItem("Select", "0"));
                 if (dsaccounts.Tables[0].Rows.Count > 0)
                 {
-                    ddlBank.Items.Clear();
-                    // AppendDataBoundItems keeps the "Select" entry (value "0") in front of the
-                    // bound banks.
-                    ddlBank.AppendDataBoundItems = true;
-                    ddlBank.Items.Add(new ListItem("Select", "0"));
                     ddlBank.DataSource = dsaccounts;
                     ddlBank.DataTextField = "sBankName";
                     ddlBank.DataValueField = "sBankId";
@@ -240,6 +240,11 @@ public partial class Admin_MF_frmMFMandateRegistration : BasePage, System.Web.Se
             // Page fields are rebuilt on every request, so each handler re-reads the form before
             // using them.
             GetClientMandateDetails();
+            double dblCheckAmount;
+            if (strClientId.Length == 0 || (txtAmount.Text.Trim().Length > 0 && !double.TryParse(txtAmount.Text.Trim(), out dblCheckAmount)))
+            {
+                return;
+            }
             objMandateDetails.ExchangeCode = (short)EnumExchangeCode.BSE;
             objMandateDetails.MandateMode = Convert.ToString((int)EnumBSEMandateMode.Create);
             objMandateDetails.UserId = strClientId;
@@ -334,7 +339,7 @@ public partial class Admin_MF_frmMFMandateRegistration : BasePage, System.Web.Se
     /// <summary>
     /// Fills the page fields from the form. Admins supply client and group through the search
     /// control; other users get the logged-in user's own ids. On a validation failure it returns
-    /// early and leaves the ids empty. Callers carry on regardless.
+    /// early and leaves the ids empty. Callers other than btnConfirm_Click carry on regardless.
     /// </summary>
     public void GetClientMandateDetails()
     {
@@ -354,6 +359,8 @@ public partial class Admin_MF_frmMFMandateRegistration : BasePage, System.Web.Se
                 {
                     // Lbldisp carries this message, while missing ids are reported in lblMsg1.
                     Lbldisp.Text = MsgManager.GetMsgCodeValue("WA287");
+                    strClientId = string.Empty;
+                    strGroupId = string.Empty;
                     return;
                 }
                 strGroupId = ClientIdSearchUC.GroupId.Trim();
