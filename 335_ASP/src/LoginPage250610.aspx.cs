@@ -25,7 +25,7 @@ public partial class Login_LoginDefault : System.Web.UI.Page
     public string strFunctionIDs;
     public UserDetails oUserDetails = null;
     ArrayList exceptionList;
-    BL_Login objLogin;
+    BL_Login objLogin = new BL_Login();
 
     	int RedirectLoginConstants; 
 	string RedirectLogin = string.Empty;
@@ -134,7 +134,7 @@ public partial class Login_LoginDefault : System.Web.UI.Page
 
                                 // by default the constant is at negative position from -1, changes its value to 0 to continue to mobile page.
                                 // if style == 1 (Handheld device - android and iPhone)
-                                if (oUserDetails.Style == 1)
+                                if (oUserDetails != null && oUserDetails.Style == 1)
                                     RedirectLoginConstants = 0;
 
                                 if (bValidForClientIPinTicket)
@@ -572,7 +572,10 @@ public partial class Login_LoginDefault : System.Web.UI.Page
                     for (count = 0; count < oUserDetails.IcodeAndAplcode.GetLength(0); count += 1)
                     {
                         if (oUserDetails.IcodeAndAplcode[count, 1] == oUserDetails.Icode)
+                        {
                             oUserDetails.Contra = oUserDetails.IcodeAndAplcode[count, 0];
+                            break;
+                        }
                         else if (CommonFunctionsLocal.CheckConfigValue("ODMIntegration") == "FALSE" & CommonFunctionsLocal.CheckConfigValue("RetailIntegration") == "TRUE")  // retail integration with BRS: Contra depends on Username
                             oUserDetails.Contra = oUserDetails.UserName;
                         else
@@ -641,7 +644,10 @@ public partial class Login_LoginDefault : System.Web.UI.Page
                     for (count = 0; count < oUserDetails.IcodeAndAplcode.GetLength(0); count += 1)
                     {
                         if (oUserDetails.IcodeAndAplcode[count, 1] == oUserDetails.Icode)
+                        {
                             oUserDetails.Contra = oUserDetails.IcodeAndAplcode[count, 0];
+                            break;
+                        }
                         else if (CommonFunctionsLocal.CheckConfigValue("ODMIntegration") == "FALSE" & CommonFunctionsLocal.CheckConfigValue("RetailIntegration") == "TRUE")  // retail integration with BRS: Contra depends on Username
                             oUserDetails.Contra = oUserDetails.UserName;
                         else
@@ -1039,7 +1045,7 @@ public partial class Login_LoginDefault : System.Web.UI.Page
 
         if (Convert.ToString(optFieldValue) == Constants.ConfigSettingsConstants.CONFIG_CHECK_VALUE)
         {
-            if (txtUserId.Text != Request.ServerVariables["LOGON_USER"].Remove(0, 6))
+            if (Request.ServerVariables["LOGON_USER"].Length < 6 || txtUserId.Text != Request.ServerVariables["LOGON_USER"].Remove(0, 6))
             {
                 return true;
             }
