@@ -246,7 +246,7 @@ public partial class Tablet_ProfilesTablet : LORVETRO.BasePage
                 if (IsMobileRequest)
                 {
                     string strTargetURL = "";
-                    string strProfId = e.Row.Cells[1].Text;
+                    string strProfId = e.Row.Cells[2].Text;
                     strProfName = e.Row.Cells[0].Text;
 
                     HyperLink newProfHpLnk = new HyperLink();
