@@ -65,6 +65,7 @@ public class S2SHoldRequest : LORVETRO.BasePageUI, IRequiresSessionState
     protected override void OnInit(EventArgs e)
     {
         InitializeComponent();
+        base.OnInit(e);
     }
 
     #endregion
