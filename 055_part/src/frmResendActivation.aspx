@@ -118,7 +118,7 @@
     </asp:RequiredFieldValidator>
     <asp:RegularExpressionValidator ID="revEmail" runat="server" ErrorMessage="Please enter a valid Email Id (for example: abc@xyz.com)"
         ValidationGroup="VSActivationError" Display="None" ControlToValidate="txtEmailId"
-        SetFocusOnError="true" ValidationExpression="^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$">                                    
+        SetFocusOnError="true" ValidationExpression="^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$">                                    
     </asp:RegularExpressionValidator>
     <asp:CustomValidator ID="CustomValidator" runat="server" Display="None" OnServerValidate="ValidateUserDetails"
         ValidationGroup="VSActivationError">
