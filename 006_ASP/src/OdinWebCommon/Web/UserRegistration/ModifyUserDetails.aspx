@@ -211,7 +211,7 @@
                                                 <cc1:FTWebRequiredFieldValidator ID="rfvPinCode" runat="server" ControlToValidate="txtPin" ErrorMessage="RFVPinCode" Display="None" SetFocusOnError="true" />
                                                 <cc1:FTWebRegularExpressionValidator ID="revPINCode" runat="server" ControlToValidate="txtPin" ErrorMessage="REVPinCode" ValidationExpression="([0-9]+)" Display="None" SetFocusOnError="true" />
                                                 <cc1:FTWebRequiredFieldValidator ID="rfvEmail" runat="server" ControlToValidate="txtEmailID" ErrorMessage="RFVEmail" Display="None" SetFocusOnError="true" />
-                                                <cc1:FTWebRegularExpressionValidator ID="revEmail" runat="server" ControlToValidate="txtEmailID" ErrorMessage="REVValidEmailId" ValidationExpression="^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$" Display="None" SetFocusOnError="true" />
+                                                <cc1:FTWebRegularExpressionValidator ID="revEmail" runat="server" ControlToValidate="txtEmailID" ErrorMessage="REVValidEmailId" ValidationExpression="^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$" Display="None" SetFocusOnError="true" />
                                                 <div id="divSuccessMsg" runat="server" visible="false">
                                                     <div id="box">
                                                         <table cellpadding="3" cellspacing="1" width="100%" border="0">
