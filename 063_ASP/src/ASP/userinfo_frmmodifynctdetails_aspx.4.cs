@@ -106,7 +106,7 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ControlToValidate = "txtEmail";
             @__ctrl.SetFocusOnError = true;
-            @__ctrl.ValidationExpression = "^([0-9a-zA-Z]([-.\\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9}" +
+            @__ctrl.ValidationExpression = "^([0-9a-zA-Z]([-.\\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9}" +
                 ")$";
             object[] __parserState = new object[] {
                     @__ctrl,
