@@ -539,6 +539,8 @@ namespace ASP
         {
             HtmlInputText @__ctrl = new HtmlInputText();
             this.txtProxyPwd = @__ctrl;
+            @__ctrl.Attributes.Add("type", "password");
+            @__ctrl.Attributes.Add("autocomplete", "off");
             @__ctrl.ID = "txtProxyPwd";
             @__ctrl.Attributes.Add("tabindex", "10");
             @__ctrl.MaxLength = 10;
