@@ -423,7 +423,7 @@ public partial class MF_frmUnitHoldings : BasePage
                             lblScheme.Visible = false;
                             txtScheme.Visible = false;
 
-                            if (hidSchemeCode.Value.ToString().Trim()[0] == '-')
+                            if (hidSchemeCode.Value.ToString().Trim().StartsWith("-"))
                             {
                                 hidSchemeCode.Value = "#" + hidSchemeCode.Value.ToString().Trim();
                             }
@@ -463,13 +463,13 @@ public partial class MF_frmUnitHoldings : BasePage
                             objUnitHoldings.intClientId = 0;
                         }
                         objUnitHoldings.guidRequestId = new Guid(Session.SessionID);
-                        objUnitHoldings.intGroupId = Convert.ToInt32(hidGroupId.Value);
-                        objUnitHoldings.intClientId = Convert.ToInt32(hidUserId.Value);
+                        objUnitHoldings.intGroupId = hidGroupId.Value == "" ? 0 : Convert.ToInt32(hidGroupId.Value);
+                        objUnitHoldings.intClientId = hidUserId.Value == "" ? 0 : Convert.ToInt32(hidUserId.Value);
                         objUnitHoldings.sAMCCode = hidAMCCode.Value;
                         objUnitHoldings.sFolioNo = hidFolioNo.Value;
 
                         ViewState["row"] = null;
-                        ViewState["row"] = row;
+                        ViewState["row"] = row.RowIndex;
 
 
                         objUnitHoldings.Populate();
@@ -483,8 +483,11 @@ public partial class MF_frmUnitHoldings : BasePage
 
                         }
 
-                        dsHoldings.Tables[0].Columns["sRemarks"].ColumnName = "Remarks";
-                        dsHoldings.Tables[0].Columns["nTotalDues"].ColumnName = "TotalDues";
+                        if (dsHoldings.Tables.Count > 0)
+                        {
+                            dsHoldings.Tables[0].Columns["sRemarks"].ColumnName = "Remarks";
+                            dsHoldings.Tables[0].Columns["nTotalDues"].ColumnName = "TotalDues";
+                        }
 
 
                         objLookupsTable.TableName = "FolioTypeMaster";
