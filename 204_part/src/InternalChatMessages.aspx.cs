@@ -116,6 +116,8 @@ public partial class FrontEnd_InternalChatMessages : System.Web.UI.Page
 
 
                     strRes = ProcessDataTable(dtNew, Convert.ToString(colsep), Convert.ToString(rowsep));
+                    Page.Response.ContentType = "text/plain";
+                    Page.Response.AddHeader("X-Content-Type-Options", "nosniff");
                     Page.Response.Write(strRes);
                     return true;
                 }
