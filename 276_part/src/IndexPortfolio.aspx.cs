@@ -199,6 +199,8 @@ public class FrontEnd_IndexPortfolio : System.Web.UI.Page
                         }
                     }
                     strRes = FECommonMethod.ProcessDataTable(dtNew, Convert.ToString(colsep), Convert.ToString(rowsep));
+                    Page.Response.ContentType = "text/plain";
+                    Page.Response.AddHeader("X-Content-Type-Options", "nosniff");
                     Page.Response.Write(strRes);
                     
                     return true;
