@@ -1551,7 +1551,7 @@ namespace ASP {
             @__ctrl.EnableClientScript = false;
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVMemberId";
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             global::System.Object[] parameters = new global::System.Object[5];
             parameters[0] = @__ctrl;
@@ -1643,7 +1643,7 @@ namespace ASP {
             @__ctrl.ControlToValidate = "txtClientID";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVClientIDInvalid";
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             global::System.Object[] parameters = new global::System.Object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
