@@ -97,7 +97,7 @@ namespace ASP {
             // so only letters and digits pass: "AB12" passes, "AB-12" fails. The {1,10} repeats a
             // one-or-more group, so it sets no length cap, and a 15-character alphanumeric ID also
             // passes.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 12669, 348, false });
             return @__ctrl;
@@ -162,7 +162,7 @@ namespace ASP {
             @__ctrl.ErrorMessage = "REVClientIDInvalid";
             // Same rule as the member ID: only letters and digits, with no length cap from {1,10}.
             // EnableClientScript keeps its default here, unlike revGroupId.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 13634, 267, false });
             return @__ctrl;
         }
