@@ -106,7 +106,7 @@ namespace ASP
             validator.ErrorMessage = "REVMemberId";
             // Letters and digits only. rfvGroupId uses the same control, so txtGroupID gets both
             // checks.
-            validator.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            validator.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             validator.ControlToValidate = "txtGroupID";
             validator.CssClass = "tcR";
             validator.ForeColor = Color.Empty;
@@ -158,7 +158,7 @@ namespace ASP
             validator.Display = ValidatorDisplay.None;
             validator.ErrorMessage = "Client Id contains invalid characters";
             // Same character rule as revGroupId, applied to txtClientID.
-            validator.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            validator.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             validator.CssClass = "tcR";
             validator.SetFocusOnError = true;
             validator.ForeColor = Color.Empty;
