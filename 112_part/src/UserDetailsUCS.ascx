@@ -121,7 +121,7 @@
 </table>
 <div>
     <asp:RequiredFieldValidator ID="rfvUserId" runat="server" ErrorMessage="Please enter User Id" Display="None" ControlToValidate="txtUserId" SetFocusOnError="true"></asp:RequiredFieldValidator>
-    <asp:RegularExpressionValidator ID="revUserId" runat="server" ControlToValidate="txtUserId" Display="None" ErrorMessage="User Id contains invalid characters" ValidationExpression="(([a-zA-Z0-9]+){1,10})" CssClass="tcR" SetFocusOnError="true"></asp:RegularExpressionValidator>
+    <asp:RegularExpressionValidator ID="revUserId" runat="server" ControlToValidate="txtUserId" Display="None" ErrorMessage="User Id contains invalid characters" ValidationExpression="([a-zA-Z0-9]{1,10})" CssClass="tcR" SetFocusOnError="true"></asp:RegularExpressionValidator>
     <asp:RequiredFieldValidator ID="rfvFName" runat="server" ErrorMessage="Please enter First Name" Display="None" ControlToValidate="txtFirstName" SetFocusOnError="true"></asp:RequiredFieldValidator>
     <asp:RegularExpressionValidator ID="revFName" runat="server" ErrorMessage="First Name should not contain pipe or comma" Display="None" ControlToValidate="txtFirstName" SetFocusOnError="true" ValidationExpression="(([a-zA-Z0-9~!@#$%^&*()_+=/><.?\&;:{}' ]+))"></asp:RegularExpressionValidator>
     <asp:RequiredFieldValidator ID="rfvCountry" runat="server" ErrorMessage="Please select Country" Display="None" ControlToValidate="ddlCountry" SetFocusOnError="true" InitialValue="-1"></asp:RequiredFieldValidator>
