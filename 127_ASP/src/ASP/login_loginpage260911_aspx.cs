@@ -232,7 +232,7 @@ return @__ctrl;
             // punctuation. Because the inner + already absorbs the whole run, the outer {1,10}
             // repeats groups and does not cap the length at 10. For example, "AB12" matches in a
             // single group.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.CssClass = "tcR";
             @__ctrl.ForeColor = global::System.Drawing.Color.Empty;
@@ -323,7 +323,7 @@ return @__ctrl;
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
             // Same pattern as revGroupId, so the group ID and client ID accept the same
             // characters. Editing one pattern without the other makes the two fields diverge.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ForeColor = global::System.Drawing.Color.Empty;
