@@ -233,7 +233,7 @@
                                     setfocusonerror="True"></cc1:ftwebrequiredfieldvalidator>
                                 <cc1:ftwebregularexpressionvalidator id="revGroupId" runat="server" errormessage="REVMemberId"
                                     cssclass="tcR" controltovalidate="txtGroupID" forecolor="" setfocusonerror="True"
-                                    validationexpression="(([a-zA-Z0-9]+){1,10})" display="None"></cc1:ftwebregularexpressionvalidator>
+                                    validationexpression="([a-zA-Z0-9]{1,10})" display="None"></cc1:ftwebregularexpressionvalidator>
                                 <div class="row">
                                     <label for="inputPassword" class="col-sm-3 mb-3 col-form-label">CLIENT ID</label>
                                     <input id="txtClientID" maxlength="10" name="txtClientID" runat="server" tabindex="2" type="text" title="ID used to login to the Zalverel Portal" class="col-sm-5 form-control" />
@@ -250,7 +250,7 @@
                                     setfocusonerror="True"></cc1:ftwebrequiredfieldvalidator>
                                 <cc1:ftwebregularexpressionvalidator id="revClientId" runat="server" errormessage="Client Id contains invalid characters"
                                     cssclass="tcR" controltovalidate="txtClientID" forecolor="" setfocusonerror="True"
-                                    validationexpression="(([a-zA-Z0-9]+){1,10})" display="None"></cc1:ftwebregularexpressionvalidator>
+                                    validationexpression="([a-zA-Z0-9]{1,10})" display="None"></cc1:ftwebregularexpressionvalidator>
                                 <cc1:ftwebregularexpressionvalidator id="revPassword" runat="server" errormessage="REVPasswordPolicy"
                                     cssclass="tcR" controltovalidate="txtPassword" forecolor="" setfocusonerror="True" display="None"></cc1:ftwebregularexpressionvalidator>
                                 <cc1:ftwebregularexpressionvalidator id="revProxyIP" runat="server" errormessage="Please enter a valid IP address"
