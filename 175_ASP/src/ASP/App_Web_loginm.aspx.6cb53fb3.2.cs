@@ -70,7 +70,7 @@ public partial class login_loginm_aspx : global::Login_LoginDefault, IHttpHandle
         @__ctrl.ErrorMessage = "REVMemberId";
         // The character class admits letters and digits only, so "AB12" passes and "AB-12" or "AB
         // 12" does not.
-        @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+        @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
         @__ctrl.ControlToValidate = "txtGroupID";
         this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
@@ -152,7 +152,7 @@ public partial class login_loginm_aspx : global::Login_LoginDefault, IHttpHandle
         @__ctrl.ErrorMessage = "REVClientIDInvalid";
         // Same pattern as the member field. The required check rfvClientId covers an empty value;
         // this one covers the characters used.
-        @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+        @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
         this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
