@@ -224,7 +224,7 @@ namespace ASP {
             @__ctrl.ErrorMessage = "REVMemberId";
             // Accepts only ASCII letters and digits. The group is already one-or-more, so {1,10}
             // counts repeats of it and does not limit the length of the id.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.CssClass = "tcR";
             @__ctrl.ForeColor = new System.Drawing.Color();
@@ -324,7 +324,7 @@ namespace ASP {
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
             // Same pattern as revGroupId: letters and digits only, and the {1,10} does not limit
             // the length.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ForeColor = new System.Drawing.Color();
