@@ -1938,7 +1938,7 @@ namespace ASP {
             // The value must match as a whole on both client and server, and may contain only
             // ASCII letters and digits. "AB12" passes; "AB 12", "AB_12" and "AB-12" fail. The
             // 10-character limit comes from txtUserId's MaxLength.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             
             #line default
             #line hidden
