@@ -1628,7 +1628,7 @@ namespace ASP {
             // The whole value must match, because the validator compares the match length with the
             // input length. Only ASCII letters and digits pass: "AB12" passes, while "AB-12" and
             // "AB 12" fail. An empty box passes this check, and rfvGroupId reports it instead.
-            result.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            result.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             result.ControlToValidate = "txtGroupID";
             result.CssClass = "tcR";
             result.ForeColor = global::System.Drawing.Color.Empty;
