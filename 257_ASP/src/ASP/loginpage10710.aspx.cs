@@ -91,7 +91,7 @@ namespace ASP {
             @__ctrl.ErrorMessage = "REVMemberId";
             // The pattern uses only ASCII letters and digits. Group IDs with spaces, hyphens or
             // accented letters do not fit it.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.CssClass = "tcR";
             @__ctrl.ForeColor = System.Drawing.Color.Empty;
@@ -185,7 +185,7 @@ namespace ASP {
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
             // Same character rule as the group ID: ASCII letters and digits only.
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ForeColor = System.Drawing.Color.Empty;
