@@ -148,7 +148,7 @@ namespace ASP {
             // not cap the length at 10: "ABC12345678901" passes.
             @__ctrl.ErrorMessage = "REVMemberId";
             
-            ((global::System.Web.UI.WebControls.RegularExpressionValidator)(@__ctrl)).ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            ((global::System.Web.UI.WebControls.RegularExpressionValidator)(@__ctrl)).ValidationExpression = "([a-zA-Z0-9]{1,10})";
             
             ((global::System.Web.UI.WebControls.BaseValidator)(@__ctrl)).ControlToValidate = "txtGroupID";
             
@@ -269,7 +269,7 @@ namespace ASP {
             // digits passes, and a space, hyphen or dot fails.
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
             
-            ((global::System.Web.UI.WebControls.RegularExpressionValidator)(@__ctrl)).ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            ((global::System.Web.UI.WebControls.RegularExpressionValidator)(@__ctrl)).ValidationExpression = "([a-zA-Z0-9]{1,10})";
             
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "tcR";
             
