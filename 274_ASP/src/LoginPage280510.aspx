@@ -88,7 +88,7 @@
                                                 runat="server" Display="None" ControlToValidate="txtGroupID" ErrorMessage="Please enter Group Id"
                                                 SetFocusOnError="true"></FTWeb:FTWebRequiredFieldValidator>
                                             <FTWeb:FTWebRegularExpressionValidator ID="revGroupId" runat="server" Display="None" ControlToValidate="txtGroupID"
-                                                ErrorMessage="REVMemberId" ValidationExpression="(([a-zA-Z0-9]+){1,10})" ForeColor=""
+                                                ErrorMessage="REVMemberId" ValidationExpression="([a-zA-Z0-9]{1,10})" ForeColor=""
                                                 SetFocusOnError="true" CssClass="tcR"></FTWeb:FTWebRegularExpressionValidator>
                                             <FTWeb:FTWebRequiredFieldValidator ID="rfvClientId" CssClass="tcR" BackColor="BlueViolet" ForeColor=""
                                                 runat="server" Display="None" ControlToValidate="txtClientID" ErrorMessage="RFVClientId"
@@ -97,7 +97,7 @@
                                                 runat="server" Display="None" ControlToValidate="txtPassword" ErrorMessage="RFVPassword"
                                                 SetFocusOnError="true"></FTWeb:FTWebRequiredFieldValidator>
                                             <FTWeb:FTWebRegularExpressionValidator ID="revClientId" runat="server" Display="None" ControlToValidate="txtClientID"
-                                                ErrorMessage="Client Id contains invalid characters" ValidationExpression="(([a-zA-Z0-9]+){1,10})" ForeColor=""
+                                                ErrorMessage="Client Id contains invalid characters" ValidationExpression="([a-zA-Z0-9]{1,10})" ForeColor=""
                                                 SetFocusOnError="true" CssClass="tcR"></FTWeb:FTWebRegularExpressionValidator>
                                             <FTWeb:FTWebRegularExpressionValidator ID="revPassword" runat="server" Display="None" ControlToValidate="txtPassword"
                                                 ErrorMessage="REVPasswordPolicy" ForeColor="" SetFocusOnError="true" CssClass="tcR"></FTWeb:FTWebRegularExpressionValidator>
