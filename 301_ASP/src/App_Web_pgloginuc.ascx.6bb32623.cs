@@ -499,7 +499,7 @@ namespace ASP {
             @__ctrl.@ID = "revGroupId";
             @__ctrl.@Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.@ErrorMessage = "REVMemberId";
-            @__ctrl.@ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.@ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.@ControlToValidate = "txtGroupID";
             __PageInspector_SetTraceData(@__ctrl, 2697, 240, false);
             return @__ctrl;
@@ -576,7 +576,7 @@ namespace ASP {
             @__ctrl.@ControlToValidate = "txtClientID";
             @__ctrl.@Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.@ErrorMessage = "REVClientIDInvalid";
-            @__ctrl.@ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.@ValidationExpression = "([a-zA-Z0-9]{1,10})";
             __PageInspector_SetTraceData(@__ctrl, 3336, 243, false);
             return @__ctrl;
         }
