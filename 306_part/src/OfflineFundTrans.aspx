@@ -70,7 +70,7 @@
                             </div>
                             <div id="divValidations" runat="server">
                                 <ft:FTWebRequiredFieldValidator ID="rfvClientID" runat="server" ControlToValidate="txtClientID" Display="None" ErrorMessage="RFVUserId" SetFocusOnError="true" />
-                                <ft:FTWebRegularExpressionValidator ID="revClientID" runat="server" Display="None" ErrorMessage="REVUserId" ValidationExpression="(([a-zA-Z0-9]+){1,10})" ControlToValidate="txtClientID" SetFocusOnError="true" />
+                                <ft:FTWebRegularExpressionValidator ID="revClientID" runat="server" Display="None" ErrorMessage="REVUserId" ValidationExpression="([a-zA-Z0-9]{1,10})" ControlToValidate="txtClientID" SetFocusOnError="true" />
                                 <asp:CustomValidator runat="server" Display="None" ID="csvForgotPwd" ClientValidationFunction="checkForgotPwd" />
                             </div>
                         </div>
