@@ -80,7 +80,7 @@
                         </div>
                     </div>
                     <ft:FTWebRequiredFieldValidator ID="rfvMemberID" runat="server" ControlToValidate="txtMemberID" Display="None" ErrorMessage="RFVMemberId" SetFocusOnError="true" />
-                    <ft:FTWebRegularExpressionValidator ID="revMemberID" runat="server" Display="None" ErrorMessage="REVMemberId" ValidationExpression="(([a-zA-Z0-9]+){1,10})" ControlToValidate="txtMemberID" SetFocusOnError="true" />
+                    <ft:FTWebRegularExpressionValidator ID="revMemberID" runat="server" Display="None" ErrorMessage="REVMemberId" ValidationExpression="([a-zA-Z0-9]{1,10})" ControlToValidate="txtMemberID" SetFocusOnError="true" />
                     <% } %>
                     <div class="row">
                         <div class="label flLtWd125 pL2 mT4"><ft:FTWebLiteral ID="userid" runat="server" Text="User Id:" /> </div>
@@ -190,7 +190,7 @@
                     </div>
                     <div id="divValidations" runat="server">
                         <ft:FTWebRequiredFieldValidator ID="rfvClientID" runat="server" ControlToValidate="txtClientID" Display="None" ErrorMessage="RFVUserId" SetFocusOnError="true" />
-                        <ft:FTWebRegularExpressionValidator ID="revClientID" runat="server" Display="None" ErrorMessage="REVUserId" ValidationExpression="(([a-zA-Z0-9]+){1,10})" ControlToValidate="txtClientID" SetFocusOnError="true" />
+                        <ft:FTWebRegularExpressionValidator ID="revClientID" runat="server" Display="None" ErrorMessage="REVUserId" ValidationExpression="([a-zA-Z0-9]{1,10})" ControlToValidate="txtClientID" SetFocusOnError="true" />
                         
                         <ft:FTWebRequiredFieldValidator ID="rfvSecretAns" runat="server" ControlToValidate="txtSecretAns" Display="None" SetFocusOnError="true" ErrorMessage="RFVSecretAnswer" />
                          <asp:CustomValidator ID="csvForgotPwd" runat="server" Display="None" ClientValidationFunction="checkForgotPwd"></asp:CustomValidator>
