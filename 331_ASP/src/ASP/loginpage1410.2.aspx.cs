@@ -111,7 +111,7 @@ namespace ASP
             // ASP.NET requires the pattern to match the whole value. Any non-empty run of letters
             // and digits passes. The {1,10} counts repeats of the group, not characters, so it
             // does not limit length.
-            validator.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            validator.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             validator.ControlToValidate = "txtGroupID";
             validator.CssClass = "tcR";
             validator.ForeColor = System.Drawing.Color.Empty;
@@ -161,7 +161,7 @@ namespace ASP
             validator.Display = ValidatorDisplay.None;
             validator.ErrorMessage = "Client Id contains invalid characters";
             // Same pattern as the group ID: "AB12" passes; "AB-12" fails.
-            validator.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            validator.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             validator.CssClass = "tcR";
             validator.SetFocusOnError = true;
             validator.ForeColor = System.Drawing.Color.Empty;
