@@ -528,7 +528,7 @@ this.revGroupId = @__ctrl;
             #line 82 "D:\FTestProject2\Development\BranchUI\Odin_Online_Web\OdinWebCommon\ChangePasswordM.aspx"
 // A match counts only if it starts at the first character and covers the whole value, so the ID
 // may hold only ASCII letters and digits. For example, "AB12" passes and "AB-12" fails.
-@__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+@__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
 
             #line default
             #line hidden
