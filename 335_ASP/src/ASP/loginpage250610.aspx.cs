@@ -208,7 +208,7 @@ public partial class login_loginpage250610_aspx : global::Login_LoginDefault, Sy
         __ctrl.ErrorMessage = "REVMemberId";
         // The match must cover the whole value, so only letters and digits pass. "AB12" passes,
         // while "AB 12" and "AB-12" fail.
-        __ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+        __ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
         __ctrl.ControlToValidate = "txtGroupID";
         __ctrl.CssClass = "tcR";
         __ctrl.ForeColor = System.Drawing.Color.Empty;
@@ -286,7 +286,7 @@ public partial class login_loginpage250610_aspx : global::Login_LoginDefault, Sy
         __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
         __ctrl.ErrorMessage = "Client Id contains invalid characters";
         // Same pattern and whole-value rule as the group ID. "C1002" passes and "C100_2" fails.
-        __ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+        __ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
         __ctrl.CssClass = "tcR";
         __ctrl.SetFocusOnError = true;
         __ctrl.ForeColor = System.Drawing.Color.Empty;
