@@ -403,7 +403,7 @@ namespace ASP
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVMemberId";
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ForeColor = global::System.Drawing.Color.Empty;
@@ -449,7 +449,7 @@ namespace ASP
             @__ctrl.ControlToValidate = "txtClientID";
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ForeColor = global::System.Drawing.Color.Empty;
