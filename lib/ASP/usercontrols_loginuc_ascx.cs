@@ -436,7 +436,7 @@ namespace ASP
             @__ctrl.ID = "revGroupId";
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVMemberId";
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.CssClass = "tcR";
             @__ctrl.ForeColor = global::System.Drawing.Color.Empty;
@@ -488,7 +488,7 @@ namespace ASP
             @__ctrl.ControlToValidate = "txtClientID";
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
-            @__ctrl.ValidationExpression = "(([a-zA-Z0-9]+){1,10})";
+            @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ForeColor = global::System.Drawing.Color.Empty;
