@@ -70,6 +70,16 @@ public class PayInResultTests1(SiteHost site)
     }
 
     [Fact]
+    public void CorporationSuccessByRedirectCreditsTheClient()
+    {
+        var (reference, client) = site.Pending("CORP", "450");
+        var b = site.Browser().Get("/PaymentGateway/ResultCorporation.aspx?PRN=" + reference + "&BID=CB2&AMT=450&PAID=Y");
+        AssertShows(b, "divTransactionStatus", "Transaction Successful", reference);
+        Assert.Equal("S", site.Request(reference, "cStatus"));
+        Assert.Equal("450.00", site.Funds(client));
+    }
+
+    [Fact]
     public void KotakSuccessByRedirectCreditsTheClient()
     {
         var (reference, client) = site.Pending("KOTAK", "500");
