@@ -232,6 +232,18 @@ public class MarketWatchProfileTests(SiteHost site)
     }
 
     [Fact]
+    public void DeletingTheLastTemplateEmptiesTheList()
+    {
+        var b = Client().Get(Templates);
+        b.PostBack(null, ("__EVENTTARGET", "gvTemplateList$ctl03$lnkDelete"), ("__EVENTARGUMENT", ""));
+        b.PostBack(null, ("__EVENTTARGET", "gvTemplateList$ctl02$lnkDelete"), ("__EVENTARGUMENT", ""));
+        Assert.Contains("alert(\"The template was deleted.\")", b.Html);
+        Assert.Equal("0", Stored("select count(*) from tbl_MWTemplate where sUserCode = 'MWATCH1'"));
+        Assert.DoesNotContain("Compact", b.Html);
+        Assert.Empty(Rows(b.Html, "gvTemplateList").Skip(1));
+    }
+
+    [Fact]
     public void ATemplateSavedWithItsColumnsIsListedAndItsProfilesShowThroughIt()
     {
         var b = Client().Get(TemplatePage);
