@@ -126,6 +126,15 @@ public class OtherLoginsTests(SiteHost site)
         Assert.Equal("/EndUser/frmHome.aspx?Status=Logout", b.Location);
     }
 
+    [Fact]
+    public void DormantWalletUserIsSentToTheDormantPageNotHome()
+    {
+        site.Sql("insert into UserManagement (CLIENTID, PASSWORD, NPA) values ('WALLET3', '" + LoginTests.Md5Hex("DORMANT789") + "', 'Y')");
+        var b = WalletLogin(site.Browser().Get(Wallet), "WALLET3", "dormant789");
+        Assert.Equal(302, b.Status);
+        Assert.Equal("/EndUser/frmDormantWeb.aspx", b.Location);
+    }
+
     [Theory]
     [InlineData("NOSUCH9", "mfund789", "Wallet User ID not found!")]
     [InlineData("WALLET1", "wrong789", "Wallet User ID not found!")]
