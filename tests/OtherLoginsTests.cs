@@ -176,6 +176,16 @@ public class OtherLoginsTests(SiteHost site)
         Assert.Equal(sessionId, site.Sql("select sSessionId from tbl_ODINXPlaza where sUserId = 'PGCLIENT1'"));
     }
 
+    [Fact]
+    public void FrontEndLoginWithoutAProductIsNotRecordedUnderAnEarlierLoginsProduct()
+    {
+        string password = WebUtility.UrlEncode(Base64("pgate789"));
+        Assert.Equal("10000", Tag(site.Browser().Get("/AuthenticateDiet.aspx?UserId=PGCLIENT1&Password=" + password + "&Product=DIET").Html, "Code"));
+        string sessionId = Tag(site.Browser().Get("/AuthenticateDiet.aspx?UserId=PGCLIENT1&Password=" + password).Html, "SessionId");
+        Assert.NotEmpty(sessionId);
+        Assert.Equal("0", site.Sql($"select nProductId from tbl_DietSession where sSessionId = '{sessionId}'"));
+    }
+
     [Theory]
     [InlineData("wrong789", "Incorrect Client ID or Password")]
     [InlineData("", " Empty Client ID or Password")]
