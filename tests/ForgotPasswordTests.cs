@@ -109,6 +109,18 @@ public class ForgotPasswordTests(SiteHost site)
     }
 
     [Fact]
+    public void EndUserForgotPasswordOffersAClientIdOnlyToTheBrowserThatAnsweredForIt()
+    {
+        NewUser("EUFP2", "eufp789", "eufp2@localhost", "Chennai");
+        var b = site.Browser().Get("/EndUser/frmForgotPWD.aspx");
+        b.PostBack("ctl00$eU$btnSubmit", ("ctl00$eU$txtClientID", "EUFP2"), ("ctl00$eU$ddlSecretQuest", "1"), ("ctl00$eU$txtSecretAns", "Chennai"));
+
+        var other = site.Browser().Get("/EndUser/frmForgotPWD.aspx");
+        Assert.Equal(200, other.Status);
+        Assert.Equal("", other.Value("ctl00$eU$txtClientID"));
+    }
+
+    [Fact]
     public void UserSetsTheSecretQuestionWithItsOwnIdAndEmailAndTheForgotPasswordPageThenAsksIt()
     {
         NewUser("SQSET1", "sqset789", "sqset1@localhost");
