@@ -86,6 +86,14 @@ public class LoginTests(SiteHost site)
         Assert.Contains("name=\"hidEncryptPwd\"", b.Html);
     }
 
+    [Fact]
+    public void StartPageFramesTheConfiguredLoginPageForAPhoneThatAsksForNoPhoneLayout()
+    {
+        var b = site.Browser().As(Browser.Phone).Get("/Login.aspx?Mobile=N");
+        Assert.Equal(200, b.Status);
+        Assert.Matches("<iframe[^>]*id=\"frLogin\"[^>]*src=\"Login/LoginPage6.aspx\"", b.Html);
+    }
+
     /// <summary>Opens the menu page that the other products' window (/NetNetAllied.aspx) now shown frames.</summary>
     static Browser MenuFrame(Browser b, string src)
     {
