@@ -205,6 +205,20 @@ public class BackOfficeHandOffTests(SiteHost site)
     }
 
     [Fact]
+    public void ReportLauncherResetKeepsTheChosenYear()
+    {
+        var (b, _) = LogInClient();
+        b.Get("/BackOfficeClient.aspx");
+        int fy = DateTime.Today.Month >= 4 ? DateTime.Today.Year : DateTime.Today.Year - 1;
+        string year = $"{fy - 2}-{fy - 1}";
+        string fyList = Regex.Match(b.Html, "<select name=\"([^\"]*cmbFY)\"").Groups[1].Value;
+        string reset = Regex.Match(b.Html, "<input[^>]*name=\"([^\"]*btnReset)\"").Groups[1].Value;
+        b.PostBack(reset, (fyList, year));
+        Assert.Equal(200, b.Status);
+        Assert.Contains($"<option selected=\"selected\" value=\"{year}\">", b.Html);
+    }
+
+    [Fact]
     public void TabletSendDataAnswersWithAnEmptyLabel()
     {
         var b = site.Browser().Get("/Tablet/SendDataTablet.aspx");
