@@ -34,6 +34,7 @@ public partial class ResultICI :  LORVETRO.BasePageUI
         // CODEGEN: This call is required by the ASP.NET Web Form Designer.
         //
         InitializeComponent();
+        base.OnInit(e);
     }
     
     /// <summary>
