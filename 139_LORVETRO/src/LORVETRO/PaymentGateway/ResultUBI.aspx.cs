@@ -46,6 +46,7 @@ namespace LORVETRO.PaymentGateway
 			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
 			//
 			InitializeComponent();
+			base.OnInit(e);
 		}
 		
 		/// <summary>
