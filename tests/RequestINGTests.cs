@@ -41,6 +41,20 @@ public class RequestINGTests(SiteHost site)
         Assert.Equal(hold, PageText.Label(b, "reference"));
     }
 
+    [Fact]
+    public void HoldKeepsTheExpiryDateOfTheRequestAndTheOneTheUserPicks()
+    {
+        string requested = DateTime.Now.AddDays(3).ToString("dd-MM-yyyy");
+        var b = site.Browser().Get("/PaymentGateway/RequestING.aspx?" + PayIn.Query(("SelProd", Seal("1")), ("SelBank", Seal("ING")),
+            ("Amt", Seal("1500")), ("Date", Seal(requested))));
+        Assert.Equal(requested, b.Value("DateTimePickerUC1$txtDate"));
+
+        b.PostBack("btnGenerateOTAC", ("DateTimePickerUC1$txtDate", DateTime.Now.AddDays(5).ToString("dd-MM-yyyy")));
+        Assert.Equal(302, b.Status);
+        Assert.Equal(DateTime.Now.AddDays(5).ToString("dd/MM/yyyy"),
+            site.Sql("select expiry from ing_bank_hold where amount = 1500 order by created_at desc limit 1"));
+    }
+
     [Theory]
     [InlineData("4", "ING", "1000", "No workable route for chosen QC information, cannot perform transaction. Please contact technical support for help")]
     [InlineData("1", "INGNL", "1000", "Destination Bank chosen is currently inactive, cannot perform the transaction. Please contact technical support for help.")]
