@@ -202,6 +202,15 @@ public class FundsReportsTests(SiteHost site)
     }
 
     [Fact]
+    public void FundsViewWithoutALoginShowsNoFundsButSaysWhy()
+    {
+        var b = site.Browser().Get("/Reports/FundsViewAdv.aspx");
+        Assert.Equal(200, b.Status);
+        Assert.Contains("You may not view the funds of this client.", b.Html);
+        Assert.Empty(Lines(b));
+    }
+
+    [Fact]
     public void TabletFundsViewFillsItsMatrixFromTheSameFundsView()
     {
         var b = Funds().Get("/Reports/FundsViewAdv.aspx");
