@@ -73,6 +73,15 @@ public class LookupChartTests(SiteHost site)
     }
 
     [Fact]
+    public void PhoneLookupShowsTheLoginAllowedErrorWithoutAMarketAndStillListsTheMarkets()
+    {
+        var b = PhoneClient().Get(LookupM + "?LOGINALLOWEDERROR=" + Uri.EscapeDataString("Orders not allowed"));
+        Assert.Equal("Orders not allowed", Text(b.Html, "LookupUC_lblErrMsg"));
+        Assert.Matches("<option[^>]*value=\"1\">NSE</option>", b.Html);
+        Assert.Equal(new[] { "NSE", "RELIANCE" }, Assert.Single(Lookup(b, ("txtSymbol", "reliance")))[..2]);
+    }
+
+    [Fact]
     public void LookupSearchesByEachFieldInTheMarketChosen()
     {
         var b = PhoneClient().Get(LookupM);
