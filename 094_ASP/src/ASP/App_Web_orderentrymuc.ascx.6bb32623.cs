@@ -545,7 +545,7 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             // The ^ and $ anchors give the same result as the validator's own whole-value rule, so
             // removing them would not change which values pass.
-            @__ctrl.ValidationExpression = "^\\d+$";
+            @__ctrl.ValidationExpression = "^0*[1-9]\\d*$";
             @__ctrl.ErrorMessage = "Quantity should be greater than zero and without decimal character";
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14919, 297, false });
             return @__ctrl;
@@ -573,7 +573,7 @@ namespace ASP {
             @__ctrl.EnableClientScript = false;
             @__ctrl.ControlToValidate = "txtDiscQty";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
-            @__ctrl.ValidationExpression = "^\\d+$";
+            @__ctrl.ValidationExpression = "^0*[1-9]\\d*$";
             @__ctrl.ErrorMessage = "Disclosed Quantity should be greater than zero and without decimal character";
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15222, 315, false });
             return @__ctrl;
