@@ -1078,7 +1078,7 @@ namespace ASP {
             // This is the second pattern check on txtQty, alongside rgvQuantity. An entry has to
             // pass both, and each failing validator reports its own message. The ^ and $ anchors
             // tie the digits to the whole entry, so '10' passes while '10.5' or ' 10' fails.
-            @__ctrl.ValidationExpression = "^\\d+$";
+            @__ctrl.ValidationExpression = "^0*[1-9]\\d*$";
             
             #line default
             #line hidden
@@ -1145,7 +1145,7 @@ namespace ASP {
             #line 1538 "/Web/Controls/OrderEntryTabletUC.ascx"
             // This is the second pattern check on txtDiscQty, alongside rgvDisclosedQty, and each
             // reports separately. Anchored at both ends, so '25' passes and '25.0' fails.
-            @__ctrl.ValidationExpression = "^\\d+$";
+            @__ctrl.ValidationExpression = "^0*[1-9]\\d*$";
             
             #line default
             #line hidden
