@@ -226,9 +226,9 @@ public partial class MarketWatch : MarketWatchBasePage
                 SetProfileForImage();
                 SetAlertProfileForImage();
             }
-            // This runs on every postback after the block above, so the final reload flag depends
-            // only on hdnProfId. It replaces the "Y" set when a scrip was posted.
-            if (hdnProfId.Text.Trim() != "" && hdnProfId.Text.Trim() != "R")
+            // This runs on every postback after the block above, so it decides the final reload
+            // flag and keeps the "Y" set when a scrip was posted.
+            if ((hdnProfId.Text.Trim() != "" && hdnProfId.Text.Trim() != "R") || (this.inputreload.Value == "OnLoad" && hdScripWL.Text.Trim() != ""))
                 hdReloadScrip.Text = "Y";
             else
                 hdReloadScrip.Text = "N";
