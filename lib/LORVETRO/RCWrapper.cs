@@ -9,7 +9,7 @@ namespace LORVETRO
         /// <summary>
         /// One ExchangeLastRate node a row of both tables (the global indices, then those of the exchanges, as
         /// TradingBL gives them), under an Indices element: exchCode (I_EXCHNGCODE), indexCode (I_INDEXCODE), value,
-        /// indexChange, indexPctChange, netChange and totaltradedvalue (empty for a row without it). The login mode
+        /// indexChange, indexPctChange, netChange and totaltradedvalue (0 for a row without it). The login mode
         /// asking (2, streaming) reads the same nodes as any other.
         /// </summary>
         public static XmlNode InternalatInception(int iMode, DataTable dtGlobal, DataTable dtExchange)
@@ -28,7 +28,7 @@ namespace LORVETRO
                     node.SetAttribute("indexChange", row["V_INDEXCHANGE"].ToString());
                     node.SetAttribute("indexPctChange", row["V_INDEXPCTCHANGE"].ToString());
                     node.SetAttribute("netChange", row["V_INDEXNETCHANGE"].ToString());
-                    node.SetAttribute("totaltradedvalue", table.Columns.Contains("totaltradedvalue") ? row["totaltradedvalue"].ToString() : string.Empty);
+                    node.SetAttribute("totaltradedvalue", table.Columns.Contains("totaltradedvalue") ? row["totaltradedvalue"].ToString() : "0");
                     root.AppendChild(node);
                 }
             }
