@@ -160,4 +160,29 @@ public class ChangeRequestTests(SiteHost site)
             Requests("CHGREQ1", "option_name || '|' || nominee_fname || '|' || guardian_fname || '|' || state || '|' || city || '|' || occupation || '|' || status"));
         Assert.Equal("B-CHGREQ1", b.Get("/EndUser/frmModifyRequest.aspx").Value("hid2ndAppId"));
     }
+
+    static string Selected(Browser b, string select) =>
+        Regex.Match(Regex.Match(b.Html, "<select[^>]*name=\"" + select + "\".*?</select>", RegexOptions.Singleline).Value,
+            "<option[^>]*selected=\"selected\"[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"[^>]*selected=\"selected\"")
+            is var m && m.Success ? m.Groups[1].Value + m.Groups[2].Value : null;
+
+    [Fact]
+    public void ModifyRequestShowsTheClientsFiledRequestAgain()
+    {
+        var b = Client("CHGREQ2").Get("/EndUser/frmModifyRequest.aspx");
+        b.PostBack(null, ("__EVENTTARGET", "ddlState"), ("ddlState", "KA"));
+        b.PostBack("btnSubmitMFD", ("txtNomineeFName", "Kiran"), ("txtGuardianFName", "Vijay"), ("ddlLocation", "MYS"), ("ddlOccupation", "P"), ("ddlTaxStatus", "01"));
+        Assert.Equal("Your request has been submitted and is pending.", Label(b, "lblMessage"));
+
+        for (int i = 0; i < 2; i++)
+        {
+            b.Get("/EndUser/frmModifyRequest.aspx");
+            Assert.Equal(200, b.Status);
+            Assert.Equal("A-CHGREQ2", b.Value("hidModReqId"));
+            Assert.Equal("Kiran", b.Value("txtNomineeFName"));
+            Assert.Equal("KA", Selected(b, "ddlState"));
+            Assert.Equal("MYS", Selected(b, "ddlLocation"));
+            Assert.Equal("B-CHGREQ2", b.Value("hid2ndAppId"));
+        }
+    }
 }
