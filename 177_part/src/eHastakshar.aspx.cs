@@ -51,7 +51,8 @@ public partial class iStream_eHastakshar : BasePageUI
             }
 
             hidehastak.Value = ConfigManager.EHASTAKSHAR_URL_CONSTANT.ToString().Trim();
-            hidOdinDB.Value = CommonMethods.SetUserInfo(hidUserId.Value).OCProfileDBConString.Trim();
+            CommonMethods.SetUserInfo(hidUserId.Value);
+            hidOdinDB.Value = "";
             hidDietSession.Value = CommonMethods.GetSessionId(hidUserId.Value, hidGroupID.Value, 0);
         }
     }
