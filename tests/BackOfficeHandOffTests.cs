@@ -225,4 +225,15 @@ public class BackOfficeHandOffTests(SiteHost site)
         Assert.Equal(200, b.Status);
         Assert.Matches("<span id=\"label1\"></span>", b.Html);
     }
+
+    [Fact]
+    public void ValidateBackOfficeAnswersWithTheReplyAlone()
+    {
+        var (_, sid) = LogInClient();
+        var b = site.Browser();
+        Assert.Equal(Success, b.Get($"/iStream/ValidateBackOffice.aspx?UserID=CLIENT1&SessionID={sid}&GroupID=HO").Html);
+        Assert.Equal("<Response><Code>10103</Code><Message>INVALID NO OF PARAMETERS</Message></Response>",
+            b.Get("/iStream/ValidateBackOffice.aspx").Html);
+    }
+
 }
