@@ -236,4 +236,11 @@ public class BackOfficeHandOffTests(SiteHost site)
             b.Get("/iStream/ValidateBackOffice.aspx").Html);
     }
 
+    [Fact]
+    public void BackOfficeAndESignPagesShowNoConnectionString()
+    {
+        var (b, sid) = LogInClient();
+        Assert.Equal("", site.Browser().Get($"/OpenBackOffice.aspx?UserId=CLIENT1&GroupID=HO&Link=1&Key={sid}").Value("hidOdinDB"));
+        Assert.Equal("", b.Get("/iStream/eHastakshar.aspx").Value("hidOdinDB"));
+    }
 }
