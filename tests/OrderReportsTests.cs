@@ -97,6 +97,14 @@ public class OrderReportsTests(SiteHost site)
     }
 
     [Fact]
+    public void SmartOrderLogColoursTheRefusedOrderAfterARefresh()
+    {
+        var b = Client().Get("/Reports/SmartOrderLog.aspx").PostBack("btnRefresh");
+        Assert.Equal(3, PositionTests.Rows(b.Html, Grid).Count);
+        Assert.Contains("<tr class=\"grdRows\" style=\"color:Red;\"", b.Html);  // the refused one
+    }
+
+    [Fact]
     public void TheOnlineMessageBoxesBindTheirOneStreamingBlock()
     {
         var b = Client();
