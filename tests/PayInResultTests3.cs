@@ -204,11 +204,12 @@ public class PayInResultTests3(SiteHost site)
         Assert.Equal("F|91", site.Request(failed, "cStatus || '|' || sResponseCode"));
         Assert.Equal("", site.Funds(failedClient));
 
-        // no answer within the polls: the page passes on the empty code, which settles the request as failed
+        // no answer within the polls: nothing is settled, the request waits for the bank's answer
         var (silent, silentClient) = PendingBob("400.00", "false", "null");
         b = site.Browser().Get("/PaymentGateway/ResultBOB.aspx?TxnRefNo=" + silent + "&RequestType=Y");
-        Assert.Contains("<b>Transaction Failed</b>", b.Html);
-        Assert.Equal("F", site.Request(silent, "cStatus"));
+        Assert.Equal(200, b.Status);
+        Assert.DoesNotContain("<b>Transaction", b.Html);
+        Assert.Equal("P", site.Request(silent, "cStatus"));
         Assert.Equal("", site.Funds(silentClient));
 
         // a reference that names no BOB request: nothing shown
