@@ -183,6 +183,17 @@ public class ControlHostTests(SiteHost site)
     }
 
     [Fact]
+    public void PhoneProfileLinksOpenAndDeleteTheRowsOwnProfile()
+    {
+        ResetProfiles();
+        var b = PhoneClient().Get(Profiles);
+        Assert.Equal(200, b.Status);
+        Assert.Contains("MarketWatchM.aspx?PId=2&amp;PName=Banks\"", b.Html);
+        Assert.Contains("ProfileMainM.aspx?PId=2&amp;PName=Banks&amp;Mode=D\"", b.Html);
+        Assert.Contains("MarketWatchM.aspx?PId=1&amp;PName=Default\"", b.Html);
+    }
+
+    [Fact]
     public void AUserAtTheProfileLimitCannotAddAnother()
     {
         var b = LoginTests.LogIn(site, "HOSTS3", "hostsm789").As(Tablet).Get(Profiles);
