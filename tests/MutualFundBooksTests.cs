@@ -196,6 +196,18 @@ public class MutualFundBooksTests(SiteHost site)
     }
 
     [Fact]
+    public void MandateWithAnAmountThatIsNoNumberIsNotRegistered()
+    {
+        string count = site.Sql("select count(*) from mf_mandates");
+        var b = LoginTests.LogIn(site, "ADMIN1", "admin789").Get("/Admin/MF/frmMFMandateRegistration.aspx");
+        b.PostBack("btnsave", MandateForm(b).Select(f => f.Item1 == "txtAmount" ? (f.Item1, "5,000x") : f).ToArray());
+        b.PostBack("btnConfirm");
+        Assert.Equal(200, b.Status);
+        Assert.DoesNotContain("ConfirmMandateDialog(", b.Html);
+        Assert.Equal(count, site.Sql("select count(*) from mf_mandates"));
+    }
+
+    [Fact]
     public void MandateReportFindsAMandateAndWritesItsFiles()
     {
         var b = LoginTests.LogIn(site, "ADMIN1", "admin789").Get("/Admin/MF/frmMFMandateRegistration.aspx");
