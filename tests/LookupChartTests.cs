@@ -188,6 +188,29 @@ public class LookupChartTests(SiteHost site)
     }
 
     [Fact]
+    public void PhoneChartWithNoDataTodayShowsTheWeeksChartWhenAskedFor()
+    {
+        // prices three days ago only: the daily chart has none, the weekly one has
+        site.Sql("insert into price_history (segment_id, token, bar_time, open, high, low, close, volume) " +
+                 "select 1, 1333, current_date - 3 + time '09:15' + (n || ' minutes')::interval, 1700 + n, 1702 + n, 1699 + n, 1701 + n, 1000 " +
+                 "from generate_series(0, 4) as n");
+        try
+        {
+            var b = PhoneClient().Get("/LBS/ChartM.aspx?sId=1&tkn=1333");
+            Assert.Equal("No record found", Text(b.Html, "lblMsg"));
+            Assert.DoesNotContain("id=\"imgChart\"", b.Html);
+
+            b.PostBack("btnSubmit", ("ddlPeriod", "1"));
+            Assert.Equal("", Text(b.Html, "lblMsg"));
+            Assert.Matches("<img id=\"imgChart\" src=\"/ChartImages/", b.Html);
+        }
+        finally
+        {
+            site.Sql("delete from price_history where segment_id = 1 and token = 1333");
+        }
+    }
+
+    [Fact]
     public void HtmlChartTakesItsQueryAndRetracementShowsSevenLevels()
     {
         var b = LoginTests.LogIn(site, "CLIENT1", "client789");
