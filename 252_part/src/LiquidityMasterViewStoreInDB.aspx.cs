@@ -56,6 +56,8 @@ public class FrontEnd_LiquidityMasterViewStoreInDB : LORVETRO.BasePageUI
                 if (Request.QueryString["oprflag"] != null) { oprflag = Request.QueryString["oprflag"].ToString().Trim().Length > 0 ? Request.QueryString["oprflag"].Trim() : "0"; }
                 if (Request.QueryString["colsep"] != null) { colsep = Request.QueryString["colsep"].Trim(); }
                 if (Request.QueryString["rowsep"] != null) { rowsep = Request.QueryString["rowsep"].Trim(); }
+                Response.ContentType = "text/plain";
+                Response.AddHeader("X-Content-Type-Options", "nosniff");
 
                 string[] arrCol = colSeq.Trim().Split('|');
 
