@@ -1,4 +1,4 @@
--- Pay-in result pages of issue 7, fourth group: 020 ResponseUPIRazorPay (the RazorPay UPI reply, through
+-- Pay-in result pages: 020 ResponseUPIRazorPay (the RazorPay UPI reply, through
 -- LORVETRO.GenericBL.PaymentGateway_BL) and 033 BackofficeResult (the back office's answer, through
 -- GenericDBManipulation.DataFetcher). 160 ResultPNBDirect needs nothing here: its key is PNBDIRECT's in
 -- tbl_PGBankProductMapping and its reply settles through stp_PGUpdateBankResponse (db/200_payin.sql).

@@ -1,4 +1,4 @@
--- A new password when it is forgotten, the secret question, and the trading PTN (issue 21): /ForgotPwd.aspx
+-- A new password when it is forgotten, the secret question, and the trading PTN: /ForgotPwd.aspx
 -- (Authentication.ResetPassword), /EndUser/frmForgotPWD.aspx, /EndUser/frmSettingSecretAnswer.aspx,
 -- /EndUser/frmPWDSettings.aspx, and the PTN pages on ChangePTNUC.
 

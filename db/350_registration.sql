@@ -1,10 +1,10 @@
--- Registering and activating an account, a client's preferences and mailbox (issue 22): the registration form
+-- Registering and activating an account, a client's preferences and mailbox: the registration form
 -- /EndUser/frmNewUserRegistration.aspx with its details form (~/UserControls/UserDetailsUC.ascx, UserDetailsUCS.ascx:
 -- BusinessLogic.clsLoginBL), /EndUser/frmResendActivation.aspx (DRAVOTRA.UserBL.UserCreation), the activation link
 -- /EndUser/UserActivation.aspx, the preferences pages /Trading/UserPreferences.aspx and /LBS/UserPreferencesM.aspx
 -- (LORVETRO.GenericBL.BusinessLogic.UserBL, LORVETRO.TradingBL.UserPreferences) and /UserInfo/frmMyMailBox.aspx.
 --
--- Places (the details form's state and city lists; issue 23's My Info reads the same tables):
+-- Places (the details form's state and city lists; My Info reads the same tables):
 -- countries      one row a country: country_code (ISO two letters, as clsConstants names Kuwait's "KW"),
 --                country_name, phone_code (the dialling code, digits only, that a mobile number starts with).
 -- states         one row a state: state_code (primary key), country_code, state_name.

@@ -1,4 +1,4 @@
--- A client's own details and the requests to change them (issue 23): My Info (/EndUser/frmMyInfo.aspx, class MyInfo,
+-- A client's own details and the requests to change them: My Info (/EndUser/frmMyInfo.aspx, class MyInfo,
 -- with ~/UserControls/ContactDetails.ascx read-only), the change-request pages /EndUser/ModifyUserDetails.aspx (029),
 -- /UserRegistration/ModifyUserDetails.aspx (006), /UserInfo/frmModifyNCTDetails.aspx (063) and
 -- /EndUser/frmModifyRequest.aspx (236). The places are db/350_registration.sql's countries, states and cities.

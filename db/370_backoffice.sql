@@ -1,4 +1,4 @@
--- Handing a logged-in client over to the back office, its payout page, back office 2 and the news site (issue 24).
+-- Handing a logged-in client over to the back office, its payout page, back office 2 and the news site.
 
 -- Single sign-on links (stp_GetSSOConfiguration): per link, the names of the query fields that carry the user
 -- (UID) and the session (SessionId), two more name=value fields (Param1, Param2), how user and session are coded

@@ -1,4 +1,4 @@
--- The other ways in (issue 39): the payment-gateway login master (104, box 301), the mutual-fund wallet's login (019)
+-- The other ways in: the payment-gateway login master (104, box 301), the mutual-fund wallet's login (019)
 -- and the authentication endpoint of the other front-ends (003 AuthenticateDiet.aspx).
 
 -- What the trading server's password check answers the endpoint beside the password (iNetNetAUTH.ClsNetNetUtility;

@@ -1,4 +1,4 @@
--- The pages that host the last shared controls (issue 4): the tablet connection info (216, FTReportGridUCTab), the
+-- The pages that host the last shared controls: the tablet connection info (216, FTReportGridUCTab), the
 -- menu page (260, MenuUC), the tablet market-watch profiles (344, PopupHeaderTablet) and the DP transaction report
 -- (035, DateTimePicker).
 

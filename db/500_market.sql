@@ -1,4 +1,4 @@
--- Market data that the market-information pages read (issue 28): the market segments a user may see, their
+-- Market data that the market-information pages read: the market segments a user may see, their
 -- instruments, the scrips, the indices, today's quotes and a price history. The trading server that would broadcast
 -- these is not rebuilt; the site keeps them here.
 --

@@ -1,4 +1,4 @@
--- Orders (issue 25): what the order screens send to the trading server at UserInfo.OMIP, which is not rebuilt; its
+-- Orders: what the order screens send to the trading server at UserInfo.OMIP, which is not rebuilt; its
 -- stand-in (stubs/OrderManager) keeps them here, in the database of UserInfo.OMConString (the site's). Read by the
 -- order book, the trade book, positions and history, the trading window, the front-end feeds and the reports.
 --

@@ -1,4 +1,4 @@
--- The bulk order page (issue 25, 170 /Trading/BulkOrderEntry.aspx; its grid is bulk_orders of db/520_orders.sql).
+-- The bulk order page (170 /Trading/BulkOrderEntry.aspx; its grid is bulk_orders of db/520_orders.sql).
 --
 -- generic_settings  settings the page reads through DBUtils.GetDBValue(set, group, key, default): GENERIC_TEMPPATH, the
 --                   folder an uploaded or exported file is kept in (the page joins it and the name with a backslash);

@@ -1,4 +1,4 @@
--- Net positions and their conversion, order history, trade history and the smart-order log (issue 26), over the orders
+-- Net positions and their conversion, order history, trade history and the smart-order log, over the orders
 -- and trades of db/520_orders.sql.
 --
 -- position_conversions  a conversion of an open position from one product to another, as the trading server's stand-in

@@ -1,4 +1,4 @@
--- Market-watch profiles and column templates (issue 27). A profile (tbl_MWProfile, db/450_control_hosts.sql) is a
+-- Market-watch profiles and column templates. A profile (tbl_MWProfile, db/450_control_hosts.sql) is a
 -- user's named list of scrips, shown in the market watch through a column template named by sTemplateName ('-1': the
 -- default template, every column the market watch offers). The columns a market watch offers are those of the
 -- report-grid template 27 'Market Watch' (template_columns, db/350_registration.sql; is_default: always shown, marked

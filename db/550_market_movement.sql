@@ -1,4 +1,4 @@
--- Market movement (issue 29).
+-- Market movement.
 --
 -- stp_GetPeriodicMarketMovementData(token, segment, interval): the feed of a scrip's movement that other programs read
 -- through /FrontEnd/MarketMovement.aspx (164): the scrip's price history (db/500_market.sql) on its latest day of

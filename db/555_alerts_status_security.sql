@@ -1,4 +1,4 @@
--- Price alerts, auction and market status, security information (issue 30).
+-- Price alerts, auction and market status, security information.
 --
 -- market_segments (db/500_market.sql; market_open from db/520_orders.sql) gains the block-auction states that the
 -- trading server answers for a segment (AuthUtility.AuctionStatusView, its stand-in stubs/OrderManager/StatusServer.cs):

@@ -1,4 +1,4 @@
--- The news hand-off (issue 31, 028 NewsInfo): the session id of the client's live login that the page hands to the
+-- The news hand-off (028 NewsInfo): the session id of the client's live login that the page hands to the
 -- news vendor, which gives it back to /ValidateNews.aspx. It is users.login_session, as
 -- LORVETRO.iNetNet.CommonMethods.GetSessionId reads it; an empty group id takes the user's first row. The OC token
 -- names the login on the trading server, which is not rebuilt: a user has the one login the portal recorded.

@@ -1,4 +1,4 @@
--- The scrip lookup and the index picker (issue 32).
+-- The scrip lookup and the index picker.
 --
 -- scrip_master.company_name   the company a scrip is of, which the lookups' "Company Desc" field searches.
 -- user_indices                the indices a user has picked to follow (the index picker /Trading/ExchangeList.aspx

@@ -1,4 +1,4 @@
--- A scrip's best five (issue 14): the market depth that the trading server's broadcast would give, kept beside the
+-- A scrip's best five: the market depth that the trading server's broadcast would give, kept beside the
 -- market data's quotes (db/500_market.sql), and the figures the best five shows per exchange (Trading.WebCommon).
 --
 -- market_depth        the five best bids and offers of a scrip: level 1 (the best) to 5, buy_qty at buy_price and

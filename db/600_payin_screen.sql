@@ -1,4 +1,4 @@
--- The pay-in screen (322 ~/PaymentGateway/SendDataPG.aspx) and the request pages it sends a client on to (issue 15):
+-- The pay-in screen (322 ~/PaymentGateway/SendDataPG.aspx) and the request pages it sends a client on to:
 -- where each bank's request page is and how the screen hands the request over, the clients' bank accounts, the
 -- back-office hand-off (154 BackOfficeRequest.aspx), the ATOM tokens (316 RequestAtom.aspx) and the UPI addresses
 -- the UPI gateway's stand-in knows (stubs/UPIGateway).
@@ -33,7 +33,7 @@ update tbl_PGBankMaster set sRequestPage = 'S2SHoldRequest.aspx', sHandOver = 'B
  where sBankId = 'HDFCS2S';
 update tbl_PGBankMaster set sRequestPage = 'RequestTechAdv.aspx', sHandOver = 'SESSION' where sBankId = 'TechView';
 
--- The request pages of issues 8 and 15 that read the query string, each with the fields its code reads (merchant id
+-- The request pages that read the query string, each with the fields its code reads (merchant id
 -- NETNETPG; Atom's UPI login is its test merchant's, as in db/610_atom.sql). The banks' flags (MD P, CG Y, USER_LANG_ID
 -- 001, UserType 1, AppType corporate, STATFLG and REQTYPE H, Atom's ttype and txnStage) are those the pages' tests give;
 -- Kotak's EncData, IOB's reqjson and CBI's param, which code that no part holds would seal, carry the fields plain.

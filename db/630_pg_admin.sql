@@ -1,4 +1,4 @@
--- The payment-gateway admin pages (issue 18): the transfer report (132/262 FundsTransferReport), the fund allocation
+-- The payment-gateway admin pages: the transfer report (132/262 FundsTransferReport), the fund allocation
 -- settings (161), the cancelled withdrawals (212 frmFundWithdrawalCancellation), the AMC's fund movements (282
 -- FundAllocationReport) and the transfer to a client's account (288 TransferToClientAccount).
 --

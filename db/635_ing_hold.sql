@@ -1,4 +1,4 @@
--- The ING hold request (122 ~/PaymentGateway/RequestING.aspx, issue 50): the remittance system's parameters, the
+-- The ING hold request (122 ~/PaymentGateway/RequestING.aspx): the remittance system's parameters, the
 -- routes of a product (Products) and bank (tbl_PGBankMaster) with their remittance charges, and the holds the bank's
 -- API stand-in (stubs/INGBank) records.
 --

@@ -1,4 +1,4 @@
--- Front-end data feeds (issue 19): the text endpoints (~/FrontEnd/*.aspx, /RecoHistoryDiet.aspx) that the desktop
+-- Front-end data feeds: the text endpoints (~/FrontEnd/*.aspx, /RecoHistoryDiet.aspx) that the desktop
 -- terminal, the dealer and IVR systems and the chart front end call. Each stored procedure they call by name is a
 -- function of that name here, taking the values in the order the page passes them (the Enterprise Library stand-in
 -- sends them untyped, so a value the page may leave empty is a varchar here) and giving the columns the page reads.

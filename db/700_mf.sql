@@ -1,4 +1,4 @@
--- Mutual funds (issue 33): scheme master, SIP/SWP rules, folios and holdings, orders, dividends, and the per-user
+-- Mutual funds: scheme master, SIP/SWP rules, folios and holdings, orders, dividends, and the per-user
 -- permission rows of LORVETRO.ACLManager. Read and written by LORVETRO.MutualFundBL.MFManager (scheme lookup, scheme
 -- and user details, search), LORVETRO.MutualFundBL.TransactionDetails (loads an order), the master page
 -- MF_MasterPages_Transactions (checks and writes orders), FT.MFBL (holdings), MF_frmClientWise (dividends).

@@ -1,4 +1,4 @@
--- Unit holdings (issue 33, 030 /MF/frmUnitHoldings.aspx): what LORVETRO.MFBL (UnitHoldings, ViewHoldings,
+-- Unit holdings (030 /MF/frmUnitHoldings.aspx): what LORVETRO.MFBL (UnitHoldings, ViewHoldings,
 -- LookupsTable, OrderBookBL) and GenericBL (GetExchange, GenericBL_ListPopulate) read, over the mutual-fund tables of
 -- db/700_mf.sql.
 --

@@ -1,4 +1,4 @@
--- The order box (issue 33, 269 /MF/frmOrderEntry.aspx): where its confirmations go and what it says.
+-- The order box (269 /MF/frmOrderEntry.aspx): where its confirmations go and what it says.
 --
 -- users.mobile_no     the client's mobile number, which the order's SMS goes to (users.email takes its e-mail).
 -- tbl_MessageOutbox   what the SMS gateway and mail server stand-in (stubs/MessageGateway) was asked to send:

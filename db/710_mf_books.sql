@@ -1,4 +1,4 @@
--- Mutual-fund books and mandates (issue 34), over the mutual-fund tables of db/700_mf.sql and db/701_*.sql.
+-- Mutual-fund books and mandates, over the mutual-fund tables of db/700_mf.sql and db/701_*.sql.
 --
 -- tbl_CommonSettings   the back office's common settings by number (LORVETRO.GenericBL.generic.GetCommonSettings; 107
 --                      frmMFTriggers reads 1 the client code kind, 2 the AMC, 30 delivery expired, 31 the client's

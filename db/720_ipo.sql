@@ -1,4 +1,4 @@
--- IPOs and bonds (issue 35): the offers the ~/IPO/ pages show, the applications and bids clients make on them, and
+-- IPOs and bonds: the offers the ~/IPO/ pages show, the applications and bids clients make on them, and
 -- what was allotted. Read and written by the IPO business classes (lib/IPOBL, lib/FT.IPOBL, lib/FT.CRUFKL.BL).
 --
 -- tbl_IPOOffer          one row an offer: sIPOCode, sIPOName, nOfferType (1 IPO, 2 FPO, 3 bond), nIPOType (1 book

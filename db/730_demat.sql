@@ -1,4 +1,4 @@
--- Demat holdings (issue 36): a client's DP accounts and their holdings per ISIN, viewed and held or released from
+-- Demat holdings: a client's DP accounts and their holdings per ISIN, viewed and held or released from
 -- /DPGateway/DPHoldingViewM.aspx (073) and /DPGateway/DPHoldingViewAM.aspx (264), and e-DIS authorisations at the
 -- depository (293 EDISGatewayRequest, 313 EDISNSDLResponse, 142 PledgeNSDLShowResponse).
 

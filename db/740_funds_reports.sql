@@ -1,4 +1,4 @@
--- Funds, limits, margin, collateral and portfolio reports (issue 37): the collateral benefit (038), credit for sale (270),
+-- Funds, limits, margin, collateral and portfolio reports: the collateral benefit (038), credit for sale (270),
 -- limits set (332), margin (180), collateral list (228), funds views (114, 133, 323), portfolios (040, 198) and the
 -- commodity net position per party (280). Pay-ins are the successful bank requests of db/200_payin.sql (tbl_PGBankRequest,
 -- by sProductId), withdrawals the live requests of db/630_pg_admin.sql (tbl_PGWithdrawalRequest), MF money the paid

@@ -1,4 +1,4 @@
--- Brokerage and statutory charges of an order (issue 38), as the brokerage popup (/BrokerageDetails.aspx, 151's
+-- Brokerage and statutory charges of an order, as the brokerage popup (/BrokerageDetails.aspx, 151's
 -- LORVETRO.BrokerageDetails) shows them through stp_CalculateBrokerageAndStatutoryCharges.
 --
 -- brokerage_rates       the rates per segment (the id the popup ends with: market_segments.mapped_segment_id, which it

@@ -1,4 +1,4 @@
--- Messages and notices a client reads (issue 38).
+-- Messages and notices a client reads.
 --
 -- exchange_messages     the exchanges' messages to their members, as the trading server would pass them on: segment_id
 --                       (market_segments), message_time, message. Read by LORVETRO.TradingBL.Reports.GetExchangeMessages

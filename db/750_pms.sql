@@ -1,4 +1,4 @@
--- The personal portfolio (PMS, issue 38): the client's own record of what it bought and sold, kept apart from the
+-- The personal portfolio (PMS): the client's own record of what it bought and sold, kept apart from the
 -- orders. Written by /PMS/frmAddTransaction.aspx (also served as /PMS/frmAddTrade.aspx) through the global PMS class,
 -- read by /PMS/frmHoldingSummary.aspx (PMS.GetHoldingSummary) with today's last prices (quotes, db/500_market.sql).
 --

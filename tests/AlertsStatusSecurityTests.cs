@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The market watch's popups (issue 30): setting price alerts (027 /Trading/SetAlerts.aspx, 153 /Tablet/SetAlertsTablet.aspx),
+/// The market watch's popups: setting price alerts (027 /Trading/SetAlerts.aspx, 153 /Tablet/SetAlertsTablet.aspx),
 /// the call centre's alerts log (213 /Reports/AlertsLog.aspx), the block-auction status (217 /Trading/AuctionStatusView.aspx),
 /// the market status (300 /Tablet/MarketStatusTablet.aspx) and a security's details (085 /Trading/SecurityInfo.aspx).
 /// Seeds: db/555_alerts_status_security.sql (CLIENT1 has 18 alerts, one a day from 6 January 2026, every third triggered;

@@ -5,7 +5,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// A scrip's best five (issue 14): 024's BestFive on the desktop's /Trading/BestFive.aspx (343's markup, 010's control
+/// A scrip's best five: 024's BestFive on the desktop's /Trading/BestFive.aspx (343's markup, 010's control
 /// tree, filled by the broadcast's script), the phone's /LBS/BestFiveM.aspx (057's layout, read from quotes and
 /// db/570_best_five.sql's market_depth through Trading.WebCommon) and the tablet's /Tablet/BestFiveTablet.aspx (064).
 /// </summary>

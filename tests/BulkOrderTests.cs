@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Bulk order entry (issue 25, 170 /Trading/BulkOrderEntry.aspx with the desktop order entry box 150) as BULK1 (trades on
+/// Bulk order entry (170 /Trading/BulkOrderEntry.aspx with the desktop order entry box 150) as BULK1 (trades on
 /// NSE, NSEFO and BSE; sees MCX): a file or the box's order fills the user's grid (bulk_orders) up to the limit
 /// (generic_settings BULKOE_RECORDS_LIMIT, 10), Submit Selected places the ticked rows at the trading server's stand-in,
 /// Delete removes them.

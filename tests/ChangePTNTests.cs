@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Changing the trading PTN (issue 21) on the change-PTN box ChangePTNUC: the tablets' /Tablet/ChangePTNTablet.aspx, the
+/// Changing the trading PTN on the change-PTN box ChangePTNUC: the tablets' /Tablet/ChangePTNTablet.aspx, the
 /// desktop's /ChangePTN.aspx and the phones' box on its host page /ChangePTNMUC.aspx. The PTN is kept by the
 /// second-level authentication stand-in (table second_level_auth_ptn).
 /// </summary>

@@ -5,7 +5,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// Changing the password (issue 20): on /ChangePassword.aspx, where the login sends a first login or an expired
+/// Changing the password: on /ChangePassword.aspx, where the login sends a first login or an expired
 /// password (seed users FIRSTPW1 and EXPIREPW1, db/330_change_password.sql), on the phones' /ChangePasswordM.aspx and
 /// through the change-password box (ChangePwdUC) on its host page /ChangePwdUC.aspx; the phones' password policy
 /// /PwdPolicyM.aspx and the tablet's password notice /Tablet/PasswordPolicyTablet.aspx.

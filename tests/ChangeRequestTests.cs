@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// A client's requests to change its details (issue 23), filed through ModifyUser into modify_requests
+/// A client's requests to change its details, filed through ModifyUser into modify_requests
 /// (db/360_my_info.sql) from /EndUser/ModifyUserDetails.aspx, /UserRegistration/ModifyUserDetails.aspx,
 /// /UserInfo/frmModifyNCTDetails.aspx and /EndUser/frmModifyRequest.aspx, each test with a client of its own.
 /// </summary>

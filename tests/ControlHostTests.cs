@@ -5,7 +5,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// The last shared controls of issue 4 through the pages that embed them (db/450_control_hosts.sql): the tablet report
+/// The last shared controls through the pages that embed them (db/450_control_hosts.sql): the tablet report
 /// grid (FTReportGridUCTab) through the tablet connection info /Tablet/ConnectionInfoTablet.aspx (216); the site's
 /// desktop and phone menus (MenuUC) through the menu page /Menu.aspx (260); the tablet popup header
 /// (PopupHeaderTablet, which the page builds hidden) through the tablet profile list /Tablet/ProfilesTablet.aspx (344);

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 36's demat holdings: the DP holdings layouts M (073) and AM (264, also the DP menu's DPHoldingView.aspx) list a
+/// The demat holdings: the DP holdings layouts M (073) and AM (264, also the DP menu's DPHoldingView.aspx) list a
 /// client's DP accounts and holdings and send hold and release requests authorised by OTP to the bank
 /// (tbl_DPGatewayRequest, the DP report 035, the bank's reply 121); e-DIS requests (293) go to the depository stand-in
 /// and come back on its return pages (313, 142). Users (db/730_demat.sql): DEMAT1 (accounts 1 PNB and 2 UCO, OTP

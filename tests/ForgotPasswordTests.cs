@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// A new password when it is forgotten (issue 21): /ForgotPwd.aspx (and /EndUser/frmForgotPassword.aspx, which hands on
+/// A new password when it is forgotten: /ForgotPwd.aspx (and /EndUser/frmForgotPassword.aspx, which hands on
 /// to it), the end user's /EndUser/frmForgotPWD.aspx, setting the secret question on /EndUser/frmSettingSecretAnswer.aspx
 /// and the user menu's /EndUser/frmPWDSettings.aspx. Seed client FORGOTPW1 (db/340_forgot_password.sql).
 /// </summary>

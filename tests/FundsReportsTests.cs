@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The funds, limits, margin and collateral reports of issue 37 (db/740_funds_reports.sql) as CLIENT1 and FUNDS1 see them:
+/// The funds, limits, margin and collateral reports (db/740_funds_reports.sql) as CLIENT1 and FUNDS1 see them:
 /// the collateral benefit (038), credit for sale (270), limits set (332), margin report (180), collateral list (228),
 /// commodity net position per party (280), and the funds views /Reports/FundsViewAdv.aspx (114; also /FundsView.aspx, 133)
 /// and /Reports/FundsViewAdvTablet.aspx (323). FUNDS1 paid in 50000 (equity cash) and 20000 (derivatives) before today and

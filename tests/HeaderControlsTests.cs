@@ -5,7 +5,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// The shared controls pages embed (issue 4): the popup header (~/UserControls/PopupHeader.ascx) through
+/// The shared controls pages embed: the popup header (~/UserControls/PopupHeader.ascx) through
 /// /DPGateway/Error.aspx; the mobile header, page menu and footer (HeaderMUC, PageMenuMUC, FooterMUC) through
 /// /LBS/PasswordPolicyM.aspx and /Trading/Abbreviation.aspx; the site's menu (MenuUC) with the page menu through the
 /// tablet's /Tablet/PlaceOrderMenu.aspx.

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 35's IPO and bond pages under ~/IPO/: the offers (landing page, bond list), a bond's bid (246), the bond
+/// The IPO and bond pages under ~/IPO/: the offers (landing page, bond list), a bond's bid (246), the bond
 /// transaction book that lists, modifies, cancels and exports bids (080) with an application's bid history (009), the
 /// rejection report (021), the IPO and bond allocation books (031, 328) and the IPO menu's redirect (077). Seed data:
 /// db/720_ipo.sql (CLIENT1's applications 1001-1004, DEMAT1's 2001-2039, offers current, past and forthcoming).

@@ -4,7 +4,7 @@ using static Site.Tests.PageText;
 
 namespace Site.Tests;
 
-/// <summary>The mailbox /UserInfo/frmMyMailBox.aspx (issue 22): seed client CLIENT1's mails (db/350_registration.sql).</summary>
+/// <summary>The mailbox /UserInfo/frmMyMailBox.aspx: seed client CLIENT1's mails (db/350_registration.sql).</summary>
 [Collection("site")]
 public class MailBoxTests(SiteHost site)
 {

@@ -6,7 +6,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// The pages around the watch screens (issue 29): a scrip's market movement (/Trading/MarketMovement.aspx, 050, and the
+/// The pages around the watch screens: a scrip's market movement (/Trading/MarketMovement.aspx, 050, and the
 /// tablet's /Tablet/MarketMovementTablet.aspx, 060) and its feed for other programs (/FrontEnd/MarketMovement.aspx, 164);
 /// the index strip (~/UserControls/IndexM.ascx, 224, on the phone's main page /LBS/NetNetM.aspx, and
 /// ~/UserControls/IndexTablet.ascx, 145, on /Tablet/IndicesTablet.aspx); the

@@ -6,7 +6,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// Market-watch profiles and column templates (issue 27): the profile lists (/Trading/ProfileMain.aspx, 239, and the
+/// Market-watch profiles and column templates: the profile lists (/Trading/ProfileMain.aspx, 239, and the
 /// phone's /LBS/ProfileMainM.aspx, 174), the profile pages (/Trading/CreateProfile.aspx, 118 on 138's
 /// LORVETRO.CreateProfile, and the phone's /LBS/CreateProfileM.aspx, 138, with its ProfileMUC), the rename and
 /// change-profile dialogs (182, 203), the template list and page (037, 045, with 234's TemplateUC), the market watch

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The messages and notices a client reads (issue 38): the exchanges' messages (165 /Reports/ExchangeMessages.aspx), the
+/// The messages and notices a client reads: the exchanges' messages (165 /Reports/ExchangeMessages.aspx), the
 /// broker's messages (190 /Tablet/BrokerMessagesTablet.aspx, and /Reports/BrokerMessages.aspx, the trading window's tab)
 /// and the addendum notice popup (321 /Reports/NoticeDisplay.aspx).
 /// Seeds: db/750_messages_notices.sql (NSE messages 1, 3 and 30 hours old, one MCX message 10 hours old; three broker

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 7's mutual-fund and depository return pages: TechProcess's reply to a mutual-fund payment (023 MF/ResultTPSL,
+/// The mutual-fund and depository return pages: TechProcess's reply to a mutual-fund payment (023 MF/ResultTPSL,
 /// 183 MF/MFPGRedirect, 339 MF/MFPGResult) and a bank's reply to a DP hold/release request (121 DPGateway/ResultPNB,
 /// 200 DPGateway/DPRespSummary), each sent as the sender sends it.
 /// </summary>

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 34's mutual-fund books and mandates: the NAV-trigger book (107) and a trigger's history (271) over the seeded
+/// The mutual-fund books and mandates: the NAV-trigger book (107) and a trigger's history (271) over the seeded
 /// triggers of db/710_mf_books.sql, the SIP/SWP book (136) and the order book (193) over orders the order pages write,
 /// the scheme page (157), the NFOs (314), the dividend frame (289), MFDiet (318), the watch profiles (120), and an
 /// admin's mandate (333) and the mandate report (135).

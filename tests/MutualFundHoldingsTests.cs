@@ -3,7 +3,7 @@ using System.Net;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 33's unit holdings (030 /MF/frmUnitHoldings.aspx): the holdings of the login's clients over the seeded folios and
+/// The unit holdings (030 /MF/frmUnitHoldings.aspx): the holdings of the login's clients over the seeded folios and
 /// holdings of db/700_mf.sql, their filters and the Excel export.
 /// </summary>
 [Collection("site")]

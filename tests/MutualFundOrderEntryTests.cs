@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 33's order box (269 /MF/frmOrderEntry.aspx, where the scheme lookup's P button leads): a purchase from Submit to
+/// The order box (269 /MF/frmOrderEntry.aspx, where the scheme lookup's P button leads): a purchase from Submit to
 /// Confirm, written to mf_orders and confirmed by SMS and e-mail (the gateway stand-in's tbl_MessageOutbox); its checks;
 /// an admin's order for a client picked with Get Details.
 /// </summary>

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Issue 33's mutual-fund pages: the scheme lookup (074), the SIP, SWP and redemption orders on the Transactions
+/// The mutual-fund pages: the scheme lookup (074), the SIP, SWP and redemption orders on the Transactions
 /// master (066, 012, 011) with their checks and modify, an admin ordering for a client, the dividend history (016)
 /// and the links page (076), over the seeded schemes, folios, holdings and dividends of db/700_mf.sql.
 /// </summary>

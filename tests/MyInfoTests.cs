@@ -4,7 +4,7 @@ using static Site.Tests.PageText;
 namespace Site.Tests;
 
 /// <summary>
-/// My Info (issue 23): /EndUser/frmMyInfo.aspx shows the logged-in client's own details (db/360_my_info.sql), a view a
+/// My Info: /EndUser/frmMyInfo.aspx shows the logged-in client's own details (db/360_my_info.sql), a view a
 /// tab: personal, contact (the contact details control, read only), bank accounts, investor and mutual-fund details.
 /// </summary>
 [Collection("site")]

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The news hand-off (issue 31): /Trading/NewsInfo.aspx (028) posts the client's request to the news vendor,
+/// The news hand-off: /Trading/NewsInfo.aspx (028) posts the client's request to the news vendor,
 /// /Trading/NewsFeeder.aspx (253) frames it, /HeckylNews.aspx (110) and /OpenHeckylNewsIntermediate.aspx (232) frame the
 /// vendor's page, and the vendor checks the client at /ValidateNews.aspx (298).
 /// </summary>

@@ -4,7 +4,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// The order reports of issue 26 as POSITIONS1 sees them (db/530_positions.sql): the order messages
+/// The order reports as POSITIONS1 sees them (db/530_positions.sql): the order messages
 /// /Reports/OrderMessages.aspx (144) and /Tablet/OrderMessagesTablet.aspx (222), the order history
 /// /Reports/OrderBookHistory.aspx (047), the trade history /Tablet/TradeHistoryTablet.aspx (284), the smart-order log
 /// /Reports/SmartOrderLog.aspx (194), and the online message boxes (128 on the trading window /Trading/NetNet.aspx, 249's

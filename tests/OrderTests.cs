@@ -5,7 +5,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// Orders (issue 25) as ORDERS1 (trades on NSE, NSEFO and BSE; sees MCX) places them: the order screen
+/// Orders as ORDERS1 (trades on NSE, NSEFO and BSE; sees MCX) places them: the order screen
 /// /Trading/OrderEntry.aspx (292, on clsOrderEntry), the trading server's stand-in (stubs/OrderManager) and its rules, the
 /// order book /Trading/OrderBook.aspx (247 with OrderBookUC), the trade book (015's TradeBookUC), and the phone's and the
 /// tablet's order entry (094, 210) and books (176, 285, 163) on /LBS/OrderEntryM.aspx, /LBS/OrderBookM.aspx,

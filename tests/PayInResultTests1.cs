@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Bank return pages of issue 6 (002, 014, 018, 026, 048, 056, 083, 088): a bank's reply for a pending pay-in
+/// Bank return pages (002, 014, 018, 026, 048, 056, 083, 088): a bank's reply for a pending pay-in
 /// request, sent as that bank sends it, reaches ProcessBankResponse (or AllBankResponse) through the page.
 /// </summary>
 [Collection("site")]

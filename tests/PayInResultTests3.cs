@@ -5,7 +5,7 @@ using System.Text;
 namespace Site.Tests;
 
 /// <summary>
-/// Pay-in result pages of issue 7 (173, 179, 233, 255, 309, 315, 319, 320, 329, 330): the bank's reply for a pending
+/// Pay-in result pages (173, 179, 233, 255, 309, 315, 319, 320, 329, 330): the bank's reply for a pending
 /// request, sent as the bank sends it, is shown and settles the request through the page's own code. The pages
 /// whose bank replies in the shopping-mall form are tried in PayInResultTests2; here what each page does of its own.
 /// </summary>

@@ -5,7 +5,7 @@ using System.Text;
 namespace Site.Tests;
 
 /// <summary>
-/// Pay-in result pages of issue 7 (160 ResultPNBDirect, 020 ResponseUPIRazorPay, 033 BackofficeResult): each is
+/// Pay-in result pages (160 ResultPNBDirect, 020 ResponseUPIRazorPay, 033 BackofficeResult): each is
 /// sent its reply as the sender sends it and shows, records or settles it through the page's own code.
 /// </summary>
 [Collection("site")]

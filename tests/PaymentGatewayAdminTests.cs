@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The payment gateway admin's pages (issue 18), as the seed admin ADMIN1: the transfer report (132, and 262's
+/// The payment gateway admin's pages, as the seed admin ADMIN1: the transfer report (132, and 262's
 /// FundsTransferReportA), the fund allocation settings (161), the cancelled withdrawals (212), an AMC's fund movements
 /// (282) and the transfer to a client's account (288), each with the gateway's menu where its page has one. Seed data:
 /// db/630_pg_admin.sql.

@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The stock portfolio pages of issue 37: /Reports/CombinedPortfolio.aspx (040) and /Reports/TodaysPortfolio.aspx (198) with
+/// The stock portfolio pages: /Reports/CombinedPortfolio.aspx (040) and /Reports/TodaysPortfolio.aspx (198) with
 /// their navigator ~/UserControls/PortfolioNavigator.ascx (101), over the user's DP holdings and today's cash trades at the
 /// last price (db/740_funds_reports.sql: FUNDS1 holds 20 RELIANCE at 2500, 10 TCS at 3800 and 100 SBIN at 700, and today
 /// bought 10 INFY at 1860 and sold 40 SBIN at 810).

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// The personal portfolio (issue 38): transactions added on 195's /PMS/frmAddTransaction.aspx (served too as
+/// The personal portfolio: transactions added on 195's /PMS/frmAddTransaction.aspx (served too as
 /// /PMS/frmAddTrade.aspx, where the holding summary's link leads) and the holdings of 256's /PMS/frmHoldingSummary.aspx,
 /// both on ~/PMS/PMSMaster.master (db/750_pms.sql; today's NSE RELIANCE last price 2945.50, TCS 4120.00); and the
 /// template preview of 095's /Trading/TemplateView.aspx, shown by /Trading/PreviewDisplay.aspx.

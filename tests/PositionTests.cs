@@ -5,7 +5,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// Net positions and their conversion (issue 26): the phone net positions /LBS/NetPositionM.aspx (287 with 305's
+/// Net positions and their conversion: the phone net positions /LBS/NetPositionM.aspx (287 with 305's
 /// NetPositionUC) over the trades of the user's orders and the conversions (db/530_positions.sql), the conversion page
 /// /Reports/PositionConversion.aspx (143) and the old one /Reports/PositionConversion_Old.aspx (185), both through
 /// AdminBL and the trading server's stand-in (OrderServer.ConvertPosition). POSITIONS1 holds 100 SBIN for delivery, 5 TCS

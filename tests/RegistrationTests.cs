@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace Site.Tests;
 
 /// <summary>
-/// Registering and activating an account (issue 22): the launcher /UserDetails/NewUserRegistration.aspx and the form it
+/// Registering and activating an account: the launcher /UserDetails/NewUserRegistration.aspx and the form it
 /// hands on to, /EndUser/frmNewUserRegistration.aspx (208's details form), 112's form on /UserDetailsUCS.aspx, the
 /// resend-activation page /EndUser/frmResendActivation.aspx and the activation link /EndUser/UserActivation.aspx. Seed
 /// registrations REGUSER1 (not active) and REGUSER2 (active) of db/350_registration.sql.

@@ -4,7 +4,7 @@ using static Site.Tests.Browser;
 namespace Site.Tests;
 
 /// <summary>
-/// The trading window after login (issue 14): /Trading/NetNet.aspx (097) on its master NetNetMaster.master with the
+/// The trading window after login: /Trading/NetNet.aspx (097) on its master NetNetMaster.master with the
 /// online message box, the phone's main page /LBS/NetNetM.aspx (111: header, index strip, menus, footer), and the
 /// navigator ~/UserControls/Navigator.ascx (294) on /Navigator.aspx: the market status of the user's segments
 /// (market_segments.market_open) and the pages its nodes open.

@@ -4,7 +4,7 @@ using static Site.Tests.PageText;
 namespace Site.Tests;
 
 /// <summary>
-/// A client's preferences (issue 22): /Trading/UserPreferences.aspx (and /Trading/MailPreferences.aspx, which hands on to
+/// A client's preferences: /Trading/UserPreferences.aspx (and /Trading/MailPreferences.aspx, which hands on to
 /// it) and the phone's /LBS/UserPreferencesM.aspx, each test with a client of its own.
 /// </summary>
 [Collection("site")]
