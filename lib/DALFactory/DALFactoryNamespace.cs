@@ -1,5 +1,5 @@
-// The namespace DALFactory: 334's ChangePasswordM page (changepasswordm_aspx.2.cs) names it in a using line and calls
-// nothing from it. This empty type only makes the namespace exist.
+// The namespace DALFactory: 334's ChangePasswordM page (changepasswordm_aspx.CaptchaAndValidators.cs) names it in a
+// using line and calls nothing from it. This empty type only makes the namespace exist.
 namespace DALFactory
 {
     internal static class DALFactoryNamespace
