@@ -1,4 +1,4 @@
-// The namespace eBuzzBL: 220's FundAllocationAM.2.aspx.cs names it in a using line and calls nothing
+// The namespace eBuzzBL: 220's PaymentGateway_FundAllocation.ControlLoader.cs names it in a using line and calls nothing
 // from it. This empty type only makes the namespace exist.
 namespace eBuzzBL
 {
