@@ -15,7 +15,8 @@ namespace ASP
     /// desktop box's same-id builders. A child no piece names (two pairs before the trigger price box, a box beside the
     /// product type and one beside the validity list, the three blocks after the series block, one hidden box) is
     /// whitespace in its slot, so the tablet box shows no expiry, strike or option type list. The series/expiry/strike/
-    /// option boxes and the message label of divTextbox are the code-behind's own builders (150's orderentryuc.2.ascx.cs).
+    /// option boxes and the message label of divTextbox are the code-behind's own builders (150's
+    /// UserControls_OrderEntryUC.DerivativeBoxesAndValidators.cs).
     /// </summary>
     public partial class usercontrols_orderentrytabletuc_ascx
     {

@@ -9,8 +9,8 @@ namespace ASP
     /// The piece of the desktop order entry box's generated class (~/UserControls/OrderEntryUC.ascx) that its four pieces in
     /// 150_ASP/src lack: FrameworkInitialize, the page-inspector helpers' methods, and the builders the tree calls but no
     /// piece ships, in their plainest form: the series/expiry/strike/option boxes, their error label and the validators are
-    /// the code-behind's own builders (150's orderentryuc.2.ascx.cs); the day, protection and cover-order cells hold the
-    /// boxes the validators and the bulk order page read.
+    /// the code-behind's own builders (150's UserControls_OrderEntryUC.DerivativeBoxesAndValidators.cs); the day,
+    /// protection and cover-order cells hold the boxes the validators and the bulk order page read.
     /// </summary>
     public partial class usercontrols_orderentryuc_ascx
     {

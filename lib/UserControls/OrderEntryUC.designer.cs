@@ -5,9 +5,10 @@ using FTWebControl;
 
 // The designer half of UserControls_OrderEntryUC, the one code-behind of the desktop (150, OrderEntryUC.ascx), phone
 // (094, OrderEntryMUC.ascx) and tablet (210, OrderEntryTabletUC.ascx) order entry boxes: the controls their generated
-// classes build and the code-behind's pieces use, once each (those 150's piece orderentryuc.2.ascx.cs declares are
-// there). Where the boxes build a name as different controls, the field has their common base. 094's generated class
-// declares its bond and protection fields itself (its OrderEntryUC.ascx.designer.cs).
+// classes build and the code-behind's pieces use, once each (those 150's piece
+// UserControls_OrderEntryUC.DerivativeBoxesAndValidators.cs declares are there). Where the boxes build a name as
+// different controls, the field has their common base. 094's generated class declares its bond and protection fields
+// itself (its OrderEntryUC.ascx.designer.cs).
 public partial class UserControls_OrderEntryUC
 {
     protected HtmlGenericControl ocDiv, divMOE, divsLegOrder, divYield, divDirtyPrice, divTrigYield, divCleanPrice,
