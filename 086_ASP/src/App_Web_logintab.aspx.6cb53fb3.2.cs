@@ -94,9 +94,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVMemberId";
             // A regular-expression validator needs the whole value to match, not just part of it,
-            // so only letters and digits pass: "AB12" passes, "AB-12" fails. The {1,10} repeats a
-            // one-or-more group, so it sets no length cap, and a 15-character alphanumeric ID also
-            // passes.
+            // so only letters and digits pass: "AB12" passes, "AB-12" fails. The {1,10} caps the
+            // length, so a 15-character alphanumeric ID fails.
             @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 12669, 348, false });
@@ -160,7 +159,7 @@ namespace ASP {
             @__ctrl.ControlToValidate = "txtClientID";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVClientIDInvalid";
-            // Same rule as the member ID: only letters and digits, with no length cap from {1,10}.
+            // Same rule as the member ID: only letters and digits, at most 10 of them.
             // EnableClientScript keeps its default here, unlike revGroupId.
             @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 13634, 267, false });

@@ -229,9 +229,7 @@ return @__ctrl;
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVMemberId";
             // The pattern matches one or more ASCII letters or digits, with no spaces or
-            // punctuation. Because the inner + already absorbs the whole run, the outer {1,10}
-            // repeats groups and does not cap the length at 10. For example, "AB12" matches in a
-            // single group.
+            // punctuation, and {1,10} caps the length at 10. For example, "AB12" matches.
             @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.CssClass = "tcR";

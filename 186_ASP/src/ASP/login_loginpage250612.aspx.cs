@@ -222,8 +222,7 @@ namespace ASP {
             @__ctrl.ID = "revGroupId";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "REVMemberId";
-            // Accepts only ASCII letters and digits. The group is already one-or-more, so {1,10}
-            // counts repeats of it and does not limit the length of the id.
+            // Accepts only ASCII letters and digits, from 1 to 10 of them.
             @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.ControlToValidate = "txtGroupID";
             @__ctrl.CssClass = "tcR";
@@ -322,8 +321,7 @@ namespace ASP {
             @__ctrl.ControlToValidate = "txtClientID";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
-            // Same pattern as revGroupId: letters and digits only, and the {1,10} does not limit
-            // the length.
+            // Same pattern as revGroupId: letters and digits only, from 1 to 10 of them.
             @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             @__ctrl.CssClass = "tcR";
             @__ctrl.SetFocusOnError = true;

@@ -144,8 +144,7 @@ namespace ASP {
             ((global::System.Web.UI.WebControls.BaseValidator)(@__ctrl)).Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             
             // The expression set below is matched against the whole value, so only letters and
-            // digits are accepted. The {1,10} repeats the group, not single characters, so it does
-            // not cap the length at 10: "ABC12345678901" passes.
+            // digits are accepted, from 1 to 10 of them: "ABC12345678901" fails.
             @__ctrl.ErrorMessage = "REVMemberId";
             
             ((global::System.Web.UI.WebControls.RegularExpressionValidator)(@__ctrl)).ValidationExpression = "([a-zA-Z0-9]{1,10})";
@@ -265,8 +264,8 @@ namespace ASP {
             
             ((global::System.Web.UI.WebControls.BaseValidator)(@__ctrl)).Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             
-            // The expression below is the same one the group id uses. Any run of letters and
-            // digits passes, and a space, hyphen or dot fails.
+            // The expression below is the same one the group id uses. A run of up to 10 letters
+            // and digits passes, and a space, hyphen or dot fails.
             @__ctrl.ErrorMessage = "Client Id contains invalid characters";
             
             ((global::System.Web.UI.WebControls.RegularExpressionValidator)(@__ctrl)).ValidationExpression = "([a-zA-Z0-9]{1,10})";

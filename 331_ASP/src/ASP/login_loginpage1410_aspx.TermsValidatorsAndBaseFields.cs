@@ -108,9 +108,8 @@ namespace ASP
             validator.ID = "revGroupId";
             validator.Display = ValidatorDisplay.None;
             validator.ErrorMessage = "REVMemberId";
-            // ASP.NET requires the pattern to match the whole value. Any non-empty run of letters
-            // and digits passes. The {1,10} counts repeats of the group, not characters, so it
-            // does not limit length.
+            // ASP.NET requires the pattern to match the whole value. A run of 1 to 10 letters
+            // and digits passes.
             validator.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             validator.ControlToValidate = "txtGroupID";
             validator.CssClass = "tcR";
