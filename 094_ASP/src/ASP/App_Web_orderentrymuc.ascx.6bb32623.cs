@@ -530,8 +530,7 @@ namespace ASP {
         }
 
         /// <summary>
-        /// Builds the second check on txtQty. For ASCII input, "^\d+$" accepts the same values as
-        /// rgvQuantity's "[0-9]+" under whole-value matching.
+        /// Builds the second check on txtQty. Unlike rgvQuantity's "[0-9]+", it refuses zero.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         private FTWebControl.FTWebRegularExpressionValidator __BuildControlrgvQty() {
