@@ -1937,7 +1937,7 @@ namespace ASP {
             #line 202 "..\..\UserControls\UserDetailsUC.ascx"
             // The value must match as a whole on both client and server, and may contain only
             // ASCII letters and digits. "AB12" passes; "AB 12", "AB_12" and "AB-12" fail. The
-            // 10-character limit comes from txtUserId's MaxLength.
+            // pattern caps it at 10 characters, as txtUserId's MaxLength does.
             @__ctrl.ValidationExpression = "([a-zA-Z0-9]{1,10})";
             
             #line default
