@@ -512,8 +512,8 @@ public partial class UserControls_Index : System.Web.UI.UserControl
 
     /// <summary>
     /// Turns each ExchangeLastRate node into jQuery statements that update tiles in the browser.
-    /// Every node must carry exchCode, value, indexChange, indexPctChange, netChange and
-    /// totaltradedvalue. A missing attribute throws.
+    /// Every node must carry exchCode, indexCode, value, indexChange, indexPctChange, netChange
+    /// and totaltradedvalue. A missing attribute throws.
     /// </summary>
     protected void ProcessTouchlineCacheForIndex()
     {
@@ -545,7 +545,8 @@ public partial class UserControls_Index : System.Web.UI.UserControl
                 string strce = node.Attributes["exchCode"].Value;
                 string strse = node.Attributes["indexCode"].Value;
 
-                // Tile numbers come from row counts minus one. With 4 rows the tile is tdEx3.
+                // A matched row's tile number is its index, so the third row updates tdEx2.
+                // Otherwise it is the row count minus one: with 4 rows, tdEx3.
                 int i = ds.Tables[0].Rows.Count;
                 int j = dsExchangeWise.Tables[0].Rows.Count;
 
