@@ -81,8 +81,8 @@ public UserControls_ExchangeListUC()
         DataTable dt = dvIndexScripMaster.ToTable();
         for (Int32 i = 0; i < dt.Rows.Count; i++)
         {
-            // Rows of one segment must be contiguous. A repeated segment adds its children to
-            // tnExchanges, which is whichever parent node was created last.
+            // Rows of one segment must be contiguous. A repeated segment other than 256 adds its
+            // children to tnExchanges, which is whichever parent node was created last.
             if (lstExchangeIndices.Contains(Convert.ToInt32(dt.Rows[i][0])))
             {
                 if (Convert.ToInt32(dt.Rows[i][0]) != 256)
