@@ -133,7 +133,7 @@ namespace ASP {
             
             #line 16 "..\..\UserControls\UserDetailsUC.ascx"
             // MaxLength renders as the maxlength attribute, which only the browser enforces.
-            // Length is capped by this value of 10, not by revUserId's pattern.
+            // Length is capped by this value of 10 and by revUserId's pattern.
             @__ctrl.MaxLength = 10;
             
             #line default

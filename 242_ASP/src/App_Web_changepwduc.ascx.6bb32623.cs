@@ -144,7 +144,7 @@ namespace ASP {
             // captcha code. Give any new field a number that keeps this sequence unique.
             result.Attributes.Add("tabindex", "1");
             // MaxLength 10 stops typing beyond ten characters in the browser. revGroupId checks
-            // the characters themselves, not the length.
+            // the characters and caps the length at 10 as well.
             result.MaxLength = 10;
             result.Attributes.Add("class", "txtboxSizeNormal txtuc");
             result.Attributes.Add("style", "width: 162px");

@@ -191,8 +191,8 @@ return @__ctrl;
             // overrides the theme. Moving this call after them would let the skin overwrite them.
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rfvGroupId";
-            // This validator catches the empty field. revGroupId checks only the characters, so
-            // both are needed to reject blank and malformed values.
+            // This validator catches the empty field. revGroupId checks only the characters and
+            // length, so both are needed to reject blank and malformed values.
             @__ctrl.ControlToValidate = "txtGroupID";
             // With Display set to None, the validator renders no inline text. Its ErrorMessage
             // appears only in a ValidationSummary, such as the LoginValidationSummary added to
