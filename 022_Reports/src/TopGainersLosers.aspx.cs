@@ -156,7 +156,7 @@ public partial class Reports_TopGainersLosers : LORVETRO.BasePage
 
         if (dsInstruments.Rows.Count == 1)
         {
-            strInstruments += "{ id: '" + JsEscape(dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"]) + "', name: '" + JsEscape(dsInstruments.Rows[0]["SEC_SHORT_NAME"]) + "', value: '" + JsEscape(dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"]) + "', desc: '" + JsEscape(dsInstruments.Rows[0]["desc"]) + "'}";
+            strInstruments += "{ id: '" + System.Web.HttpUtility.JavaScriptStringEncode(dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"].ToString()) + "', name: '" + System.Web.HttpUtility.JavaScriptStringEncode(dsInstruments.Rows[0]["SEC_SHORT_NAME"].ToString()) + "', value: '" + System.Web.HttpUtility.JavaScriptStringEncode(dsInstruments.Rows[0]["SEM_INSTRUMENT_NAME"].ToString()) + "', desc: '" + System.Web.HttpUtility.JavaScriptStringEncode(dsInstruments.Rows[0]["desc"].ToString()) + "'}";
         }
         else
         {
@@ -169,10 +169,10 @@ public partial class Reports_TopGainersLosers : LORVETRO.BasePage
                 // The counter only decides whether a comma goes before the entry.
                 if (count == 0)
                 {
-                    strInstruments += "{ id: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', name: '" + JsEscape(dr["SEC_SHORT_NAME"]) + "', value: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', desc: '" + JsEscape(dr["desc"]) + "'}";
+                    strInstruments += "{ id: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["SEM_INSTRUMENT_NAME"].ToString()) + "', name: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["SEC_SHORT_NAME"].ToString()) + "', value: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["SEM_INSTRUMENT_NAME"].ToString()) + "', desc: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["desc"].ToString()) + "'}";
                 }
                 else
-                    strInstruments += ",{ id: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', name: '" + JsEscape(dr["SEC_SHORT_NAME"]) + "', value: '" + JsEscape(dr["SEM_INSTRUMENT_NAME"]) + "', desc: '" + JsEscape(dr["desc"]) + "'}";
+                    strInstruments += ",{ id: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["SEM_INSTRUMENT_NAME"].ToString()) + "', name: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["SEC_SHORT_NAME"].ToString()) + "', value: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["SEM_INSTRUMENT_NAME"].ToString()) + "', desc: '" + System.Web.HttpUtility.JavaScriptStringEncode(dr["desc"].ToString()) + "'}";
 
                 count++;
             }
@@ -181,11 +181,6 @@ public partial class Reports_TopGainersLosers : LORVETRO.BasePage
         strInstruments += "]";
 
         return strInstruments;
-    }
-
-    private static string JsEscape(object value)
-    {
-        return value.ToString().Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
     }
 
     [System.Web.Services.WebMethod]
