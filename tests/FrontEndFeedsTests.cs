@@ -7,7 +7,7 @@ namespace Site.Tests;
 
 /// <summary>
 /// The front-end data feeds (db/640_frontend_feeds.sql) as the desktop terminal, the dealer and IVR systems and the
-/// chart front end call them: query strings in, delimited text out. Most name the database in the query (DBIP with
+/// chart front end call them: query strings in, delimited text out. Some name the database in the query (DBIP with
 /// its port, DBName, DBUID, DBPWD); the others use the site's connection settings. The seed client FEED1 has trades
 /// 900001 (RELIANCE bought today through DEALER1), 900002 (NIFTY futures sold yesterday), 900003 (40 SBIN of the
 /// good-till-date order 700001, yesterday) and the open order 900003 on BSE through DEALER1.
@@ -101,6 +101,12 @@ public class FrontEndFeedsTests(SiteHost site)
         var client = Rows(Get("/FrontEnd/OrderHistory.aspx?DealerId=DEALER1&lnSerialNo=0&CallNTradeClient=FEED1&DBDSNBit=1"));
         Assert.Equal(9, client.Length);
         Assert.Equal("No record found", Get("/FrontEnd/OrderHistory.aspx?" + Db + "&DealerId=DEALER9&lnSerialNo=0"));
+    }
+
+    [Fact]
+    public void FeedsAnswerFromTheSitesDatabaseWhenTheCallerNamesNone()
+    {
+        Assert.Equal(3, Rows(Get("/FrontEnd/PreviousTrades.aspx?nOrderNumber=0&nBuySell=0&dateFrom=0&dateTo=0&sClient1=FEED1")).Length);
     }
 
     [Fact]

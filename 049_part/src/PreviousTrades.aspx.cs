@@ -7,11 +7,6 @@ public partial class FrontEnd_PreviousTrades : System.Web.UI.Page
 {
     #region "Initialisation"
 
-    string DBIP = "";
-    string DBName = "";
-    string DBUID = "";
-    string DBPWD = "";
-
     string nNSEEQ = "1";
     string nBSEEQ = "1";
     string nMCXSXEQ = "1";
@@ -110,27 +105,6 @@ public partial class FrontEnd_PreviousTrades : System.Web.UI.Page
         {
             try
             {
-                if (Request.QueryString["DBIP"] != null)
-                {
-                    DBIP = Request.QueryString["DBIP"].Trim();
-                }
-                if (Request.QueryString["DBName"] != null)
-                {
-                    DBName = Request.QueryString["DBName"].Trim();
-                }
-                if (Request.QueryString["DBUID"] != null)
-                {
-                    DBUID = Request.QueryString["DBUID"].Trim();
-                }
-                if (Request.QueryString["DBPWD"] != null)
-                {
-                    DBPWD = Request.QueryString["DBPWD"].Trim();
-                }
-
-                if (Request.QueryString["DBIP"] != null)
-                {
-                    DBIP = Request.QueryString["DBIP"].Trim();
-                }
                 if (Request.QueryString["nNSEEQ"] != null)
                 {
                     nNSEEQ = Request.QueryString["nNSEEQ"].Trim();
@@ -389,12 +363,7 @@ public partial class FrontEnd_PreviousTrades : System.Web.UI.Page
                     }
                 }
                 string connectionstring = string.Empty;
-                SqlConnectionStringBuilder connectionBuilder = new SqlConnectionStringBuilder();
-                connectionBuilder.DataSource = DBIP;
-                connectionBuilder.InitialCatalog = DBName;
-                connectionBuilder.UserID = DBUID;
-                connectionBuilder.Password = DBPWD;
-                connectionstring = connectionBuilder.ConnectionString;
+                connectionstring = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;
                 Database d = DatabaseFactory.CreateDatabase(connectionstring, true);
 
                 d.ExecuteDataSet("stp_FetchPreviousTrades", Convert.ToInt32(nNSEEQ), Convert.ToInt32(nBSEEQ), Convert.ToInt32(nMCXSXEQ), Convert.ToInt32(nNSESLBM), Convert.ToInt32(nNSEFUT), Convert.ToInt32(nNSEOPT), Convert.ToInt32(nBSEFUT), Convert.ToInt32(nBSEOPT), Convert.ToInt32(nMCXSXFUT), Convert.ToInt32(nMCXSXOPT), Convert.ToInt32(nMCX), Convert.ToInt32(nBSECOMMFUT), Convert.ToInt32(nNDX), Convert.ToInt32(nMCXSX), Convert.ToInt32(nBSX), Convert.ToInt32(nNSX), Convert.ToInt32(nBSESLBM), Convert.ToInt32(nToken), sSeries1, Convert.ToInt32(nProCli), sUser, sClient1, sSubBroker, Convert.ToInt64(nOrderNumber), sGroup, Convert.ToInt32(nOrderType1), Convert.ToInt32(nBuySell), Convert.ToInt32(dateFrom), Convert.ToInt32(dateTo), Convert.ToInt32(nMCXSXCUROPT), Convert.ToInt32(nNSECDSFUTCUR), Convert.ToInt32(nNSECDSOPTCUR), Convert.ToInt32(nNSECDSFUTIRT), Convert.ToInt32(nNSECDSFUTIRD), Convert.ToInt32(nNSECDSOPTIRT), Convert.ToInt32(nNSECDSOPTIRD), Convert.ToInt32(nDGCXFUT), Convert.ToInt32(nDGCXOPT), Convert.ToInt32(nBSEOTS), Convert.ToInt32(nNSECOMMFUT), Convert.ToInt32(nNSECOMMOPT), Convert.ToInt32(nSMXFUT), Convert.ToInt32(nSMXOPT), Convert.ToInt32(nGBOTFUT), Convert.ToInt32(nGBOTOPT), Convert.ToInt32(nCMEFUTT), Convert.ToInt32(nCMEOPT), Convert.ToInt32(nACEFUT), Convert.ToInt32(nMCXSXFIM), Convert.ToInt32(nBSECDSFUT), Convert.ToInt32(nBSECDSOPT), Convert.ToInt32(nMCXOPT), Convert.ToInt32(nNDXOPT), Convert.ToInt32(nBSECOMMOPT));
