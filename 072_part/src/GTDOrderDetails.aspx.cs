@@ -10,10 +10,6 @@ public partial class FrontEnd_GTDOrderDetails : System.Web.UI.Page
 {
     private int nLoginStatusCode = -1;
 
-    private string DBIP = "";
-    private string DBName = "";
-    private string DBUID = "";
-    private string DBPWD = "";
     private string DBDSNBit = "";
     private string reqheader = "";
     private string cmd = "";
@@ -73,22 +69,6 @@ public partial class FrontEnd_GTDOrderDetails : System.Web.UI.Page
             {
                 #region get_querystring_param
 
-                if (Request.QueryString["DBIP"] != null)
-                {
-                    DBIP = Request.QueryString["DBIP"].Trim();
-                }
-                if (Request.QueryString["DBName"] != null)
-                {
-                    DBName = Request.QueryString["DBName"].Trim();
-                }
-                if (Request.QueryString["DBUID"] != null)
-                {
-                    DBUID = Request.QueryString["DBUID"].Trim();
-                }
-                if (Request.QueryString["DBPWD"] != null)
-                {
-                    DBPWD = Request.QueryString["DBPWD"].Trim();
-                }
                 if (Request.QueryString["DBDSNBit"] != null)
                 {
                     DBDSNBit = Request.QueryString["DBDSNBit"].Trim();
@@ -178,12 +158,7 @@ public partial class FrontEnd_GTDOrderDetails : System.Web.UI.Page
 
                 Database database;
                 string strCon = string.Empty;
-                DbConnectionStringBuilder conBuilder = new DbConnectionStringBuilder();
-                conBuilder["Server"] = DBIP.Trim();
-                conBuilder["DataBase"] = DBName.Trim();
-                conBuilder["Uid"] = DBUID.Trim();
-                conBuilder["Pwd"] = DBPWD.Trim();
-                strCon = conBuilder.ConnectionString;
+                strCon = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;
                 database = DatabaseFactory.CreateDatabase(strCon, true);
 
                 switch (cmd)
