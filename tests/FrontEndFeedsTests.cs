@@ -108,6 +108,7 @@ public class FrontEndFeedsTests(SiteHost site)
     {
         Assert.Equal(3, Rows(Get("/FrontEnd/PreviousTrades.aspx?nOrderNumber=0&nBuySell=0&dateFrom=0&dateTo=0&sClient1=FEED1")).Length);
         Assert.EndsWith("#700001#NSE#SBIN#EQ#Buy#100#805.0000#Active#Open#60#40#40#", Get("/FrontEnd/GTDOrderDetails.aspx?cmd=1&uid=FEED1"));
+        Assert.Equal("Symbol\r\nSeries\r\nISIN", Get("/FrontEnd/SecurityContractDetails.aspx?MarketSegmentId=3&IsFilterFetch=TRUE"));
     }
 
     [Fact]

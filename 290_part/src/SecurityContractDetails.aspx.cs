@@ -6,10 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public class FrontEnd_SecurityContractDetails : System.Web.UI.Page
 {
-    private string DBIP = "";
-    private string DBName = "";
-    private string DBUID = "";
-    private string DBPWD = "";
     private string InstrumentType = string.Empty;
     private string MarketSegmentId = "1";
     private string nToken = "1";
@@ -58,22 +54,6 @@ public class FrontEnd_SecurityContractDetails : System.Web.UI.Page
         {
             try
             {
-                if (Request.QueryString["DBIP"] != null)
-                {
-                    this.DBIP = Request.QueryString["DBIP"].Trim();
-                }
-                if (Request.QueryString["DBName"] != null)
-                {
-                    this.DBName = Request.QueryString["DBName"].Trim();
-                }
-                if (Request.QueryString["DBUID"] != null)
-                {
-                    this.DBUID = Request.QueryString["DBUID"].Trim();
-                }
-                if (Request.QueryString["DBPWD"] != null)
-                {
-                    this.DBPWD = Request.QueryString["DBPWD"].Trim();
-                }
                 if (Request.QueryString["Symbol"] != null)
                 {
                     this.Symbol = Request.QueryString["Symbol"].Trim();
@@ -146,12 +126,7 @@ public class FrontEnd_SecurityContractDetails : System.Web.UI.Page
 
                 string strConnectionString = string.Empty;
 
-                DbConnectionStringBuilder csBuilder = new DbConnectionStringBuilder();
-                csBuilder["Server"] = DBIP;
-                csBuilder["DataBase"] = DBName;
-                csBuilder["Uid"] = DBUID;
-                csBuilder["Pwd"] = DBPWD;
-                strConnectionString = csBuilder.ConnectionString;//Assigning Connectionstring for Database.										
+                strConnectionString = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;//Assigning Connectionstring for Database.
 
                 Database db = DatabaseFactory.CreateDatabase(strConnectionString, true);
 
