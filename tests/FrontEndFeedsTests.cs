@@ -97,7 +97,7 @@ public class FrontEndFeedsTests(SiteHost site)
         Assert.Equal(70 + 1, rows[0].Length);
         Assert.Equal(2, Rows(Get(history + ids[0])).Length);
 
-        // a client's orders, whoever placed them, through the site's own connection when no DBIP is given
+        // a client's orders, whoever placed them, through the site's own connection
         var client = Rows(Get("/FrontEnd/OrderHistory.aspx?DealerId=DEALER1&lnSerialNo=0&CallNTradeClient=FEED1&DBDSNBit=1"));
         Assert.Equal(9, client.Length);
         Assert.Equal("No record found", Get("/FrontEnd/OrderHistory.aspx?" + Db + "&DealerId=DEALER9&lnSerialNo=0"));

@@ -13,10 +13,6 @@ using System.Collections.Generic;
 
 public partial class FrontEnd_OrderHistory : System.Web.UI.Page
 {
-    string DBIP = "";
-    string DBName = "";
-    string DBUID = "";
-    string DBPWD = "";
     string lnSerialNo = "";
     string CallNTradeClient = "";
     string DBDSNBit = "";
@@ -48,14 +44,6 @@ public partial class FrontEnd_OrderHistory : System.Web.UI.Page
                 string URL = Request.Url.ToString();
                 string[] pCont = URL.Trim().Split('/');
 
-                if (Request.QueryString["DBIP"] != null)
-                { DBIP = Request.QueryString["DBIP"].Trim(); }
-                if (Request.QueryString["DBName"] != null)
-                { DBName = Request.QueryString["DBName"].Trim(); }
-                if (Request.QueryString["DBUID"] != null)
-                { DBUID = Request.QueryString["DBUID"].Trim(); }
-                if (Request.QueryString["DBPWD"] != null)
-                { DBPWD = Request.QueryString["DBPWD"].Trim(); }
                 if (Request.QueryString["lnSerialNo"] != null)
                 { lnSerialNo = Request.QueryString["lnSerialNo"].Trim(); }
                 if (Request.QueryString["CallNTradeClient"] != null)
@@ -81,14 +69,7 @@ public partial class FrontEnd_OrderHistory : System.Web.UI.Page
                 Dictionary<string, string> param = new Dictionary<string, string>();
                 String connString = String.Empty;
 
-                if (DBIP != "")
-                {
-                    connString = "Server=" + DBIP + "; DataBase=" + DBName + "; Uid=" + DBUID + "; Pwd=" + DBPWD + "";
-                }
-                else
-                {
-                    connString = GenericConfigManager.ODIN_CONN_STRING;
-                }
+                connString = GenericConfigManager.ODIN_CONN_STRING;
                 Database connObj = DatabaseFactory.CreateDatabase(connString, true);
 
                 if (DBDSNBit == "1")
