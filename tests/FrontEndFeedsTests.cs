@@ -126,6 +126,9 @@ public class FrontEndFeedsTests(SiteHost site)
         Get(call + "&ExchOrderNo=0&Remarks=Again&LastUpdatedTime=200");
         Assert.Equal("1300000000990001|Confirmed|160", site.Sql(row));
         Assert.Contains("SecurityContractDetails.aspx | Page_Load | System.FormatException", site.Logs());
+        // no database named: the call goes to the site's own
+        Get(call.Replace(Db + "&", "") + "&ExchOrderNo=1300000000990001&Remarks=Amended&LastUpdatedTime=180&AddOrUpdate=1");
+        Assert.Equal("1300000000990001|Amended|180", site.Sql(row));
     }
 
     [Fact]

@@ -13,10 +13,6 @@ using LORVETRO;
 using System.Collections.Generic;
 public class FrontEnd_AddTransactionLogDetail : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
-    private string DBIP = "";
-    private string DBName = "";
-    private string DBUID = "";
-    private string DBPWD = "";
     private string GroupId = "";
     private string DealerId = "";
     private string ClientId = "";
@@ -85,22 +81,6 @@ public class FrontEnd_AddTransactionLogDetail : System.Web.UI.Page, System.Web.S
         {
             try
             {
-                if (Request.QueryString["DBIP"] != null)
-                {
-                    DBIP = Request.QueryString["DBIP"].Trim();
-                }
-                if (Request.QueryString["DBName"] != null)
-                {
-                    DBName = Request.QueryString["DBName"].Trim();
-                }
-                if (Request.QueryString["DBUID"] != null)
-                {
-                    DBUID = Request.QueryString["DBUID"].Trim();
-                }
-                if (Request.QueryString["DBPWD"] != null)
-                {
-                    DBPWD = Request.QueryString["DBPWD"].Trim();
-                }
                 if (Request.QueryString["GroupId"] != null)
                 {
                     GroupId = Request.QueryString["GroupId"].Trim();
@@ -189,12 +169,7 @@ public class FrontEnd_AddTransactionLogDetail : System.Web.UI.Page, System.Web.S
                 Dictionary<string, string> dOut = new Dictionary<string, string>();
                 string connectionString = string.Empty;
 
-                DbConnectionStringBuilder connectionBuilder = new DbConnectionStringBuilder();
-                connectionBuilder["Server"] = DBIP;
-                connectionBuilder["DataBase"] = DBName;
-                connectionBuilder["Uid"] = DBUID;
-                connectionBuilder["Pwd"] = DBPWD;
-                connectionString = connectionBuilder.ConnectionString;
+                connectionString = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;
                 Database databaseInst = DatabaseFactory.CreateDatabase(connectionString, true);
                 intResponse = databaseInst.ExecuteNonQuery("stp_AddOrUpdateSmartDealerTransactionCallLog", GroupId, DealerId, ClientId, Convert.ToInt64(MktSegId), Convert.ToInt64(Token), Convert.ToInt64(OrderDate), Convert.ToInt64(DealerClientOrderNo), Convert.ToInt64(ExchOrderNo), IVRSessionId, IVRFileName, IVRDateTime, Convert.ToInt64(CallerId), IVRClientName, Remarks, Convert.ToInt64(LastUpdatedTime), Convert.ToInt32(AddOrUpdate));
                 if (intResponse == 0)
