@@ -35,10 +35,6 @@ public class FrontEnd_DumpMenuInfoInDB : LORVETRO.BasePageUI
     private string GroupId;
     private string sTime;
     private string sRemarks;
-    private String DBIP = "";
-    private String DBName = "";
-    private String DBUID = "";
-    private String DBPWD = "";
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -60,22 +56,6 @@ public class FrontEnd_DumpMenuInfoInDB : LORVETRO.BasePageUI
             try
             {
              
-                if (this.Request.QueryString["DBIP"] != null)
-                {
-                    DBIP = this.Request.QueryString["DBIP"].Trim();
-                }
-                if (this.Request.QueryString["DBName"] != null)
-                {
-                    DBName = this.Request.QueryString["DBName"].Trim();
-                }
-                if (this.Request.QueryString["DBUID"] != null)
-                {
-                    DBUID = this.Request.QueryString["DBUID"].Trim();
-                }
-                if (this.Request.QueryString["DBPWD"] != null)
-                {
-                    DBPWD = this.Request.QueryString["DBPWD"].Trim();
-                }
                 if (this.Request.QueryString["TotalMenuInfo"] != null)
                 {
                     TotalMenuInfo = this.Request.QueryString["TotalMenuInfo"].Trim();
@@ -88,12 +68,7 @@ public class FrontEnd_DumpMenuInfoInDB : LORVETRO.BasePageUI
 
                 String strConnString = String.Empty;
 
-                SqlConnectionStringBuilder connBuilder = new SqlConnectionStringBuilder();
-                connBuilder.DataSource = DBIP;
-                connBuilder.InitialCatalog = DBName;
-                connBuilder.UserID = DBUID;
-                connBuilder.Password = DBPWD;
-                strConnString = connBuilder.ConnectionString;
+                strConnString = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;
 
                 Database db = DatabaseFactory.CreateDatabase(strConnString, true);
                 string totalReposnse = TotalMenuInfo.Trim();
