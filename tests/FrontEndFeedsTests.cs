@@ -170,6 +170,8 @@ public class FrontEndFeedsTests(SiteHost site)
         Assert.Equal(Seconds("current_date - 1 + time '17:00'").ToString(), rows[0][3]);
         Assert.Equal("Margin", Rows(Get(chat + rows[0][3])).Single().Split('|')[6]);
         Assert.Equal("No record found", Get(chat + rows[1][3]));
+        // no database named: the site's own answers
+        Assert.Equal(Get(chat + "0"), Get("/FrontEnd/InternalChatMessages.aspx?UserList=FEED1&TimeStamp=0"));
     }
 
     [Fact]

@@ -13,10 +13,6 @@ using System.Web.UI.WebControls.WebParts;
 public partial class FrontEnd_InternalChatMessages : System.Web.UI.Page
 {
     #region Variable Declartion
-    string DBIP = "";
-    string DBName = "";
-    string DBUID = "";
-    string DBPWD = "";
     string UserList = "";
     string TimeStamp = "";
     string colsep = "|";
@@ -44,22 +40,6 @@ public partial class FrontEnd_InternalChatMessages : System.Web.UI.Page
             {
 
 
-                if (Request.QueryString["DBIP"] != null)
-                {
-                    DBIP = Request.QueryString["DBIP"].Trim();
-                }
-                if (Request.QueryString["DBName"] != null)
-                {
-                    DBName = Request.QueryString["DBName"].Trim();
-                }
-                if (Request.QueryString["DBUID"] != null)
-                {
-                    DBUID = Request.QueryString["DBUID"].Trim();
-                }
-                if (Request.QueryString["DBPWD"] != null)
-                {
-                    DBPWD = Request.QueryString["DBPWD"].Trim();
-                }
                 if (Request.QueryString["UserList"] != null)
                 {
                     UserList = Request.QueryString["UserList"].Trim();
@@ -94,7 +74,7 @@ public partial class FrontEnd_InternalChatMessages : System.Web.UI.Page
                 strOutput03 = new Dictionary<string, string>();
 
                 string strDsfName = string.Empty;
-                strDsfName = "Server=" + DBIP + "; DataBase=" + DBName + "; Uid=" + DBUID + "; Pwd=" + DBPWD;
+                strDsfName = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;
 
                 Database dataBase = DatabaseFactory.CreateDatabase(strDsfName, true);
 
