@@ -7,10 +7,10 @@ namespace Site.Tests;
 
 /// <summary>
 /// The front-end data feeds (db/640_frontend_feeds.sql) as the desktop terminal, the dealer and IVR systems and the
-/// chart front end call them: query strings in, delimited text out. Some name the database in the query (DBIP with
-/// its port, DBName, DBUID, DBPWD); the others use the site's connection settings. The seed client FEED1 has trades
-/// 900001 (RELIANCE bought today through DEALER1), 900002 (NIFTY futures sold yesterday), 900003 (40 SBIN of the
-/// good-till-date order 700001, yesterday) and the open order 900003 on BSE through DEALER1.
+/// chart front end call them: query strings in, delimited text out. Callers may name a database in the query (DBIP
+/// with its port, DBName, DBUID, DBPWD); every feed ignores it and uses the site's connection settings. The seed client
+/// FEED1 has trades 900001 (RELIANCE bought today through DEALER1), 900002 (NIFTY futures sold yesterday), 900003 (40
+/// SBIN of the good-till-date order 700001, yesterday) and the open order 900003 on BSE through DEALER1.
 /// </summary>
 [Collection("site")]
 public class FrontEndFeedsTests(SiteHost site)
@@ -197,6 +197,9 @@ public class FrontEndFeedsTests(SiteHost site)
         Assert.Equal("5~234001~1000~200~20.00~4.00~1~|5~234002~500~100~20.50~3.00~1~", Get(liquidity + "&oprflag=4"));
         Get(liquidity + "&mktseg=5&scripcode=234002&totalrange=600&liquidrange=120&liquidper=20&dayminmax=3&oprflag=2");
         Assert.EndsWith("|5~234002~600~120~20.00~3.00~2~", Get(liquidity + "&oprflag=4"));
+        // no database named: the site's own is changed and listed
+        Get("/FrontEnd/LiquidityMasterViewStoreInDB.aspx?mktseg=5&scripcode=234002&totalrange=700&liquidrange=140&liquidper=20&dayminmax=3&oprflag=2");
+        Assert.EndsWith("|5~234002~700~140~20.00~3.00~2~", Get("/FrontEnd/LiquidityMasterViewStoreInDB.aspx?oprflag=4"));
     }
 
     [Fact]

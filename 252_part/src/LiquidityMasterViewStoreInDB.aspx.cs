@@ -12,10 +12,6 @@ using LORVETRO;
 public class FrontEnd_LiquidityMasterViewStoreInDB : LORVETRO.BasePageUI
 {
     private int nLoginStatusCode = -1;
-    string DBIP = "";
-    string DBName = "";
-    string DBUID = "";
-    string DBPWD = "";
     string mktseg = "1";
     string scripcode = "1";
     string totalrange = "1";
@@ -43,10 +39,6 @@ public class FrontEnd_LiquidityMasterViewStoreInDB : LORVETRO.BasePageUI
         {
             try
             {
-                if (Request.QueryString["DBIP"] != null) { DBIP = Request.QueryString["DBIP"].Trim(); }
-                if (Request.QueryString["DBName"] != null) { DBName = Request.QueryString["DBName"].Trim(); }
-                if (Request.QueryString["DBUID"] != null) { DBUID = Request.QueryString["DBUID"].Trim(); }
-                if (Request.QueryString["DBPWD"] != null) { DBPWD = Request.QueryString["DBPWD"].Trim(); }
                 if (Request.QueryString["mktseg"] != null) { mktseg = Request.QueryString["mktseg"].ToString().Trim().Length > 0 ? Request.QueryString["mktseg"].Trim() : "0"; }
                 if (Request.QueryString["scripcode"] != null) { scripcode = Request.QueryString["scripcode"].ToString().Trim().Length > 0 ? Request.QueryString["scripcode"].Trim() : "0"; }
                 if (Request.QueryString["totalrange"] != null) { totalrange = Request.QueryString["totalrange"].ToString().Trim().Length > 0 ? Request.QueryString["totalrange"].Trim() : "0"; }
@@ -71,12 +63,7 @@ public class FrontEnd_LiquidityMasterViewStoreInDB : LORVETRO.BasePageUI
 
                 Dictionary<string, string> objDataRet = new Dictionary<string, string>();
                 string strConReturn = string.Empty;
-                System.Data.Common.DbConnectionStringBuilder conBuilder = new System.Data.Common.DbConnectionStringBuilder();
-                conBuilder["Server"] = DBIP;
-                conBuilder["DataBase"] = DBName;
-                conBuilder["Uid"] = DBUID;
-                conBuilder["Pwd"] = DBPWD;
-                strConReturn = conBuilder.ConnectionString;
+                strConReturn = LORVETRO.GenericBL.GenericConfigManager.ODIN_CONN_STRING;
                 Database dbData = DatabaseFactory.CreateDatabase(strConReturn, true);
                 if (oprflag == "4")
                 {
