@@ -20,12 +20,13 @@ public class PayInRequestTests1(SiteHost site)
     };
 
     [Fact]
-    public void IndusIndPostsTheShoppingMallLoginWithThePayInFields()
+    public void IndusIndPostsTheShoppingMallLoginWithThePayInFieldsToTheConfiguredBank()
     {
-        string bank = site.BaseUrl + "/bank/indusind";
-        var b = site.Browser().Get("/PaymentGateway/RequestIndusInd.aspx?" + PayIn.Query(ShoppingMall.Prepend(("IndusIndUrl", bank)).ToArray()));
+        // the link names another bank address than the setting
+        string link = site.BaseUrl + "/bank/indusind";
+        var b = site.Browser().Get("/PaymentGateway/RequestIndusInd.aspx?" + PayIn.Query(ShoppingMall.Prepend(("IndusIndUrl", link)).ToArray()));
         Assert.Equal(200, b.Status);
-        string expected = bank + "?Action.ShoppingMall.Login.Init=Y"
+        string expected = site.Setting("PG_INDUSIND_URL") + "?Action.ShoppingMall.Login.Init=Y"
             + string.Concat(ShoppingMall.Select(f => "&" + f.name + "=" + f.value));
         Assert.Equal(expected, PayIn.ScriptAction(b));
     }

@@ -17,7 +17,7 @@ public partial class RequestIndusInd : LORVETRO.BasePageUI
         {
             if (!Page.IsPostBack)
             {
-                strURL = Convert.ToString(Request.QueryString["IndusIndUrl"]);
+                strURL = System.Configuration.ConfigurationManager.AppSettings["PG_INDUSIND_URL"];
                 strURL += "?Action.ShoppingMall.Login.Init=Y";
                 strURL = strURL + "&BankId=" + Convert.ToString(Request.QueryString["BankId"]);
                 strURL = strURL + "&MD=" + Convert.ToString(Request.QueryString["MD"]);
