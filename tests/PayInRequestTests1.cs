@@ -46,16 +46,17 @@ public class PayInRequestTests1(SiteHost site)
     }
 
     [Fact]
-    public void AxisPostsTheDecodedQueryToTheCategoryAddress()
+    public void AxisPostsTheDecodedQueryToTheConfiguredBanksCategoryAddress()
     {
         string qs = "PRN=R0002&AMT=200.00&ITC=CLIENT1";
-        string bank = site.BaseUrl + "/bank/axis";
+        // the link names another bank address than the setting
+        string link = site.BaseUrl + "/bank/axis";
         var b = site.Browser().Get("/PaymentGateway/RequestAxis.aspx?" + PayIn.Query(
-            ("qs", WebUtility.UrlEncode(qs)), ("RU", "http://127.0.0.1/PaymentGateway/ResultAxis.aspx"), ("AxisUrl", bank)));
+            ("qs", WebUtility.UrlEncode(qs)), ("RU", "http://127.0.0.1/PaymentGateway/ResultAxis.aspx"), ("AxisUrl", link)));
         Assert.Equal(200, b.Status);
         Assert.Equal(qs, b.Value("qs"));
         Assert.Equal("http://127.0.0.1/PaymentGateway/ResultAxis.aspx", b.Value("RU"));
-        Assert.Equal(bank + "?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + site.Setting("PG_AXIS_CATEGORYID"),
+        Assert.Equal(site.Setting("PG_AXIS_URL") + "?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + site.Setting("PG_AXIS_CATEGORYID"),
             PayIn.ScriptAction(b));
     }
 
@@ -66,7 +67,7 @@ public class PayInRequestTests1(SiteHost site)
     public void AxisDropsABankAddressThatIsNotHttp(string url)
     {
         var b = site.Browser().Get("/PaymentGateway/RequestAxis.aspx?" + PayIn.Query(("qs", "a"), ("RU", "r"), ("AxisUrl", url)));
-        Assert.Equal("?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + site.Setting("PG_AXIS_CATEGORYID"),
+        Assert.Equal(site.Setting("PG_AXIS_URL") + "?AuthenticationFG.MENU_ID=CIMSHP&AuthenticationFG.CALL_MODE=2&CATEGORY_ID=" + site.Setting("PG_AXIS_CATEGORYID"),
             PayIn.ScriptAction(b));
     }
 

@@ -33,7 +33,7 @@ public partial class PaymentGateway_RequestAxis : LORVETRO.BasePageUI
 
                 RU.Value = Convert.ToString(Request.QueryString["RU"]);
 
-                string axisBaseUrl = Convert.ToString(Request.QueryString["AxisUrl"]);
+                string axisBaseUrl = System.Configuration.ConfigurationManager.AppSettings["PG_AXIS_URL"];
                 Uri axisUri;
                 if (!Uri.TryCreate(axisBaseUrl, UriKind.Absolute, out axisUri) ||
                     (axisUri.Scheme != Uri.UriSchemeHttp && axisUri.Scheme != Uri.UriSchemeHttps))
