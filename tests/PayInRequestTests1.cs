@@ -32,14 +32,15 @@ public class PayInRequestTests1(SiteHost site)
     }
 
     [Fact]
-    public void TmbRedirectsToTheBankWithThePayInFields()
+    public void TmbRedirectsToTheConfiguredBankWithThePayInFields()
     {
         var fields = ShoppingMall.Where(f => f.name != "BankId").ToArray();
-        string bank = site.BaseUrl + "/bank/tmb";
-        var b = site.Browser().Get("/PaymentGateway/RequestTMB.aspx?" + PayIn.Query(fields.Prepend(("TMBUrl", bank)).ToArray()));
+        // the link names another bank address than the setting
+        string link = site.BaseUrl + "/bank/tmb";
+        var b = site.Browser().Get("/PaymentGateway/RequestTMB.aspx?" + PayIn.Query(fields.Prepend(("TMBUrl", link)).ToArray()));
         Assert.Equal(302, b.Status);
         string v(string n) => fields.First(f => f.name == n).value;
-        string expected = bank + "?Action.ShoppingMallOnlineShareTrading.Login=Y&BankId=TMB"
+        string expected = site.Setting("PG_TMB_URL") + "?Action.ShoppingMallOnlineShareTrading.Login=Y&BankId=TMB"
             + string.Concat(new[] { "MD", "PID", "AMT", "ITC", "CRN", "PRN", "CG", "USER_LANG_ID", "UserType", "AppType", "RU" }
                 .Select(n => "&" + n + "=" + v(n)));
         Assert.Equal(expected, b.Location);

@@ -14,7 +14,7 @@ public class RequestTMB : LORVETRO.BasePageUI, System.Web.SessionState.IRequires
         try {
             string url = string.Empty;
             if (!(Page.IsPostBack)) {
-                url = System.Convert.ToString(Request.QueryString["TMBUrl"]);
+                url = System.Configuration.ConfigurationManager.AppSettings["PG_TMB_URL"];
                 url += "?Action.ShoppingMallOnlineShareTrading.Login=Y";
                 url += "&BankId=TMB";
                 url = url + "&MD=" + System.Convert.ToString(Request.QueryString["MD"]);
