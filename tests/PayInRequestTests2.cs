@@ -30,11 +30,12 @@ public class PayInRequestTests2(SiteHost site)
     };
 
     [Fact]
-    public void FederalPostsTheRequestHashedWithTheMerchantKeyAndEncryptedWithTheBankKey()
+    public void FederalPostsTheRequestHashedWithTheMerchantKeyAndEncryptedWithTheBankKeyToTheConfiguredBank()
     {
-        string bank = site.BaseUrl + "/bank/federal";
+        // the link names another bank address than the setting
+        string link = site.BaseUrl + "/bank/federal";
         var b = site.Browser().Get("/PaymentGateway/RequestFederal.aspx?" + PayIn.Query(
-            Federal.Append(("ProductId", "")).Append(("BankURL", bank)).ToArray()));
+            Federal.Append(("ProductId", "")).Append(("BankURL", link)).ToArray()));
         Assert.Equal(200, b.Status);
 
         string v(string n) => Federal.First(f => f.name == n).value;
@@ -48,15 +49,13 @@ public class PayInRequestTests2(SiteHost site)
         string expected = Convert.ToBase64String(aes.EncryptCbc(Utf8(request), Utf8(site.Setting("PG_FED_ENCRYPTION_IV")), PaddingMode.PKCS7));
 
         Assert.Equal(expected, b.Value("enc"));
-        Assert.Equal(bank + "?", PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_FED_URL") + "?", PayIn.ScriptAction(b));
     }
 
     [Theory]
-    [InlineData("ftp://127.0.0.1/federal", "", "Invalid bank URL in request")]
-    [InlineData("", "", "Invalid bank URL in request")]
     [InlineData("http://127.0.0.1/federal", "NOSUCHPRODUCT", "IndexOutOfRangeException")]
     [InlineData("http://127.0.0.1/federal", "EMPTYKEY", "Kindly check Federal keys in configuration")]
-    public void FederalRefusesABadBankAddressOrAProductWithoutKey(string bankUrl, string productId, string message)
+    public void FederalRefusesAnUnknownProductOrAProductWithoutKey(string bankUrl, string productId, string message)
     {
         site.Sql("insert into tbl_PGBankProductMapping (sBankId, sProductId, sATOMRequestHASHKey) values ('FED', 'EMPTYKEY', '') on conflict do nothing");
         Browser b = null;

@@ -76,7 +76,7 @@ public class PaymentGateway_RequestFederal : System.Web.UI.Page
                     enc.Value = strEncData;
 
                     //Assign post URL 
-                    strURL = Convert.ToString(Request.QueryString["BankURL"]);
+                    strURL = System.Configuration.ConfigurationManager.AppSettings["PG_FED_URL"];
                     Uri bankUri;
                     if (!Uri.TryCreate(strURL, UriKind.Absolute, out bankUri)
                         || (bankUri.Scheme != Uri.UriSchemeHttps && bankUri.Scheme != Uri.UriSchemeHttp))
