@@ -31,14 +31,14 @@ public class PayInRequestTests3(SiteHost site)
     }
 
     [Theory]
-    [InlineData("http://127.0.0.1/cbi", "http://127.0.0.1/cbi")]
-    [InlineData("javascript:alert(1)", "")]
-    public void CbiPostsTheParameterToAnHttpBankAddressOnly(string url, string action)
+    [InlineData("http://127.0.0.1/cbi")]
+    [InlineData("javascript:alert(1)")]
+    public void CbiPostsTheParameterToTheConfiguredBankWhateverAddressTheLinkNames(string url)
     {
         var b = site.Browser().Get("/PaymentGateway/RequestCBI.aspx?" + PayIn.Query(("CBIBankUrl", url), ("param", "enc+request/1")));
         Assert.Equal(200, b.Status);
         Assert.Equal("enc+request/1", b.Value("param"));
-        Assert.Equal(action, PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_CBIHOLD_URL"), PayIn.ScriptAction(b));
     }
 
     [Fact]

@@ -27,10 +27,10 @@ public class PaymentGateway_RequestCBI : LORVETRO.BasePageUI, System.Web.Session
     {
         if (!this.Page.IsPostBack)
         {
-            if (Request.QueryString["CBIBankUrl"] != null)
+            if (System.Configuration.ConfigurationManager.AppSettings["PG_CBIHOLD_URL"] != null)
             {
                 Uri bankUri;
-                if (Uri.TryCreate(Request.QueryString["CBIBankUrl"], UriKind.Absolute, out bankUri)
+                if (Uri.TryCreate(System.Configuration.ConfigurationManager.AppSettings["PG_CBIHOLD_URL"], UriKind.Absolute, out bankUri)
                     && (bankUri.Scheme == Uri.UriSchemeHttps || bankUri.Scheme == Uri.UriSchemeHttp))
                 {
                     strBankURL = System.Web.HttpUtility.JavaScriptStringEncode(bankUri.AbsoluteUri);
