@@ -42,25 +42,25 @@ public class PayInRequestTests3(SiteHost site)
     }
 
     [Fact]
-    public void AtomPostsTheNewestTokenOfTheTransactionToTheGateway()
+    public void AtomPostsTheNewestTokenOfTheTransactionToTheConfiguredGateway()
     {
-        string gateway = site.BaseUrl + "/bank/atom";
         var b = site.Browser().Get("/PaymentGateway/RequestAtom.aspx?" + PayIn.Query(
-            ("ttype", "NBFundTransfer"), ("tempTxnId", "ATOMTEMP001"), ("txnStage", "1"), ("atomurl", gateway)));
+            ("ttype", "NBFundTransfer"), ("tempTxnId", "ATOMTEMP001"), ("txnStage", "1"), ("atomurl", site.BaseUrl + "/bank/atom")));
         Assert.Equal(200, b.Status);
         Assert.Equal("atom+token/0001", b.Value("token"));
         Assert.Equal("NBFundTransfer", b.Value("ttype"));
         Assert.Equal("1", b.Value("txnStage"));
-        Assert.Equal(gateway, PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_ATOM_URL"), PayIn.ScriptAction(b));
     }
 
     [Fact]
-    public void AtomSendsABadGatewayAddressToTheErrorPage()
+    public void AtomTakesNoGatewayAddressFromTheLink()
     {
         var b = site.Browser().Get("/PaymentGateway/RequestAtom.aspx?" + PayIn.Query(
             ("ttype", "NBFundTransfer"), ("tempTxnId", "ATOMTEMP002"), ("txnStage", "1"), ("atomurl", "ftp://127.0.0.1/atom")));
-        Assert.Equal(302, b.Status);
-        Assert.EndsWith("/PaymentGateway/Error.aspx", b.Location);
+        Assert.Equal(200, b.Status);
+        Assert.Equal("atom-token-0002", b.Value("token"));
+        Assert.Equal(site.Setting("PG_ATOM_URL"), PayIn.ScriptAction(b));
     }
 
     [Fact]

@@ -18,7 +18,7 @@ public partial class PaymentGateway_RequestAtom : LORVETRO.BasePageUI
             tempTxnId.Value = Convert.ToString(Request.QueryString["tempTxnId"]).Trim();
             token.Value = HttpUtility.UrlDecode(GetATOMToken(tempTxnId.Value));
             txnStage.Value = Convert.ToString(Request.QueryString["txnStage"]).Trim();
-            string atomUrl = Convert.ToString(Request.QueryString["atomurl"]).Trim();
+            string atomUrl = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["PG_ATOM_URL"]).Trim();
             Uri atomUri;
             if (!Uri.TryCreate(atomUrl, UriKind.Absolute, out atomUri)
                 || (atomUri.Scheme != Uri.UriSchemeHttp && atomUri.Scheme != Uri.UriSchemeHttps))
