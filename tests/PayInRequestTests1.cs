@@ -73,13 +73,13 @@ public class PayInRequestTests1(SiteHost site)
     }
 
     [Fact]
-    public void CorporationPostsThePayInFieldsToTheBank()
+    public void CorporationPostsThePayInFieldsToTheConfiguredBank()
     {
         var fields = new[] { ("MerCD", "CORP01"), ("CustID", "CLIENT1"), ("OTC", "R0003"), ("AMT", "300.00"), ("MD", "P"), ("TT", "1") };
         string bank = site.BaseUrl + "/bank/corp";
         var b = site.Browser().Get("/PaymentGateway/RequestCorporation.aspx?" + PayIn.Query(fields.Prepend(("CORPURL", bank)).ToArray()));
         Assert.Equal(200, b.Status);
-        Assert.Equal(bank, b.Value("hidUrl"));
+        Assert.Equal(site.Setting("PG_CORP_URL"), b.Value("hidUrl"));
         foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
     }
 
@@ -88,11 +88,11 @@ public class PayInRequestTests1(SiteHost site)
     [InlineData("/PaymentGateway/RequestCorporation.aspx?CORPURL=javascript%3Aalert(1)")]
     [InlineData("/PaymentGateway/RequestKotak.aspx?KotakUrl=file%3A%2F%2F%2Fetc%2Fpasswd")]
     [InlineData("/PaymentGateway/RequestKotak.aspx?KotakUrl=not%20a%20url")]
-    public void CorporationAndKotakPostNowhereForABankAddressThatIsNotHttp(string path)
+    public void CorporationPostsToTheConfiguredBankAndKotakNowhereForABankAddressThatIsNotHttp(string path)
     {
         var b = site.Browser().Get(path);
         Assert.Equal(200, b.Status);
-        Assert.Equal("", path.Contains("Kotak") ? PayIn.ScriptAction(b) : b.Value("hidUrl"));
+        Assert.Equal(path.Contains("Kotak") ? "" : site.Setting("PG_CORP_URL"), path.Contains("Kotak") ? PayIn.ScriptAction(b) : b.Value("hidUrl"));
     }
 
     [Fact]

@@ -14,7 +14,7 @@ public partial class PaymentGateway_RequestCorporation : LORVETRO.BasePageUI
     {
         if (!Page.IsPostBack)
         {
-            hidUrl.Value = GetWebUrl(Convert.ToString(Request.QueryString["CORPURL"]));
+            hidUrl.Value = GetWebUrl(System.Configuration.ConfigurationManager.AppSettings["PG_CORP_URL"]);
             MerCD.Value = Convert.ToString(Request.QueryString["MerCD"]);
             CustID.Value = Convert.ToString(Request.QueryString["CustID"]);
             OTC.Value = Convert.ToString(Request.QueryString["OTC"]);
