@@ -125,7 +125,7 @@ public class PayInRequestTests2(SiteHost site)
     [Theory]
     [InlineData(null)]
     [InlineData("HOLD")]
-    public void BillDeskPostsTheMessageToTheBankWithTheOperation(string operation)
+    public void BillDeskPostsTheMessageToTheConfiguredBankWithTheOperation(string operation)
     {
         string msg = "NETNET|R2005|NA|500.00|NA|NA|NA|INR|NA|R|netnet|NA|NA|F|CLIENT1|NA|NA|NA|NA|NA|NA|" + site.BaseUrl
             + "/PaymentGateway/ResultBillDesk.aspx|1234567890";
@@ -135,21 +135,22 @@ public class PayInRequestTests2(SiteHost site)
         var b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + PayIn.Query(fields.ToArray()));
         Assert.Equal(200, b.Status);
         Assert.Equal(msg, b.Value("msg"));
-        Assert.Equal(operation == null ? bank : bank + "&hidOperation=" + operation, PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_BILL_URL") + (operation == null ? "" : "&hidOperation=" + operation), PayIn.ScriptAction(b));
     }
 
     [Theory]
     [InlineData("javascript:alert(1)")]
     [InlineData("file:///etc/passwd")]
     [InlineData("")]
-    public void BillDeskPostsNowhereForABankAddressThatIsNotHttp(string url)
+    public void BillDeskPostsToTheConfiguredBankWhateverAddressTheLinkNames(string url)
     {
         Browser b = null;
         string log = NewLogLines(() => b = site.Browser().Get("/PaymentGateway/RequestBILL.aspx?" + PayIn.Query(
             ("msg", "A|B"), ("BillDeskUrl", url), ("hidOperation", "HOLD"))));
         Assert.Equal(200, b.Status);
-        Assert.Equal("", PayIn.ScriptAction(b));
-        Assert.Contains(log.Split('\n'), l => l.EndsWith("RequestBILL.aspx | Page_Load |  strBillDeskUrl "));
+        string bank = site.Setting("PG_BILL_URL") + "&hidOperation=HOLD";
+        Assert.Equal(bank, PayIn.ScriptAction(b));
+        Assert.Contains(log.Split('\n'), l => l.EndsWith("RequestBILL.aspx | Page_Load |  strBillDeskUrl " + bank));
     }
 
     [Fact]

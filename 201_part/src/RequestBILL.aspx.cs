@@ -15,7 +15,7 @@ public partial class PaymentGateway_RequestBILL : LORVETRO.BasePageUI
             {
                 strhidOperation = "&hidOperation=" + Convert.ToString(Request.QueryString["hidOperation"]);
             }
-            string strGatewayUrl = Convert.ToString(Request.QueryString["BillDeskUrl"]);
+            string strGatewayUrl = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["PG_BILL_URL"]);
             Uri gatewayUri;
             if (Uri.TryCreate(strGatewayUrl, UriKind.Absolute, out gatewayUri)
                 && (gatewayUri.Scheme == Uri.UriSchemeHttps || gatewayUri.Scheme == Uri.UriSchemeHttp))
