@@ -88,15 +88,15 @@ public class PayInRequestTests1(SiteHost site)
     [InlineData("/PaymentGateway/RequestCorporation.aspx?CORPURL=javascript%3Aalert(1)")]
     [InlineData("/PaymentGateway/RequestKotak.aspx?KotakUrl=file%3A%2F%2F%2Fetc%2Fpasswd")]
     [InlineData("/PaymentGateway/RequestKotak.aspx?KotakUrl=not%20a%20url")]
-    public void CorporationPostsToTheConfiguredBankAndKotakNowhereForABankAddressThatIsNotHttp(string path)
+    public void CorporationAndKotakPostToTheConfiguredBankWhateverAddressTheLinkNames(string path)
     {
         var b = site.Browser().Get(path);
         Assert.Equal(200, b.Status);
-        Assert.Equal(path.Contains("Kotak") ? "" : site.Setting("PG_CORP_URL"), path.Contains("Kotak") ? PayIn.ScriptAction(b) : b.Value("hidUrl"));
+        Assert.Equal(site.Setting(path.Contains("Kotak") ? "PG_KOTAK_URL" : "PG_CORP_URL"), path.Contains("Kotak") ? PayIn.ScriptAction(b) : b.Value("hidUrl"));
     }
 
     [Fact]
-    public void KotakPostsTheEncryptedDataAndMerchantToTheBank()
+    public void KotakPostsTheEncryptedDataAndMerchantToTheConfiguredBank()
     {
         string bank = site.BaseUrl + "/bank/kotak";
         var b = site.Browser().Get("/PaymentGateway/RequestKotak.aspx?" + PayIn.Query(
@@ -104,7 +104,7 @@ public class PayInRequestTests1(SiteHost site)
         Assert.Equal(200, b.Status);
         Assert.Equal("q+8/Zx==", b.Value("EncData"));
         Assert.Equal("KMB001", b.Value("MerchantId"));
-        Assert.Equal(bank, PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_KOTAK_URL"), PayIn.ScriptAction(b));
     }
 
     [Theory]

@@ -21,7 +21,7 @@ public partial class PaymentGateway_RequestKotak : LORVETRO.BasePageUI
         {
             EncData.Value = System.Convert.ToString(Request.QueryString["EncData"]);
             MerchantId.Value = System.Convert.ToString(Request.QueryString["MerchantId"]);
-            strKotakUrl = HttpUtility.JavaScriptStringEncode(GetHttpUrl(System.Convert.ToString(Request.QueryString["KotakUrl"])));
+            strKotakUrl = HttpUtility.JavaScriptStringEncode(GetHttpUrl(System.Configuration.ConfigurationManager.AppSettings["PG_KOTAK_URL"]));
         }
 
 
