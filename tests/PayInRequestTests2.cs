@@ -162,13 +162,13 @@ public class PayInRequestTests2(SiteHost site)
     }
 
     [Fact]
-    public void IobPostsTheRequestJsonToTheBank()
+    public void IobPostsTheRequestJsonToTheConfiguredBank()
     {
         string json = "{\"merchantId\":\"IOB001\",\"txnRefNo\":\"R2007\",\"amount\":\"650.00\",\"clientCode\":\"CLIENT1\"}";
         string bank = site.BaseUrl + "/bank/iob";
         var b = site.Browser().Get("/PaymentGateway/RequestIOB.aspx?" + PayIn.Query(("reqjson", json), ("ioburl", bank)));
         Assert.Equal(200, b.Status);
         Assert.Equal(json, b.Value("reqjson"));
-        Assert.Equal(bank, PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_IOB_URL"), PayIn.ScriptAction(b));
     }
 }

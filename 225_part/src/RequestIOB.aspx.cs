@@ -12,7 +12,7 @@ public partial class PaymentGateway_RequestIOB : System.Web.UI.Page
         try
         {
             reqjson.Value = Convert.ToString(Request.QueryString["reqjson"]);
-            strIOBURL = Convert.ToString(Request.QueryString["ioburl"]);
+            strIOBURL = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["PG_IOB_URL"]);
         }
         catch (Exception ex)
         {
