@@ -100,13 +100,13 @@ public class PayInRequestTests2(SiteHost site)
     };
 
     [Fact]
-    public void YesPostsThePayInFieldsToTheBank()
+    public void YesPostsThePayInFieldsToTheConfiguredBank()
     {
         string bank = site.BaseUrl + "/bank/yes";
         var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + PayIn.Query(Yes.Append(("YesBankUrl", bank)).ToArray()));
         Assert.Equal(200, b.Status);
         foreach (var (name, value) in Yes) Assert.Equal(value, b.Value(name));
-        Assert.Equal(bank, b.Value("YesBankUrl"));
+        Assert.Equal(site.Setting("PG_YES_URL"), b.Value("YesBankUrl"));
         Assert.Contains("action = document.getElementById(\"YesBankUrl\").value", b.Html);
     }
 
@@ -114,11 +114,11 @@ public class PayInRequestTests2(SiteHost site)
     [InlineData("javascript:alert(1)")]
     [InlineData("ftp://127.0.0.1/yes")]
     [InlineData("")]
-    public void YesPostsNowhereForABankAddressThatIsNotHttp(string url)
+    public void YesPostsToTheConfiguredBankWhateverAddressTheLinkNames(string url)
     {
         var b = site.Browser().Get("/PaymentGateway/RequestYES.aspx?" + PayIn.Query(Yes.Append(("YesBankUrl", url)).ToArray()));
         Assert.Equal(200, b.Status);
-        Assert.Equal("", b.Value("YesBankUrl"));
+        Assert.Equal(site.Setting("PG_YES_URL"), b.Value("YesBankUrl"));
         Assert.Equal("R2004", b.Value("fldMerchRefNbr"));
     }
 

@@ -35,7 +35,7 @@ public partial class PaymentGateway_RequestYES : LORVETRO.BasePageUI
             fldDatTimeTxn.Value = Convert.ToString(Request.QueryString["fldDatTimeTxn"]);
             MD.Value = Convert.ToString(Request.QueryString["MD"]);
             RU.Value = Convert.ToString(Request.QueryString["RU"]);
-            YesBankUrl.Value = GatewayUrl(Convert.ToString(Request.QueryString["YesBankUrl"]));
+            YesBankUrl.Value = GatewayUrl(System.Configuration.ConfigurationManager.AppSettings["PG_YES_URL"]);
         }
     }
 
