@@ -145,7 +145,7 @@ public class PayInRequestTests1(SiteHost site)
         var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?" + PayIn.Query(
             ("BankUrl", bank), ("RU", ru), ("QS", qs), ("ProductId", productId)));
         Assert.Equal(200, b.Status);
-        string expected = bank + "?FORMSGROUP_ID__=AuthenticationFG&__START_TRAN_FLAG__=Y&__FG_BUTTONS__=LOAD&ACTION.LOAD=Y"
+        string expected = site.Setting("PG_PNBDIRECT_URL") + "?FORMSGROUP_ID__=AuthenticationFG&__START_TRAN_FLAG__=Y&__FG_BUTTONS__=LOAD&ACTION.LOAD=Y"
             + "&AuthenticationFG.LOGIN_FLAG=1&BANK_ID=024&AuthenticationFG.USER_TYPE=1&AuthenticationFG.MENU_ID=CIMSHP"
             + "&AuthenticationFG.CALL_MODE=2&RU=" + Cipher(ru, key) + "&CATEGORY_ID=" + site.Setting("PG_PNBDIRECT_CATEGORYID")
             + "&QS=" + Cipher(qs, key);
@@ -153,10 +153,9 @@ public class PayInRequestTests1(SiteHost site)
     }
 
     [Theory]
-    [InlineData("ftp://127.0.0.1/pnb", "http://127.0.0.1/r", "")]
     [InlineData("http://127.0.0.1/pnb", "", "")]
     [InlineData("http://127.0.0.1/pnb", "http://127.0.0.1/r", "NOKEY")]
-    public void PnbDirectRefusesABadBankAddressNoReturnAddressOrAProductWithoutKey(string bankUrl, string ru, string productId)
+    public void PnbDirectRefusesNoReturnAddressOrAProductWithoutKey(string bankUrl, string ru, string productId)
     {
         string marker = "R" + Guid.NewGuid().ToString("N");
         var b = site.Browser().Get("/PaymentGateway/RequestPNBDirect.aspx?" + PayIn.Query(

@@ -41,7 +41,7 @@ public partial class PaymentGateway_RequestPNBDirect : System.Web.UI.Page
                 LogWriter.WriteLog("RequestPNBDirect.aspx", "Page_Load", "Return Url :" + Convert.ToString(Request.QueryString["RU"]), "PG");
                 LogWriter.WriteLog("RequestPNBDirect.aspx", "Page_Load", "QS : " + Convert.ToString(Request.QueryString["QS"]), "PG");
 
-                strBankUrl = Convert.ToString(Request.QueryString["BankUrl"]);
+                strBankUrl = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["PG_PNBDIRECT_URL"]);
                 Uri bankUri;
                 bIsError = strBankUrl.Length > 0
                     && Uri.TryCreate(strBankUrl, UriKind.Absolute, out bankUri)
