@@ -68,7 +68,7 @@ public class PayInRequestTests2(SiteHost site)
     }
 
     [Fact]
-    public void UpiAtomPostsThePayInFieldsToTheAggregator()
+    public void UpiAtomPostsThePayInFieldsToTheConfiguredAggregator()
     {
         var fields = new[]
         {
@@ -81,7 +81,7 @@ public class PayInRequestTests2(SiteHost site)
         var b = site.Browser().Get("/PaymentGateway/RequestUPIATOM.aspx?" + PayIn.Query(fields.Append(("atomurl", aggregator)).ToArray()));
         Assert.Equal(200, b.Status);
         foreach (var (name, value) in fields) Assert.Equal(value, b.Value(name));
-        Assert.Equal(aggregator, PayIn.ScriptAction(b));
+        Assert.Equal(site.Setting("PG_UPIATOM_URL"), PayIn.ScriptAction(b));
     }
 
     [Fact]

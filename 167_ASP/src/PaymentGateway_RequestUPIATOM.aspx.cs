@@ -59,7 +59,7 @@ public class PaymentGateway_RequestUPIATOM : System.Web.UI.Page, System.Web.Sess
             mdd.Value = Convert.ToString(Request.QueryString["mdd"]);
             signature.Value = Convert.ToString(Request.QueryString["signature"]);
             ru.Value = Convert.ToString(Request.QueryString["ru"]);            
-            strATOMURL = Convert.ToString(Request.QueryString["atomurl"]);
+            strATOMURL = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["PG_UPIATOM_URL"]);
             System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
         }
         catch(Exception ex)
