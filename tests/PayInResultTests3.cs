@@ -36,7 +36,7 @@ public class PayInResultTests3(SiteHost site)
     // ---- 309 Result.aspx: HDFC EPI when the reply carries ClientCode, else Andhra ----
 
     [Fact]
-    public void HdfcEpiSuccessCreditsTheClientItNames()
+    public void HdfcEpiSuccessCreditsTheClientItNamesWithoutLoggingItIn()
     {
         var (txn, client) = site.Pending("HDFCEPI", "700.00");
         var b = site.Reply("Result.aspx", false, ("ClientCode", client), ("PRN", txn), ("BID", "HB1"), ("AMT", "700.00"), ("PAID", "Y"));
@@ -44,6 +44,9 @@ public class PayInResultTests3(SiteHost site)
         Assert.Contains("<b>Transaction Successful</b>", b.Html);
         Assert.Equal("S|HB1|Result.aspx", site.Request(txn, "cStatus || '|' || sBankRefNo || '|' || sSettledBy"));
         Assert.Equal("700.00", site.Funds(client));
+
+        // the reply's client code is no login: the browser it came back in still has none
+        Assert.Equal("/login.aspx?logout=expired&rurl=frmModifyNCTDetails.aspx", b.Get("/UserInfo/frmModifyNCTDetails.aspx").Location);
     }
 
     [Fact]

@@ -61,10 +61,6 @@ public class Result : LORVETRO.BasePageUI, System.Web.SessionState.IRequiresSess
                 {
                     LORVETRO.LogWriter.WriteLog("Result.aspx", "Page_Load", "Querystring resp: " + HttpUtility.UrlDecode(Convert.ToString(Request.QueryString)), "PG");
                     LORVETRO.LogWriter.WriteLog("Result.aspx", "Page_Load", Convert.ToString(Request.UrlReferrer), "PG");
-                    if (Session["UserID"] == null && Request.QueryString["ClientCode"] != null)
-                    {
-                        Session["UserID"] = Request.QueryString["ClientCode"];
-                    }
 
                     AllBankResponse objAllBankResponse = new AllBankResponse();
 
