@@ -8,7 +8,7 @@
 --                      sSchemeCode, sFolioNo, sTransactionType (P purchase, R redeem, SIP, SWP, STP), cTriggerType
 --                      (P positive: NAV rises to, N negative: falls to), nTriggerNAV, nAmount (to buy), nRedeemUnits,
 --                      cStatus (A active, E executed), dtCreated.
--- mf_orders.nTriggerId the trigger that placed the order; sp_GetMFTransactionLog(trigger) lists them.
+-- mf_orders.nTriggerId the trigger that placed the order; sp_GetMFTransactionLog(trigger, client) lists them.
 
 create table tbl_CommonSettings
 (
@@ -48,8 +48,9 @@ insert into mf_orders (sUserId, sGroupId, nExchangeCode, sSchemeCode, sAMCCode, 
 values ('CLIENT1', 'HO', 1, 'GAMMID', 'AMC3', 'P', 10000, 'CLIENT1', 3);
 
 -- The orders a NAV trigger placed (271's Trigger_DBAccessDataContext): MODE (exchange), TRNSMODE (P physical, D demat),
--- FOLIO, SCHEMENAME, AMC, STRUCTURE (option), PLAN, TRNSNO, TRNSENTRYDATETIME, UNITS, PRICE (the NAV), AMOUNT, REMARKS.
-create function sp_GetMFTransactionLog(p_nTriggerId bigint)
+-- FOLIO, SCHEMENAME, AMC, STRUCTURE (option), PLAN, TRNSNO, TRNSENTRYDATETIME, UNITS, PRICE (the NAV), AMOUNT, REMARKS;
+-- only the client's orders (any client's when p_sUserId is null).
+create function sp_GetMFTransactionLog(p_nTriggerId bigint, p_sUserId varchar)
     returns table ("MODE" varchar, "TRNSMODE" varchar, "FOLIO" varchar, "SCHEMENAME" varchar, "AMC" varchar,
                    "STRUCTURE" varchar, "PLAN" varchar, "TRNSNO" bigint, "TRNSENTRYDATETIME" timestamp, "UNITS" numeric,
                    "PRICE" numeric, "AMOUNT" numeric, "REMARKS" varchar)
@@ -62,7 +63,7 @@ $$
       join mf_schemes s on s.sSchemeCode = o.sSchemeCode and s.nExchangeCode = o.nExchangeCode
       join mf_amc a on a.sAMCCode = s.sAMCCode
       join mf_exchanges e on e.nExchangeCode = o.nExchangeCode
-     where o.nTriggerId = p_nTriggerId
+     where o.nTriggerId = p_nTriggerId and (p_sUserId is null or o.sUserId = p_sUserId)
      order by o.nTransactionNo;
 $$;
 

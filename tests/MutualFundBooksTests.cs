@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.Net;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Site.Tests;
@@ -36,19 +37,30 @@ public class MutualFundBooksTests(SiteHost site)
         Assert.Contains("frmMFPurchaseTriggerAdd.aspx?intExCode=1", b.Html);
     }
 
+    /// <summary>The address of the history of CLIENT1's executed trigger (3), which placed one order.</summary>
+    const string TriggerHistory = "/MF/frmHistoryTriggerBook.aspx?cltid=CLIENT1&grpsid=3&triggertype=N&transtype=P&pamt=10000&ramt=0" +
+        "&trignav=75&nav=74.9&regdate=2026-01-05&status=E&mode=BSE&tmode=P&folio=&scheme=Gamma+Mid+Cap+Fund&amc=Gamma+Mutual+Fund" +
+        "&option=Growth&plan=Direct&tnum=7&tdate=2026-01-06+10:00:00&tunits=0&price=74.9&tamt=10000&tremark=Placed&cretdt=2026-01-05+09:00:00&ttype=A";
+
     [Fact]
     public void TriggerHistoryShowsTheTriggerItIsOpenedFor()
     {
-        var q = "cltid=CLIENT1&grpsid=3&triggertype=N&transtype=P&pamt=10000&ramt=0&trignav=75&nav=74.9&regdate=2026-01-05&status=E" +
-                "&mode=BSE&tmode=P&folio=&scheme=Gamma+Mid+Cap+Fund&amc=Gamma+Mutual+Fund&option=Growth&plan=Direct&tnum=7" +
-                "&tdate=2026-01-06+10:00:00&tunits=0&price=74.9&tamt=10000&tremark=Placed&cretdt=2026-01-05+09:00:00&ttype=A";
-        var b = site.Browser().Get("/MF/frmHistoryTriggerBook.aspx?" + q);
+        var b = site.Browser().Get(TriggerHistory);
         Assert.Equal(200, b.Status);
         var text = Text(b);
         Assert.Contains("Transaction Type: Purchase", text);
         Assert.Contains("Trigger Type: NEGETIVE", text);
         Assert.Contains("Creation Date: 05-01-2026", text);
         Assert.Contains("06-01-2026", text);
+    }
+
+    [Fact]
+    public void TriggerHistoryKeepsTheOrdersOfTheTriggerForItsOwnClient()
+    {
+        // The page keeps the trigger's orders in its view state.
+        string Orders(Browser b) => Encoding.UTF8.GetString(Convert.FromBase64String(b.Get(TriggerHistory).Value("__VIEWSTATE")));
+        Assert.Contains("<SCHEMENAME>Gamma Mid Cap Fund - Growth</SCHEMENAME>", Orders(LoginTests.LogIn(site, "CLIENT1", "client789")));
+        Assert.DoesNotContain("<SCHEMENAME>", Orders(LoginTests.LogIn(site, "ORDERS1", "orders789")));
     }
 
     [Fact]

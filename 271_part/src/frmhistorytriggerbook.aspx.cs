@@ -8,6 +8,7 @@ using System.Web.UI.WebControls;
 using BoConnection;
 using LORVETRO.TradingBL;
 using LORVETRO.MutualFundBL;
+using LORVETRO.GenericBL;
 
 public partial class MF_frmHistoryTriggerBook : System.Web.UI.Page
 {
@@ -144,7 +145,7 @@ public partial class MF_frmHistoryTriggerBook : System.Web.UI.Page
 
     #region METHODS
     // ** Method : sp_GetMFTransactionLog
-    // ** Description : This method loads the transaction log of the trigger group
+    // ** Description : This method loads the transaction log of the trigger group, when it is the logged-in client's (any client's for an admin)
     // ** Params : Id - group id
     // ** Returns : None
 
@@ -154,7 +155,7 @@ public partial class MF_frmHistoryTriggerBook : System.Web.UI.Page
 
         clsMFOrders objMFOrder = new clsMFOrders();
 
-        var fav = objdc.sp_GetMFTransactionLog(Id).ToList();
+        var fav = objdc.sp_GetMFTransactionLog(Id, GenericConfigManager.IsAdminUser ? null : Convert.ToString(Session[ApplicationConstants.CONS_USERID])).ToList();
         DataTable dtMF = new DataTable();
         dtMF.Columns.Add("MODE");
         dtMF.Columns.Add("TRANSMODE");

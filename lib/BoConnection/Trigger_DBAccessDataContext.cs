@@ -12,12 +12,13 @@ namespace BoConnection
     /// </summary>
     public class Trigger_DBAccessDataContext
     {
-        /// <summary>The orders a NAV trigger placed when it fired, oldest first.</summary>
-        public IEnumerable<sp_GetMFTransactionLogResult> sp_GetMFTransactionLog(long lngTriggerId)
+        /// <summary>The orders a NAV trigger placed when it fired, oldest first, when they are the client's (any client's when strClientId is null).</summary>
+        public IEnumerable<sp_GetMFTransactionLogResult> sp_GetMFTransactionLog(long lngTriggerId, string strClientId)
         {
             List<sp_GetMFTransactionLogResult> results = new List<sp_GetMFTransactionLogResult>();
             using (NpgsqlConnection con = MFManager.Open(ConfigurationManager.ConnectionStrings["SITE_DB"].ConnectionString))
-            using (NpgsqlCommand cmd = MFManager.Command(con, "select * from sp_GetMFTransactionLog(@id)", "id", lngTriggerId))
+            using (NpgsqlCommand cmd = MFManager.Command(con, "select * from sp_GetMFTransactionLog(@id, @client::varchar)", "id", lngTriggerId,
+                "client", (object)strClientId ?? System.DBNull.Value))
             using (NpgsqlDataReader reader = cmd.ExecuteReader())
             {
                 while (reader.Read())
