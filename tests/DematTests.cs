@@ -263,6 +263,11 @@ public class DematTests(SiteHost site)
         Assert.Equal(new[] { "INE002A01018|RELIANCE|Authorised", "INE009A01021|INFY|Quantity 60 is more than the free holding of 50" }, Rows(b));
         Assert.Equal("Some of the ISINs were not authorised.", StatusDiv(b));
         Assert.Equal($"{reference}|INE002A01018~100^INE009A01021~099", b.Value("hdfldresponse"));
+        // As the page unloads, its script hands the answer to the window that opened it, at the site's own origin.
+        Assert.Equal($"{reference}|INE002A01018~100^INE009A01021~099 {site.BaseUrl}", NodeScript.Run(
+            $"var field = {{ value: '{b.Value("hdfldresponse")}' }}, document = {{ getElementById: id => field }}, $ = d => ({{ ready: f => f() }});\n" +
+            $"var window = {{ document, location: {{ origin: '{site.BaseUrl}' }}, opener: {{ postMessage: (d, o) => console.log(d.respdata + ' ' + o) }}, " +
+            "addEventListener: (e, f) => f() }, setTimeout = () => {};\n" + Regex.Match(b.Html, "\\$\\(document\\)\\.ready.*?(?=</script>)", RegexOptions.Singleline).Value));
         Assert.Equal("Authorised|0", site.Sql($"select STATUS || '|' || ERRCODE from BOF_NSDLEDIS_DET where ODIN_REF = '{reference}'"));
     }
 

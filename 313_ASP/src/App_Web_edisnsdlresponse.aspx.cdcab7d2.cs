@@ -865,11 +865,11 @@ namespace ASP {
                     window.document.title = resdata;
                     if (window.opener != undefined && window.opener != null) {
                         //alert(window.opener);
-                        window.opener.postMessage(data, ""*"");
+                        window.opener.postMessage(data, window.location.origin);
                         document.getElementById('hdfldresponse').value = """";
                     }
                     else if (window.parent != undefined && window.parent != null) {
-                        window.parent.postMessage(data, ""*"");
+                        window.parent.postMessage(data, window.location.origin);
                         document.getElementById('hdfldresponse').value = """";
                     }
 
