@@ -1108,7 +1108,7 @@ public partial class Login_LoginDefault : LORVETRO.BasePage
                     if (dsDisclaimer != null && dsDisclaimer.Tables[0].Rows.Count > 0 && dsDisclaimer.Tables[0].Rows[0]["AcceptDisclaimer"].ToString() == "N")
                     {
                         string encQSVal = sUtility.SensitiveData(txtClientCode.Value, Action.Encrypt).ToString();
-                        Response.Redirect("Login4.aspx?DCache=" + LORVETRO.BasePage.GenerateRandomString(6, 0) + "&un=" + sUtility.SensitiveData(hdnClient.Value, Action.Decrypt).ToString() + "&upwd=" + sUtility.SensitiveData(hdnPassword.Value, Action.Decrypt).ToString() + "", false);
+                        Response.Redirect("Login4.aspx?DCache=" + LORVETRO.BasePage.GenerateRandomString(6, 0) + "&un=" + sUtility.SensitiveData(hdnClient.Value, Action.Decrypt).ToString() + "", false);
                     }
                     else if (LORVETRO.BasePage.GetAppInfo("AppInfoOnlineVersionNo").ToString() != ConfigurationManager.AppSettings.Get("Version"))
                     {
