@@ -80,6 +80,14 @@ public class FundAllocationTests(SiteHost site)
     }
 
     [Fact]
+    public void TheAmountMovesBetweenTheFundsThePeriodViewShowsWhateverTheListAboveItHolds()
+    {
+        var b = Pick(PeriodView(Open("FA49LIST")), "ddlMoveTo", Cash);
+        b.PostBack("btnSubmitPeriod", ("txtPeriodAmount", "1000"));
+        Assert.Equal([["Transfer", Cash, Derivatives, "1000.00"]], Movements(b.PostBack("btnRefreshPeriod")));
+    }
+
+    [Fact]
     public void AnAmountAboveTheBalanceOrNoAmountIsRefusedWithItsMessage()
     {
         var b = PeriodView(Open("FA49RULE"));

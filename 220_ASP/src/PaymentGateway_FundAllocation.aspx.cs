@@ -260,6 +260,13 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             return;
         }
 
+        if (ddlMoveToPeriod.SelectedIndex <= 0)
+        {
+            lblMessage.Text = "Sorry! Please select the destination periodicity";
+            return;
+        }
+
+        ShowPeriodBalance(ddlMoveFromPeriod.SelectedValue, lblFromBalancePeriod, true);
         if (decimal.TryParse(lblFromBalancePeriod.Text, out decimal lblFromBalancePeriodValue) == false)
         {
             lblFromBalancePeriodValue = 0.0M;
@@ -286,7 +293,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 
         try
         {
-            TransferAmountPeriodicity(hdnMoveFromBalancePeriod.Value, hdnMoveToBalancePeriod.Value, txtPeriodAmountValue, hdnFromPeriodID222.Value, hdnToPeriodID.Value);
+            TransferAmountPeriodicity(hdnMoveFromBalancePeriod.Value, hdnMoveToBalancePeriod.Value, txtPeriodAmountValue, ddlMoveFromPeriod.SelectedValue, ddlMoveToPeriod.SelectedValue);
         }
         catch (Exception ex)
         {
