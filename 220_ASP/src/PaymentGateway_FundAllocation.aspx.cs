@@ -474,6 +474,13 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             return;
         }
 
+        if (ddlMoveToperiodMerchant.SelectedIndex <= 0)
+        {
+            lblMessage.Text = "Sorry! Please select the destination Merchant";
+            return;
+        }
+
+        ShowPeriodBalanceforMerchant(ddlMoveFromperiodMerchant.SelectedValue, lblFromBalanceMerchant, true);
         if (decimal.TryParse(lblFromBalanceMerchant.Text, out decimal lblFromBalancePeriodValue) == false)
         {
             lblFromBalancePeriodValue = 0.0M;
@@ -500,7 +507,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 
         try
         {
-            TransferAmountMerchant(hdnMoveFromMerchantBalancePeriod.Value, hdnMoveToMerchantBalancePeriod.Value, txtPeriodAmountValue, hdnFromMerchantID.Value, hdnToPeriodIDMerchant.Value);
+            TransferAmountMerchant(hdnMoveFromMerchantBalancePeriod.Value, hdnMoveToMerchantBalancePeriod.Value, txtPeriodAmountValue, ddlMoveFromperiodMerchant.SelectedValue, ddlMoveToperiodMerchant.SelectedValue);
         }
         catch (Exception ex)
         {
