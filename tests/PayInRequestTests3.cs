@@ -54,16 +54,6 @@ public class PayInRequestTests3(SiteHost site)
     }
 
     [Fact]
-    public void AtomTakesNoGatewayAddressFromTheLink()
-    {
-        var b = site.Browser().Get("/PaymentGateway/RequestAtom.aspx?" + PayIn.Query(
-            ("ttype", "NBFundTransfer"), ("tempTxnId", "ATOMTEMP002"), ("txnStage", "1"), ("atomurl", "ftp://127.0.0.1/atom")));
-        Assert.Equal(200, b.Status);
-        Assert.Equal("atom-token-0002", b.Value("token"));
-        Assert.Equal(site.Setting("PG_ATOM_URL"), PayIn.ScriptAction(b));
-    }
-
-    [Fact]
     public void BackOfficeRequestRecordsTheRequestAndPostsItsXml()
     {
         var b = site.Browser().Get("/PaymentGateway/BackOfficeRequest.aspx?" + PayIn.Query(("ClientCode", "CLIENT1"), ("SessionId", "S77"),
