@@ -13,10 +13,9 @@ namespace Site.Tests;
 public class PayInRequestTests3(SiteHost site)
 {
     [Fact]
-    public void S2SRequestCallsTheBankAndSendsItsReplyEncryptedToTheResultPage()
+    public void S2SRequestCallsTheConfiguredBankAndSendsItsReplyEncryptedToTheResultPage()
     {
-        string bank = site.BaseUrl + "/S2SBank/Transaction.aspx";
-        var b = site.Browser().Get("/PaymentGateway/S2SRequestResponse.aspx?" + PayIn.Query(("S2SUrl", bank), ("param", "TXNREFNO=PG4001&AMOUNT=100")));
+        var b = site.Browser().Get("/PaymentGateway/S2SRequestResponse.aspx?" + PayIn.Query(("S2SUrl", site.BaseUrl + "/bank/s2s"), ("param", "TXNREFNO=PG4001&AMOUNT=100")));
         Assert.Equal(302, b.Status);
         var data = Regex.Match(b.Location, "/PaymentGateway/Result\\.aspx\\?Data=(.+)$");
         Assert.True(data.Success, b.Location);

@@ -37,7 +37,7 @@ public class PaymentGateway_S2SRequestResponse : LORVETRO.BasePageUI, System.Web
             if (!Page.IsPostBack)
             {
                 XMLGenerator objXG = new LORVETRO.PG.SendRequest.XMLGenerator();
-                string strHttpRequestXml = objXG.CreateHTTPRequest(Convert.ToString(Request.QueryString["S2SUrl"]), Convert.ToString(Request.QueryString["param"]));
+                string strHttpRequestXml = objXG.CreateHTTPRequest(System.Configuration.ConfigurationManager.AppSettings["PG_S2S_URL"], Convert.ToString(Request.QueryString["param"]));
 				
                 // Encrypting the Query String and Sending it to respective page.
                 strHttpRequestXml = GetEncryptedPGQueryString("S2SParam=" + HttpUtility.UrlEncode(strHttpRequestXml));
