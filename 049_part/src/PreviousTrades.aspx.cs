@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public partial class FrontEnd_PreviousTrades : System.Web.UI.Page

@@ -11,7 +11,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using System.Data.SqlClient;
 using System.Net.Mail;
 
 #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Data;
-using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public class FrontEnd_SecurityContractDetails : System.Web.UI.Page
