@@ -105,6 +105,8 @@ public class ForgotPasswordTests(SiteHost site)
         Assert.Equal("Invalid User", Cell(Submit("EUFP1", "1", "Madurai"), "ctl00_eU_tdMesg"));
         Assert.Equal("1", site.Sql("select failed_attempts from users where user_id = 'EUFP1'"));
         Assert.Equal("Invalid Client", Cell(Submit("NOSUCH2", "1", "Madurai"), "ctl00_eU_tdMesg"));
+        // the page's connection is closed and its transaction ended with the answer
+        Assert.Equal("0", site.Sql("select count(*) from pg_stat_activity where state like 'idle in transaction%' and query like '%failed_attempts from users%'"));
         Assert.Equal("Please select a Secret Question.", Cell(Submit("EUFP1", "", "Madurai"), "ctl00_eU_tdMesg"));
     }
 

@@ -308,6 +308,13 @@ public partial class ForgotPWD : System.Web.UI.Page
                             ex.Message);
             Response.Redirect("~/../AppInfo/frmCommonError.aspx?ErrorID=Error Code: " + ex.Message, false);
         }
+        finally
+        {
+            if (oObjAppBL != null)
+            {
+                oObjAppBL.CloseConnection();
+            }
+        }
     }
     public string validateForgotPWD()
     {

@@ -10,7 +10,8 @@ namespace OdinWebCommon
 {
     /// <summary>
     /// The end user's forgot-password checks (025 frmForgotPWD) on the users table, in one connection and transaction
-    /// that the page opens, begins and commits. The statuses go Base64-coded ("True"/"False"), as the page reads them.
+    /// that the page opens, begins and commits, and closes when it is done. The statuses go Base64-coded ("True"/"False"),
+    /// as the page reads them.
     /// </summary>
     public class ForgotPWDBL
     {
@@ -31,6 +32,12 @@ namespace OdinWebCommon
         public void CommitTransaction()
         {
             transaction.Commit();
+            connection.Dispose();
+        }
+
+        /// <summary>Closes the connection; a transaction still open is rolled back.</summary>
+        public void CloseConnection()
+        {
             connection.Dispose();
         }
 
