@@ -186,6 +186,33 @@ public class OtherLoginsTests(SiteHost site)
         Assert.Equal("0", site.Sql($"select nProductId from tbl_DietSession where sSessionId = '{sessionId}'"));
     }
 
+    [Fact]
+    public void FrontEndLoginWithPasswordValidationSwitchedOffAnswersSuccessWithTheSession()
+    {
+        // Rewriting web.config would restart the site; the page's settings are set for its path alone (as NewsTests does).
+        site.AddTestPage("TestFixtures/DietCheckPassword.aspx", """
+            <%@ Page Language="C#" %>
+            <script runat="server">
+                void Page_Load(object sender, EventArgs e)
+                {
+                    var settings = (System.Collections.Specialized.NameValueCollection)
+                        System.Web.Configuration.WebConfigurationManager.GetSection("appSettings", "/AuthenticateDiet.aspx");
+                    settings["CONST_DIET_USER_CHECKPASSWORD"] = Request.QueryString["value"];
+                    Response.Write("set");
+                }
+            </script>
+            """);
+        Assert.Contains("set", site.Browser().Get("/TestFixtures/DietCheckPassword.aspx?value=N").Html);
+        try
+        {
+            string xml = site.Browser().Get("/AuthenticateDiet.aspx?UserId=PGCLIENT1&GroupID=HO&Password=" + WebUtility.UrlEncode(Base64("pgate789")) + "&Product=DIET").Html;
+            Assert.Equal("10000", Tag(xml, "Code"));
+            Assert.Equal("Logon success", Tag(xml, "Message"));
+            Assert.Equal("HO|23", site.Sql($"select sGroupId || '|' || nProductId from tbl_DietSession where sSessionId = '{Tag(xml, "SessionId")}'"));
+        }
+        finally { site.Browser().Get("/TestFixtures/DietCheckPassword.aspx?value=Y"); }
+    }
+
     [Theory]
     [InlineData("wrong789", "Incorrect Client ID or Password")]
     [InlineData("", " Empty Client ID or Password")]

@@ -240,6 +240,8 @@ public partial class AuthenticateDiet : LORVETRO.BasePageUI
                 else //Logged in when validation is no
                 {
                     String strRetSessionId = WASetSessionID(strUserID, strGroupId);
+                    nLoginStatusCode = 10000;
+                    strLoginStatusMessage = "Logon success";
                 }
             }
             else
