@@ -86,6 +86,13 @@ public partial class LoginUC
         set { lblLogonMsg.Text = value; }
     }
 
+    /// <summary>The style of the message line.</summary>
+    public string lblLogonMsgCssClass
+    {
+        get { return lblLogonMsg.CssClass; }
+        set { lblLogonMsg.CssClass = value; }
+    }
+
     public ValidationSummary LoginValidationSummaryText
     {
         get { return LoginValidationSummary; }

@@ -93,6 +93,14 @@ public class LoginMasterTests(SiteHost site)
         Assert.DoesNotContain("OpenWindow(", b.Html);
     }
 
+    [Fact]
+    public void MessageCodeInTheAddressShowsItsTextInTheMessageLine()
+    {
+        var b = site.Browser().Get(Master1 + "?Message=CP4");
+        Assert.Equal("Your password has been changed. Please log in with your new password.", LogonMessage(b));
+        Assert.Contains("<span id=\"ctl00_LoginUC1_lblLogonMsg\" class=\"tcB\">", b.Html);
+    }
+
     [Theory]
     [InlineData("NOSUCH1", "client789", "Incorrect Client ID or Password.")]
     [InlineData("LMLOCK1", "right789", "Your login is locked after too many incorrect passwords. Please contact your broker.")]

@@ -138,14 +138,14 @@ public class LoginMaster : LORVETRO.BaseMaster
             }
             if ((!(string.IsNullOrEmpty(this.Request.QueryString["Message"]))))
             {
-                this.LoginUC1.lblLogonMsgText = LORVETRO.GenericBL.MsgManager.GetMsgCodeValue(this.Request.QueryString["Message"].ToString());
+                this.LoginUC1.lblLogonMsgText = System.Web.HttpUtility.HtmlEncode(LORVETRO.GenericBL.MsgManager.GetMsgCodeValue(this.Request.QueryString["Message"].ToString()));
                 if ((this.IsMobileRequest == true))
                 {
-                    this.LoginUC1.lblLogonMsgText = "tcB txtbd";
+                    this.LoginUC1.lblLogonMsgCssClass = "tcB txtbd";
                 }
                 else
                 {
-                    this.LoginUC1.lblLogonMsgText = "tcB";
+                    this.LoginUC1.lblLogonMsgCssClass = "tcB";
                 }
             }
             else
