@@ -124,6 +124,7 @@ public class LoginLayoutsTests(SiteHost site)
         var b = site.Browser().Get("/Login.aspx?Tablet=1");
         Assert.Contains("logoT.gif", b.Html);
         Assert.Matches("<form[^>]*action=\"/Login/LoginTab.aspx\"", b.Html);
+        Assert.DoesNotContain("%=strTnC", b.Html); // the terms link points at the page's terms address, not at its expression
 
         b = LoginTests.PostLogin(b, user, "tablet789");
         Assert.Contains("OpenWindow('/Trading/NetNet.aspx", b.Html);

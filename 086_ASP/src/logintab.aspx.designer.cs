@@ -150,7 +150,7 @@ namespace ASP {
             this.aTnC.ID = "aTnC";
             @__ctrl.Attributes.Add("tabindex", "17");
             @__ctrl.Attributes.Add("class", "lnkTxtB txtbd cptr");
-            @__ctrl.HRef = "<%=strTnC %>";
+            @__ctrl.HRef = this.strTnC;
             @__ctrl.Target = "_blank";
             @__ctrl.Attributes.Add("rel", "noreferrer noopener");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
