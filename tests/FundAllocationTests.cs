@@ -100,6 +100,23 @@ public class FundAllocationTests(SiteHost site)
     }
 
     [Fact]
+    public void ATransferWhoseRecordCannotBeWrittenLeavesBothBalancesAsTheyWere()
+    {
+        var b = PeriodView(Open("FA64FAIL"));
+        site.Sql("alter table tbl_PGFundAllocation add constraint fa64fail check (sModifiedBy <> 'FA64FAIL') not valid;");
+        try
+        {
+            b.PostBack("btnSubmitPeriod", ("txtPeriodAmount", "1000"));
+        }
+        finally
+        {
+            site.Sql("alter table tbl_PGFundAllocation drop constraint fa64fail;");
+        }
+        Assert.Equal("50000.00|20000.00", site.Sql("select string_agg(nBalance::text, '|' order by nProductId) from tbl_PGProductPeriodicity f " +
+                                                   "join users u on u.id = f.nUserId where u.user_id = 'FA64FAIL'"));
+    }
+
+    [Fact]
     public void AWithdrawalToTheClientsBankAccountIsRecorded()
     {
         var b = Pick(Open("FA49WD"), "ddlWDFrom", Cash);

@@ -14,6 +14,7 @@ using PaymentGatewayBLL;
 using PaymentGatewayBLL.Vendors;
 using TBWComponents;
 using ManagePeriodicity;
+using System.Transactions;
 
 public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 {
@@ -307,6 +308,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 
         string userid = (Session["userid"].ToString());
         string username = (Session["username"].ToString());
+        using TransactionScope scope = new TransactionScope();
 
         #region Remove Balance from Bank
 
@@ -322,6 +324,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         #endregion
         objManage.InserFundTransfer(int.Parse(fromperiodID), int.Parse(toPeriodid), Amount, userid,
         username);
+        scope.Complete();
     }
 
 
