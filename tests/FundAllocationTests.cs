@@ -102,11 +102,14 @@ public class FundAllocationTests(SiteHost site)
     [Fact]
     public void ATransferWhoseRecordCannotBeWrittenLeavesBothBalancesAsTheyWere()
     {
-        var b = PeriodView(Open("FA64FAIL"));
-        site.Sql("alter table tbl_PGFundAllocation add constraint fa64fail check (sModifiedBy <> 'FA64FAIL') not valid;");
+        var b = Open("FA64FAIL");
+        site.Sql("update tbl_PGProductPeriodicity set sMerchantName = 'Merchant ' || nProductId where nUserId = (select id from users where user_id = 'FA64FAIL'); " +
+                 "alter table tbl_PGFundAllocation add constraint fa64fail check (sModifiedBy <> 'FA64FAIL') not valid;");
         try
         {
-            b.PostBack("btnSubmitPeriod", ("txtPeriodAmount", "1000"));
+            PeriodView(b.Get("/PaymentGateway/FundAllocationAM.aspx")).PostBack("btnSubmitPeriod", ("txtPeriodAmount", "1000"));
+            b.Get("/PaymentGateway/FundAllocationAM.aspx").PostBack(null, ("__EVENTTARGET", "mnuProdPeriod"), ("__EVENTARGUMENT", "0"));
+            Pick(Pick(b, "ddlMoveFromperiodMerchant", "Merchant 1"), "ddlMoveToperiodMerchant", "Merchant 2").PostBack("btnSubmitMerchantt", ("txtMerchantByFT", "1000"));
         }
         finally
         {

@@ -522,6 +522,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 
         string userid = (Session["userid"].ToString());
         string username = (Session["username"].ToString());
+        using TransactionScope scope = new TransactionScope();
 
         #region Remove Balance from Merchant
 
@@ -537,6 +538,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         #endregion
         objManage.InserFundTransferMerchant(int.Parse(fromperiodID), int.Parse(toPeriodid), Amount, userid,
         username);
+        scope.Complete();
     }
 
 
