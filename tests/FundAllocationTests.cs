@@ -100,7 +100,7 @@ public class FundAllocationTests(SiteHost site)
     }
 
     [Fact]
-    public void ATransferWhoseRecordCannotBeWrittenLeavesBothBalancesAsTheyWere()
+    public void AMoveWhoseRecordCannotBeWrittenLeavesTheBalancesAsTheyWere()
     {
         var b = Open("FA64FAIL");
         site.Sql("update tbl_PGProductPeriodicity set sMerchantName = 'Merchant ' || nProductId where nUserId = (select id from users where user_id = 'FA64FAIL'); " +
@@ -110,6 +110,8 @@ public class FundAllocationTests(SiteHost site)
             PeriodView(b.Get("/PaymentGateway/FundAllocationAM.aspx")).PostBack("btnSubmitPeriod", ("txtPeriodAmount", "1000"));
             b.Get("/PaymentGateway/FundAllocationAM.aspx").PostBack(null, ("__EVENTTARGET", "mnuProdPeriod"), ("__EVENTARGUMENT", "0"));
             Pick(Pick(b, "ddlMoveFromperiodMerchant", "Merchant 1"), "ddlMoveToperiodMerchant", "Merchant 2").PostBack("btnSubmitMerchantt", ("txtMerchantByFT", "1000"));
+            Pick(Pick(b.Get("/PaymentGateway/FundAllocationAM.aspx"), "ddlWDFrom", Cash), "cmbBankSelection", "HDFC Bank (S2S)")
+                .PostBack("btnWDSubmitTemp", ("txtWDAmount", "2500"), ("ddlBankacct", "50100077770001"));
         }
         finally
         {
@@ -117,6 +119,7 @@ public class FundAllocationTests(SiteHost site)
         }
         Assert.Equal("50000.00|20000.00", site.Sql("select string_agg(nBalance::text, '|' order by nProductId) from tbl_PGProductPeriodicity f " +
                                                    "join users u on u.id = f.nUserId where u.user_id = 'FA64FAIL'"));
+        Assert.Equal("0", site.Sql("select count(*) from tbl_PGWithdrawalRequest where sClientId = 'FA64FAIL'"));
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using FTWebControl;
 using LORVETRO.PaymentGateway;
 using ManagePeriodicity;
+using System.Transactions;
 
 /// <summary>
 /// What PaymentGateway_FundAllocation.aspx.cs calls and no copy holds (the balances it shows), the lists of the client's
@@ -136,9 +137,13 @@ public partial class PaymentGateway_FundAllocation
         }
         string userid = Session["userid"].ToString();
         ManageFundAllocation objManage = new ManageFundAllocation();
-        objManage.AddRemoveBalance(int.Parse(ddlWDFrom.SelectedValue), true, amount);
-        objManage.InsertWithdrawal(int.Parse(ddlWDFrom.SelectedValue), amount, int.Parse(cmbBankSelection.SelectedValue),
-            ddlBankacct.SelectedValue, userid, Session["username"].ToString());
+        using (TransactionScope scope = new TransactionScope())
+        {
+            objManage.AddRemoveBalance(int.Parse(ddlWDFrom.SelectedValue), true, amount);
+            objManage.InsertWithdrawal(int.Parse(ddlWDFrom.SelectedValue), amount, int.Parse(cmbBankSelection.SelectedValue),
+                ddlBankacct.SelectedValue, userid, Session["username"].ToString());
+            scope.Complete();
+        }
         ShowBalance(ddlWDFrom.SelectedValue, lblWDBalance, true);
         txtWDAmount.Text = "";
         GetFundAllocation();
