@@ -176,6 +176,16 @@ public class PayInScreenTests(SiteHost site)
     }
 
     [Fact]
+    public void AFailedCheckAfterAGoodOneShowsTheErrorNotTheEarlierPayee()
+    {
+        var b = Screen().PostBack(null, Upi.Append(("__EVENTTARGET", "ddlUPIGateway")).ToArray())
+            .PostBack(null, Upi.Append(("__EVENTTARGET", "lnkValidateVPA")).Append(("txtUPIID", "client1@okbank")).ToArray())
+            .PostBack(null, Upi.Append(("__EVENTTARGET", "lnkValidateVPA")).Append(("txtUPIID", "client1@okbank")).Append(("txtAmount", "")).ToArray());
+        Assert.Matches("<span id=\"lblValidateVPAMsg\"[^>]*style=\"color:Red;[^\"]*\">Please Check your Virtual Payment Address\\(UPI Id\\)</span>", b.Html);
+        Assert.DoesNotContain("name=\"btnAdd\"", b.Html);
+    }
+
+    [Fact]
     public void UpiGatewayHandsTheCheckedAddressOverToRequestUpiAtom()
     {
         var b = Screen().PostBack(null, Upi.Append(("__EVENTTARGET", "ddlUPIGateway")).ToArray())

@@ -126,9 +126,9 @@ namespace LORVETRO.PaymentGateway
             }
             catch( Exception ex)
             {
-                // Label text survives postbacks in view state, so a message from an earlier
-                // attempt is kept instead of the generic one.
-                if (lblValidateVPAMsg.Text == "")
+                // Label text survives postbacks in view state, so an error from an earlier
+                // attempt is kept instead of the generic one; an earlier payee name (blue) is not.
+                if (lblValidateVPAMsg.Text == "" || lblValidateVPAMsg.ForeColor == System.Drawing.Color.Blue)
                 {
                     lblValidateVPAMsg.Text = "Please Check your Virtual Payment Address(UPI Id)";
                     lblValidateVPAMsg.Visible = true;
