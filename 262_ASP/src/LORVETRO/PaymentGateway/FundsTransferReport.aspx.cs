@@ -321,6 +321,13 @@ namespace LORVETRO.PaymentGateway
                 Response.Charset = "UTF-8";
                 Response.ContentEncoding = Encoding.Default;
 
+                // The search's rows are fetched again as paging does, and bound once unpaged so
+                // that Rows.Count counts them all.
+                this.dgfundstransferreport.DataSource = Search(StatusHidden.Value, ddlSearchStatus.SelectedItem.Text);
+                this.dgfundstransferreport.AllowPaging = false;
+                this.dgfundstransferreport.DataBind();
+                this.dgfundstransferreport.AllowPaging = true;
+
                 // If Rows.Count is 20 and PageSize is 10, that gives 2 pages and totalpages 20. If
                 // Rows.Count is 7, it gives 1 page and totalpages 7. If Rows.Count is 0, no page
                 // is written.
