@@ -20,7 +20,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 {
     Database objDatabase = DatabaseFactory.CreateDatabase();
     DataTable dtMaster;
-    string slmtExist;
+    string slamatexist;
     DataTable dt;
 
     protected void Page_Load(object sender, EventArgs e)
@@ -33,6 +33,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
 
             FillPFCodes();
             GetEndOfDayExist();
+            ViewState["slamatexist"] = slamatexist;
             if (slamatexist == "0")
             {
                 objCommon.JavascriptAlertRedirect(Page, "End Of Day(EOD) can not performed on holidays, please try after 7:00 AM on next business day. ", "Dashboard.aspx");
@@ -235,7 +236,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
             throw (new Exception("BL_TurnKeyDb: PaymentGateway_FundReallocation.aspx/mandateid_AutoCompleteExtender_ItemSelected DB-Connection Error!" + Environment.NewLine + err.Message));
         }
 
-        if (slmtExist == "1")  // till 5:30 pm
+        if (slamatexist == "1")  // till 5:30 pm
         {
             ArrayList arrInput = new ArrayList();
             Promon objPromon = new Promon();
@@ -667,7 +668,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         SqlParameter oPara;
         DataSet dsAloocation = new DataSet();
         DbCommand dbCmd;
-        slmtExist = "";
+        slamatexist = Convert.ToString(ViewState["slamatexist"]);
 
         Label lblAMC = (Label)this.Master.FindControl("ContentPlaceHolderMaster").FindControl("lblAMC");
         string strAMC = ((Label)lblAMC).Text;
