@@ -512,7 +512,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                                 if (OEUC.OrderCanModify(intProductType, intOrderType, intOrderStatus, intAddModlat, isCancelPending))
                                 {
 
-                                    InsertModifyBulkData(strPrice, strQuantity, strTrigPrice, strDisQuantity, intSequenceId, intVersionId, intClientOrderId, int_recordcount, int_recordFailcount, intQuantity1, ref strMessage);
+                                    InsertModifyBulkData(strPrice, strQuantity, strTrigPrice, strDisQuantity, intSequenceId, intVersionId, intClientOrderId, ref int_recordcount, ref int_recordFailcount, intQuantity1, ref strMessage);
                                 }
                                 else
                                 {
@@ -561,7 +561,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                         {
                             if (OEUC.ParseToDouble(strQuantity) == OEUC.ParseToDouble(objDsGetValue.Tables[0].Rows[0]["LastActivityQty"]))
                             {
-                                InsertModifyBulkData(strPrice, strQuantity, strTrigPrice, strDisQuantity, intSequenceId, intVersionId, intClientOrderId, int_recordcount, int_recordFailcount, intQuantity1, ref strMessage);
+                                InsertModifyBulkData(strPrice, strQuantity, strTrigPrice, strDisQuantity, intSequenceId, intVersionId, intClientOrderId, ref int_recordcount, ref int_recordFailcount, intQuantity1, ref strMessage);
                             }
                             else
                             {
@@ -609,7 +609,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                         GetOrderUploadVarAssigndelversionIdDay(ref intVersionIdDay, GetOrderStatus(intbuysell, intProMarket, intMarketSegment), GetOrderPerentage(intbuysell, intProMarket, Convert.ToInt32(objDsGetValue.Tables[0].Rows[0]["MarketSegmentId"])), GetOrderDays(intbuysell, intProMarket, Convert.ToInt32(objDsGetValue.Tables[0].Rows[0]["MarketSegmentId"])), GetOrderAmount(intbuysell, intProMarket, Convert.ToInt32(objDsGetValue.Tables[0].Rows[0]["MarketSegmentId"])), Convert.ToInt32(objDsGetValue.Tables[0].Rows[0]["BranchId"]), Convert.ToDouble(objDsGetValue.Tables[0].Rows[0]["BookValue"]), OEUC.ParseToDouble(strPrice), OEUC.ParseToDouble(strQuantity), Convert.ToInt32(objDsGetValue.Tables[0].Rows[0]["Day"]));
 
 
-                        InsertModifyBulkData(strPrice, strQuantity, strTrigPrice, strDisQuantity, intSequenceId, intVersionIdDay, intClientOrderId, int_recordcount, int_recordFailcount, intQuantity1, ref strMessage);
+                        InsertModifyBulkData(strPrice, strQuantity, strTrigPrice, strDisQuantity, intSequenceId, intVersionIdDay, intClientOrderId, ref int_recordcount, ref int_recordFailcount, intQuantity1, ref strMessage);
                     }
                 }
                 else
@@ -638,7 +638,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
         }
     }
 
-    private void InsertModifyBulkData(string strPrice, string strQuantity, string strTrigPrice, string strDisQuantity, int intSequenceId, int intVersionId, int intClientOrderId, int int_recordcount, int int_recordFailcount, int intQuantity1, ref string strMessage)
+    private void InsertModifyBulkData(string strPrice, string strQuantity, string strTrigPrice, string strDisQuantity, int intSequenceId, int intVersionId, int intClientOrderId, ref int int_recordcount, ref int int_recordFailcount, int intQuantity1, ref string strMessage)
     {
         string strValue;
         int intShares;
