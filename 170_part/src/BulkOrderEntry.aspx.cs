@@ -711,6 +711,7 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
         try
         {
             dblBuyValue = var_price * var_qty;
+            var_versionIdDay = -1;
             if (var_permitted_marketsegment != "")
             {
                 if ((var_permitted_marketsegment.Substring(4) != "TRUE") && (var_permitted_price_borderline_per == -1))
@@ -722,7 +723,6 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                     }
                 }
             }
-            var_versionIdDay = -1;
         }
         catch (StackOverflowException)
         {
