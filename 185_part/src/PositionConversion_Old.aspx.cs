@@ -343,6 +343,11 @@ public partial class PositionConversion_Old : BasePage
                         strScripToken = _arrResp[2];
                         strProduct = _arrResp[12];
                         _strOptType = _arrResp[14];
+                        _Family = SessionManager.GetLoggedinUser.UserID.ToString();
+                        _TerminalID = ddlOrderModifyTerminal.SelectedItem.Value;
+                        _ScripCode = strScripDet;
+                        _ScripToken = strScripToken;
+                        _ProductType = strProduct;
                         lblScripDesc.Text += _arrResp[7] + " " + "Qty:" + _arrResp[4];
 
                         if (ConfigurationSettings.AppSettings["POSCONVSCRIPDERIV"].ToString() == "Y")
