@@ -216,7 +216,7 @@ public class MarketWatchProfileTests(SiteHost site)
     static string ViewState(Browser b) => Encoding.UTF8.GetString(Convert.FromBase64String(b.HiddenFields()["__VIEWSTATE"]));
 
     [Fact]
-    public void TemplatesAreListedWithTheirDefaultMarkAndDeleteShowsTheResult()
+    public void TemplatesAreListedWithTheirDefaultMarkDeleteShowsTheResultAndEditOpensTheTemplate()
     {
         var b = Client().Get(Templates);
         Assert.Equal(new[] { "Compact", "Intraday" }, Rows(b.Html, "gvTemplateList").Skip(1).Select(r => r[0]));
@@ -229,6 +229,10 @@ public class MarketWatchProfileTests(SiteHost site)
 
         b.PostBack("btnAddNewTemplate");
         Assert.Contains("iModalWidth = 600; iModalHeight = 350; strModalTitle = \"Template List\";", b.Html);
+
+        b.PostBack(null, ("__EVENTTARGET", "gvTemplateList$ctl02$lnkEdit"), ("__EVENTARGUMENT", ""));
+        Assert.Equal("Compact", b.Value("templateUC$txtTemplateName"));
+        Assert.Equal(new[] { "Symbol **", "Last Price **" }, Options(b.Html, "templateUC_lstAssignedColumns"));
     }
 
     [Fact]

@@ -176,6 +176,14 @@ public partial class TemplateList : LORVETRO.BasePage
     /// <param name="ntemplateId"></param>
     public void EditTradingTemplates(string ntemplateId)
     {
+        // The template page opens the template named here, read from this page as its PreviousPage.
+        DataSet dsTemplates = LORVETRO.TradingBL.ProductInfo.GetTradingTemplates();
+        DataRow[] drTemplate = dsTemplates == null ? new DataRow[0] : dsTemplates.Tables[0].Select("nTemplateId = " + Convert.ToInt32(ntemplateId));
+        if (drTemplate.Length > 0)
+        {
+            TemplateName = drTemplate[0]["nTemplateName"].ToString();
+            Server.Transfer("~/Trading/TemplateDetails.aspx", false);
+        }
         SetModalPopUpParams(600, 350, ResourceManager.ShowTranslation(PopupHeader1.Title));
     }
 
