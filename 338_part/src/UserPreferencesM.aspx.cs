@@ -88,7 +88,8 @@ public partial class UserPreferencesM : LORVETRO.BasePage
             blnResult = objUP.SaveBannedScripUserConfig(objUser, blnBannedScripAlert, objUser.UserId);
             
             //Set the current user object variable to changed state
-            objUser.InfoPagePrefered = blnResult;
+            if (blnResult)
+            {    objUser.BannedScripAlert = blnBannedScripAlert;   }
 
         }
         catch (Exception ex)

@@ -101,6 +101,9 @@ namespace LORVETRO.TradingBL
 
         public bool InfoPagePrefered { get; set; }
 
+        /// <summary>The banned-scrip alert as the phone's preferences page (338 UserPreferencesM) last saved it for this login.</summary>
+        public bool BannedScripAlert { get; set; }
+
         /// <summary>An administrator (users.is_admin), who acts for the clients he picks.</summary>
         public bool IsAdmin { get; set; }
 
