@@ -99,7 +99,7 @@ public class PortfolioTests(SiteHost site)
     }
 
     [Fact]
-    public void DeleteDropsARowAndARowWithoutANumberIsNotSaved()
+    public void DeleteDropsARowAndARowWithoutANumberIsNotSavedAndALossShowsRedInParentheses()
     {
         var b = AddTrade("PMSUSER2");
         AddScrip(b, "RELI");
@@ -116,6 +116,13 @@ public class PortfolioTests(SiteHost site)
 
         b.Get("/PMS/frmHoldingSummary.aspx");
         Assert.Contains(">No Records Found</span>", b.Html);
+
+        // TCS bought above today's last price (4120.00): an unrealised loss of 800.00.
+        AddScrip(b.Get("/PMS/frmAddTrade.aspx"), "TCS");
+        b.PostBack(P + "btnSubmit", Inputs(b, (Row(0, "txtTradeQty"), "10"), (Row(0, "txtTradePrice"), "4200")));
+        b.Get("/PMS/frmHoldingSummary.aspx");
+        Assert.Equal("Long Term|TCS|10|4200.00|42000.00|4120.00|41200.00|0.00|(-800.00)|(-800.00)", string.Join("|", Holdings(b)[1]));
+        Assert.Contains("<td align=\"right\" style=\"color:Red;white-space:nowrap;\">(-800.00)</td><td align=\"right\" style=\"color:Red;white-space:nowrap;\">(-800.00)</td>", b.Html);
     }
 
     [Fact]

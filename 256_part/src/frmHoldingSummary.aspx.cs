@@ -341,16 +341,16 @@ public partial class PMS_frmHoldingSummary : System.Web.UI.Page
                         int count = 0; bool flagR = false;
                         #region "Check Negative"
 
-                        // Negative unrealised gains and total returns are stored back as positive
-                        // values. Changes are accepted only on rows whose unrealised gain was not
-                        // negative.
+                        // Negative unrealised gains and total returns keep their sign, so that the
+                        // grid shows them as losses (red, in parentheses). Changes are accepted only
+                        // on rows whose unrealised gain was not negative.
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             flagR = false;
 
                             if (Convert.ToDecimal(dt.Rows[i]["nUnRealisedGainValue"].ToString()) < 0)
                             {
-                                oDataSet.Tables[0].Rows[i]["nUnRealisedGainValue"] = Convert.ToDecimal(dt.Rows[i]["nUnRealisedGainValue"].ToString()) * -1;
+                                oDataSet.Tables[0].Rows[i]["nUnRealisedGainValue"] = Convert.ToDecimal(dt.Rows[i]["nUnRealisedGainValue"].ToString());
                             }
                             else
                             {
@@ -359,7 +359,7 @@ public partial class PMS_frmHoldingSummary : System.Web.UI.Page
 
                             if (Convert.ToDecimal(dt.Rows[i]["nTotalReturnValue"].ToString()) < 0)
                             {
-                                oDataSet.Tables[0].Rows[i]["nTotalReturnValue"] = Convert.ToDecimal(dt.Rows[i]["nTotalReturnValue"].ToString()) * -1;
+                                oDataSet.Tables[0].Rows[i]["nTotalReturnValue"] = Convert.ToDecimal(dt.Rows[i]["nTotalReturnValue"].ToString());
                             }
                             if (flagR == true)
                             {
