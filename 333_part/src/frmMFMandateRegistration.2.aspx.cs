@@ -860,7 +860,7 @@ Sample City - 000000
 
 Dear Sir,
 
-Sub: Mandate/Authorization to hold my/our account(s) with _________ (name of the bank)  ______________ (name of the branch) in escrow on my/our behalf;
+Sub: Mandate/Authorization to hold my/our account(s) with __BANK_NAME__ (name of the bank)  __BRANCH__ (name of the branch) in escrow on my/our behalf;
 
 I/We are client(s) of your Company under the internet based trading facility (BOLT +), towards the subject matter mentioned above, I/We hereby request you to carry out all the transactions as per the authorization given to you by me/us erstwhile.
 
@@ -874,7 +874,7 @@ I/We declare that I/We am satisfying myself that the above arrangement is legal 
 
 When notified by you, I/We hereby confirm and acknowledge that I/We have accepted/shall accept your terms for availing the securities as collateral to cater to the minimum margin obligation.
 
-Thanking you, With Best Regards, _________________ Signature Yours Sincerely ______________________________ Client Name
+Thanking you, With Best Regards, _________________ Signature Yours Sincerely __CLIENT_NAME__ Client Name
 
 {Disclaimer: 1 All Credit/Debit and other relevant accounting entries require three to five working days to get reflected due to closure of bank clearing house on second Saturday and Sundays of every month.
 2: Cheque Bounces are charged as per actuals.
