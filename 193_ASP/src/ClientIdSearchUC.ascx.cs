@@ -149,7 +149,7 @@ public partial class UserControls_ClientIdSearchUC : UserControls_ClientIdUC
                 Clientid = "";
                 hiddenclientid.Value = "";
                 autouc.GroupID = this.GroupID;
-                autouc.Clientid = this.ClientID;
+                autouc.Clientid = this.Clientid;
                 autouc.PANno = txtClientId.Text;
 
 
