@@ -72,8 +72,8 @@ public partial class UserControls_ContactDetails : System.Web.UI.UserControl
         txtAdd1.Attributes.Add("autofocus", "autofocus");
 
         // This runs after LeadlLoadLogic has filled the box from the lead, so on the first request
-        // it can blank the loaded email. On postbacks the posted text is kept.
-        if (!SqlHelper.IsGuidValue(txtEmailId.Text))
+        // it blanks a loaded email that is a GUID placeholder. On postbacks the posted text is kept.
+        if (SqlHelper.IsGuidValue(txtEmailId.Text))
         {
             if (!Page.IsPostBack)
             {
@@ -82,7 +82,7 @@ public partial class UserControls_ContactDetails : System.Web.UI.UserControl
         }
 
         // Same rule as the email box, applied to the website loaded from the lead.
-        if (!SqlHelper.IsGuidValue(txtWebsite.Text))
+        if (SqlHelper.IsGuidValue(txtWebsite.Text))
         {
 
             if (!Page.IsPostBack)
