@@ -759,10 +759,10 @@ public partial class MF_UserControls_OrderEntryUC : BaseControlClass
                 if (d % 1 > 0) { ddlRedeemOpt.SelectedValue = "2"; }
                 break;
             case 2: //redemtion option is amount
-                strValue = txtAmount.Text.Replace(",", "");
-                // This runs only when a '.' is present. Substring(1) drops the first character, so
-                // "$1,234.5" is parsed as 1234.5 and then re-formatted with the edit mask.
-                if (strValue.IndexOf(".") > -1) { txtAmount.Text = Double.Parse(strValue.Substring(1, strValue.Length - 1)).ToString(FIGURE_MASK_EDITTEXT_WITH_DECIMAL); }
+                strValue = txtAmount.Text.Replace(",", "").Replace("$", "");
+                // This runs only when a '.' is present. The commas and a "$" sign are removed, so
+                // "$1,234.5" and "1,234.5" are parsed as 1234.5 and then re-formatted with the edit mask.
+                if (strValue.IndexOf(".") > -1) { txtAmount.Text = Double.Parse(strValue).ToString(FIGURE_MASK_EDITTEXT_WITH_DECIMAL); }
 
                 break;
         }
