@@ -138,6 +138,13 @@ public class DematTests(SiteHost site)
         Assert.Equal("50|10", Infy());
     }
 
+    [Fact]
+    public void ReleaseSubmitOfATickedRowReadsTheRowsClientWithoutFailing()
+    {
+        RequestOnScrip(Demat1().Get("/DPGateway/DPHoldingViewAM.aspx"), "btnReleaseSubmit", "infy", "5");
+        Assert.DoesNotContain("btnReleaseSubmit_Click", site.Logs());
+    }
+
     /// <summary>The page's client callback (the Generate Cipher link's script) gives the user a new OTP.</summary>
     [Fact]
     public void CallbackGivesTheUserANewCipher()

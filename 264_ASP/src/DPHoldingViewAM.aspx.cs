@@ -709,7 +709,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
                 {
                     if (((row.Cells[2].Text.ToString() != "&nbsp;") && (row.Cells[2].Text.ToString() != "")))
                     {
-                        string broker_CLIENT_CODE = ((System.Web.UI.WebControls.Label)(row.Cells[0].FindControl("lblClient"))).Text;
+                        string broker_CLIENT_CODE = row.Cells[1].Text.ToString();
 
                         int Bqty = Convert.ToInt32(((System.Web.UI.WebControls.TextBox)(row.Cells[3].FindControl("txtNetQuantity"))).Text.Trim().Replace(",", ""));
                         int Fqty = Convert.ToInt32(row.Cells[2].Text.ToString().Trim().Replace(",", ""));
