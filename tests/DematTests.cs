@@ -117,7 +117,7 @@ public class DematTests(SiteHost site)
         var b = Demat1().Get("/DPGateway/DPHoldingViewAM.aspx");
         try
         {
-            RequestOnScrip(b, "btnHoldRequest", "infy", "20");
+            Assert.Contains("alert('DP Hold Request Status - ACCEPTED');", RequestOnScrip(b, "btnHoldRequest", "infy", "20").Html);
             Assert.Equal("30|30", Infy());
             RequestOnScrip(b, "btnReleaseRequest", "infy", "25");
             Assert.Equal("55|5", Infy());

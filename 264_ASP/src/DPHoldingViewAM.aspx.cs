@@ -525,6 +525,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
                         nLoop++;
                         if (nLoop == 30)
                         {
+                            MessageBox("DP Hold Request Status - no reply from the bank within 30 seconds");
                             return;
 
                         }
@@ -532,6 +533,7 @@ public partial class DPGateway_DPHoldingView : FTBasePage
                 }
                 string strMessageBox;
                 strMessageBox = "MessageBox(\"" + strError + "\");";
+                MessageBox(strError);
                 File.Delete(pathSend.Replace("REQSTH", "RRS"));
 
             }
