@@ -700,6 +700,13 @@ public partial class DPGateway_DPHoldingView : FTBasePage
             string[] paramArr = param.Split("-".ToCharArray());
             SCRIP_CODE = paramArr[0].ToString();
 
+            DataSet setScripFreq = ClientLib1.GetParamFreq1(SCRIP_CODE, userType, branchId, userId);
+
+            if (setScripFreq.Tables[0].Rows.Count > 0)
+            {
+                ISIN_CODE = setScripFreq.Tables[0].Rows[0]["Code"].ToString();
+            }
+
 
             for (int i = 0; i < gvSIBHoldingView.Rows.Count; i++)
             {
@@ -724,6 +731,8 @@ public partial class DPGateway_DPHoldingView : FTBasePage
 
                         double d = Convert.ToDouble(((System.Web.UI.WebControls.TextBox)(row.Cells[3].FindControl("txtNetQuantity"))).Text.Trim().Replace(",", ""));
                         double nf = Convert.ToDouble(row.Cells[2].Text.ToString());
+                        QUANTITY = ((System.Web.UI.WebControls.TextBox)(row.Cells[3].FindControl("txtNetQuantity"))).Text.Trim().Replace(",", "");
+                        ISIN_DESC = row.Cells[0].Text.ToString();
 
                         if ((nf >= d))
                         {
