@@ -489,9 +489,9 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                 string strTest1;
                 string strTest2;
                 int LongDecimal;
-                int intPriceStrips = int.Parse(strPrice.Split('.')[1]);
-                string strPriceTick = strPrice.Split('.')[1];
-                LongDecimal = strPrice.Split('.')[1].Length;
+                int intPriceStrips = int.Parse(strPrice.Contains(".") ? strPrice.Split('.')[1] : "0");
+                string strPriceTick = strPrice.Contains(".") ? strPrice.Split('.')[1] : "0";
+                LongDecimal = strPriceTick.Length;
                 intPriceStrips = (intPriceStrips / 10);
                 intPriceStrips = intPriceStrips * 10;
                 intPriceNumofDecimaL = OEUC.ParseToInt(objDsGetValue.Tables[0].Rows[0]["PriceNumberOfDecimal"]);
