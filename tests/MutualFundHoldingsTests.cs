@@ -50,6 +50,19 @@ public class MutualFundHoldingsTests(SiteHost site)
     }
 
     [Fact]
+    public void BackFromTheDetailsKeepsTheClientPicked()
+    {
+        // ADMIN1 picks CLIENT1 (users.id 1): Go and the holding details' Back show its holdings only.
+        var b = LoginTests.LogIn(site, "ADMIN1", "admin789").Get("/MF/frmUnitHoldings.aspx");
+        var picked = Filters().Append(("hidUserId", "1")).ToArray();
+        b.PostBack("btnGo", picked);
+        Assert.DoesNotContain(">1003/33</a>", b.Html);
+        b.PostBack("btnBackUH", picked);
+        Assert.Contains(">1001/11</a>", b.Html);
+        Assert.DoesNotContain(">1003/33</a>", b.Html);
+    }
+
+    [Fact]
     public void ExcelBeforeASearchSaysNothingWasFound()
     {
         var b = LoginTests.LogIn(site, "ALLIED1", "allied789").Get("/MF/frmUnitHoldings.aspx");

@@ -686,11 +686,11 @@ public partial class MF_frmUnitHoldings : BasePage
 
 
 
-            if (hidUserId.Value.Length > 11)
+            if (hidUserId.Value.Length > 0 && hidUserId.Value != "0")
             {
                 objUnitHoldings.intClientId = Convert.ToInt32(hidUserId.Value);
             }
-            if (hidGroupId.Value.Length > 11)
+            if (hidGroupId.Value.Length > 0)
             {
                 objUnitHoldings.intGroupId = Convert.ToInt32(hidGroupId.Value);
             }
@@ -1116,7 +1116,7 @@ public partial class MF_frmUnitHoldings : BasePage
             objUnitHoldings.intExchangeCode = 0;
         }
 
-        if (hidUserId.Value.Length > 11)
+        if (hidUserId.Value.Length > 0)
         {
             objUnitHoldings.intClientId = Convert.ToInt32(hidUserId.Value);
         }
@@ -1124,7 +1124,7 @@ public partial class MF_frmUnitHoldings : BasePage
         {
             objUnitHoldings.intClientId = 0;
         }
-        if (hidGroupId.Value.Length > 11)
+        if (hidGroupId.Value.Length > 0)
         {
             objUnitHoldings.intGroupId = Convert.ToInt32(hidGroupId.Value);
 
