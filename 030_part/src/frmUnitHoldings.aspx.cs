@@ -720,7 +720,7 @@ public partial class MF_frmUnitHoldings : BasePage
     protected void grdUnitHoldings_RowCommand(Object sender, GridViewCommandEventArgs e)
     {
         Session["isSortClicked"] = 1;
-        var row = (GridViewRow)((Control)e.CommandSource).NamingContainer;
+        var row = ((Control)e.CommandSource).NamingContainer as GridViewRow;
         if (row == null) return;
 
         hidRowId.Value = row.RowIndex.ToString();
