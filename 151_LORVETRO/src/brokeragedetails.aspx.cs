@@ -16,7 +16,8 @@ public partial class BrokerageDetails : System.Web.UI.Page
 {
     int vCompleteData, vMissedMarginCTCL;
     bool isPlaceOrderStatus = false;
-    int vParentOrderId = 0, vMarginAmount = 0;
+    int vParentOrderId = 0;
+    decimal vMarginAmount = 0;
     string vSerializedData;
 
 
@@ -188,9 +189,8 @@ public partial class BrokerageDetails : System.Web.UI.Page
                     if (vOrderData.MarginAmount != "0" && vOrderData.MarginAmount != "" && vOrderData.MarginAmount != null)
                     {
                         // Only the last order with a non-empty, non-"0" margin decides
-                        // vMarginAmount. Convert.ToInt32 throws FormatException on text that is
-                        // not a whole number.
-                        vMarginAmount = Convert.ToInt32(vOrderData.MarginAmount);
+                        // vMarginAmount, with its fractional part.
+                        vMarginAmount = Convert.ToDecimal(vOrderData.MarginAmount);
 
                     }
                     string vresult = Common.SaveTradingLog(vOrderData, vMissedFlag);
@@ -423,7 +423,7 @@ public partial class BrokerageDetails : System.Web.UI.Page
 
 
 
-    void vserializedata(int vMarginAmount, int vCount)
+    void vserializedata(decimal vMarginAmount, int vCount)
     {
 
 
