@@ -154,7 +154,7 @@ public class PayInGatewayTests(SiteHost site)
         var b = WithFee(Fee("0", merchant, "1225", "goods", "G"));
         Assert.Contains("amount: '1225'", b.Html);
         Assert.Equal("INS|1225.00|0", site.Sql($"select flag || '|' || amount || '|' || octroi_application_no from tbl_RazorPayInit where application_no = '{merchant}'"));
-        Assert.Contains("strProcessIndicator : [2~G1200.00~15.00~10.00~1225.00~]", site.Logs());
+        Assert.Contains("strProcessIndicator : [2~G~1200.00~15.00~10.00~1225.00~]", site.Logs());
     }
 
     [Fact]

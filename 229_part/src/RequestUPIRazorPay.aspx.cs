@@ -283,9 +283,9 @@ public partial class PaymentGateway_RequestUPIRazorPay : System.Web.UI.Page
                         sPaidAmount = (strGetCalcText[8].Trim() + "~");
                     }
 
-                    // Each looked-up value is appended with a trailing '~'. When the lookup
-                    // returns nothing, only a single "~" is added.
-                    strProcessIndicator = strProcessIndicator + sTaxAmt + "~" + sTC + sCF + sPaidAmount;
+                    // A '~' ends the indicator's last field, then each looked-up value is appended
+                    // with a trailing '~'. When the lookup returns nothing, only "~~" is added.
+                    strProcessIndicator = strProcessIndicator + "~" + sTaxAmt + "~" + sTC + sCF + sPaidAmount;
                 }
             }
 
