@@ -91,7 +91,7 @@ public partial class EDISGatewayRequest : System.Web.UI.Page
                 EDISRequest.ExecBOFApproveEdistxn(sResponse, out strTMMasterID, out msgboeingDetail);
             }
 
-            messages = msgboeingDetail.Split('^');
+            messages = msgboeingDetail.Split(new char[] { '^' }, 2);
             if (messages.Length > 0)
                 if (messages[0].Length > 0)
                     if (messages[0].Substring(0, 1) == "<")
