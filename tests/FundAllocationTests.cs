@@ -64,6 +64,15 @@ public class FundAllocationTests(SiteHost site)
     }
 
     [Fact]
+    public void PickingTheMerchantToMoveFromShowsItsBalance()
+    {
+        var b = Open("FA66MER");
+        site.Sql("update tbl_PGProductPeriodicity set sMerchantName = 'Merchant ' || nProductId where nUserId = (select id from users where user_id = 'FA66MER')");
+        b.Get("/PaymentGateway/FundAllocationAM.aspx").PostBack(null, ("__EVENTTARGET", "mnuProdPeriod"), ("__EVENTARGUMENT", "0"));
+        Assert.Equal("50000.00", PageText.Label(Pick(b, "ddlMoveFromMerchant", "Merchant 1"), "lblFromBalanceMerchant"));
+    }
+
+    [Fact]
     public void MovingAnAmountBetweenProductPeriodsChangesBothBalancesAndListsTheTransfer()
     {
         var b = PeriodView(Open("FA49MOVE"));

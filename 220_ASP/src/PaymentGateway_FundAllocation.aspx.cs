@@ -369,16 +369,16 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
     {
         hdnFromPeriodID.Value = ddlMoveFromMerchant.SelectedItem.Value;
         hdnMoveFromBalance.Value = ddlMoveFromMerchant.SelectedItem.Text;
-        ShowBalance(hdnFromPeriodID.Value, lblFromBalancePeriod, true);
+        ShowBalance(hdnFromPeriodID.Value, lblFromBalanceMerchant, true);
 
         if (ddlMoveToMerchant.SelectedItem.Value == "-1")
         {
             ddlMoveToMerchant.SelectedValue = ddlMoveFromMerchant.SelectedItem.Value;
-            lblToBalanceMerchant.Text = lblFromBalancePeriod.Text;
+            lblToBalanceMerchant.Text = lblFromBalanceMerchant.Text;
         }
         else if (hdnMoveFromBalance.Value == hdnMoveToBalanceMerchant.Value)
         {
-            lblToBalanceMerchant.Text = lblFromBalancePeriod.Text;
+            lblToBalanceMerchant.Text = lblFromBalanceMerchant.Text;
         }
 
         lblMessage.Text = "";
