@@ -746,7 +746,7 @@ public partial class PaymentGateway_FundAllocation : System.Web.UI.Page
         string pSchemeCode = ddlMoveFrom.SelectedItem.Value.ToString();
 
         if (pSchemeCode.Contains("SymbolforDev"))
-            pSchemeCode = pSchemeCode.Substring(0, pSchemeCode.Length - 14);
+            pSchemeCode = pSchemeCode.Substring(0, pSchemeCode.Length - 12);
 
         DbCommand dbCmd = objDatabase.GetStoredProcCommand("pf_EBuzzGetBseAUM");
         objDatabase.AddInParameter(dbCmd, "@pf_PFCodeVar", DbType.String, pSchemeCode);
