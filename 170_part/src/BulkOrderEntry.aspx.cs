@@ -489,8 +489,8 @@ public partial class Trading_BulkOrderEntry : System.Web.UI.Page
                 string strTest1;
                 string strTest2;
                 int LongDecimal;
-                int intPriceStrips = int.Parse(strPrice.Contains(".") ? strPrice.Split('.')[1] : "0");
                 string strPriceTick = strPrice.Contains(".") ? strPrice.Split('.')[1] : "0";
+                int intPriceStrips = int.Parse(strPriceTick);
                 LongDecimal = strPriceTick.Length;
                 intPriceStrips = (intPriceStrips / 10);
                 intPriceStrips = intPriceStrips * 10;
